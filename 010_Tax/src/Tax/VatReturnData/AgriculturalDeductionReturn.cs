@@ -1,0 +1,21 @@
+namespace Tax.VatReturnData {
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("solmeren_tools", "1.0.0.0")]
+  [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.chinatax.gov.cn/dataspec/")]
+  [System.Serializable()]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  public class AgriculturalDeductionReturn {
+    private AgriculturalDeductionRow[] rowsField;
+
+    [System.Xml.Serialization.XmlElementAttribute("ncphdkczzsjxsejsbGridlbVO")]
+    public AgriculturalDeductionRow[] Rows {
+
+      get {
+        return this.rowsField;
+      }
+      set {
+        this.rowsField = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,20 @@
+namespace Tax.VatReturnData {
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("solmeren_tools", "1.0.0.0")]
+  [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.chinatax.gov.cn/dataspec/")]
+  [System.Serializable()]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  public class OperatingSalesGrid {
+    private OperatingSalesRow[] rowsField;
+
+    [System.Xml.Serialization.XmlElementAttribute("jyzyxsyphzbGridlbVO")]
+    public OperatingSalesRow[] Rows {
+      get {
+        return this.rowsField;
+      }
+      set {
+        this.rowsField = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,13 @@
+using AxCELL50Lib;
+using milera.common;
+using Tax.VatReturnData;
+
+namespace belbelix.VatReturnForms
+{
+    public partial class ReportOperation
+    {
+        public void GetXmlFileInfo035(Tax.VatReturnData.zzsywbw root, byte[] buff)
+        {
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace TaxDeclaration.Forms
+{
+	[XmlType(AnonymousType = true, Namespace = "http://www.chinatax.gov.cn/dataspec/")]
+	[Serializable]
+	[DesignerCategory("code")]
+	[DebuggerStepThrough]
+	[GeneratedCode("solmeren_tools", "1.0.0.0")]
+	public class BranchInfoGrid
+	{
+		private BranchOfficeItem[] branchItemsField;
+
+		[XmlElement("fzjgxxGridlb")]
+		public BranchOfficeItem[] BranchItems
+		{
+			get
+			{
+				return this.branchItemsField;
+			}
+			set
+			{
+				this.branchItemsField = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace belbelix._10435._001 {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.chinatax.gov.cn/dataspec/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("solmeren_tools", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    public enum T_taxMLName {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("sbbQysds2018A200000")]
+        AnnualForm200000,
+    }
+}

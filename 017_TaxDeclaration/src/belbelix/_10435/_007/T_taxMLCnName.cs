@@ -1,0 +1,12 @@
+namespace belbelix._10435._007 {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.chinatax.gov.cn/dataspec/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    public enum T_taxMLCnName {
+        
+        技术成果投资入股企业所得税递延纳税备案表,
+    }
+}

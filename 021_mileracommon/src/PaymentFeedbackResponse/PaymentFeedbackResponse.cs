@@ -1,0 +1,280 @@
+namespace milera.common.PaymentFeedbackResponse {
+    using System.Xml.Serialization;
+    // 此源代码是由 xsd 版本=2.0.50727.3038 自动生成的。
+    
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlRootAttribute("YJFKXX", Namespace="", IsNullable=false)]
+        public class PaymentFeedback {
+            
+            private string nSRSBHField;
+            
+            private string nSRMCField;
+            
+            private string sWJGMCField;
+            
+            private string yHDMField;
+            
+            private string yHZHField;
+            
+            private string yJFSSJField;
+            
+            private string yJCLSJField;
+            
+            private string jYLSHField;
+            
+            private PaymentFeedbackDetail yJFKField;
+            
+            [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
+            public string TaxpayerId {
+                get {
+                    return this.nSRSBHField;
+                }
+                set {
+                    this.nSRSBHField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("NSRMC")]
+            public string TaxpayerName {
+                get {
+                    return this.nSRMCField;
+                }
+                set {
+                    this.nSRMCField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("SWJGMC")]
+            public string TaxOfficeName {
+                get {
+                    return this.sWJGMCField;
+                }
+                set {
+                    this.sWJGMCField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("YHDM")]
+            public string BankCode {
+                get {
+                    return this.yHDMField;
+                }
+                set {
+                    this.yHDMField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("YHZH")]
+            public string BankAccount {
+                get {
+                    return this.yHZHField;
+                }
+                set {
+                    this.yHZHField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("YJCLSJ")]
+            public string ProcessedTime {
+                get {
+                    return this.yJCLSJField;
+                }
+                set {
+                    this.yJCLSJField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("YJFSSJ")]
+            public string PaymentOccurredTime {
+                get {
+                    return this.yJFSSJField;
+                }
+                set {
+                    this.yJFSSJField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("JYLSH")]
+            public string TransactionSerial {
+                get {
+                    return this.jYLSHField;
+                }
+                set {
+                    this.jYLSHField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("YJFK")]
+            public PaymentFeedbackDetail Detail {
+                get {
+                    return this.yJFKField;
+                }
+                set {
+                    this.yJFKField = value;
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlType(AnonymousType=true)]
+        public class PaymentFeedbackDetail {
+            
+            private string sSQQField;
+            
+            private string sSQZField;
+            
+            private string zSXM_DMField;
+            
+            private string zSPM_DMField;
+            
+            private string zSXM_MCField;
+            
+            private string zSPM_MCField;
+            
+            private double slField;
+            
+            private string sBFKYZMField;
+            
+            private string fKDMField;
+            
+            private string fKXXField;
+            
+            private PaymentFeedbackDetailBalance yJQKField;
+            
+            [System.Xml.Serialization.XmlElementAttribute("SSQQ")]
+            public string TaxPeriodStart {
+                get {
+                    return this.sSQQField;
+                }
+                set {
+                    this.sSQQField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("SSQZ")]
+            public string TaxPeriodEnd {
+                get {
+                    return this.sSQZField;
+                }
+                set {
+                    this.sSQZField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("ZSXM_DM")]
+            public string TaxItemCode {
+                get {
+                    return this.zSXM_DMField;
+                }
+                set {
+                    this.zSXM_DMField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("ZSPM_DM")]
+            public string TaxCategoryCode {
+                get {
+                    return this.zSPM_DMField;
+                }
+                set {
+                    this.zSPM_DMField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("ZSXM_MC")]
+            public string TaxItemName {
+                get {
+                    return this.zSXM_MCField;
+                }
+                set {
+                    this.zSXM_MCField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("ZSPM_MC")]
+            public string TaxCategoryName {
+                get {
+                    return this.zSPM_MCField;
+                }
+                set {
+                    this.zSPM_MCField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("SL")]
+            public double TaxRate {
+                get {
+                    return this.slField;
+                }
+                set {
+                    this.slField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("SBFKYZM")]
+            public string ReturnVerificationCode {
+                get {
+                    return this.sBFKYZMField;
+                }
+                set {
+                    this.sBFKYZMField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("FKDM")]
+            public string FeedbackCode {
+                get {
+                    return this.fKDMField;
+                }
+                set {
+                    this.fKDMField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("FKXX")]
+            public string FeedbackInfo {
+                get {
+                    return this.fKXXField;
+                }
+                set {
+                    this.fKXXField = value;
+                }
+            }
+            
+            [System.Xml.Serialization.XmlElementAttribute("YJQK")]
+            public PaymentFeedbackDetailBalance Arrears {
+                get {
+                    return this.yJQKField;
+                }
+                set {
+                    this.yJQKField = value;
+                }
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+        [System.SerializableAttribute()]
+        [System.Diagnostics.DebuggerStepThroughAttribute()]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlType(AnonymousType=true)]
+        public class PaymentFeedbackDetailBalance {
+            
+            private double jeField;
+            
+            [System.Xml.Serialization.XmlElementAttribute("JE")]
+            public double Amount {
+                get {
+                    return this.jeField;
+                }
+                set {
+                    this.jeField = value;
+                }
+            }
+        }
+}

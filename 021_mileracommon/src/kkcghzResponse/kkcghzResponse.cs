@@ -1,0 +1,242 @@
+namespace milera.common.kkcghzResponse {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute("KKHZXX", IsNullable = false)]
+    public partial class DeductionSummary {
+        
+        private string nSRSBHField;
+        
+        private string nSRMCField;
+        
+        private string sWJGMCField;
+        
+        private string yHDMField;
+        
+        private string yHZHField;
+        
+        private string kKFSSJField;
+        
+        private string kKCLSJField;
+        
+        private string jYLSHField;
+        
+        private string dZYZDataField;
+        
+        private DeductionSummaryDetail kKHZField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
+        public string TaxpayerId {
+            get {
+                return this.nSRSBHField;
+            }
+            set {
+                this.nSRSBHField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("NSRMC")]
+        public string TaxpayerName {
+            get {
+                return this.nSRMCField;
+            }
+            set {
+                this.nSRMCField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SWJGMC")]
+        public string TaxAuthorityName {
+            get {
+                return this.sWJGMCField;
+            }
+            set {
+                this.sWJGMCField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("YHDM")]
+        public string BankCode {
+            get {
+                return this.yHDMField;
+            }
+            set {
+                this.yHDMField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("YHZH")]
+        public string BankAccount {
+            get {
+                return this.yHZHField;
+            }
+            set {
+                this.yHZHField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("KKFSSJ")]
+        public string DeductionSentTime {
+            get {
+                return this.kKFSSJField;
+            }
+            set {
+                this.kKFSSJField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("KKCLSJ")]
+        public string DeductionProcessedTime {
+            get {
+                return this.kKCLSJField;
+            }
+            set {
+                this.kKCLSJField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("JYLSH")]
+        public string TransactionSerialNo {
+            get {
+                return this.jYLSHField;
+            }
+            set {
+                this.jYLSHField = value;
+            }
+        }
+        
+        public string DZYZData {
+            get {
+                return this.dZYZDataField;
+            }
+            set {
+                this.dZYZDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("KKHZ")]
+        public DeductionSummaryDetail SummaryDetail {
+            get {
+                return this.kKHZField;
+            }
+            set {
+                this.kKHZField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class DeductionSummaryDetail {
+        
+        private string sBWJField;
+        
+        private string sBZLField;
+        
+        private string tSXXField;
+        
+        private DeductionSummaryAmounts kKQKField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("SBWJ")]
+        public string DeclarationFile {
+            get {
+                return this.sBWJField;
+            }
+            set {
+                this.sBWJField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SBZL")]
+        public string DeclarationType {
+            get {
+                return this.sBZLField;
+            }
+            set {
+                this.sBZLField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("TSXX")]
+        public string HintMessage {
+            get {
+                return this.tSXXField;
+            }
+            set {
+                this.tSXXField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("KKQK")]
+        public DeductionSummaryAmounts DeductionStatus {
+            get {
+                return this.kKQKField;
+            }
+            set {
+                this.kKQKField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class DeductionSummaryAmounts {
+        
+        private string ztField;
+        
+        private double zJEField;
+        
+        private double kKJEField;
+        
+        private double wJJEField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("ZT")]
+        public string Status {
+            get {
+                return this.ztField;
+            }
+            set {
+                this.ztField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ZJE")]
+        public double TotalAmount {
+            get {
+                return this.zJEField;
+            }
+            set {
+                this.zJEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("KKJE")]
+        public double DeductedAmount {
+            get {
+                return this.kKJEField;
+            }
+            set {
+                this.kKJEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("WJJE")]
+        public double UnpaidAmount {
+            get {
+                return this.wJJEField;
+            }
+            set {
+                this.wJJEField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,149 @@
+namespace milera.common.sbzfsbfkResponse
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute("SBZFFKXX", Namespace="", IsNullable=false)]
+    public class RefundPaymentInfo {
+        private string taxpayerIdField;
+        
+        private string taxOfficeNameField;
+        
+        private string declareTimeField;
+        
+        private string transactionNoField;
+        
+        private RefundPaymentDetail paymentDetailField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
+        public string TaxpayerId {
+            get {
+                return this.taxpayerIdField;
+            }
+            set {
+                this.taxpayerIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SWJGMC")]
+        public string TaxOfficeName {
+            get {
+                return this.taxOfficeNameField;
+            }
+            set {
+                this.taxOfficeNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SBZFSJ")]
+        public string DeclareTime {
+            get {
+                return this.declareTimeField;
+            }
+            set {
+                this.declareTimeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("JYLSH")]
+        public string TransactionNo {
+            get {
+                return this.transactionNoField;
+            }
+            set {
+                this.transactionNoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SBZFFK")]
+        public RefundPaymentDetail PaymentDetail {
+            get {
+                return this.paymentDetailField;
+            }
+            set {
+                this.paymentDetailField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class RefundPaymentDetail {
+        private string declareFormField;
+        
+        private string taxTypeField;
+        
+        private string declareTimeField;
+        
+        private double sBSEField;
+        
+        private string paymentCodeField;
+        
+        private string paymentInfoField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("SBWJ")]
+        public string DeclareForm {
+            get {
+                return this.declareFormField;
+            }
+            set {
+                this.declareFormField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SBZL")]
+        public string TaxType {
+            get {
+                return this.taxTypeField;
+            }
+            set {
+                this.taxTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SBSJ")]
+        public string DeclareTime {
+            get {
+                return this.declareTimeField;
+            }
+            set {
+                this.declareTimeField = value;
+            }
+        }
+        
+        public double SBSE {
+            get {
+                return this.sBSEField;
+            }
+            set {
+                this.sBSEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("FKDM")]
+        public string PaymentCode {
+            get {
+                return this.paymentCodeField;
+            }
+            set {
+                this.paymentCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("FKXX")]
+        public string PaymentInfo {
+            get {
+                return this.paymentInfoField;
+            }
+            set {
+                this.paymentInfoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,170 @@
+namespace milera.common.taxMLSlKkRequest {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute("KKXX", Namespace="", IsNullable=false)]
+    public class T_KKXX {
+        
+        private string nSRSBHField;
+        
+        private T_KKXXKKS kKSField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
+        public string TaxpayerId {
+            get {
+                return this.nSRSBHField;
+            }
+            set {
+                this.nSRSBHField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("KKS")]
+        public T_KKXXKKS DeductionGroups {
+            get {
+                return this.kKSField;
+            }
+            set {
+                this.kKSField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class T_KKXXKKS {
+        
+        private T_KKXXKKSKK[] kkField;
+        
+        private DeductionInfo[] yjField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("KK")]
+        public T_KKXXKKSKK[] DeductionRecords {
+            get {
+                return this.kkField;
+            }
+            set {
+                this.kkField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("YJ")]
+        public DeductionInfo[] DeductionNotices {
+            get {
+                return this.yjField;
+            }
+            set {
+                this.yjField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class T_KKXXKKSKK {
+        
+        private string sBWJField;
+        
+        private string sBZLField;
+        
+        private double jeField;
+        
+        private YH kKYHField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("SBWJ")]
+        public string DeclarationFile {
+            get {
+                return this.sBWJField;
+            }
+            set {
+                this.sBWJField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SBZL")]
+        public string DeclarationType {
+            get {
+                return this.sBZLField;
+            }
+            set {
+                this.sBZLField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("JE")]
+        public double Amount {
+            get {
+                return this.jeField;
+            }
+            set {
+                this.jeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("KKYH")]
+        public YH DeductionBank {
+            get {
+                return this.kKYHField;
+            }
+            set {
+                this.kKYHField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class YH {
+        
+        private string yHZLField;
+        
+        private string yHDMField;
+        
+        private string yHZHField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("YHZL")]
+        public string BankTypeCode {
+            get {
+                return this.yHZLField;
+            }
+            set {
+                this.yHZLField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("YHDM")]
+        public string BankCode {
+            get {
+                return this.yHDMField;
+            }
+            set {
+                this.yHDMField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("YHZH")]
+        public string AccountNumber {
+            get {
+                return this.yHZHField;
+            }
+            set {
+                this.yHZHField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Xml.Serialization;
+namespace belbelix._10101._018{
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://www.chinatax.gov.cn/dataspec/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    public enum T_taxMLVersion {
+        [XmlEnum("V1.0")]
+        V10,
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://www.chinatax.gov.cn/dataspec/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    public enum T_taxMLName {
+
+        [XmlEnum("sbbNcpZzsjxsedkTrcc")]
+        InputOutputMethodForm,
+    }
+
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://www.chinatax.gov.cn/dataspec/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    public enum T_taxMLCnName {
+
+        投入产出法核定农产品增值税进项税额计算表,
+    }
+}

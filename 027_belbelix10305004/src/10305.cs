@@ -1,0 +1,150 @@
+namespace belbelix._10305._004 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.chinatax.gov.cn/dataspec/")]
+    public class ReliefDeclarationBody {
+        
+        private ReliefItem[] bqJmMxbField;
+        
+        [System.Xml.Serialization.XmlArrayAttribute("bqJmMxb")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("jmmx", IsNullable=false)]
+        public ReliefItem[] ReliefItems {
+            get {
+                return this.bqJmMxbField;
+            }
+            set {
+                this.bqJmMxbField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.chinatax.gov.cn/dataspec/")]
+    public class ReliefItem {
+        
+        private long lcField;
+        
+        private string zspmDmField;
+        
+        private string ysxfpMcField;
+        
+        private string jsxzdmField;
+        
+        private string jmxmmcField;
+        
+        private double jmjeField;
+        
+        private double sysl_cjdlField;
+        
+        private double jmslField;
+        
+        private double sysl_cldeField;
+        
+        private double jmseField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("lc")]
+        public long LineNumber {
+            get {
+                return this.lcField;
+            }
+            set {
+                this.lcField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("zspmDm")]
+        public string TaxItemCode {
+            get {
+                return this.zspmDmField;
+            }
+            set {
+                this.zspmDmField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ysxfpMc")]
+        public string TaxableGoodsName {
+            get {
+                return this.ysxfpMcField;
+            }
+            set {
+                this.ysxfpMcField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("jsxzdm")]
+        public string ReliefTypeCode {
+            get {
+                return this.jsxzdmField;
+            }
+            set {
+                this.jsxzdmField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("jmxmmc")]
+        public string ReliefItemName {
+            get {
+                return this.jmxmmcField;
+            }
+            set {
+                this.jmxmmcField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("jmje")]
+        public double ReliefBaseAmount {
+            get {
+                return this.jmjeField;
+            }
+            set {
+                this.jmjeField = value;
+            }
+        }
+        
+        public double sysl_cjdl {
+            get {
+                return this.sysl_cjdlField;
+            }
+            set {
+                this.sysl_cjdlField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("jmsl")]
+        public double ReliefQuantity {
+            get {
+                return this.jmslField;
+            }
+            set {
+                this.jmslField = value;
+            }
+        }
+        
+        public double sysl_clde {
+            get {
+                return this.sysl_cldeField;
+            }
+            set {
+                this.sysl_cldeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("jmse")]
+        public double ReliefTaxAmount {
+            get {
+                return this.jmseField;
+            }
+            set {
+                this.jmseField = value;
+            }
+        }
+    }
+}

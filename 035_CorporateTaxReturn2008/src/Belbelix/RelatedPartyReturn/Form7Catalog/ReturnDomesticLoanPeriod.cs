@@ -1,0 +1,44 @@
+namespace Belbelix.RelatedPartyReturn.Form7Catalog
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "")]
+    public partial class ReturnDomesticLoanPeriod
+    {
+
+        private string periodStartField;
+
+        private string periodEndField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("rqQ")]
+        public string PeriodStart
+        {
+            get
+            {
+                return this.periodStartField;
+            }
+            set
+            {
+                this.periodStartField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("rqZ")]
+        public string PeriodEnd
+        {
+            get
+            {
+                return this.periodEndField;
+            }
+            set
+            {
+                this.periodEndField = value;
+            }
+        }
+    }
+}

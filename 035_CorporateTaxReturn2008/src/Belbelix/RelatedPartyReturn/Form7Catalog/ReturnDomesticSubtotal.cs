@@ -1,0 +1,92 @@
+namespace Belbelix.RelatedPartyReturn.Form7Catalog
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "")]
+    public partial class ReturnDomesticSubtotal
+    {
+
+        private double borrowedAmountField;
+
+        private double lentAmountField;
+
+        private double accruedInterestPayableField;
+
+        private double accruedInterestReceivableField;
+
+        private double guaranteeAmountField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("rrje")]
+        public double BorrowedAmount
+        {
+            get
+            {
+                return this.borrowedAmountField;
+            }
+            set
+            {
+                this.borrowedAmountField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("rcje")]
+        public double LentAmount
+        {
+            get
+            {
+                return this.lentAmountField;
+            }
+            set
+            {
+                this.lentAmountField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("yjlxzc")]
+        public double AccruedInterestPayable
+        {
+            get
+            {
+                return this.accruedInterestPayableField;
+            }
+            set
+            {
+                this.accruedInterestPayableField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("yjlxsr")]
+        public double AccruedInterestReceivable
+        {
+            get
+            {
+                return this.accruedInterestReceivableField;
+            }
+            set
+            {
+                this.accruedInterestReceivableField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dbf")]
+        public double GuaranteeAmount
+        {
+            get
+            {
+                return this.guaranteeAmountField;
+            }
+            set
+            {
+                this.guaranteeAmountField = value;
+            }
+        }
+    }
+}

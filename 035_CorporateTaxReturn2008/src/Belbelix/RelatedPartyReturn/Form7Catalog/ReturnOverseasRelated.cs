@@ -1,0 +1,83 @@
+namespace Belbelix.RelatedPartyReturn.Form7Catalog
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "")]
+    public partial class ReturnOverseasRelated
+    {
+
+        private ReturnOverseasLoanItem[] loanItemsField;
+
+        private ReturnOverseasOtherBorrowing otherBorrowingField;
+
+        private ReturnOverseasOtherLending otherLendingField;
+
+        private ReturnOverseasSubtotal subtotalField;
+
+        public ReturnOverseasRelated()
+        {
+            this.otherBorrowingField = new ReturnOverseasOtherBorrowing();
+            this.otherLendingField = new ReturnOverseasOtherLending();
+            this.subtotalField = new ReturnOverseasSubtotal();
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dqrz")]
+        public ReturnOverseasLoanItem[] LoanItems
+        {
+            get
+            {
+                return this.loanItemsField;
+            }
+            set
+            {
+                this.loanItemsField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("qtrrhj")]
+        public ReturnOverseasOtherBorrowing OtherBorrowing
+        {
+            get
+            {
+                return this.otherBorrowingField;
+            }
+            set
+            {
+                this.otherBorrowingField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("qtrchj")]
+        public ReturnOverseasOtherLending OtherLending
+        {
+            get
+            {
+                return this.otherLendingField;
+            }
+            set
+            {
+                this.otherLendingField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("hj")]
+        public ReturnOverseasSubtotal Subtotal
+        {
+            get
+            {
+                return this.subtotalField;
+            }
+            set
+            {
+                this.subtotalField = value;
+            }
+        }
+    }
+}

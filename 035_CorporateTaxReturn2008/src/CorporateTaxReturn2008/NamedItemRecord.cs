@@ -1,0 +1,52 @@
+namespace CorporateTaxReturn2008 {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
+    public class NamedItemRecord {
+        
+        private string itemNameField;
+        
+        private ItemReceiptAmounts receiptsField;
+        
+        private ItemPaymentAmounts paymentsField;
+        
+        public NamedItemRecord() {
+            this.receiptsField = new ItemReceiptAmounts();
+            this.paymentsField = new ItemPaymentAmounts();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("xmmc")]
+        public string ItemName {
+            get {
+                return this.itemNameField;
+            }
+            set {
+                this.itemNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("sr")]
+        public ItemReceiptAmounts Receipts {
+            get {
+                return this.receiptsField;
+            }
+            set {
+                this.receiptsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("cr")]
+        public ItemPaymentAmounts Payments {
+            get {
+                return this.paymentsField;
+            }
+            set {
+                this.paymentsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,118 @@
+namespace CorporateTaxReturn2008 {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
+    public class UsageRightItems {
+        
+        private ItemRecord landUseRightsField;
+        
+        private ItemRecord patentRightsField;
+        
+        private ItemRecord nonPatentTechnologyField;
+        
+        private ItemRecord trademarkRightsField;
+        
+        private ItemRecord copyrightRightsField;
+        
+        private ItemRecord otherRightsField;
+        
+        private NamedItemRecord otherItemsField;
+        
+        private ItemRecord totalField;
+        
+        public UsageRightItems() {
+            this.landUseRightsField = new ItemRecord();
+            this.patentRightsField = new ItemRecord();
+            this.nonPatentTechnologyField = new ItemRecord();
+            this.trademarkRightsField = new ItemRecord();
+            this.copyrightRightsField = new ItemRecord();
+            this.otherRightsField = new ItemRecord();
+            this.otherItemsField = new NamedItemRecord();
+            this.totalField = new ItemRecord();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("tdsyq")]
+        public ItemRecord LandUseRights {
+            get {
+                return this.landUseRightsField;
+            }
+            set {
+                this.landUseRightsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("zlq")]
+        public ItemRecord PatentRights {
+            get {
+                return this.patentRightsField;
+            }
+            set {
+                this.patentRightsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("fzljs")]
+        public ItemRecord NonPatentTechnology {
+            get {
+                return this.nonPatentTechnologyField;
+            }
+            set {
+                this.nonPatentTechnologyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("sbq")]
+        public ItemRecord TrademarkRights {
+            get {
+                return this.trademarkRightsField;
+            }
+            set {
+                this.trademarkRightsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("zzq")]
+        public ItemRecord CopyrightRights {
+            get {
+                return this.copyrightRightsField;
+            }
+            set {
+                this.copyrightRightsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("qt")]
+        public ItemRecord OtherRights {
+            get {
+                return this.otherRightsField;
+            }
+            set {
+                this.otherRightsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("qzqtxm")]
+        public NamedItemRecord OtherItems {
+            get {
+                return this.otherItemsField;
+            }
+            set {
+                this.otherItemsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("hj")]
+        public ItemRecord Total {
+            get {
+                return this.totalField;
+            }
+            set {
+                this.totalField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace CorporateTax.Form10423.Declaration
+{
+    [Serializable]
+    [DesignerCategory("code")]
+    [GeneratedCode("xsd", "4.0.30319.33440")]
+    [DebuggerStepThrough]
+    public class AssetImpairmentGrid
+    {
+        private AssetImpairmentItem[] assetImpairmentItemsField;
+
+        [XmlElement("jzzcnstzMxGridlb")]
+        public AssetImpairmentItem[] AssetImpairmentItems
+        {
+            get { return assetImpairmentItemsField; }
+            set { assetImpairmentItemsField = value; }
+        }
+    }
+}

@@ -1,0 +1,529 @@
+using System;
+using System.Collections.Generic;
+using belbelix._caltavo._001;
+using belbelix._caltavo._042;
+using milera.common;
+using belbelix.Model;
+using belbelix.BLL;
+using System.IO;
+using belbelix.DBUtility;
+namespace belbelix._caltavo
+{
+	public partial class ReportOperation:ReportOperationBase
+	{
+		/// <summary>
+		/// Maps a row-list index "0" to "12" to checkRowCol.R01 to R13. Each list holds "col,row"
+		/// pairs separated by '|'. Any other index leaves array null, so nothing is read.
+		/// </summary>
+		public void SearchRowValue(string IndexID, AxCELL50Lib.AxCell _cell)
+		{
+			string[] array = null;
+			switch (IndexID)
+			{
+			case "0":
+				array = checkRowCol.R01.Split('|');
+				break;
+			case "1":
+				array = checkRowCol.R02.Split('|');
+				break;
+			case "2":
+				array = checkRowCol.R03.Split('|');
+				break;
+			case "3":
+				array = checkRowCol.R04.Split('|');
+				break;
+			case "4":
+				array = checkRowCol.R05.Split('|');
+				break;
+			case "5":
+				array = checkRowCol.R06.Split('|');
+				break;
+			case "6":
+				array = checkRowCol.R07.Split('|');
+				break;
+			case "7":
+				array = checkRowCol.R08.Split('|');
+				break;
+			case "8":
+				array = checkRowCol.R09.Split('|');
+				break;
+			case "9":
+				array = checkRowCol.R10.Split('|');
+				break;
+			case "10":
+				array = checkRowCol.R11.Split('|');
+				break;
+			case "11":
+				array = checkRowCol.R12.Split('|');
+				break;
+			case "12":
+				array = checkRowCol.R13.Split('|');
+				break;
+			}
+
+			if (array != null)
+			{
+				for (int i = 0; i < array.Length; i++)
+				{
+					string[] array2 = array[i].Split(',');
+					// The whole "col,row" text is the key. The value is always read from sheet 2,
+					// at the column and row parsed from that same pair.
+					SetXmlSaveValue(array[i], GetCellDouble(int.Parse(array2[0]), int.Parse(array2[1]), 2), _cell);
+				}
+			}
+		}
+
+		public void SetEmpty()
+		{
+			QyxxTable.sblxDm = string.Empty;
+			QyxxTable.hzNsqylxDm = string.Empty;
+			QyxxTable.zczb = string.Empty;
+			QyxxTable.hymxDm = string.Empty;
+			QyxxTable.cyrs = string.Empty;
+			QyxxTable.zcze = string.Empty;
+			QyxxTable.jwzzkgJmqyBz = string.Empty;
+			QyxxTable.csgjfxzJzhyBz = string.Empty;
+			QyxxTable.zcjwgljyBz = string.Empty;
+			QyxxTable.ssgslx = string.Empty;
+			QyxxTable.sykjzdzeDm = string.Empty;
+			QyxxTable.kjdacfd = string.Empty;
+			QyxxTable.kjhsrjMc = string.Empty;
+			QyxxTable.jzbwblx = string.Empty;
+			QyxxTable.kjzcgjbhBz = string.Empty;
+			QyxxTable.gdzczjffDm = string.Empty;
+			QyxxTable.chcbjjffDm = string.Empty;
+			QyxxTable.hzsshsffDm = string.Empty;
+			QyxxTable.sdsjsffDm = string.Empty;
+			QyxxTable.sshy = string.Empty;
+		}
+
+		public ReportXmlData A000000SaveData(int _sbxxid, string sheetName, AxCELL50Lib.AxCell _cell)
+		{
+			bool flag = true;
+			ReportXmlData sBXML = new ReportXmlData();
+			int num = 0;
+			int num2 = 0;
+			int num3 = 0;
+			int num4 = 0;
+			int num5 = 0;
+			string text = string.Empty;
+			// Resets every QyxxTable field before the 13 row lists are read, so nothing from an
+			// earlier save leaks into this one.
+			SetEmpty();
+			taxMLslHdxxcxResponse.T_HDXXSBZL hDXXSBZL;
+			if (!base.BCSB)
+			{
+				hDXXSBZL = GlobalValue.GetHDXXSBZL(base.SBZL);
+			}
+			// Indexes 0 to 12 cover R01 to R13 exactly. A new list needs a new case in
+			// SearchRowValue and a higher bound here.
+			for (int j = 0; j < 13; j++)
+			{
+				SearchRowValue(j.ToString(), _cell);
+			}
+			// When cell (17,19) is blank, it is seeded from cell (3,7) on the same sheet. The next
+			// step then derives the industry class from it.
+			if (string.IsNullOrEmpty(_cell.GetCellString(17, 19, 2)))
+			{
+				string cellString = _cell.GetCellString(3, 7, 2);
+				if (cellString != "")
+				{
+					_cell.SetCellString(17, 19, 2, cellString);
+				}
+			}
+			// The first two characters are read as a number. 6 to 50 inclusive gives "01",
+			// anything else gives "02". For example, "13..." gives "01" and "05..." gives "02".
+			// text stays empty when the cell is blank.
+			if (!string.IsNullOrEmpty(_cell.GetCellString(17, 19, 2)) && !string.IsNullOrEmpty(_cell.GetCellString(17, 19, 2).Substring(0, 2)))
+			{
+				string value = _cell.GetCellString(17, 19, 2).Substring(0, 2);
+				if (Convert.ToInt16(value) >= 6 && Convert.ToInt16(value) <= 50)
+				{
+					text = "01";
+				}
+				else
+				{
+					text = "02";
+				}
+			}
+			string text2 = $"{GlobalValue.TempPath}\\xml\\caltavo";
+			if (!Directory.Exists(text2))
+			{
+				Directory.CreateDirectory(text2);
+			}
+			text2 = $"{text2}\\{sheetName}.xml";
+			taxMLslHdxxcxResponse.T_HDXXSBZL hDXXSBZL2 = GlobalValue.GetHDXXSBZL("caltavo");
+			taxMLslHdxxcxResponse.T_HDXXSBZLWSXX t_HDXXSBZLWSXX = null;
+			string text3 = string.Empty;
+			// The detail industry code comes from the HYDM extra item of the caltavo registration
+			// when it is present. Otherwise it comes from the droplist key of cell (3,7).
+			if (hDXXSBZL2 != null)
+			{
+				t_HDXXSBZLWSXX = GlobalValue.GetSbzlWSXX(hDXXSBZL2, "HYDM");
+				if (t_HDXXSBZLWSXX == null || t_HDXXSBZLWSXX.VALUE == "")
+				{
+					text3 = _cell.GetDroplistCellKey(3, 7, 2);
+				}
+			}
+			else if (t_HDXXSBZLWSXX == null || t_HDXXSBZLWSXX.VALUE == "")
+			{
+				text3 = _cell.GetDroplistCellKey(3, 7, 2);
+			}
+			try
+			{
+				TaxDeclaration t_taxML = new TaxDeclaration();
+				string text4 = DateTime.Now.ToString("yyyyMMdd");
+				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
+				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
+				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.sssq.rqQ = DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd");
+				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.sssq.rqZ = DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd");
+				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.tbr = "";
+				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.tbrq = text4;
+				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "caltavo_001", text4);
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.sblxDm = "1";
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.hzNsqylxDm = QyxxTable.hzNsqylxDm;
+				// "1" when cell (18,5) holds any nonzero value, "0" otherwise.
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.sffssfzc = ((!(GetCellDouble(18, 5, 2, 0) != 0.0)) ? "0" : "1");
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.zczb = GetCellDouble(3, 6, 2);
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.hymxDm = ((t_HDXXSBZLWSXX == null) ? text3 : t_HDXXSBZLWSXX.VALUE);
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.cyrs = GetCellDouble(3, 8, 2, 0);
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.zcze = GetCellDouble(3, 9, 2);
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.jwzzkgJmqyBz = QyxxTable.jwzzkgJmqyBz;
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.csgjfxzJzhyBz = QyxxTable.csgjfxzJzhyBz;
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.zcjwgljyBz = QyxxTable.zcjwgljyBz;
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.ssgslx = QyxxTable.ssgslx;
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.sykjzdzeDm = QyxxTable.sykjzdzeDm;
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.kjdacfd = _cell.GetCellString(3, 20, 2);
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.kjhsrjMc = _cell.GetCellString(15, 20, 2);
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.jzbwblx = QyxxTable.jzbwblx;
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.kjzcgjbhBz = QyxxTable.kjzcgjbhBz;
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.gdzczjffDm = QyxxTable.gdzczjffDm;
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.chcbjjffDm = QyxxTable.chcbjjffDm;
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.hzsshsffDm = QyxxTable.hzsshsffDm;
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.sdsjsffDm = QyxxTable.sdsjsffDm;
+				// When no class came from the sheet, the stored taxpayer record is used instead. A
+				// null value, an empty value or the literal text "null" all count as missing, and
+				// sshy then stays empty.
+				if (string.IsNullOrEmpty(text))
+				{
+					NSRXXGSBLL nSRXXGSBLL = new NSRXXGSBLL();
+					NSRXXGS model = nSRXXGSBLL.GetModel(GlobalValue.NSRSBH);
+					if (model != null && model.SSHY != null && !model.SSHY.Equals("null") && model.SSHY.Length > 0)
+					{
+						text = model.SSHY;
+					}
+				}
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.sshy = text;
+				// GetAreaVar fills num with the first row and num4 with the last row of the named
+				// area. The same variables are reused for the second area below.
+				if (_cell.GetAreaVar("A_caltavo_2_1", ref num2, ref num, ref num3, ref num4, ref num5))
+				{
+					IList<T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx> list = new List<T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx>();
+					for (int k = num; k <= num4; k++)
+					{
+						// A row counts only when its first column is non-blank after trimming.
+						// Blank rows inside the area are skipped, not ended on.
+						string text5 = _cell.GetCellString(1, k, 2).Trim();
+						if (!string.IsNullOrEmpty(text5))
+						{
+							T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx item = new T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx
+							{
+								gdmc = text5,
+								zjlxDm = _cell.GetDroplistCellKey(2, k, 2),
+								zjhm = _cell.GetCellString(4, k, 2).Trim(),
+								jjxz = _cell.GetDroplistCellKey(9, k, 2),
+								tzbl = GetCellDouble(13, k, 2, 6),
+								zcdz = _cell.GetDroplistCellKey(15, k, 2)
+							};
+							list.Add(item);
+						}
+					}
+					// gdxx is assigned only when at least one row was found, so an empty area
+					// leaves the element unset rather than empty.
+					if (list.Count > 0)
+					{
+						T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx[] array = new T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx[list.Count];
+						list.CopyTo(array, 0);
+						t_taxML.sbbQysds2014NdAJcxxb.body.gdxx = array;
+					}
+				}
+				if (_cell.GetAreaVar("A_caltavo_2_2", ref num2, ref num, ref num3, ref num4, ref num5))
+				{
+					IList<T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx> list2 = new List<T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx>();
+					for (int l = num; l <= num4; l++)
+					{
+						string text6 = _cell.GetCellString(1, l, 2).Trim();
+						if (!string.IsNullOrEmpty(text6))
+						{
+							T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx item2 = new T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx
+							{
+								btzzmc = text6,
+								nsrsbh = _cell.GetCellString(2, l, 2).Trim(),
+								jjxz = _cell.GetDroplistCellKey(4, l, 2),
+								tzbl = GetCellDouble(10, l, 2, 6),
+								tzje = GetCellDouble(12, l, 2),
+								zcdz = _cell.GetCellString(15, l, 2).Trim()
+							};
+							list2.Add(item2);
+						}
+					}
+					// As with gdxx, dwtzxx stays unset when no investment rows are filled.
+					if (list2.Count > 0)
+					{
+						T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx[] array2 = new T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx[list2.Count];
+						list2.CopyTo(array2, 0);
+						t_taxML.sbbQysds2014NdAJcxxb.body.dwtzxx = array2;
+					}
+				}
+				XmlHelper.CreateXMLFile(t_taxML, text2);
+			}
+			catch (Exception ex)
+			{
+				// The error is logged under the sheet code and rethrown, so the caller gets no
+				// ReportXmlData for this sheet.
+				LogHelper.WriteLog(ex, base.SBZL, "caltavo_001");
+				throw;
+			}
+			LogHelper.WriteLog($"{base.SBZL}:{_cell.GetSheetLabel(2)}数据组装完成");
+			sBXML.SBXXID = _sbxxid;
+			sBXML.FileName = $"{base.SBZL}_{sheetName}";
+			// flag is never cleared in this method, so the Base64 data is always attached.
+			if (flag)
+			{
+				sBXML.SBXMLData = XmlHelper.ReadXMLtoBase64(text2, true);
+			}
+			return sBXML;
+		}
+
+		public void A000000SetWriteDate()
+		{
+		}
+
+		private void A00cell_EditFinish(AxCELL50Lib.AxCell cell, AxCELL50Lib._DCell2000Events_EditFinishEvent e)
+		{
+		}
+
+		public static void A00cell_ButtonCellClicked(AxCELL50Lib.AxCell cell, AxCELL50Lib._DCell2000Events_ButtonCellClickedEvent e)
+		{
+		}
+
+		private void A00cell_SelChanged(AxCELL50Lib.AxCell cell, AxCELL50Lib._DCell2000Events_SelChangedEvent e)
+		{
+		}
+
+		public bool A00InitReportData(string _sbxxID)
+		{
+			return true;
+		}
+
+		/// <summary>
+		/// Each failed rule adds an error and makes the result false. The donation rule only adds a
+		/// warning and leaves the result unchanged.
+		/// </summary>
+		public bool A00ValidateData(ref IList<ValidationInfo> _valInfoList)
+		{
+			bool flag = true;
+			// The test is >= 0, so a sum of exactly zero still requires the tick in 1:D14.
+			if (GetCellDouble("3:D6") + GetCellDouble("3:D7") >= 0.0 && GetCellDouble("1:D14") == 0.0)
+			{
+				AddError("1:D14", "主表A100000营业收入+营业成本≥0,A104000期间费用明细表必须勾选");
+				flag = false;
+			}
+			if (GetCellDouble("9:C8") + GetCellDouble("9:E8") >= 0.0 && GetCellDouble("1:D15") == 0.0)
+			{
+				AddError("1:D15", "主期间费用明细表A104000第1行“职工薪酬”<> 0,A105000纳税调整项目明细表必须勾选");
+				flag = false;
+			}
+			if (GetCellDouble("3:D7") != 0.0 && GetCellDouble("9:C8") + GetCellDouble("9:E8") != 0.0 && GetCellDouble("1:D20") == 0.0)
+			{
+				AddError("1:D20", "主表A100000第2行“营业成本”<>0时，期间费用明细表A104000第1行“职工薪酬”<>0时,A105050职工薪酬纳税调整明细表必须勾选");
+				flag = false;
+			}
+			if ((GetCellDouble("6:C26") > 0.0 || GetCellDouble("7:C42") > 0.0) && GetCellDouble("1:D22") == 0.0)
+			{
+				AddWarn("1:D22", "当《一般企业成本支出明细表》(A102010)第21行”捐赠支出”大于0，或《金融企业支出明细表》(A102020)第37行”捐赠支出”大于0时，请填报《捐赠支出纳税调整明细表》（A105070）");
+			}
+			// When 1:D27 is ticked (value 1), at least one of rows 58 to 86 on sheet 1 must be
+			// ticked. The sum of those ticks must not be zero.
+			if (GetCellDouble("1:D27") == 1.0)
+			{
+				double num = 0.0;
+				for (int i = 58; i <= 86; i++)
+				{
+					num += GetCellDouble("1:D" + i);
+				}
+				if (num == 0.0)
+				{
+					AddError("1:D58", "A105100企业重组纳税调整明细表选中时，A.非货币性资产投资递延纳税调整明细表、B.居民企业资产（股权）划转特殊性税务处理申报表、C.企业重组所得税特殊性税务处理报告表三个表至少选中一项");
+					flag = false;
+				}
+			}
+			if (GetCellDouble("9:C8") > 0.0 && GetCellDouble("1:D20") == 0.0)
+			{
+				AddError("1:D20", "A104000期间费用明细表销售费用的职工薪酬>0,必须勾选纳税调整项目明细表A105000、职工薪酬纳税调整明细表A105050");
+				flag = false;
+			}
+			if (GetCellDouble("9:C14") > 0.0 && GetCellDouble("1:D23") == 0.0)
+			{
+				AddError("1:D23", "A104000期间费用明细表销售费用的资产折旧摊销费>0,必须勾选纳税调整项目明细表A105000、资产折旧、摊销情况及纳税调整明细表A105080");
+				flag = false;
+			}
+			if (GetCellDouble("9:E8") > 0.0 && GetCellDouble("1:D20") == 0.0)
+			{
+				AddError("1:D20", "A104000期间费用明细表管理费用的职工薪酬>0,必须勾选纳税调整项目明细表A105000、职工薪酬纳税调整明细表A105050");
+				flag = false;
+			}
+			if (GetCellDouble("9:E14") > 0.0 && GetCellDouble("1:D23") == 0.0)
+			{
+				AddError("1:D23", "A104000期间费用明细表管理费用的资产折旧摊销费>0,必须勾选纳税调整项目明细表A105000、资产折旧、摊销情况及纳税调整明细表A105080");
+				flag = false;
+			}
+			return flag;
+		}
+
+		public ReportXmlData A00SaveData(int _sbxxid, string sheetName, AxCELL50Lib.AxCell _cell)
+		{
+			bool flag = true;
+			ReportXmlData sBXML = new ReportXmlData();
+			string text = $"{GlobalValue.TempPath}\\xml\\caltavo";
+			if (!Directory.Exists(text))
+			{
+				Directory.CreateDirectory(text);
+			}
+			text = $"{text}\\{sheetName}.xml";
+			try
+			{
+				TbbdDeclaration t_taxML = new TbbdDeclaration();
+				// The fill-in date is read from sheet 0, cell (2,34). A blank or unparsable value
+				// throws here and lands in the catch below.
+				string text2 = DateTime.Parse(_cell.GetCellString(2, 34, 0)).ToString("yyyyMMdd");
+				t_taxML.tbbd.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
+				t_taxML.tbbd.head.publicHead.nsrmc = GlobalValue.NSRMC;
+				t_taxML.tbbd.head.publicHead.sssq.rqQ = DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd");
+				t_taxML.tbbd.head.publicHead.sssq.rqZ = DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd");
+				t_taxML.tbbd.head.publicHead.tbr = "";
+				t_taxML.tbbd.head.publicHead.tbrq = text2;
+				// The print password is keyed on the taxpayer id, the sheet code and this same
+				// date, so it follows the date shown on the form.
+				t_taxML.tbbd.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "caltavo_042", text2);
+				List<T_taxMLTbbdBodyTbMxxx> list = new List<T_taxMLTbbdBodyTbMxxx>();
+				// A000000 is always declared as filled, whatever the ticks say.
+				T_taxMLTbbdBodyTbMxxx item = new T_taxMLTbbdBodyTbMxxx
+				{
+					ndsds2014ABdxlDm = "A000000",
+					tbbz = "Y"
+				};
+				list.Add(item);
+				// Rows 9 to 47 each give one entry. The code comes from column 1 and the flag
+				// comes from column 4: "Y" only when the tick equals 1.
+				for (int i = 9; i <= 47; i++)
+				{
+					T_taxMLTbbdBodyTbMxxx t_taxMLTbbdBodyTbMxxx = new T_taxMLTbbdBodyTbMxxx();
+					if (GetCellDouble(4, i, 1) == 1.0)
+					{
+						t_taxMLTbbdBodyTbMxxx.ndsds2014ABdxlDm = _cell.GetCellString(1, i, 1);
+						t_taxMLTbbdBodyTbMxxx.tbbz = "Y";
+					}
+					else
+					{
+						t_taxMLTbbdBodyTbMxxx.ndsds2014ABdxlDm = _cell.GetCellString(1, i, 1);
+						t_taxMLTbbdBodyTbMxxx.tbbz = "N";
+					}
+					list.Add(t_taxMLTbbdBodyTbMxxx);
+				}
+				// Fixed codes "1", "2" and "3" take their ticks from rows 48, 85 and 86. Entry
+				// order here is the order written to the XML.
+				item = new T_taxMLTbbdBodyTbMxxx
+				{
+					ndsds2014ABdxlDm = "1",
+					tbbz = ((GetCellDouble(4, 48, 1) != 1.0) ? "N" : "Y")
+				};
+				list.Add(item);
+				item = new T_taxMLTbbdBodyTbMxxx
+				{
+					ndsds2014ABdxlDm = "2",
+					tbbz = ((GetCellDouble(4, 85, 1) != 1.0) ? "N" : "Y")
+				};
+				list.Add(item);
+				item = new T_taxMLTbbdBodyTbMxxx
+				{
+					ndsds2014ABdxlDm = "3",
+					tbbz = ((GetCellDouble(4, 86, 1) != 1.0) ? "N" : "Y")
+				};
+				list.Add(item);
+				// Code "4" is "Y" when any row from 58 to 83 is ticked. The loop stops at the
+				// first tick found.
+				bool flag2 = false;
+				for (int j = 58; j <= 83; j++)
+				{
+					if (GetCellDouble(4, j, 1) == 1.0)
+					{
+						flag2 = true;
+						break;
+					}
+				}
+				item = new T_taxMLTbbdBodyTbMxxx
+				{
+					ndsds2014ABdxlDm = "4",
+					tbbz = ((!flag2) ? "N" : "Y")
+				};
+				list.Add(item);
+				item = new T_taxMLTbbdBodyTbMxxx
+				{
+					ndsds2014ABdxlDm = "yffjjkcqkgjb",
+					tbbz = ((GetCellDouble(4, 87, 1) != 1.0) ? "N" : "Y")
+				};
+				list.Add(item);
+				// The list always has 45 entries at this point (1 + 39 + 5), so tbxx is always
+				// set.
+				if (list.Count > 0)
+				{
+					T_taxMLTbbdBodyTbMxxx[] array = new T_taxMLTbbdBodyTbMxxx[list.Count];
+					list.CopyTo(array, 0);
+					t_taxML.tbbd.body.tbxx = array;
+				}
+				XmlHelper.CreateXMLFile(t_taxML, text);
+			}
+			catch (Exception ex)
+			{
+				LogHelper.WriteLog(ex, base.SBZL, "caltavo_042");
+				throw;
+			}
+			LogHelper.WriteLog($"{base.SBZL}:{_cell.GetSheetLabel(1)}数据组装完成");
+			sBXML.SBXXID = _sbxxid;
+			sBXML.FileName = $"{base.SBZL}_{sheetName}";
+			if (flag)
+			{
+				sBXML.SBXMLData = XmlHelper.ReadXMLtoBase64(text, true);
+			}
+			return sBXML;
+		}
+
+		public void A00SetWriteDate()
+		{
+		}
+
+		/// <summary>
+		/// The link target is resolved relative to the application's start-up folder. The cell
+		/// keeps its current text as the link label.
+		/// </summary>
+		public void OpenFile(string fileName, int col, int row, int sheet, string tips)
+		{
+			if (string.IsNullOrEmpty(tips))
+			{
+				tips = "点击查看对应的政策法规";
+			}
+			fileName = Path.Combine(System.Windows.Forms.Application.StartupPath, fileName);
+			_cell.SetCellHyperLink(col, row, sheet, _cell.GetCellString(col, row, sheet), fileName, tips);
+		}
+
+		public override void InitReportByInx(int inx, string sbxxId)
+		{
+			// Only sheet index 42 needs loading here. Every other index is left as it is.
+			if (inx == 42)
+			{
+				A109010InitReportData(DeclarationInfoId);
+			}
+		}
+	}
+}
