@@ -12,7 +12,7 @@ namespace ALLETRO.Controls
         /// <summary>
         /// The check and the post are not atomic; the control can still be disposed between them.
         /// </summary>
-        public static IAsyncResult SafeBeginInvoke(Control c, InvokeCall action)
+        public static IAsyncResult SafeBeginInvoke(this Control c, InvokeCall action)
         {
             // BeginInvoke throws without a live handle, so a disposed or unshown control yields
             // null instead of an exception.
@@ -27,7 +27,7 @@ namespace ALLETRO.Controls
                 return c.BeginInvoke(action);
             }
         }
-        public static IAsyncResult SafeBeginInvoke<T>(Control c, InvokeCall<T> action, T p)
+        public static IAsyncResult SafeBeginInvoke<T>(this Control c, InvokeCall<T> action, T p)
         {
             if (c.IsDisposed || !c.IsHandleCreated)
             {
@@ -38,7 +38,7 @@ namespace ALLETRO.Controls
                 return c.BeginInvoke(action,p);
             }
         }
-        public static IAsyncResult SafeBeginInvoke<T,T1>(Control c, InvokeCall<T,T1> action, T p,T1 p1)
+        public static IAsyncResult SafeBeginInvoke<T,T1>(this Control c, InvokeCall<T,T1> action, T p,T1 p1)
         {
             if (c.IsDisposed || !c.IsHandleCreated)
             {
@@ -49,7 +49,7 @@ namespace ALLETRO.Controls
                 return c.BeginInvoke(action, p, p1);
             }
         }
-        public static IAsyncResult SafeBeginInvoke<T,T1,T2>(Control c, InvokeCall<T,T1,T2> action, T p, T1 p1, T2 p2)
+        public static IAsyncResult SafeBeginInvoke<T,T1,T2>(this Control c, InvokeCall<T,T1,T2> action, T p, T1 p1, T2 p2)
         {
             if (c.IsDisposed || !c.IsHandleCreated)
             {
@@ -60,7 +60,7 @@ namespace ALLETRO.Controls
                 return c.BeginInvoke(action, p, p1,p2);
             }
         }
-        public static IAsyncResult SafeBeginInvoke<T, T1, T2,T3>(Control c, InvokeCall<T, T1, T2, T3> action, T p, T1 p1, T2 p2, T3 p3)
+        public static IAsyncResult SafeBeginInvoke<T, T1, T2,T3>(this Control c, InvokeCall<T, T1, T2, T3> action, T p, T1 p1, T2 p2, T3 p3)
         {
             if (c.IsDisposed || !c.IsHandleCreated)
             {
@@ -72,7 +72,7 @@ namespace ALLETRO.Controls
             }
         }
        
-        public static object SafeInvoke(Control c, InvokeCall action)
+        public static object SafeInvoke(this Control c, InvokeCall action)
         {
             // Skips the call and returns null when the control is disposed or has no handle yet,
             // since Invoke would throw then; a control not yet shown is skipped too.
@@ -94,7 +94,7 @@ namespace ALLETRO.Controls
                 return null;
             }
         }
-        public static object SafeInvoke<T>(Control c, InvokeCall<T> action, T p)
+        public static object SafeInvoke<T>(this Control c, InvokeCall<T> action, T p)
         {
             if (c.IsDisposed || !c.IsHandleCreated)
             {
@@ -110,7 +110,7 @@ namespace ALLETRO.Controls
                 return null;
             }
         }
-        public static object SafeInvoke<T,T1>(Control c, InvokeCall<T,T1> action, T p,T1 p1)
+        public static object SafeInvoke<T,T1>(this Control c, InvokeCall<T,T1> action, T p,T1 p1)
         {
             if (c.IsDisposed || !c.IsHandleCreated)
             {
@@ -126,7 +126,7 @@ namespace ALLETRO.Controls
                 return null;
             }
         }
-        public static object SafeInvoke< T, T1,T2>(Control c, InvokeCall<T, T1,T2> action, T p, T1 p1,T2 p2)
+        public static object SafeInvoke< T, T1,T2>(this Control c, InvokeCall<T, T1,T2> action, T p, T1 p1,T2 p2)
         {
             if (c.IsDisposed || !c.IsHandleCreated)
             {
@@ -142,7 +142,7 @@ namespace ALLETRO.Controls
                 return null;
             }
         }
-        public static object SafeInvoke<T, T1, T2, T3>(Control c, InvokeCall<T, T1, T2,T3> action, T p, T1 p1, T2 p2,T3 p3)
+        public static object SafeInvoke<T, T1, T2, T3>(this Control c, InvokeCall<T, T1, T2,T3> action, T p, T1 p1, T2 p2,T3 p3)
         {
             if (c.IsDisposed || !c.IsHandleCreated)
             {

@@ -1,5 +1,3 @@
-using SOLMEREN.Domain;
-using SOLMEREN.Domain.Repository;
 using System;
 using System.IO;
 using System.Diagnostics;

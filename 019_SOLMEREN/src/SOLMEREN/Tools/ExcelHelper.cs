@@ -19,7 +19,7 @@ namespace SOLMEREN.Tools
             var sheet = wk.CreateSheet();
             IRow row = sheet.CreateRow(0);
             for (int i=0;i<cloums.Count;i++) {
-                ICell cell=row.CreateCell(i,CellType.STRING);
+                ICell cell=row.CreateCell(i,CellType.String);
                 cell.SetCellValue(cloums[i]);
             }
             wk.Write(_out);
@@ -124,13 +124,13 @@ namespace SOLMEREN.Tools
         {
             switch (cell.CellType)
             {
-                case CellType.STRING:
+                case CellType.String:
                     return cell.StringCellValue;
-                case CellType.NUMERIC:
+                case CellType.Numeric:
                     // Numbers and formula results are read as numbers with four decimals, so the
                     // text 3 reads as "3.0000".
                     return cell.NumericCellValue.ToString("f4");
-                case CellType.FORMULA:
+                case CellType.Formula:
                     return cell.NumericCellValue.ToString("f4");
                 default:
                     return "";

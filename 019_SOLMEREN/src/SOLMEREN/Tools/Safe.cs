@@ -14,6 +14,7 @@ using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Modes;
 using Org.BouncyCastle.Crypto.Paddings;
+using Org.BouncyCastle.Math;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.X509;
 using System.Text;
@@ -189,9 +190,9 @@ namespace SOLMEREN.Tools
             StringBuilder result = new StringBuilder();
             foreach (byte[] arr in processBytes(data, reverse))
             {
-                var temp = new BigInteger(arr);
-                var temp2 = temp.modPow(eBigInt, N);
-                result.Append(ToHexStr(temp2.getBytes()));
+                var temp = new BigInteger(1, arr);
+                var temp2 = temp.ModPow(eBigInt, N);
+                result.Append(ToHexStr(temp2.ToByteArrayUnsigned()));
             }
             return result.ToString();
         }

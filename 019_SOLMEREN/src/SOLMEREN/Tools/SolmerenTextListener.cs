@@ -22,7 +22,7 @@ namespace SOLMEREN.Tools
             {
                 // Falls back to the application base directory when dir is null, giving for
                 // example "C:\App\Logs\".
-                string logDir = (dir ?? AppDomain.CurrentDomain.BaseDirectory) + "\\Logs\\";
+                string logDir = (dir ?? AppDomain.CurrentDomain.BaseDirectory) + "/Logs/";
                 if (!Directory.Exists(logDir))
                 {
                     Directory.CreateDirectory(logDir);
