@@ -42,7 +42,7 @@ namespace RunProgram
 
                     dlcs = dlcs.Trim();
 
-                    string path = DataFileHelper.GetDataFilePath();
+                    string path = DataFileHelper.GetDataFilePath(GlobalValue.NSRSBH, GlobalValue.RenvaNex);
 
                     // The connection string has to be set before any BLL or SQLiteHelper call,
                     // because the argument handlers open connections with it. FailIfMissing=false
@@ -62,7 +62,7 @@ namespace RunProgram
                 }
                 else
                 {
-                    string path = DataFileHelper.GetDataFilePath();
+                    string path = DataFileHelper.GetDataFilePath(GlobalValue.NSRSBH, GlobalValue.RenvaNex);
 
                     SQLiteHelper.connectionString = string.Format(
                         "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", 

@@ -9,6 +9,11 @@ using belbelix.DBUtility;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using DeclarationInfo = belbelix.Model.SBXX;
+using DeclarationXml = belbelix.Model.SBXML;
+using ValidationMessage = belbelix.Model.SBBYZXX;
+using DeclarationInfoBll = belbelix.BLL.SBXXBLL;
+using DeclarationXmlBll = belbelix.BLL.SBXMLBLL;
 
 namespace belbelix._19817
 {
@@ -162,7 +167,7 @@ namespace belbelix._19817
         public override bool SaveData(string _sbxxid)
         {
             DeclarationInfoBll sbxxBLL = new DeclarationInfoBll();
-            ValidationMessageBll sbbyzxxBLL = new ValidationMessageBll();
+            SBBYZXXBLL sbbyzxxBLL = new SBBYZXXBLL();
 
             DeclarationInfo sbxx = new DeclarationInfo();//申报主表
             sbxx.SBXXID = int.Parse(_sbxxid);

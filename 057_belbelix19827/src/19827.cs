@@ -6,6 +6,9 @@ using milera.common.ReportOption;
 using AxCELL50Lib;
 using belbelix.Model;
 using System.Xml.Schema;
+using DeclarationInfo = belbelix.Model.SBXX;
+using DeclarationXml = belbelix.Model.SBXML;
+using ReportValidationInfo = belbelix.Model.SBBYZXX;
 
 namespace belbelix._19827
 {
@@ -479,7 +482,7 @@ namespace belbelix._19827
             return flag;
         }
 
-        public override belbelix.Model.DeclarationInfo SaveDataSBXX(belbelix.Model.DeclarationInfo sbxx)
+        public override belbelix.Model.SBXX SaveDataSBXX(belbelix.Model.SBXX sbxx)
         {
             // Returns the declaration unchanged. This form adds nothing to it.
             return sbxx;

@@ -20,21 +20,21 @@ namespace belbelix.DBUtility
             }
             else
             {
-                file = string.Format("{0}\\lib\\solmeren4000.dll", dataPath);
+                file = string.Format("{0}/lib/solmeren4000.dll", dataPath);
 
             }
             string destFile = string.Empty;
             string destPath = string.Empty;
             if (RenvaNex != null && RenvaNex.Trim().Length > 0)
             {
-                destFile = string.Format("{0}\\dll\\{1}.dll", RenvaNex, NSRSBH);
-                destPath = string.Format("{0}\\dll", RenvaNex);
+                destFile = string.Format("{0}/dll/{1}.dll", RenvaNex, NSRSBH);
+                destPath = string.Format("{0}/dll", RenvaNex);
             }
             else
             {
                 // Each call to SetFileSavePath scans the drives again and may create the folder.
-                destFile = string.Format("{0}\\dll\\{1}.dll", SetFileSavePath(""), NSRSBH);
-                destPath = string.Format("{0}\\dll", SetFileSavePath(""));
+                destFile = string.Format("{0}/dll/{1}.dll", SetFileSavePath(""), NSRSBH);
+                destPath = string.Format("{0}/dll", SetFileSavePath(""));
             }
             //判断目录是否存在
             try
@@ -88,7 +88,7 @@ namespace belbelix.DBUtility
                     string windir = Environment.GetFolderPath(Environment.SpecialFolder.System);
                     // Starts from the system drive root, for example "C:\" taken from
                     // "C:\Windows\system32", as the fallback choice.
-                    path = windir.Substring(0, 2) + "\\";
+                    path = Path.GetPathRoot(windir + "/");
                     try
                     {
                         DriveInfo[] s = DriveInfo.GetDrives();

@@ -15,6 +15,7 @@ using belbelix._19804._009;
 using belbelix._19804._010;
 using belbelix._19804._011;
 using belbelix._19804._012;
+using EncodedSheetXml = belbelix.Model.SBXML;
 
 namespace belbelix.ReportInit
 {

@@ -16,6 +16,7 @@ using belbelix.Model;
 using belbelix._19804._001;
 using belbelix._19804._002;
 using belbelix._19804._003;
+using EncodedSheetXml = belbelix.Model.SBXML;
 
 namespace belbelix.ReportInit
 {

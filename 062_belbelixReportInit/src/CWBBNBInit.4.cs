@@ -4,6 +4,7 @@ using belbelix.Model;
 using belbelix.BLL;
 using milera.common;
 using AxCELL50Lib;
+using EncodedSheetXml = belbelix.Model.SBXML;
 
 /// <summary>
 /// 一般企业会计报表XML数据初始化.

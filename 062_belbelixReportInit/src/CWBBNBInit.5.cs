@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using milera.common;
 using belbelix.BLL;
 using belbelix.Model;
+using EncodedSheetXml = belbelix.Model.SBXML;
 
 
 namespace belbelix.ReportInit

@@ -19,13 +19,13 @@ namespace belbelix.ReportInit
         /// <summary>
         /// 获取XML数据成对象
         /// </summary>
-        public belbelix.Model.EncodedSheetXml GetXmlBySheet(string SBZL, int _sbxxID, string sheetName, int SheetID, AxCell _cell,
+        public belbelix.Model.SBXML GetXmlBySheet(string SBZL, int _sbxxID, string sheetName, int SheetID, AxCell _cell,
             string SSQ_Q, string SSQ_Z, string _tbrq)
         {
             // Starts true and is cleared whenever a sheet has nothing to submit. It decides at the
             // end whether the written XML is read back as Base64.
             bool IsExistVerifyError = true;
-            belbelix.Model.EncodedSheetXml Model = new belbelix.Model.EncodedSheetXml();
+            belbelix.Model.SBXML Model = new belbelix.Model.SBXML();
             int iCellRow = 0;
 
             // DateTime.Parse uses the current culture. A fill date it cannot read throws here,

@@ -3,6 +3,10 @@ using System;
 using belbelix.Model;
 using milera.common;
 using belbelix.BLL;
+using DeclarationInfo = belbelix.Model.SBXX;
+using EncodedSheetXml = belbelix.Model.SBXML;
+using DeclarationInfoService = belbelix.BLL.SBXXBLL;
+using DeclarationXmlService = belbelix.BLL.SBXMLBLL;
 
 
 namespace belbelix.ReportInit

@@ -10,7 +10,7 @@ namespace belbelix.VatReturnForms
         /// <summary>
         /// 增值税及附加税费申报表主表校验
         /// </summary>
-        private bool ValidateData0(ref IList<belbelix.Model.ValidationMessage> valInfoList)
+        private bool ValidateData0(ref IList<belbelix.Model.SBBYZXX> valInfoList)
         {
             // Only error rules clear this flag, and a cleared flag is never set back to true.
             // Warnings added to WarningList never affect it.
@@ -20,14 +20,14 @@ namespace belbelix.VatReturnForms
             // final branch of the warning block.
             string NSRLX = getXX<string>("NSRLX", "");
             string JYZSBZ = getXX<string>("JYZSBZ", "");
-            belbelix.Model.ValidationMessage info = new belbelix.Model.ValidationMessage();
+            belbelix.Model.SBBYZXX info = new belbelix.Model.SBBYZXX();
 
             //所属行业必填逻辑
             double djjdz = 0;
             // The industry cell is sheet 0, column 36, row 5. Any empty string counts as unset.
             if (string.IsNullOrEmpty(_cell.GetCellString(36, 5, 0)))
             {
-                info = new belbelix.Model.ValidationMessage();
+                info = new belbelix.Model.SBBYZXX();
                 info.ErrorContent = "请选择所属行业。";
                 info.Col = 36;
                 info.Row = 5;
@@ -68,7 +68,7 @@ namespace belbelix.VatReturnForms
             // gaps are accepted.
             if (!(djjdz - 1 <= Row1_10_1 && djjdz + 1 >= Row1_10_1))
             {
-                info = new belbelix.Model.ValidationMessage();
+                info = new belbelix.Model.SBBYZXX();
                 info.ErrorContent = "主表第1栏“一般项目”列“本月数”应等于《附列资料（一）》（第9列第1、2、3、4、5行之和-第9列第6、7行之和）【" + djjdz + "】";
                 info.Col = 19;
                 info.Row = 10;
@@ -89,7 +89,7 @@ namespace belbelix.VatReturnForms
             djjdz = GlobalValue.Round(G7_1 + G7_2 + G7_11 + G7_12 + G7_13, 2, MidpointRounding.AwayFromZero);
             if (!(djjdz - 1 <= Row1_13_1 && djjdz + 1 >= Row1_13_1))
             {
-                info = new belbelix.Model.ValidationMessage();
+                info = new belbelix.Model.SBBYZXX();
                 info.ErrorContent = "主表第1栏“一般项目”列“本月数”应等于《附列资料（一）》 第7列第1、2、3、4、5行之和 【" + djjdz + "】";
                 info.Col = 19;
                 info.Row = 13;
@@ -121,7 +121,7 @@ namespace belbelix.VatReturnForms
       
             if (!(Row5_10_1 >= djjdz))
             {
-                info = new belbelix.Model.ValidationMessage();
+                info = new belbelix.Model.SBBYZXX();
                 info.ErrorContent = "主表第5栏“一般项目”列“本月数”≥《附列资料（一）》第9列第8至13b行之和-第9列第14、15行之和【" + djjdz + "】";
                 info.Col = 19;
                 info.Row = 14;
@@ -136,7 +136,7 @@ namespace belbelix.VatReturnForms
             djjdz = GlobalValue.Round(this.GetCellDouble(14, 25, 1, 2) + this.GetCellDouble(14, 26, 1, 2), 2, MidpointRounding.AwayFromZero);
             if (!(Row5_10_2 >= djjdz))
             {
-                info = new belbelix.Model.ValidationMessage();
+                info = new belbelix.Model.SBBYZXX();
                 info.ErrorContent = "主表第5栏本栏“即征即退项目”列“本月数”≥《附列资料（一）》第9列第14、15行之和【" + djjdz + "】";
                 info.Col = 36;
                 info.Row = 14;
@@ -167,7 +167,7 @@ namespace belbelix.VatReturnForms
                 double bblr_15_2 = GetCellDouble(19, 15, 1, 2); djjdz = GlobalValue.Round(bblr_08_1 + bblr_11_1 - bblr_14_1 + (bblr_09_2+bblr_12_2+bblr_13_2-bblr_15_2), 2, MidpointRounding.AwayFromZero);
                 if (!(djjdz - 1 <= Row11_10_1 && djjdz + 1 >= Row11_10_1))
                 {
-                    info = new belbelix.Model.ValidationMessage();
+                    info = new belbelix.Model.SBBYZXX();
                     info.ErrorContent = "主表第11栏“一般项目”列“本月数”应等于《附列资料（一）》（第10列第1、3行之和-第10列第6行）+（第14列第2、4、5行之和-第14列第7行）的和【" + djjdz + "】";
                     info.Col = 19;
                     info.Row = 20;
@@ -186,7 +186,7 @@ namespace belbelix.VatReturnForms
                 // sum must match exactly.
                 if (!(Row11_10_2 == djjdz))
                 {
-                    info = new belbelix.Model.ValidationMessage();
+                    info = new belbelix.Model.SBBYZXX();
                     info.ErrorContent = "主表第11栏“即征即退项目”列“本月数”应等于《附列资料（一）》第10列第6行+第14列第7行的和【" + djjdz + "】";
                     info.Col = 36;
                     info.Row = 20;
@@ -208,7 +208,7 @@ namespace belbelix.VatReturnForms
             djjdz = GlobalValue.Round(Row12_5_1 + Fl2_7_19_1, 2, MidpointRounding.AwayFromZero);
             if (!(djjdz == Fl1_9_19_1))
             {
-                info = new belbelix.Model.ValidationMessage();
+                info = new belbelix.Model.SBBYZXX();
                 info.ErrorContent = "主表第12栏“一般项目”列“本月数”+“即征即退项目”列“本月数”的和应等于《附列资料（二）》第12栏“税额”【" + Fl1_9_19_1 + "】";
                 info.Col = 19;
                 info.Row = 21;
@@ -225,7 +225,7 @@ namespace belbelix.VatReturnForms
             djjdz = GlobalValue.Round((Row14_5_1 + Row14_5_1_jzjt) , 2, MidpointRounding.AwayFromZero);
             if (!(djjdz == Fl1_7_15_1))
             {
-                info = new belbelix.Model.ValidationMessage();
+                info = new belbelix.Model.SBBYZXX();
                 info.ErrorContent = "主表第14栏“一般项目”列“本月数”+“即征即退项目”列“本月数”的和【" + djjdz + "】应等于《附列资料（二）》第13栏“税额”【" + Fl1_7_15_1 + "】";
                 info.Col = 19;
                 info.Row = 23;
@@ -250,7 +250,7 @@ namespace belbelix.VatReturnForms
             djjdz += this.GetCellDouble(4, 28, 2, 2);
             if (!(Row16_5 <= GlobalValue.Round(djjdz,2,MidpointRounding.AwayFromZero)))
             {
-                info = new belbelix.Model.ValidationMessage();
+                info = new belbelix.Model.SBBYZXX();
                 info.ErrorContent = "主表第16栏一般项目”列“本月数”应小于等于《附列资料（一）》第8列第1至5行之和+《附列资料（二）》第19栏的和【" + djjdz + "】";
                 info.Col = 19;
                 info.Row = 25;
@@ -325,7 +325,7 @@ namespace belbelix.VatReturnForms
             {
                 // The same message is added twice, once for column 19 and once for column 36, so
                 // both cells are marked on sheet 0.
-                info = new belbelix.Model.ValidationMessage();
+                info = new belbelix.Model.SBBYZXX();
                 info.ErrorContent ="主表第28栏“分次预缴”“一般项目”列“本月数”+主表的“分次预缴”“即征即退项目”列“本月数”之和【" + Row24_5 + "】应大于等于《附列资料（四）》第4列第2至5行之和【" + fl4_1 +"】";
                 info.Col = 19;
                 info.Row = 37;
@@ -333,7 +333,7 @@ namespace belbelix.VatReturnForms
                 valInfoList.Add(info);
                 rtnVal = false;
 
-                belbelix.Model.ValidationMessage infoj = new belbelix.Model.ValidationMessage();
+                belbelix.Model.SBBYZXX infoj = new belbelix.Model.SBBYZXX();
                 infoj.ErrorContent = "主表第28栏“分次预缴”“一般项目”列“本月数”+主表的“分次预缴”“即征即退项目”列“本月数”之和【" + Row24_5 + "】应大于等于《附列资料（四）》第4列第2至5行之和【" + fl4_1 + "】";
                 infoj.Col = 36;
                 infoj.Row = 37;
@@ -355,7 +355,7 @@ namespace belbelix.VatReturnForms
                 // text.
                 if (A1 > 0)
                 {
-                    info = new belbelix.Model.ValidationMessage();
+                    info = new belbelix.Model.SBBYZXX();
                     info.Type = 1;
                     info.Row = 14; info.Col = 19; info.SheetInx = 0;
                     info.ErrorContent = C4;
@@ -363,7 +363,7 @@ namespace belbelix.VatReturnForms
                 }
                 if (A2 > 0)
                 {
-                    info = new belbelix.Model.ValidationMessage();
+                    info = new belbelix.Model.SBBYZXX();
                     info.Type = 1;
                     info.Row = 14; info.Col = 36; info.SheetInx = 0;
                     info.ErrorContent = C4;
@@ -383,7 +383,7 @@ namespace belbelix.VatReturnForms
                 // A blank cell and a cell reading 0 both raise the warning.
                 if (_cell.GetCellString(19, 32, 0).Length == 0 || base.GetCellDouble(19, 32, 0) == 0)
                 {
-                    info = new belbelix.Model.ValidationMessage();
+                    info = new belbelix.Model.SBBYZXX();
                     info.Type = 1;
                     info.Row = 32; info.Col = 19; info.SheetInx = 0;
                     info.ErrorContent = "第23栏一般项目_本月数为空，请检查是否正确。";
@@ -394,7 +394,7 @@ namespace belbelix.VatReturnForms
             {
                 if (_cell.GetCellString(36, 32, 0).Length == 0 || base.GetCellDouble(36, 32, 0) == 0)
                 {
-                    info = new belbelix.Model.ValidationMessage();
+                    info = new belbelix.Model.SBBYZXX();
                     info.Type = 1;
                     info.Row = 32; info.Col = 36; info.SheetInx = 0;
                     info.ErrorContent = "第23栏即征即退项目_本月数为空，请检查是否正确。";
@@ -406,7 +406,7 @@ namespace belbelix.VatReturnForms
 
                 if (_cell.GetCellString(19, 32, 0).Length == 0 || base.GetCellDouble(19, 32, 0) == 0)
                 {
-                    info = new belbelix.Model.ValidationMessage();
+                    info = new belbelix.Model.SBBYZXX();
                     info.Type = 1;
                     info.Row = 32; info.Col = 19; info.SheetInx = 0;
                     info.ErrorContent = "第23栏一般项目_本月数为空，请检查是否正确。";
@@ -414,7 +414,7 @@ namespace belbelix.VatReturnForms
                 }
                 if (_cell.GetCellString(36, 32, 0).Length == 0 || base.GetCellDouble(36, 32, 0) == 0)
                 {
-                    info = new belbelix.Model.ValidationMessage();
+                    info = new belbelix.Model.SBBYZXX();
                     info.Type = 1;
                     info.Row = 32; info.Col = 36; info.SheetInx = 0;
                     info.ErrorContent = "第23栏即征即退项目_本月数为空，请检查是否正确。";

@@ -3,6 +3,7 @@ using milera.common;
 using System.Windows.Forms;
 using belbelix.Model;
 using System.Collections.Generic;
+using ValidationMessage = belbelix.Model.SBBYZXX;
 
 namespace belbelix.VatReturnForms
 {  

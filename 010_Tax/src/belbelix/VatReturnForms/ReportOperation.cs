@@ -7,6 +7,7 @@ using belbelix.BLL;
 using System.Data.SQLite;
 using System.Data;
 using milera.common.taxMLslHdxxcxResponse;
+using ValidationMessage = belbelix.Model.SBBYZXX;
 
 namespace belbelix.VatReturnForms
 {

@@ -10,6 +10,8 @@ namespace Belbelix.Declaration.Sheet10101
     using belbelix.VatReturn.FixedAssetDeduction;
     using milera.common;
     using milera.common.taxMLslHdxxcxResponse;
+using TaxpayerInfo = belbelix.Model.NSRXX;
+using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
 
     public partial class ReportOperation: ReportOperationBase
     {

@@ -62,10 +62,10 @@ namespace Belbelix.Declaration.Sheet10101
                                     // Legal representative, addresses and phone come from the
                                     // local taxpayer record. If no record is found, these header
                                     // fields keep their defaults and processing continues.
-                                    TaxpayerInfo modelnsrxx = null;
+                                    NSRXX modelnsrxx = null;
                                     try
                                     {
-                                        TaxpayerInfoService bllnsrxx = new TaxpayerInfoService();
+                                        NSRXXBLL bllnsrxx = new NSRXXBLL();
 
                                         modelnsrxx = null;
                                         modelnsrxx = bllnsrxx.GetModel(GlobalValue.NSRSBH);

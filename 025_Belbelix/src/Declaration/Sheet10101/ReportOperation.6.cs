@@ -6,6 +6,7 @@ using milera.common;
 using AxCELL50Lib;
 using System.Text.RegularExpressions;
 using belbelix.BLL;
+using ValidationMessage = belbelix.Model.SBBYZXX;
 
 namespace Belbelix.Declaration.Sheet10101
 {
@@ -47,7 +48,7 @@ namespace Belbelix.Declaration.Sheet10101
                     _valInfoList.Add(valInfo);
                     result = false;
                 }
-                TaxpayerInfo hzqindex = new TaxpayerInfoService().GetModel(GlobalValue.NSRSBH);
+                NSRXX hzqindex = new NSRXXBLL().GetModel(GlobalValue.NSRSBH);
                 DeclarationInvoiceInfo hdxxsbzlmodel = GlobalValue.GetHDXXSBZL(SBZL);
                 // The cross-sheet total checks run only when the taxpayer record has hzqynsr equal
                 // to "N". For any other value, including an empty one, they are skipped entirely,

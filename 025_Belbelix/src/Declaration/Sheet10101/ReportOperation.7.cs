@@ -68,7 +68,7 @@ namespace Belbelix.Declaration.Sheet10101
                     {
                         for (int i = 0; i < ValidateList.Count; i++)
                         {
-                            ValidationMessage modSBBYZXX = ValidateList[i];
+                            SBBYZXX modSBBYZXX = ValidateList[i];
                             modSBBYZXX.SBXXID = modSBXX.SBXXID;
                             bllSBBYZXX.Add(modSBBYZXX, tran);
                         }

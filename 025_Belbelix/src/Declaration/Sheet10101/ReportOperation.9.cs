@@ -6,6 +6,7 @@ using belbelix.Model;
 using belbelix.BLL;
 using belbelix.DBUtility;
 using milera.common;
+using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
 
 namespace Belbelix.Declaration.Sheet10101
 {
@@ -48,10 +49,10 @@ namespace Belbelix.Declaration.Sheet10101
 
                 _cell.SetCellString(22, 4, 0, DateTime.Today.ToString("yyyy年MM月dd日"));
 
-                belbelix.Model.TaxpayerInfo nsrx = null;
+                belbelix.Model.NSRXX nsrx = null;
                 try
                 {
-                    belbelix.BLL.TaxpayerInfoService bllNsrx = new TaxpayerInfoService();
+                    belbelix.BLL.NSRXXBLL bllNsrx = new TaxpayerInfoService();
                     nsrx = bllNsrx.GetModel(NSRBH);
                     if (nsrx != null)
                     {
@@ -93,7 +94,7 @@ namespace Belbelix.Declaration.Sheet10101
 
 
                 //设置基本信息
-                belbelix.Model.TaxpayerInfo _nsrx = new TaxpayerInfoService().GetModel(NSRBH);
+                belbelix.Model.NSRXX _nsrx = new TaxpayerInfoService().GetModel(NSRBH);
 
                 // A value of "N" writes "1" into this marker cell. Any other value leaves the cell
                 // untouched, and the sheet then treats the taxpayer as a head-office enterprise.

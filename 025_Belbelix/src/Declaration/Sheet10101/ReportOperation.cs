@@ -121,18 +121,18 @@ namespace Belbelix.Declaration.Sheet10101
             _cell.SetCellString(5, 5, 0, GlobalValue.NSRSBH);
             //申报日期
             _cell.SetCellString(22, 4, 0, DateTime.Today.ToString("yyyy年MM月dd日"));
-            belbelix.Model.TaxpayerInfo dbNSR = new belbelix.BLL.TaxpayerInfoService().GetModel(GlobalValue.NSRSBH);
+            belbelix.Model.NSRXX dbNSR = new belbelix.BLL.NSRXXBLL().GetModel(GlobalValue.NSRSBH);
             // Only the value "N" writes 1 into this cell; any other value leaves it as it is.
             if (dbNSR.hzqynsr == "N")
             {
                 _cell.SetCellString(42, 1, 0, "1");
             }
             //查询法定代表人信息及营业地址信息
-            belbelix.Model.TaxpayerInfo dNSR = null;
-            belbelix.BLL.TaxpayerInfoService nbll = null;
+            belbelix.Model.NSRXX dNSR = null;
+            belbelix.BLL.NSRXXBLL nbll = null;
             try
             {
-                nbll = new belbelix.BLL.TaxpayerInfoService();
+                nbll = new belbelix.BLL.NSRXXBLL();
                 dNSR = nbll.GetModel(GlobalValue.NSRSBH);
                 if (dNSR != null)//拥有注册信息
                 {

@@ -26,6 +26,7 @@ using belbelix._10403._013;
 using belbelix._10403._014;
 using belbelix._10403._015;
 using belbelix._10403._016;
+using DeclarationXmlItem = belbelix.Model.SBXML;
 
 namespace belbelix._10403
 {

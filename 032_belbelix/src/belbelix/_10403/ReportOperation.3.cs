@@ -5,6 +5,7 @@ using belbelix.BLL;
 using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
+using DeclarationXmlItem = belbelix.Model.SBXML;
 
 namespace belbelix._10403
 {

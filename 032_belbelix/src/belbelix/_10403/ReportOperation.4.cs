@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using belbelix.Model;
 using milera.common;
+using DeclarationXmlItem = belbelix.Model.SBXML;
 
 namespace belbelix._10403
 {

@@ -6,6 +6,7 @@ using belbelix.Model;
 using milera.common;
 using milera;
 using System.Text;
+using XmlRecord = belbelix.Model.SBXML;
 
 namespace belbelix.Reporting
 {

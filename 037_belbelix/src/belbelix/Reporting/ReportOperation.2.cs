@@ -7,6 +7,7 @@ using common = milera.common;
 using AxCELL50Lib;
 using belbelix.BLL;
 using belbelix.Model;
+using XmlRecord = belbelix.Model.SBXML;
 
 
 namespace belbelix.Reporting
@@ -21,9 +22,9 @@ namespace belbelix.Reporting
         public override bool SaveData(string _sbxxid)
         {
             bool blnResult = true;
-            DeclarationService _sbxxBll = new DeclarationService();
-            ValidationService _sbbyzxxBll = new ValidationService();
-            DeclarationRecord _sbxxModel = new DeclarationRecord();
+            SBXXBLL _sbxxBll = new SBXXBLL();
+            SBBYZXXBLL _sbbyzxxBll = new SBBYZXXBLL();
+            SBXX _sbxxModel = new SBXX();
             // int.Parse throws FormatException here for a non-numeric id, before any connection is
             // opened, so nothing is written.
             _sbxxModel.SBXXID = int.Parse(_sbxxid);
@@ -104,7 +105,7 @@ namespace belbelix.Reporting
                     {
                         for (int i = 0; i < this.ValidateList.Count; i++)
                         {
-                            ValidationRecord __Model = this.ValidateList[i];
+                            SBBYZXX __Model = this.ValidateList[i];
                             // Each error row is bound to this return before insert, whatever
                             // SBXXID it carried from the validator.
                             __Model.SBXXID = _sbxxModel.SBXXID;
@@ -116,7 +117,7 @@ namespace belbelix.Reporting
                     else
                     {
                         //定义申报表xml数据操作对象
-                        XmlDataService _sbxmlBll = new XmlDataService();
+                        SBXMLBLL _sbxmlBll = new SBXMLBLL();
 
                         //删除申报表xml数据 
                         _sbxmlBll.Delete(int.Parse(_sbxxid), tran);

@@ -27,11 +27,11 @@ namespace belbelix.Reporting
         /// <summary>
         /// 实体总机构
         /// </summary>
-        private TaxpayerHeadOfficeBll bllnsrzjg = new TaxpayerHeadOfficeBll();
+        private NSRZJGBLL bllnsrzjg = new NSRZJGBLL();
         /// <summary>
         /// 实体分支机构
         /// </summary>
-        private belbelix.BLL.TaxpayerBranchBll bllnsrfzjg = new TaxpayerBranchBll();
+        private belbelix.BLL.NSRFZJGBLL bllnsrfzjg = new NSRFZJGBLL();
         #endregion
         public ReportOperation()
         { 

@@ -6,6 +6,7 @@ using belbelix.Model;
 using belbelix.BLL;
 using belbelix.DBUtility;
 using AxCELL50Lib;
+using XmlRecord = belbelix.Model.SBXML;
 using _10421_001 = belbelix._10421._001;
 using _10421_002 = belbelix._10421._002;
 using _10421_003 = belbelix._10421._003;

@@ -6,6 +6,7 @@ using milera.common;
 using AxCELL50Lib;
 using belbelix.Model;
 using belbelix.BLL;
+using ValidationRecord = belbelix.Model.SBBYZXX;
 
 namespace belbelix.Reporting
 {

@@ -7,6 +7,7 @@ using belbelix.Model;
 using belbelix.BLL;
 using System.IO;
 using belbelix.DBUtility;
+using ReportXmlData = belbelix.Model.SBXML;
 namespace belbelix._caltavo
 {
 	public partial class ReportOperation:ReportOperationBase
@@ -320,7 +321,7 @@ namespace belbelix._caltavo
 		/// Each failed rule adds an error and makes the result false. The donation rule only adds a
 		/// warning and leaves the result unchanged.
 		/// </summary>
-		public bool A00ValidateData(ref IList<ValidationInfo> _valInfoList)
+		public bool A00ValidateData(ref IList<SBBYZXX> _valInfoList)
 		{
 			bool flag = true;
 			// The test is >= 0, so a sum of exactly zero still requires the tick in 1:D14.

@@ -9,7 +9,7 @@ namespace belbelix._caltavo
 {
     public partial class ReportOperation : ReportOperationBase
     {
-        public override ReportJZSB GetXmlFileInfoByData(IList<belbelix.Model.ReportXmlData> xmlList)
+        public override ReportJZSB GetXmlFileInfoByData(IList<belbelix.Model.SBXML> xmlList)
         {
             // The combined return starts empty and is passed by ref to each section's mapper, so
             // each mapper adds its own part to the same document. A section that is missing from
@@ -32,7 +32,7 @@ namespace belbelix._caltavo
                         // Each item is matched against every form code below with exact,
                         // case-sensitive Equals. A name that matches none of them is ignored. A
                         // null FileName throws here and is caught like a parse failure.
-                        belbelix.Model.ReportXmlData sbjv = xmlList[i];
+                        belbelix.Model.SBXML sbjv = xmlList[i];
                        
                         //240表
                         if (sbjv.FileName.Equals("caltavo_042"))

@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using belbelix.BLL;
 using belbelix.Model;
 using milera.common;
+using ReportXmlData = belbelix.Model.SBXML;
+using ValidationInfo = belbelix.Model.SBBYZXX;
 
 namespace belbelix._caltavo
 {
@@ -16,10 +18,10 @@ namespace belbelix._caltavo
         /// <summary>
         /// 生成申报数据
         /// </summary>
-        public belbelix.Model.ReportXmlData A107012SaveData(int _sbxxid, string sheetName, AxCell _cell) {
+        public belbelix.Model.SBXML A107012SaveData(int _sbxxid, string sheetName, AxCell _cell) {
             //判断表是否有数据
             bool isSaveData = true;
-            belbelix.Model.ReportXmlData sbXML = new ReportXmlData();
+            belbelix.Model.SBXML sbXML = new ReportXmlData();
             double sum = 0;
             int xStart = 0;
             int xEnd = 0;
@@ -368,11 +370,11 @@ namespace belbelix._caltavo
         /// <summary>
         /// 生成申报数据
         /// </summary>
-        public belbelix.Model.ReportXmlData A107011SaveData(int _sbxxid, string sheetName, AxCell _cell)
+        public belbelix.Model.SBXML A107011SaveData(int _sbxxid, string sheetName, AxCell _cell)
         {
             //判断表是否有数据
             bool isSaveData = true;
-            belbelix.Model.ReportXmlData sbXML = new ReportXmlData();
+            belbelix.Model.SBXML sbXML = new ReportXmlData();
             double sum = 0;
             int xStart = 0;
             int xEnd = 0;

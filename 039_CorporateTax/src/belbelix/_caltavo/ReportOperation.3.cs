@@ -5,6 +5,8 @@ using System.IO;
 using milera.common;
 using belbelix._caltavo._024;
 using belbelix.Model;
+using ReportXmlData = belbelix.Model.SBXML;
+using ValidationInfo = belbelix.Model.SBBYZXX;
 
 namespace belbelix._caltavo
 {

@@ -12,6 +12,7 @@ using System.Collections;
 using belbelix._caltavo._021;
 using belbelix._caltavo._022;
 using CorporateTax.Form10423.Declaration;
+using ReportXmlData = belbelix.Model.SBXML;
 
 namespace belbelix._caltavo
 {
@@ -74,7 +75,7 @@ namespace belbelix._caltavo
         /// <summary>
         ///数据校验 
         /// </summary>
-        public bool A105100ValidateData(ref IList<ValidationInfo> _valInfoList)
+        public bool A105100ValidateData(ref IList<SBBYZXX> _valInfoList)
         {
             // Starts as true and can only be cleared, never set back, by the rule checks below.
             bool _retVul = true;

@@ -22,6 +22,7 @@ using System.Xml.Serialization;
 using belbelix._caltavo._021.Converts;
 using belbelix._caltavo._INput;
 using CorporateTax.Form10423.Declaration;
+using ValidationInfo = belbelix.Model.SBBYZXX;
 
 namespace belbelix._caltavo
 {

@@ -5,6 +5,8 @@ using System.IO;
 using belbelix.Model;
 using belbelix._caltavo._020;
 using AxCELL50Lib;
+using ReportXmlData = belbelix.Model.SBXML;
+using ValidationInfo = belbelix.Model.SBBYZXX;
 
 
 namespace belbelix._caltavo

@@ -6,6 +6,8 @@ using System.IO;
 using milera.common;
 using AxCELL50Lib;
 using CorporateTax.Form10423.Declaration;
+using ReportXmlData = belbelix.Model.SBXML;
+using ValidationInfo = belbelix.Model.SBBYZXX;
 namespace belbelix._caltavo
 {
     public partial class ReportOperation : ReportOperationBase

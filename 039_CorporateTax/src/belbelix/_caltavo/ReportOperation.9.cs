@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using belbelix.DBUtility;
 using milera.common;
 using System.Data.SQLite;
+using ValidationInfo = belbelix.Model.SBBYZXX;
 
 namespace belbelix._caltavo
 {

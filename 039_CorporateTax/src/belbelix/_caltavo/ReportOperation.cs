@@ -7,6 +7,7 @@ using belbelix.DBUtility;
 using belbelix.BLL;
 using belbelix.Model;
 using milera.common;
+using ReportXmlData = belbelix.Model.SBXML;
 namespace belbelix._caltavo
 {
     public partial class ReportOperation : ReportOperationBase
@@ -223,7 +224,7 @@ namespace belbelix._caltavo
         /// Every rule runs even after one fails, because &amp;= does not short-circuit, so all
         /// errors are collected in one pass.
         /// </summary>
-        public bool ValidateDataQyhb(IList<ValidationInfo> sbbyzxx, int index)
+        public bool ValidateDataQyhb(IList<SBBYZXX> sbbyzxx, int index)
         {
             bool _isvalidate = true;
             this.SetCurrentSheet(index);

@@ -13,10 +13,10 @@ namespace belbelix._19803
         /// 验证数据
         /// </summary>
         /// <returns></returns>
-        public override bool ValidateData(ref IList<belbelix.Model.ValidationError> _valInfoList)
+        public override bool ValidateData(ref IList<belbelix.Model.SBBYZXX> _valInfoList)
         {
             bool isValid = true;
-            belbelix.Model.ValidationError _valInfo;
+            belbelix.Model.SBBYZXX _valInfo;
 
             if (this.Cell != null)
             {
@@ -36,7 +36,7 @@ namespace belbelix._19803
                 // raises the error. The error is placed on the asset column cell.
                 if (_001_HJ_B != _001_HJ_D)
                 {
-                    _valInfo = new belbelix.Model.ValidationError();
+                    _valInfo = new belbelix.Model.SBBYZXX();
                     _valInfo.Col = 4;
                     _valInfo.Row = 39;
                     _valInfo.SheetInx = 0;
@@ -51,7 +51,7 @@ namespace belbelix._19803
                 // 验证项目2： “资产总计”行，《资产'年初余额'》列金额=《负债和所有者权益（或股东权益）总计'年初余额'》列金额。
                 if (_001_HJ_F != _001_HJ_H)
                 {
-                    _valInfo = new belbelix.Model.ValidationError();
+                    _valInfo = new belbelix.Model.SBBYZXX();
                     _valInfo.Col = 5;
                     _valInfo.Row = 39;
                     _valInfo.SheetInx = 0;
@@ -74,7 +74,7 @@ namespace belbelix._19803
                 // the row 21 cell.
                 if (_002_CXJY_BN > _002_FLDZCCZSS_BN)
                 {
-                    _valInfo = new belbelix.Model.ValidationError();
+                    _valInfo = new belbelix.Model.SBBYZXX();
                     _valInfo.Col = 4;
                     _valInfo.Row = 21;
                     _valInfo.SheetInx = 1;
@@ -87,7 +87,7 @@ namespace belbelix._19803
                 // 验证项目2： “非流动资产处置损失”《上期金额》≤“营业外支出”《上期金额》
                 if (_002_CXJY_SN > _002_FLDZCCZSS_SN)
                 {
-                    _valInfo = new belbelix.Model.ValidationError();
+                    _valInfo = new belbelix.Model.SBBYZXX();
                     _valInfo.Col = 6;
                     _valInfo.Row = 21;
                     _valInfo.SheetInx = 1;
@@ -112,7 +112,7 @@ namespace belbelix._19803
 
                 if (_003_ZB_BN != _003_BCZL_BN)
                 {
-                    _valInfo = new belbelix.Model.ValidationError();
+                    _valInfo = new belbelix.Model.SBBYZXX();
                     _valInfo.Col = 4;
                     _valInfo.Row = 17;
                     _valInfo.SheetInx = 2;
@@ -125,7 +125,7 @@ namespace belbelix._19803
                 // 验证项目1：主表上“一、经营活动产生的现金流量”之“经营活动产生的现金流量净额”《上年金额》列的金额等于补充资料“经营活动产生的现金流量净额”《上年金额》列的金额;
                 if (_003_ZB_SN != _003_BCZL_SN)
                 {
-                    _valInfo = new belbelix.Model.ValidationError();
+                    _valInfo = new belbelix.Model.SBBYZXX();
                     _valInfo.Col = 6;
                     _valInfo.Row = 17;
                     _valInfo.SheetInx = 2;
@@ -143,7 +143,7 @@ namespace belbelix._19803
 
                 if (_003_ZB_XJ_BN != _003_BCZL_XJ_BN)
                 {
-                    _valInfo = new belbelix.Model.ValidationError();
+                    _valInfo = new belbelix.Model.SBBYZXX();
                     _valInfo.Col = 4;
                     _valInfo.Row = 42;
                     _valInfo.SheetInx = 2;
@@ -156,7 +156,7 @@ namespace belbelix._19803
                 // 验证项目2：主表上“五、现金及现金等价物净增加额”《上年金额》列的金额等于补充资料“现金及现金等价物净增加额”《上年金额》列的金额; 
                 if (_003_ZB_XJ_SN != _003_BCZL_XJ_SN)
                 {
-                    _valInfo = new belbelix.Model.ValidationError();
+                    _valInfo = new belbelix.Model.SBBYZXX();
                     _valInfo.Col = 6;
                     _valInfo.Row = 42;
                     _valInfo.SheetInx = 2;
@@ -173,7 +173,7 @@ namespace belbelix._19803
             {
                 // Col, Row and SheetInx are left at their defaults because there is no cell to
                 // point to.
-                _valInfo = new belbelix.Model.ValidationError();
+                _valInfo = new belbelix.Model.SBBYZXX();
                 _valInfo.ErrorContent = "未获取到表格对象，程序错误。";
                 _valInfoList.Add(_valInfo);
 
@@ -236,10 +236,10 @@ namespace belbelix._19803
         /// <returns>是否保存成功</returns>
         public override bool SaveData(string _sbxxid)
         {
-            belbelix.BLL.DeclarationBll _sbxxBLL = new belbelix.BLL.DeclarationBll();
-            belbelix.BLL.ValidationErrorBll _sbbyzxxBLL = new belbelix.BLL.ValidationErrorBll();
+            belbelix.BLL.SBXXBLL _sbxxBLL = new belbelix.BLL.SBXXBLL();
+            belbelix.BLL.SBBYZXXBLL _sbbyzxxBLL = new belbelix.BLL.SBBYZXXBLL();
 
-            belbelix.Model.DeclarationInfo _sbxxModel = new belbelix.Model.DeclarationInfo();
+            belbelix.Model.SBXX _sbxxModel = new belbelix.Model.SBXX();
             _sbxxModel.SBXXID = int.Parse(_sbxxid);
             // GetModel returns a new object, so the id set above only serves as the lookup key.
             // int.Parse throws a FormatException if the id is not numeric.
@@ -286,7 +286,7 @@ namespace belbelix._19803
                         // 存在验证错误信息，则保存检验信息
                         for (int i = 0; i < base.ValidateList.Count; i++)
                         {
-                            belbelix.Model.ValidationError _valInfo = base.ValidateList[i];
+                            belbelix.Model.SBBYZXX _valInfo = base.ValidateList[i];
                             _valInfo.SBXXID = _sbxxModel.SBXXID;
 
                             _sbbyzxxBLL.Add(_valInfo, _trans);
@@ -298,11 +298,11 @@ namespace belbelix._19803
                     {
                         // 验证通过则组装xml
 
-                        belbelix.BLL.DeclarationXmlBll _sbxmlBLL = new belbelix.BLL.DeclarationXmlBll();
+                        belbelix.BLL.SBXMLBLL _sbxmlBLL = new belbelix.BLL.SBXMLBLL();
 
                         // Each call writes an XML file to disk before its row is added. A later
                         // rollback removes the database rows but not files already written.
-                        belbelix.Model.DeclarationXml _sbbxmlModel_001 = GetXmlBySheet(int.Parse(_sbxxid), "001", _cell);
+                        belbelix.Model.SBXML _sbbxmlModel_001 = GetXmlBySheet(int.Parse(_sbxxid), "001", _cell);
                         if (_sbbxmlModel_001 != null)
                         {
                             // Delete then add keeps one row per filing id and file name when the
@@ -312,7 +312,7 @@ namespace belbelix._19803
 
                             milera.common.LogHelper.WriteLog(String.Format("{0}：保存{1}xml数据。", this.SBZL, _cell.GetSheetLabel(0)));
                         }
-                        belbelix.Model.DeclarationXml _sbbxmlModel_002 = GetXmlBySheet(int.Parse(_sbxxid), "002", _cell);
+                        belbelix.Model.SBXML _sbbxmlModel_002 = GetXmlBySheet(int.Parse(_sbxxid), "002", _cell);
                         if (_sbbxmlModel_002 != null)
                         {
                             _sbxmlBLL.Delete(int.Parse(_sbxxid), _sbbxmlModel_002.FileName, _trans);
@@ -321,7 +321,7 @@ namespace belbelix._19803
                             milera.common.LogHelper.WriteLog(String.Format("{0}：保存{1}xml数据。", this.SBZL, _cell.GetSheetLabel(1)));
                         }
 
-                        belbelix.Model.DeclarationXml _sbbxmlModel_003 = GetXmlBySheet(int.Parse(_sbxxid), "003", _cell);
+                        belbelix.Model.SBXML _sbbxmlModel_003 = GetXmlBySheet(int.Parse(_sbxxid), "003", _cell);
                         if (_sbbxmlModel_003 != null)
                         {
                             _sbxmlBLL.Delete(int.Parse(_sbxxid), _sbbxmlModel_003.FileName, _trans);
@@ -330,7 +330,7 @@ namespace belbelix._19803
                             milera.common.LogHelper.WriteLog(String.Format("{0}：保存{1}xml数据。", this.SBZL, _cell.GetSheetLabel(2)));
                         }
 
-                        belbelix.Model.DeclarationXml _sbbxmlModel_004 = GetXmlBySheet(int.Parse(_sbxxid), "004", _cell);
+                        belbelix.Model.SBXML _sbbxmlModel_004 = GetXmlBySheet(int.Parse(_sbxxid), "004", _cell);
                         if (_sbbxmlModel_004 != null)
                         {
                             // The old equity changes XML row is deleted every time, but a new one
@@ -370,10 +370,10 @@ namespace belbelix._19803
         /// <param name="sheetName">sheet名称</param>
         /// <param name="_cell">控件</param>
         /// <returns></returns>
-        private belbelix.Model.DeclarationXml GetXmlBySheet(int _sbxxID, string sheetName, AxCELL50Lib.AxCell _cell)
+        private belbelix.Model.SBXML GetXmlBySheet(int _sbxxID, string sheetName, AxCELL50Lib.AxCell _cell)
         {
             bool isValid = true;
-            belbelix.Model.DeclarationXml _sbxmlModel = new belbelix.Model.DeclarationXml();
+            belbelix.Model.SBXML _sbxmlModel = new belbelix.Model.SBXML();
 
             #region 变量
             string _xmlPath = String.Format("{0}\\xml\\19803", milera.common.GlobalValue.TempPath);

@@ -10,6 +10,7 @@ using System.Data.SQLite;
 using System.Xml.Serialization;
 using CashFlowStatementXml;
 using IncomeStatementXml;
+using DeclarationXml = belbelix.Model.SBXML;
 
 namespace belbelix._19803
 {
@@ -35,11 +36,11 @@ namespace belbelix._19803
 
                 // This fill-date cell must stay the same one SetWriteDate refreshes.
                 _cell.SetCellString(6, 3, 0, System.DateTime.Today.ToString("yyyy年MM月dd日"));
-                DeclarationXmlBll mySBXMLBLL = new DeclarationXmlBll();
-                DeclarationInfo mSBXXModel = new DeclarationInfo();
+                SBXMLBLL mySBXMLBLL = new SBXMLBLL();
+                SBXX mSBXXModel = new SBXX();
                 string currentMonData = string.Empty;
                 // int.Parse throws on an empty or non-numeric id.
-                mSBXXModel = new belbelix.BLL.DeclarationBll().GetModel(int.Parse(_sbxxID));
+                mSBXXModel = new belbelix.BLL.SBXXBLL().GetModel(int.Parse(_sbxxID));
 
                 string sql_Mon = string.Empty;
                 DeclarationXml myMonModel = new DeclarationXml();
