@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SQLite;
 using belbelix.Model;
@@ -36,6 +37,11 @@ namespace belbelix.BLL
         public DataSet GetList(string strWhere)
         {
             return Select(strWhere);
+        }
+
+        public List<SBBYZXX> GetModelList(string strWhere)
+        {
+            return ToList(Select(strWhere));
         }
     }
 }
