@@ -475,12 +475,20 @@ namespace AxCELL50Lib
                     {
                         if (!s.MergeAt(c, r).IsEmpty) continue;
                         Rectangle rc = Rectangle.FromLTRB(ox + x[c], oy + y[r], ox + x[c + 1], oy + y[r + 1]);
-                        if (rc.Width > 0 && rc.Height > 0) PaintCell(g, s, c, r, rc, false, grid);
+                        if (rc.Width <= 0 || rc.Height <= 0) continue;
+                        // left-aligned text runs on over the empty cells to its right
+                        int end = c;
+                        CellData cd = s.Get(c, r);
+                        if (cd != null && cd.Kind == 0 && !cd.Wrap && cd.Text != null && cd.Align <= 1)
+                            while (end < s.Cols && ox + x[end + 1] < body.Right && s.MergeAt(end + 1, r).IsEmpty
+                                   && (s.Get(end + 1, r) == null || !s.Get(end + 1, r).HasValue && s.Get(end + 1, r).Kind == 0 && s.Get(end + 1, r).Formula == null))
+                                end++;
+                        PaintCell(g, s, c, r, rc, false, grid, Rectangle.FromLTRB(rc.Left, rc.Top, ox + x[end + 1], rc.Bottom));
                     }
                 foreach (Rectangle m in s.Merges)
                 {
                     Rectangle rc = CellBounds(s, m.X, m.Y);
-                    if (!rc.IsEmpty && rc.IntersectsWith(body) && rc.Width > 0 && rc.Height > 0) PaintCell(g, s, m.X, m.Y, rc, true, grid);
+                    if (!rc.IsEmpty && rc.IntersectsWith(body) && rc.Width > 0 && rc.Height > 0) PaintCell(g, s, m.X, m.Y, rc, true, grid, rc);
                 }
             }
             if (s.SelectMode != 0)
@@ -495,7 +503,7 @@ namespace AxCELL50Lib
             g.ResetClip();
         }
 
-        private void PaintCell(Graphics g, Sheet s, int col, int row, Rectangle rc, bool merged, Pen grid)
+        private void PaintCell(Graphics g, Sheet s, int col, int row, Rectangle rc, bool merged, Pen grid, Rectangle textRect)
         {
             CellData c = Read(col, row, curSheet);
             if (merged || c != null && c.Back.HasValue)
@@ -506,6 +514,7 @@ namespace AxCELL50Lib
             }
             if (c == null) return;
             Rectangle inner = Rectangle.FromLTRB(rc.Left + 2, rc.Top + 1, rc.Right - 3, rc.Bottom - 1);
+            Rectangle textArea = Rectangle.FromLTRB(inner.Left, inner.Top, textRect.Right - 3, inner.Bottom);
             using (Font f = CellFont(c, s.Scale))
             using (Brush fore = new SolidBrush(c.Fore ?? (c.Kind == 6 ? Color.Blue : SystemColors.WindowText)))
             using (StringFormat sf = new StringFormat())
@@ -553,7 +562,7 @@ namespace AxCELL50Lib
                             if (c.Kind == 6)
                                 using (Font u = new Font(f, f.Style | FontStyle.Underline)) g.DrawString(text, u, fore, inner, sf);
                             else
-                                g.DrawString(text, f, fore, inner, sf);
+                                g.DrawString(text, f, fore, c.Kind == 0 ? textArea : inner, sf);
                             break;
                         }
                 }
@@ -809,7 +818,7 @@ namespace AxCELL50Lib
             CellData c = Find(col, row, curSheet);
             if (c == null || c.Kind != 3 || !CanEdit(col, row, curSheet) || !ApproveEdit(col, row)) return false;
             dropper.Items.Clear();
-            List<string[]> items = ItemsOf(c.Items);
+            List<string[]> items = CellData.ItemsOf(c.Items);
             foreach (string[] item in items) dropper.Items.Add(item[0]);
             dropCol = col;
             dropRow = row;
@@ -817,7 +826,7 @@ namespace AxCELL50Lib
             dropper.Font = CellFont(c, SheetAt(curSheet).Scale);
             dropper.Visible = true;
             PlaceEditor();
-            dropper.SelectedIndex = items.FindIndex(i => i[1] == (c.Key ?? FindItem(c.Items, c.Text ?? "", false)));
+            dropper.SelectedIndex = items.FindIndex(i => i[1] == (c.Key ?? CellData.FindItem(c.Items, c.Text ?? "", false)));
             dropper.Focus();
             dropper.DroppedDown = true;
             return true;
@@ -828,7 +837,7 @@ namespace AxCELL50Lib
             int index = dropper.SelectedIndex;
             CellData c = Find(dropCol, dropRow, dropSheet);
             if (c == null || index < 0) return;
-            List<string[]> items = ItemsOf(c.Items);
+            List<string[]> items = CellData.ItemsOf(c.Items);
             if (index >= items.Count) return;
             c.Text = items[index][0];
             c.Number = null;

@@ -25,7 +25,8 @@ namespace AxCELL50Lib
             public CellData Cell;
             public List<int[]> Reads = new List<int[]>();   // sheet, col1, row1, col2, row2
         }
-        private List<FormulaEntry> formulas;
+        private Dictionary<int, List<FormulaEntry>> formulas;
+        private Dictionary<CellData, FormulaEntry> formulaCells;
         private readonly HashSet<CellData> computing = new HashSet<CellData>();
 
         public AxCell()
@@ -188,7 +189,7 @@ namespace AxCELL50Lib
                 c.Text = null;
             }
             if (c.Kind == 3)
-                c.Key = c.Text == null ? null : FindItem(c.Items, c.Text, false);
+                c.Key = c.Text == null ? null : CellData.FindItem(c.Items, c.Text, false);
         }
 
         private static string FormatNumber(double v, int decimals)
@@ -241,7 +242,7 @@ namespace AxCELL50Lib
             if (!string.IsNullOrEmpty(formula) && formula[0] == '=') formula = formula.Substring(1);
             c.Formula = string.IsNullOrEmpty(formula) ? null : formula;
             c.Stale = c.Formula != null;
-            formulas = null;
+            UpdateEntry(sheet, col, row, c);
             MarkDependents(sheet, col, row);
             RefreshView();
         }
@@ -317,30 +318,59 @@ namespace AxCELL50Lib
             }
         }
 
-        private List<FormulaEntry> Formulas()
+        private FormulaEntry EntryOf(int sheet, int col, int row, CellData c)
+        {
+            FormulaEntry e = new FormulaEntry { Sheet = sheet, Col = col, Row = row, Cell = c };
+            foreach (FormulaRef r in Formula.Refs(c.Formula))
+            {
+                int s = r.Sheet == null ? sheet : wb.IndexOfSheet(r.Sheet);
+                if (s >= 0 && !r.Broken)
+                    e.Reads.Add(new[] { s, Math.Min(r.Col1, r.Col2), Math.Min(r.Row1, r.Row2), Math.Max(r.Col1, r.Col2), Math.Max(r.Row1, r.Row2) });
+            }
+            return e;
+        }
+
+        /// <summary>Formula cells by the sheet they read from.</summary>
+        private Dictionary<int, List<FormulaEntry>> Formulas()
         {
             if (formulas != null) return formulas;
-            formulas = new List<FormulaEntry>();
+            formulas = new Dictionary<int, List<FormulaEntry>>();
+            formulaCells = new Dictionary<CellData, FormulaEntry>();
             for (int si = 0; si < wb.Sheets.Count; si++)
                 foreach (KeyValuePair<long, CellData> kv in wb.Sheets[si].Cells)
-                {
-                    if (kv.Value.Formula == null) continue;
-                    FormulaEntry e = new FormulaEntry { Sheet = si, Col = Sheet.ColOf(kv.Key), Row = Sheet.RowOf(kv.Key), Cell = kv.Value };
-                    foreach (FormulaRef r in Formula.Refs(kv.Value.Formula))
-                    {
-                        int s = r.Sheet == null ? si : wb.IndexOfSheet(r.Sheet);
-                        if (s >= 0 && !r.Broken)
-                            e.Reads.Add(new[] { s, Math.Min(r.Col1, r.Col2), Math.Min(r.Row1, r.Row2), Math.Max(r.Col1, r.Col2), Math.Max(r.Row1, r.Row2) });
-                    }
-                    formulas.Add(e);
-                }
+                    if (kv.Value.Formula != null)
+                        AddEntry(EntryOf(si, Sheet.ColOf(kv.Key), Sheet.RowOf(kv.Key), kv.Value));
             return formulas;
+        }
+
+        private void AddEntry(FormulaEntry e)
+        {
+            formulaCells[e.Cell] = e;
+            foreach (int[] r in e.Reads)
+            {
+                List<FormulaEntry> list;
+                if (!formulas.TryGetValue(r[0], out list)) formulas[r[0]] = list = new List<FormulaEntry>();
+                if (!list.Contains(e)) list.Add(e);
+            }
+        }
+
+        /// <summary>Keeps the formula index current after one cell's formula changed.</summary>
+        private void UpdateEntry(int sheet, int col, int row, CellData c)
+        {
+            if (formulas == null) return;
+            FormulaEntry old;
+            if (formulaCells.TryGetValue(c, out old))
+            {
+                formulaCells.Remove(c);
+                foreach (List<FormulaEntry> list in formulas.Values) list.Remove(old);
+            }
+            if (c.Formula != null) AddEntry(EntryOf(sheet, col, row, c));
         }
 
         /// <summary>Marks every formula that reads (col, row, sheet), directly or through others, to be computed again.</summary>
         private void MarkDependents(int sheet, int col, int row)
         {
-            List<FormulaEntry> all = Formulas();
+            Dictionary<int, List<FormulaEntry>> all = Formulas();
             if (all.Count == 0) return;
             HashSet<FormulaEntry> seen = new HashSet<FormulaEntry>();
             Stack<int[]> todo = new Stack<int[]>();
@@ -348,7 +378,9 @@ namespace AxCELL50Lib
             while (todo.Count > 0)
             {
                 int[] p = todo.Pop();
-                foreach (FormulaEntry e in all)
+                List<FormulaEntry> list;
+                if (!all.TryGetValue(p[0], out list)) continue;
+                foreach (FormulaEntry e in list)
                 {
                     if (seen.Contains(e)) continue;
                     foreach (int[] r in e.Reads)
@@ -529,7 +561,7 @@ namespace AxCELL50Lib
             if (c == null) return;
             c.Key = string.IsNullOrEmpty(key) ? null : key;
             c.Number = null;
-            c.Text = c.Key == null ? null : FindItem(c.Items, c.Key, true) ?? c.Key;
+            c.Text = c.Key == null ? null : CellData.FindItem(c.Items, c.Key, true) ?? c.Key;
             Changed(c, col, row, sheet);
         }
 
@@ -538,30 +570,7 @@ namespace AxCELL50Lib
             CellData c = Find(col, row, sheet);
             if (c == null) return string.Empty;
             if (c.Key != null) return c.Key;
-            return c.Text == null ? string.Empty : FindItem(c.Items, c.Text, false) ?? string.Empty;
-        }
-
-        /// <summary>The drop-list items as (text, key) pairs.</summary>
-        private static List<string[]> ItemsOf(string items)
-        {
-            List<string[]> list = new List<string[]>();
-            if (string.IsNullOrEmpty(items)) return list;
-            foreach (string line in items.Split('\n'))
-            {
-                string l = line.TrimEnd('\r');
-                if (l.Length == 0) continue;
-                int tab = l.IndexOf('\t');
-                list.Add(tab < 0 ? new[] { l, l } : new[] { l.Substring(0, tab), l.Substring(tab + 1) });
-            }
-            return list;
-        }
-
-        /// <summary>byKey: the text of the item with this key; else the key of the item with this text.</summary>
-        private static string FindItem(string items, string value, bool byKey)
-        {
-            foreach (string[] item in ItemsOf(items))
-                if (item[byKey ? 1 : 0] == value) return item[byKey ? 0 : 1];
-            return null;
+            return c.Text == null ? string.Empty : CellData.FindItem(c.Items, c.Text, false) ?? string.Empty;
         }
 
         /// <summary>Makes a check-box cell with a label; its value is 1 when ticked, 0 when not.</summary>

@@ -46,6 +46,29 @@ namespace AxCELL50Lib
             get { return Number.HasValue || !string.IsNullOrEmpty(Text); }
         }
 
+        /// <summary>The drop-list items as (text, key) pairs.</summary>
+        public static List<string[]> ItemsOf(string items)
+        {
+            List<string[]> list = new List<string[]>();
+            if (string.IsNullOrEmpty(items)) return list;
+            foreach (string line in items.Split('\n'))
+            {
+                string l = line.TrimEnd('\r');
+                if (l.Length == 0) continue;
+                int tab = l.IndexOf('\t');
+                list.Add(tab < 0 ? new[] { l, l } : new[] { l.Substring(0, tab), l.Substring(tab + 1) });
+            }
+            return list;
+        }
+
+        /// <summary>byKey: the text of the item with this key; else the key of the item with this text.</summary>
+        public static string FindItem(string items, string value, bool byKey)
+        {
+            foreach (string[] item in ItemsOf(items))
+                if (item[byKey ? 1 : 0] == value) return item[byKey ? 0 : 1];
+            return null;
+        }
+
         public bool IsNumeric
         {
             get { return DataType == 2 || DataType == 0 && (NumType != 0 || Decimals >= 0); }

@@ -98,6 +98,9 @@ namespace AxCELL50Lib
                         break;
                 }
             }
+            foreach (CellData c in s.Cells.Values)
+                if (c.Kind == 3 && c.Key != null && c.Text == null)
+                    c.Text = CellData.FindItem(c.Items, c.Key, true) ?? c.Key;
             if (s.Cols == 0) s.Cols = Math.Max(maxCol, 1);
             if (s.Rows == 0) s.Rows = Math.Max(maxRow, 1);
         }
@@ -161,12 +164,6 @@ namespace AxCELL50Lib
                 }
                 c.Items = sb.ToString();
                 if (c.Kind == 0) c.Kind = 3;
-            }
-            if (c.Kind == 3 && c.Key != null && c.Text == null)
-            {
-                foreach (XElement i in items)
-                    if ((string)i.Attribute("key") == c.Key || i.Attribute("key") == null && i.Value == c.Key) c.Text = i.Value;
-                if (c.Text == null) c.Text = c.Key;
             }
             c.Stale = c.Formula != null && !c.HasValue;
         }
