@@ -367,6 +367,12 @@ namespace AxCELL50Lib
         #region Painting
         private Font CellFont(CellData c, double scale)
         {
+            return (Font)SharedFont(c, scale).Clone();
+        }
+
+        /// <summary>The cached font of a cell (not to be disposed by the caller).</summary>
+        private Font SharedFont(CellData c, double scale)
+        {
             float size = (float)(((c != null && c.FontSize > 0) ? c.FontSize : DefaultFontSize) * scale);
             bool bold = c != null && c.Bold;
             string key = size.ToString(CultureInfo.InvariantCulture) + (bold ? "b" : "");
@@ -376,7 +382,7 @@ namespace AxCELL50Lib
                 f = new Font(Font.FontFamily, Math.Max(1f, size), bold ? FontStyle.Bold : FontStyle.Regular);
                 fonts[key] = f;
             }
-            return (Font)f.Clone();
+            return f;
         }
 
         /// <summary>The text a cell shows.</summary>
@@ -685,7 +691,7 @@ namespace AxCELL50Lib
             editRow = row;
             editSheet = curSheet;
             editor.MaxLength = c != null && c.Limit > 0 ? c.Limit : 32767;
-            editor.Font = CellFont(c, s.Scale);
+            editor.Font = SharedFont(c, s.Scale);
             editor.Text = text ?? GetCellString(col, row, curSheet);
             PlaceEditor();
             editor.Visible = true;
@@ -823,7 +829,7 @@ namespace AxCELL50Lib
             dropCol = col;
             dropRow = row;
             dropSheet = curSheet;
-            dropper.Font = CellFont(c, SheetAt(curSheet).Scale);
+            dropper.Font = SharedFont(c, SheetAt(curSheet).Scale);
             dropper.Visible = true;
             PlaceEditor();
             dropper.SelectedIndex = items.FindIndex(i => i[1] == (c.Key ?? CellData.FindItem(c.Items, c.Text ?? "", false)));

@@ -621,14 +621,18 @@ namespace AxCELL50Lib
         #endregion
 
         #region Images (shown in their cells, not saved)
-        /// <summary>Loads a picture file; returns its index, or -1 when it cannot be read.</summary>
+        /// <summary>Loads a picture file into the first free slot; returns its index, or -1 when it cannot be read.</summary>
         public int AddImage(string fileName)
         {
             try
             {
+                Image copy;
                 using (Image img = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(fileName))))
-                    images.Add(new Bitmap(img));
-                return images.Count - 1;
+                    copy = new Bitmap(img);
+                int free = images.IndexOf(null);
+                if (free < 0) { images.Add(copy); return images.Count - 1; }
+                images[free] = copy;
+                return free;
             }
             catch (Exception)
             {
