@@ -74,8 +74,6 @@ namespace DevComponents.DotNetBar
     /// <summary>Header, body and footer of a rich tooltip.</summary>
     public class SuperTooltipInfo
     {
-        public SuperTooltipInfo() { }
-
         public SuperTooltipInfo(string headerText, string footerText, string bodyText, Image bodyImage, Image footerImage, eTooltipColor color)
         {
             HeaderText = headerText; FooterText = footerText; BodyText = bodyText;
@@ -89,15 +87,15 @@ namespace DevComponents.DotNetBar
             HeaderVisible = headerVisible; FooterVisible = footerVisible; CustomSize = customSize;
         }
 
-        public string HeaderText { get; set; }
-        public string FooterText { get; set; }
-        public string BodyText { get; set; }
-        public Image BodyImage { get; set; }
-        public Image FooterImage { get; set; }
-        public eTooltipColor Color { get; set; }
-        public bool HeaderVisible { get; set; }
-        public bool FooterVisible { get; set; }
-        public Size CustomSize { get; set; }
+        internal string HeaderText { get; private set; }
+        internal string FooterText { get; private set; }
+        internal string BodyText { get; private set; }
+        internal Image BodyImage { get; private set; }
+        internal Image FooterImage { get; private set; }
+        internal eTooltipColor Color { get; private set; }
+        internal bool HeaderVisible { get; private set; }
+        internal bool FooterVisible { get; private set; }
+        internal Size CustomSize { get; private set; }
     }
 
     /// <summary>Shows a tooltip (header as title, body and footer as text) over the controls it is set on.</summary>

@@ -201,8 +201,8 @@ namespace DevComponents.DotNetBar
             Orientation = orientation;
         }
 
-        public List<DocumentBaseContainer> Documents { get; private set; }
-        public eOrientation Orientation { get; set; }
+        internal List<DocumentBaseContainer> Documents { get; private set; }
+        internal eOrientation Orientation { get; private set; }
     }
 
     /// <summary>A bar in a dock site layout, with its size.</summary>
@@ -214,8 +214,8 @@ namespace DevComponents.DotNetBar
             LayoutBounds = new Rectangle(0, 0, width, height);
         }
 
-        public Bar Bar { get; private set; }
-        public Rectangle LayoutBounds { get; set; }
+        internal Bar Bar { get; private set; }
+        internal Rectangle LayoutBounds { get; private set; }
     }
 
     /// <summary>Holds the dock sites of a form and the shortcuts its bars handle.</summary>

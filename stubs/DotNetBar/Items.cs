@@ -350,11 +350,10 @@ namespace DevComponents.DotNetBar
 
         public ElementStyle BackgroundStyle { get; private set; }
         public bool MultiLine { get; set; }
-        public eOrientation LayoutOrientation { get; set; }
 
         protected override Control CreateView()
         {
-            var host = new ItemPanel { LayoutOrientation = LayoutOrientation, BackColor = Color.Transparent, AutoSize = false };
+            var host = new ItemPanel { BackColor = Color.Transparent };
             host.BackgroundStyle.BackColor = BackgroundStyle.BackColor;
             host.Items.AddRange(new List<BaseItem>(SubItems).ToArray());
             SubItems.Changed += () => { host.Items.Clear(); host.Items.AddRange(new List<BaseItem>(SubItems).ToArray()); };

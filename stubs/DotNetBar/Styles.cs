@@ -65,7 +65,6 @@ namespace DevComponents.DotNetBar
             BackColor1 = new ColorEx(); BackColor2 = new ColorEx(); BorderColor = new ColorEx(); ForeColor = new ColorEx();
             BackColor1.Changed = BackColor2.Changed = BorderColor.Changed = ForeColor.Changed = () => Changed?.Invoke();
             Alignment = StringAlignment.Near;
-            LineAlignment = StringAlignment.Center;
             BorderWidth = 1;
             BorderSide = eBorderSide.All;
             GradientAngle = 90;
@@ -76,7 +75,6 @@ namespace DevComponents.DotNetBar
         public ColorEx BorderColor { get; private set; }
         public ColorEx ForeColor { get; private set; }
         public StringAlignment Alignment { get; set; }
-        public StringAlignment LineAlignment { get; set; }
         public eBorderType Border { get; set; }
         public eBorderSide BorderSide { get; set; }
         public int BorderWidth { get; set; }
@@ -99,7 +97,7 @@ namespace DevComponents.DotNetBar
             if (!string.IsNullOrEmpty(text))
             {
                 Color fore = ForeColor.Resolve();
-                Markup.Draw(g, text, font, fore.IsEmpty ? defaultFore : fore, r, Alignment, LineAlignment, wordWrap);
+                Markup.Draw(g, text, font, fore.IsEmpty ? defaultFore : fore, r, Alignment, StringAlignment.Center, wordWrap);
             }
         }
     }

@@ -122,8 +122,6 @@ namespace DevComponents.DotNetBar
         public TabControlPanel() { Style = new ItemStyle(); Style.Changed = Invalidate; }
 
         public ItemStyle Style { get; private set; }
-        public ItemStyle StyleMouseOver { get; } = new ItemStyle();
-        public ItemStyle StyleMouseDown { get; } = new ItemStyle();
 
         public TabItem TabItem
         {

@@ -98,16 +98,15 @@ namespace DevComponents.DotNetBar.Validator
         }
     }
 
-    /// <summary>Passes when the value compares with ValueToCompare (or ControlToCompare's value) as Operator says.</summary>
+    /// <summary>Passes when the value compares with ValueToCompare as Operator says (no value to compare: passes).</summary>
     public class CompareValidator : ValidatorBase
     {
         public eValidationCompareOperator Operator { get; set; }
         public object ValueToCompare { get; set; }
-        public Control ControlToCompare { get; set; }
 
         public override bool Validate(Control input)
         {
-            object other = ControlToCompare != null ? ControlToCompare.GetType().GetProperty(string.IsNullOrEmpty(ValuePropertyName) ? "Text" : ValuePropertyName)?.GetValue(ControlToCompare, null) : ValueToCompare;
+            object other = ValueToCompare;
             if (other == null) return true;
             int c = Compare(Convert.ToString(GetValue(input)) ?? "", Convert.ToString(other));
             switch (Operator)
@@ -158,7 +157,7 @@ namespace DevComponents.DotNetBar.Validator
             control.Leave += (s, e) => Restore(control);
         }
 
-        public void SetHighlightColor(Control control, eHighlightColor color)
+        internal void SetHighlightColor(Control control, eHighlightColor color)
         {
             if (color == eHighlightColor.None) Restore(control);
             else Tint(control, ColorOf(color));

@@ -19,7 +19,7 @@ namespace DevComponents.DotNetBar
         }
 
         public WizardPage OldPage { get; private set; }
-        public WizardPage NewPage { get; set; }
+        internal WizardPage NewPage { get; private set; }
         public eWizardPageChangeSource PageChangeSource { get; private set; }
     }
 
