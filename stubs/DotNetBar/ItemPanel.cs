@@ -66,6 +66,27 @@ namespace DevComponents.DotNetBar
 
         private HashSet<Control> shown = new HashSet<Control>();
 
+        /// <summary>Size an item's control asks for: measured for item views and nested containers.</summary>
+        private static Size SizeOf(Control v)
+        {
+            return v is ItemView || v is ItemPanel ? v.GetPreferredSize(Size.Empty) : v.Size;
+        }
+
+        /// <summary>Size that shows all items (used when this panel is the view of an ItemContainer).</summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            int w = 0, h = 0, spacing = Math.Max(0, ItemSpacing);
+            foreach (BaseItem item in Items)
+            {
+                Control v = item.View;
+                if (v == null || !item.Visible) continue;
+                Size s = SizeOf(v);
+                if (LayoutOrientation == eOrientation.Vertical) { w = Math.Max(w, s.Width); h += s.Height + spacing; }
+                else { w += s.Width + spacing; h = Math.Max(h, s.Height); }
+            }
+            return new Size(w + 4, h + 4);
+        }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
@@ -83,8 +104,8 @@ namespace DevComponents.DotNetBar
                 int y = area.Top + pad;
                 foreach (Control v in near)
                 {
-                    Size s = v is ItemView ? v.GetPreferredSize(Size.Empty) : v.Size;
-                    int w = FitButtonsToContainerWidth || v is ItemView ? area.Width - 2 * pad : s.Width;
+                    Size s = SizeOf(v);
+                    int w = FitButtonsToContainerWidth || v is ItemView || v is ItemPanel ? area.Width - 2 * pad : s.Width;
                     v.Bounds = new Rectangle(area.Left + pad, y, Math.Max(w, 1), s.Height);
                     y += s.Height + spacing;
                 }
@@ -96,7 +117,7 @@ namespace DevComponents.DotNetBar
             int x = pad, width = Math.Max(1, area.Width - 2 * pad);
             foreach (Control v in near)
             {
-                Size s = v is ItemView ? v.GetPreferredSize(Size.Empty) : v.Size;
+                Size s = SizeOf(v);
                 if (x + s.Width > width && rows[rows.Count - 1].Count > 0) { rows.Add(new List<KeyValuePair<Control, Size>>()); x = pad; }
                 rows[rows.Count - 1].Add(new KeyValuePair<Control, Size>(v, s));
                 x += s.Width + spacing;
@@ -128,7 +149,7 @@ namespace DevComponents.DotNetBar
             int right = area.Right - pad;
             foreach (Control v in far)
             {
-                Size s = v is ItemView ? v.GetPreferredSize(Size.Empty) : v.Size;
+                Size s = SizeOf(v);
                 right -= s.Width;
                 v.Bounds = new Rectangle(right, area.Top + (area.Height - s.Height) / 2, s.Width, s.Height);
                 right -= spacing;

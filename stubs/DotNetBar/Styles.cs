@@ -329,7 +329,7 @@ namespace DevComponents.DotNetBar
             if (string.IsNullOrEmpty(text) || r.Width <= 0 || r.Height <= 0) return;
             if (!Has(text))
             {
-                TextFormatFlags tf = TextFormatFlags.NoPrefix | (wrap ? TextFormatFlags.WordBreak : TextFormatFlags.EndEllipsis);
+                TextFormatFlags tf = TextFormatFlags.NoPrefix | TextFormatFlags.NoPadding | (wrap ? TextFormatFlags.WordBreak : TextFormatFlags.EndEllipsis);
                 tf |= h == StringAlignment.Center ? TextFormatFlags.HorizontalCenter : h == StringAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
                 tf |= v == StringAlignment.Center ? TextFormatFlags.VerticalCenter : v == StringAlignment.Far ? TextFormatFlags.Bottom : TextFormatFlags.Top;
                 TextRenderer.DrawText(g, text, font, r, color, tf);
