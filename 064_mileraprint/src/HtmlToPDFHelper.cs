@@ -35,7 +35,7 @@ namespace milera.print
                 using (Process p = new Process())
                 {
                     string strSOLMERENPath = PrintHelper.GetAppPath();
-                    string strPdfPath = strSOLMERENPath + "\\wkhtmltopdf.exe";
+                    string strPdfPath = Path.Combine(strSOLMERENPath, "wkhtmltopdf.exe");
                     if (!File.Exists(strPdfPath))
                     {
                         throw new Exception(string.Format("生成PDF文件出错：{0}不存在！", strPdfPath));

@@ -127,9 +127,7 @@ namespace milera.print
             try
             {
                 string renvaNexPath = PrintHelper.GetAppPath();
-                // GetAppPath already removes the trailing backslash, so this check never finds
-                // one.
-                string pdftkPath = renvaNexPath.Substring(renvaNexPath.Length - 1, 1) == "\\" ? renvaNexPath.Substring(0, renvaNexPath.Length - 1) + "\\pdftk.exe" : renvaNexPath + "\\pdftk.exe";
+                string pdftkPath = Path.Combine(renvaNexPath, "pdftk.exe");
 
                 // Empty arguments only set the flag; pdftk still runs and the result comes from
                 // the output file existing.

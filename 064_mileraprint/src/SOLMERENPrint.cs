@@ -143,9 +143,9 @@ namespace milera.print
             {
                 // The field paths are set here, so every other method depends on ClearFile having
                 // run first.
-                AppPath = RenvaNexPath + "\\ReportPrint";
+                AppPath = Path.Combine(RenvaNexPath, "ReportPrint");
 
-                pdfDir = string.Format("{0}\\{1}", AppPath, "pdf");
+                pdfDir = Path.Combine(AppPath, "pdf");
                 if (Directory.Exists(pdfDir))
                 {
                     Directory.Delete(pdfDir, true);
@@ -156,7 +156,7 @@ namespace milera.print
                     Directory.CreateDirectory(pdfDir);
                 }
 
-                printDir = string.Format("{0}\\{1}", AppPath, "print");
+                printDir = Path.Combine(AppPath, "print");
                 if (Directory.Exists(printDir))
                 {
                     Directory.Delete(printDir, true);
@@ -166,7 +166,7 @@ namespace milera.print
                 {
                     Directory.CreateDirectory(printDir);
                 }
-                printViewDir = string.Format("{0}\\{1}", AppPath, "printview");
+                printViewDir = Path.Combine(AppPath, "printview");
                 if (Directory.Exists(printViewDir))
                 {
 
@@ -185,7 +185,7 @@ namespace milera.print
                     Directory.CreateDirectory(printViewDir);
                 }
 
-                htmlDir = string.Format("{0}\\html", AppPath);
+                htmlDir = Path.Combine(AppPath, "html");
                 if (Directory.Exists(htmlDir))
                 {
                     Directory.Delete(htmlDir, true);
@@ -406,7 +406,7 @@ namespace milera.print
                 // Log files are named log + yyyyMMdd + .txt and one is appended per day. Any error
                 // is swallowed, so logging can never throw. The stream is not closed if Write
                 // throws.
-                FileStream fs = System.IO.File.Open(SOLMERENPrint.GetLogDirectory() + "\\log" + DateTime.Now.ToString("yyyyMMdd") + ".txt", FileMode.Append);
+                FileStream fs = System.IO.File.Open(Path.Combine(SOLMERENPrint.GetLogDirectory(), "log" + DateTime.Now.ToString("yyyyMMdd") + ".txt"), FileMode.Append);
                 message = DateTime.Now.ToString() + "：　　" + message;
                 // UTF8Encoding(true) only enables a preamble. GetBytes does not emit a BOM, so
                 // each entry is plain UTF-8 text followed by a blank line.
@@ -437,7 +437,7 @@ namespace milera.print
                 // The system drive root, for example "C:\" taken from "C:\Windows\system32". It is
                 // the fallback, and drives whose name contains it are skipped when comparing free
                 // space.
-                storagePath = sysDriver.Substring(0, 2) + "\\";
+                storagePath = Path.GetPathRoot(sysDriver + "/");
 
                 try
                 {
@@ -532,7 +532,7 @@ namespace milera.print
         public static string GetLogDirectory()
         {
             string storagePath = SetFileSavePath();
-            return storagePath + "\\Log";
+            return Path.Combine(storagePath, "Log");
         }
 
         /// <summary>
@@ -651,7 +651,7 @@ namespace milera.print
                     if (czlx == "print")
                     {
 
-                        String htmlDirFilePath = string.Format("{0}\\html\\{1}.html", this.AppPath, id);
+                        String htmlDirFilePath = Path.Combine(this.AppPath, "html", id + ".html");
                         System.IO.File.WriteAllText(htmlDirFilePath, html.ToString(), Encoding.UTF8);
                         // Same "path|width|height" value and duplicate-key rule as the
                         // browser-based overload.
@@ -659,7 +659,7 @@ namespace milera.print
                     }
                     else
                     {
-                        String htmlDirFilePath = string.Format("{0}\\html\\printpreview.html", this.AppPath);
+                        String htmlDirFilePath = Path.Combine(this.AppPath, "html", "printpreview.html");
                         System.IO.File.WriteAllText(htmlDirFilePath, html.ToString(), Encoding.UTF8);
                         this.fileList.Add("printpreview", string.Format("{0}|{1}|{2}", htmlDirFilePath, divInfo.Split(':')[1], divInfo.Split(':')[2]));
                     }
