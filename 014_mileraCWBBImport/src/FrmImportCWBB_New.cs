@@ -574,7 +574,7 @@ namespace milera.CWBBImport
         {
             // Entry names are decoded with the system ANSI code page. Existing files are
             // overwritten silently, so a zip can be read again into the same folder.
-            using (var zip = ZipFile.Read(filename, System.Text.Encoding.Default))
+            using (var zip = ZipFile.Read(filename, new ReadOptions { Encoding = System.Text.Encoding.Default }))
             {
                 zip.ExtractExistingFile = ExtractExistingFileAction.OverwriteSilently;
                 zip.ExtractAll(TargetDirectory);

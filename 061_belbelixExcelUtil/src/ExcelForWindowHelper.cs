@@ -90,9 +90,9 @@ namespace belbelix.ExcelUtil
             saveFileDialog.ShowDialog();
             //点了保存按钮进入 
             string filePath = saveFileDialog.FileName;
-            // Same colon test as above; null means the dialog was cancelled, otherwise the full
-            // chosen path is returned.
-            if (filePath.IndexOf(":") < 0) return null;//被点了取消
+            // On cancel FileName keeps the default name, while a chosen path is rooted; null means
+            // the dialog was cancelled, otherwise the full chosen path is returned.
+            if (!System.IO.Path.IsPathRooted(filePath)) return null;//被点了取消
             else return filePath;
         }
 

@@ -1,11 +1,14 @@
 // Stand-in for the Excel host program as Microsoft.Office.Interop.Excel shows it (_Application,
-// ApplicationClass, Workbooks, Workbook, Sheets). No Excel runs: workbooks live in memory, and
-// Workbooks.Open reads a file's sheets and cell values with the NPOI package.
+// ApplicationClass, Workbooks, Workbook, Sheets). No Excel runs: workbooks live in memory,
+// Workbooks.Open reads a file's sheets and cell values with the NPOI package, and Workbook.SaveAs
+// writes them with it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -61,6 +64,15 @@ namespace Microsoft.Office.Interop.Excel
             return book;
         }
 
+        /// <summary>A new workbook with one empty sheet (the template is not used).</summary>
+        public Workbook Add(object Template)
+        {
+            WorkbookClass book = new WorkbookClass();
+            book.Worksheets.Add(new Worksheet { Name = "Sheet1" });
+            books.Add(book);
+            return book;
+        }
+
         internal void Clear()
         {
             books.Clear();
@@ -98,10 +110,61 @@ namespace Microsoft.Office.Interop.Excel
         {
             get { return worksheets; }
         }
+
+        /// <summary>
+        /// Writes the sheets' cell values to the file, as .xlsx when the name ends so, else as .xls;
+        /// the other arguments tune Excel's prompts and sharing.
+        /// </summary>
+        public void SaveAs(object Filename, object FileFormat, object Password, object WriteResPassword, object ReadOnlyRecommended,
+            object CreateBackup, XlSaveAsAccessMode AccessMode, object ConflictResolution, object AddToMru, object TextCodepage,
+            object TextVisualLayout, object Local)
+        {
+            string path = Convert.ToString(Filename);
+            IWorkbook target = path.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase) ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
+            foreach (Worksheet sheet in worksheets)
+            {
+                ISheet written = target.CreateSheet(sheet.Name);
+                foreach (KeyValuePair<(int, int), object> value in sheet.Values)
+                {
+                    IRow row = written.GetRow(value.Key.Item1 - 1) ?? written.CreateRow(value.Key.Item1 - 1);
+                    ICell cell = row.CreateCell(value.Key.Item2 - 1);
+                    if (value.Value is double)
+                    {
+                        cell.SetCellValue((double)value.Value);
+                    }
+                    else if (value.Value is bool)
+                    {
+                        cell.SetCellValue((bool)value.Value);
+                    }
+                    else if (value.Value is DateTime)
+                    {
+                        cell.SetCellValue((DateTime)value.Value);
+                    }
+                    else
+                    {
+                        cell.SetCellValue(Convert.ToString(value.Value));
+                    }
+                }
+            }
+            using (FileStream file = new FileStream(path, FileMode.Create, FileAccess.Write))
+            {
+                target.Write(file);
+            }
+        }
+
+        /// <summary>Closes the workbook; nothing is saved here.</summary>
+        public void Close(object SaveChanges, object Filename, object RouteWorkbook)
+        {
+        }
     }
 
     public class WorkbookClass : Workbook
     {
+    }
+
+    public enum XlSaveAsAccessMode
+    {
+        xlNoChange = 1
     }
 
     public class Sheets : IEnumerable
@@ -111,6 +174,21 @@ namespace Microsoft.Office.Interop.Excel
         public int Count
         {
             get { return sheets.Count; }
+        }
+
+        /// <summary>The sheet at a position counted from 1.</summary>
+        public object this[object Index]
+        {
+            get { return sheets[Convert.ToInt32(Index) - 1]; }
+        }
+
+        /// <summary>Adds an empty sheet after the sheet given as After (at the end otherwise); Count and Type are not used.</summary>
+        public object Add(object Before, object After, object Count, object Type)
+        {
+            Worksheet sheet = new Worksheet { Name = "Sheet" + (sheets.Count + 1) };
+            int after = sheets.IndexOf(After as Worksheet);
+            sheets.Insert(after < 0 ? sheets.Count : after + 1, sheet);
+            return sheet;
         }
 
         internal void Add(Worksheet sheet)

@@ -86,6 +86,12 @@ namespace Microsoft.Office.Interop.Excel
             return new Range(this, row, column, row, column);
         }
 
+        /// <summary>The cells holding a value, by (row, column) counted from 1.</summary>
+        internal IEnumerable<KeyValuePair<(int, int), object>> Values
+        {
+            get { return values; }
+        }
+
         internal object GetValue(int row, int column)
         {
             object value;
