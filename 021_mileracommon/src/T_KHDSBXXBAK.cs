@@ -214,7 +214,7 @@ namespace milera.common {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBLSH")]
-        public string DeclarationSerialNo {
+        public string SBLSH {
             get {
                 return this.sBLSHField;
             }

@@ -75,7 +75,7 @@ namespace milera.common {
         private string old_bh2Field;
         
         [System.Xml.Serialization.XmlElementAttribute("bh")]
-        public string Code {
+        public string bh {
             get {
                 return this.bhField;
             }
@@ -85,7 +85,7 @@ namespace milera.common {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("mc")]
-        public string Name {
+        public string mc {
             get {
                 return this.mcField;
             }
@@ -104,7 +104,7 @@ namespace milera.common {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("mc2")]
-        public string SecondName {
+        public string mc2 {
             get {
                 return this.mc2Field;
             }

@@ -15,7 +15,7 @@ namespace milera.common.TY11Request {
         private T_REQUESTMXXX[] nSRJBXXField;
 
         [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
-        public string TaxpayerId {
+        public string NSRSBH {
             get {
                 return this.nSRSBHField;
             }
@@ -26,7 +26,7 @@ namespace milera.common.TY11Request {
 
         [System.Xml.Serialization.XmlArrayAttribute("NSRJBXX")]
         [System.Xml.Serialization.XmlArrayItemAttribute("MXXX", IsNullable=false)]
-        public T_REQUESTMXXX[] TaxpayerInfos {
+        public T_REQUESTMXXX[] NSRJBXX {
             get {
                 return this.nSRJBXXField;
             }

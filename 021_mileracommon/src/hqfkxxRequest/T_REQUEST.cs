@@ -19,7 +19,7 @@ namespace milera.common.hqfkxxRequest {
         private string sBZLDMField;
         
         [System.Xml.Serialization.XmlElementAttribute("nsrsbh")]
-        public string TaxpayerId {
+        public string nsrsbh {
             get {
                 return this.nsrsbhField;
             }
@@ -29,7 +29,7 @@ namespace milera.common.hqfkxxRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SSSQ")]
-        public string TaxPeriod {
+        public string SSSQ {
             get {
                 return this.sSSQField;
             }
@@ -39,7 +39,7 @@ namespace milera.common.hqfkxxRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("FKLXDM")]
-        public string PaymentTypeCode {
+        public string FKLXDM {
             get {
                 return this.fKLXDMField;
             }
@@ -49,7 +49,7 @@ namespace milera.common.hqfkxxRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZLDM")]
-        public string DeclarationTypeCode {
+        public string SBZLDM {
             get {
                 return this.sBZLDMField;
             }

@@ -20,7 +20,7 @@ namespace milera.common.jsnbjyflRequest {
         private TransactionCategoryItem[] nBJYFLXXField;
         
         [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
-        public string TaxpayerId {
+        public string NSRSBH {
             get {
                 return this.nSRSBHField;
             }
@@ -30,7 +30,7 @@ namespace milera.common.jsnbjyflRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZLDM")]
-        public string DeclarationTypeCode {
+        public string SBZLDM {
             get {
                 return this.sBZLDMField;
             }
@@ -40,7 +40,7 @@ namespace milera.common.jsnbjyflRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SSQQ")]
-        public string PeriodFrom {
+        public string SSQQ {
             get {
                 return this.sSQQField;
             }
@@ -50,7 +50,7 @@ namespace milera.common.jsnbjyflRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SSQZ")]
-        public string PeriodTo {
+        public string SSQZ {
             get {
                 return this.sSQZField;
             }
@@ -60,7 +60,7 @@ namespace milera.common.jsnbjyflRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("NBJYFLXX")]
-        public TransactionCategoryItem[] TransactionCategories {
+        public TransactionCategoryItem[] NBJYFLXX {
             get {
                 return this.nBJYFLXXField;
             }
@@ -84,7 +84,7 @@ namespace milera.common.jsnbjyflRequest {
         private bool jycsFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("jyid")]
-        public string TransactionId
+        public string jyid
         {
             get
             {
@@ -97,7 +97,7 @@ namespace milera.common.jsnbjyflRequest {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("jycs")]
-        public double TransactionCount
+        public double jycs
         {
             get
             {

@@ -6,7 +6,7 @@ namespace milera.common.kkcghzResponse {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("KKHZXX", IsNullable = false)]
-    public partial class DeductionSummary {
+    public partial class T_KKHZXX {
         
         private string nSRSBHField;
         
@@ -39,7 +39,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("NSRMC")]
-        public string TaxpayerName {
+        public string NSRMC {
             get {
                 return this.nSRMCField;
             }
@@ -49,7 +49,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SWJGMC")]
-        public string TaxAuthorityName {
+        public string SWJGMC {
             get {
                 return this.sWJGMCField;
             }
@@ -59,7 +59,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("YHDM")]
-        public string BankCode {
+        public string YHDM {
             get {
                 return this.yHDMField;
             }
@@ -69,7 +69,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("YHZH")]
-        public string BankAccount {
+        public string YHZH {
             get {
                 return this.yHZHField;
             }
@@ -79,7 +79,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KKFSSJ")]
-        public string DeductionSentTime {
+        public string KKFSSJ {
             get {
                 return this.kKFSSJField;
             }
@@ -89,7 +89,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KKCLSJ")]
-        public string DeductionProcessedTime {
+        public string KKCLSJ {
             get {
                 return this.kKCLSJField;
             }
@@ -99,7 +99,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JYLSH")]
-        public string TransactionSerialNo {
+        public string JYLSH {
             get {
                 return this.jYLSHField;
             }
@@ -118,7 +118,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KKHZ")]
-        public DeductionSummaryDetail SummaryDetail {
+        public DeductionSummaryDetail KKHZ {
             get {
                 return this.kKHZField;
             }
@@ -144,7 +144,7 @@ namespace milera.common.kkcghzResponse {
         private DeductionSummaryAmounts kKQKField;
         
         [System.Xml.Serialization.XmlElementAttribute("SBWJ")]
-        public string DeclarationFile {
+        public string SBWJ {
             get {
                 return this.sBWJField;
             }
@@ -154,7 +154,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZL")]
-        public string DeclarationType {
+        public string SBZL {
             get {
                 return this.sBZLField;
             }
@@ -164,7 +164,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("TSXX")]
-        public string HintMessage {
+        public string TSXX {
             get {
                 return this.tSXXField;
             }
@@ -174,7 +174,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KKQK")]
-        public DeductionSummaryAmounts DeductionStatus {
+        public DeductionSummaryAmounts KKQK {
             get {
                 return this.kKQKField;
             }
@@ -200,7 +200,7 @@ namespace milera.common.kkcghzResponse {
         private double wJJEField;
         
         [System.Xml.Serialization.XmlElementAttribute("ZT")]
-        public string Status {
+        public string ZT {
             get {
                 return this.ztField;
             }
@@ -210,7 +210,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZJE")]
-        public double TotalAmount {
+        public double ZJE {
             get {
                 return this.zJEField;
             }
@@ -220,7 +220,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KKJE")]
-        public double DeductedAmount {
+        public double KKJE {
             get {
                 return this.kKJEField;
             }
@@ -230,7 +230,7 @@ namespace milera.common.kkcghzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("WJJE")]
-        public double UnpaidAmount {
+        public double WJJE {
             get {
                 return this.wJJEField;
             }

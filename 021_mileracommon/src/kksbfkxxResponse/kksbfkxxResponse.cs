@@ -6,7 +6,7 @@ namespace milera.common.kksbfkxxResponse {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("KKFKXX", IsNullable = false)]
-    public partial class DeductionFeedback {
+    public partial class T_KKFKXX {
         
         private string nSRSBHField;
         
@@ -33,7 +33,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SWJGMC")]
-        public string TaxAuthorityName {
+        public string SWJGMC {
             get {
                 return this.sWJGMCField;
             }
@@ -43,7 +43,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("YHDM")]
-        public string BankCode {
+        public string YHDM {
             get {
                 return this.yHDMField;
             }
@@ -53,7 +53,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("YHZH")]
-        public string BankAccount {
+        public string YHZH {
             get {
                 return this.yHZHField;
             }
@@ -63,7 +63,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KKSJ")]
-        public string DeductionTime {
+        public string KKSJ {
             get {
                 return this.kKSJField;
             }
@@ -73,7 +73,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JYLSH")]
-        public string TransactionSerialNo {
+        public string JYLSH {
             get {
                 return this.jYLSHField;
             }
@@ -83,7 +83,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KKFK")]
-        public DeductionFeedbackDetail FeedbackDetail {
+        public DeductionFeedbackDetail KKFK {
             get {
                 return this.kKFKField;
             }
@@ -113,7 +113,7 @@ namespace milera.common.kksbfkxxResponse {
         private DeductionFeedbackAmounts kKQKField;
         
         [System.Xml.Serialization.XmlElementAttribute("SBWJ")]
-        public string DeclarationFile {
+        public string SBWJ {
             get {
                 return this.sBWJField;
             }
@@ -123,7 +123,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZL")]
-        public string DeclarationType {
+        public string SBZL {
             get {
                 return this.sBZLField;
             }
@@ -133,7 +133,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBFKYZM")]
-        public string FeedbackVerifyCode {
+        public string SBFKYZM {
             get {
                 return this.sBFKYZMField;
             }
@@ -143,7 +143,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("FKDM")]
-        public string FeedbackCode {
+        public string FKDM {
             get {
                 return this.fKDMField;
             }
@@ -153,7 +153,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("FKXX")]
-        public string FeedbackMessage {
+        public string FKXX {
             get {
                 return this.fKXXField;
             }
@@ -163,7 +163,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KKQK")]
-        public DeductionFeedbackAmounts DeductionStatus {
+        public DeductionFeedbackAmounts KKQK {
             get {
                 return this.kKQKField;
             }
@@ -189,7 +189,7 @@ namespace milera.common.kksbfkxxResponse {
         private double wJJEField;
         
         [System.Xml.Serialization.XmlElementAttribute("ZT")]
-        public string Status {
+        public string ZT {
             get {
                 return this.ztField;
             }
@@ -199,7 +199,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZJE")]
-        public double TotalAmount {
+        public double ZJE {
             get {
                 return this.zJEField;
             }
@@ -209,7 +209,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KKJE")]
-        public double DeductedAmount {
+        public double KKJE {
             get {
                 return this.kKJEField;
             }
@@ -219,7 +219,7 @@ namespace milera.common.kksbfkxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("WJJE")]
-        public double UnpaidAmount {
+        public double WJJE {
             get {
                 return this.wJJEField;
             }

@@ -6,12 +6,12 @@ namespace milera.common.nsraqxxSzResponse {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("XGJGS", Namespace = "", IsNullable = false)]
-    public partial class RevisionResultList {
+    public partial class T_XGJGS {
         
         private RevisionResult[] xGJGField;
         
         [System.Xml.Serialization.XmlElementAttribute("XGJG")]
-        public RevisionResult[] RevisionResults {
+        public RevisionResult[] XGJG {
             get {
                 return this.xGJGField;
             }
@@ -35,7 +35,7 @@ namespace milera.common.nsraqxxSzResponse {
         private string cWYYField;
         
         [System.Xml.Serialization.XmlElementAttribute("nsrsbh")]
-        public string TaxpayerId {
+        public string nsrsbh {
             get {
                 return this.nsrsbhField;
             }
@@ -45,7 +45,7 @@ namespace milera.common.nsraqxxSzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("GSCG")]
-        public string RevisionSuccess {
+        public string GSCG {
             get {
                 return this.gSCGField;
             }
@@ -55,7 +55,7 @@ namespace milera.common.nsraqxxSzResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("CWYY")]
-        public string ErrorReason {
+        public string CWYY {
             get {
                 return this.cWYYField;
             }

@@ -7,7 +7,7 @@ namespace milera.common.sbfkxxResponse
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("SBFKXX", Namespace="", IsNullable=false)]
-    public class PaymentInfoResponse {
+    public class T_SBFKXX {
         private string taxpayerIdField;
         
         private string taxOfficeNameField;
@@ -29,7 +29,7 @@ namespace milera.common.sbfkxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SWJGMC")]
-        public string TaxOfficeName {
+        public string SWJGMC {
             get {
                 return this.taxOfficeNameField;
             }
@@ -39,7 +39,7 @@ namespace milera.common.sbfkxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBSJ")]
-        public string DeclareTime {
+        public string SBSJ {
             get {
                 return this.declareTimeField;
             }
@@ -49,7 +49,7 @@ namespace milera.common.sbfkxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JYLSH")]
-        public string TransactionNo {
+        public string JYLSH {
             get {
                 return this.transactionNoField;
             }
@@ -59,7 +59,7 @@ namespace milera.common.sbfkxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBFK")]
-        public PaymentDetail PaymentDetail {
+        public PaymentDetail SBFK {
             get {
                 return this.paymentDetailField;
             }
@@ -86,7 +86,7 @@ namespace milera.common.sbfkxxResponse
         private string paymentInfoField;
         
         [System.Xml.Serialization.XmlElementAttribute("SBWJ")]
-        public string DeclareForm {
+        public string SBWJ {
             get {
                 return this.declareFormField;
             }
@@ -96,7 +96,7 @@ namespace milera.common.sbfkxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZL")]
-        public string TaxType {
+        public string SBZL {
             get {
                 return this.taxTypeField;
             }
@@ -115,7 +115,7 @@ namespace milera.common.sbfkxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("FKDM")]
-        public string PaymentCode {
+        public string FKDM {
             get {
                 return this.paymentCodeField;
             }
@@ -125,7 +125,7 @@ namespace milera.common.sbfkxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("FKXX")]
-        public string PaymentInfo {
+        public string FKXX {
             get {
                 return this.paymentInfoField;
             }

@@ -7,7 +7,7 @@ namespace milera.common.sbhzxxResponse
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("SBHZXX", Namespace="", IsNullable=false)]
-    public class SummaryInfoResponse {
+    public class T_SBHZXX {
         private string taxpayerIdField;
         
         private string taxpayerNameField;
@@ -37,7 +37,7 @@ namespace milera.common.sbhzxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("NSRMC")]
-        public string TaxpayerName {
+        public string NSRMC {
             get {
                 return this.taxpayerNameField;
             }
@@ -47,7 +47,7 @@ namespace milera.common.sbhzxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SWJGMC")]
-        public string TaxOfficeName {
+        public string SWJGMC {
             get {
                 return this.taxOfficeNameField;
             }
@@ -57,7 +57,7 @@ namespace milera.common.sbhzxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBFSSJ")]
-        public string SubmitTime {
+        public string SBFSSJ {
             get {
                 return this.submitTimeField;
             }
@@ -67,7 +67,7 @@ namespace milera.common.sbhzxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBCLSJ")]
-        public string ProcessTime {
+        public string SBCLSJ {
             get {
                 return this.processTimeField;
             }
@@ -77,7 +77,7 @@ namespace milera.common.sbhzxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JYLSH")]
-        public string TransactionNo {
+        public string JYLSH {
             get {
                 return this.transactionNoField;
             }
@@ -87,7 +87,7 @@ namespace milera.common.sbhzxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JMM")]
-        public string Password {
+        public string JMM {
             get {
                 return this.passwordField;
             }
@@ -106,7 +106,7 @@ namespace milera.common.sbhzxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBHZ")]
-        public SummaryDetail SummaryDetail {
+        public SummaryDetail SBHZ {
             get {
                 return this.summaryDetailField;
             }
@@ -131,7 +131,7 @@ namespace milera.common.sbhzxxResponse
         private string tipInfoField;
         
         [System.Xml.Serialization.XmlElementAttribute("SBWJ")]
-        public string DeclareForm {
+        public string SBWJ {
             get {
                 return this.declareFormField;
             }
@@ -141,7 +141,7 @@ namespace milera.common.sbhzxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZL")]
-        public string TaxType {
+        public string SBZL {
             get {
                 return this.taxTypeField;
             }
@@ -160,7 +160,7 @@ namespace milera.common.sbhzxxResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("TSXX")]
-        public string TipInfo {
+        public string TSXX {
             get {
                 return this.tipInfoField;
             }

@@ -7,7 +7,7 @@ namespace milera.common.sbslcgResponse
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("dzhz", Namespace="", IsNullable=false)]
-    public class AcceptSummary {
+    public class T_dzhz {
         private string businessIDField;
         
         private string passwordField;
@@ -36,7 +36,7 @@ namespace milera.common.sbslcgResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jmm")]
-        public string Password {
+        public string jmm {
             get {
                 return this.passwordField;
             }
@@ -75,7 +75,7 @@ namespace milera.common.sbslcgResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("swjgdm")]
-        public string TaxOfficeCode {
+        public string swjgdm {
             get {
                 return this.taxOfficeCodeField;
             }
@@ -85,7 +85,7 @@ namespace milera.common.sbslcgResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jyslxx")]
-        public string TransactionInfo {
+        public string jyslxx {
             get {
                 return this.transactionInfoField;
             }
@@ -95,7 +95,7 @@ namespace milera.common.sbslcgResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("swjgMc")]
-        public string TaxOfficeName {
+        public string swjgMc {
             get {
                 return this.taxOfficeNameField;
             }

@@ -15,7 +15,7 @@ namespace milera.common.sbzfRequest
         private string[] attachmentFilesField;
         
         [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
-        public string TaxpayerId {
+        public string NSRSBH {
             get {
                 return this.taxpayerIdField;
             }
@@ -25,7 +25,7 @@ namespace milera.common.sbzfRequest
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SSSQ")]
-        public string TaxPeriod {
+        public string SSSQ {
             get {
                 return this.taxPeriodField;
             }
@@ -36,7 +36,7 @@ namespace milera.common.sbzfRequest
         
         [System.Xml.Serialization.XmlArrayAttribute("QQWJ")]
         [System.Xml.Serialization.XmlArrayItemAttribute("WJM", IsNullable=false)]
-        public string[] AttachmentFiles {
+        public string[] QQWJ {
             get {
                 return this.attachmentFilesField;
             }

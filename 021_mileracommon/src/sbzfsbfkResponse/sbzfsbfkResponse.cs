@@ -7,7 +7,7 @@ namespace milera.common.sbzfsbfkResponse
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("SBZFFKXX", Namespace="", IsNullable=false)]
-    public class RefundPaymentInfo {
+    public class T_SBZFFKXX {
         private string taxpayerIdField;
         
         private string taxOfficeNameField;
@@ -29,7 +29,7 @@ namespace milera.common.sbzfsbfkResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SWJGMC")]
-        public string TaxOfficeName {
+        public string SWJGMC {
             get {
                 return this.taxOfficeNameField;
             }
@@ -39,7 +39,7 @@ namespace milera.common.sbzfsbfkResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZFSJ")]
-        public string DeclareTime {
+        public string SBZFSJ {
             get {
                 return this.declareTimeField;
             }
@@ -49,7 +49,7 @@ namespace milera.common.sbzfsbfkResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JYLSH")]
-        public string TransactionNo {
+        public string JYLSH {
             get {
                 return this.transactionNoField;
             }
@@ -59,7 +59,7 @@ namespace milera.common.sbzfsbfkResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZFFK")]
-        public RefundPaymentDetail PaymentDetail {
+        public RefundPaymentDetail SBZFFK {
             get {
                 return this.paymentDetailField;
             }
@@ -88,7 +88,7 @@ namespace milera.common.sbzfsbfkResponse
         private string paymentInfoField;
         
         [System.Xml.Serialization.XmlElementAttribute("SBWJ")]
-        public string DeclareForm {
+        public string SBWJ {
             get {
                 return this.declareFormField;
             }
@@ -98,7 +98,7 @@ namespace milera.common.sbzfsbfkResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZL")]
-        public string TaxType {
+        public string SBZL {
             get {
                 return this.taxTypeField;
             }
@@ -108,7 +108,7 @@ namespace milera.common.sbzfsbfkResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBSJ")]
-        public string DeclareTime {
+        public string SBSJ {
             get {
                 return this.declareTimeField;
             }
@@ -127,7 +127,7 @@ namespace milera.common.sbzfsbfkResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("FKDM")]
-        public string PaymentCode {
+        public string FKDM {
             get {
                 return this.paymentCodeField;
             }
@@ -137,7 +137,7 @@ namespace milera.common.sbzfsbfkResponse
         }
         
         [System.Xml.Serialization.XmlElementAttribute("FKXX")]
-        public string PaymentInfo {
+        public string FKXX {
             get {
                 return this.paymentInfoField;
             }

@@ -11,7 +11,7 @@ namespace milera.common.taxMLSlKkRequest
     [Serializable]
     [DebuggerStepThrough]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class DeductionInfo
+    public class T_KKXXKKSYJ
     {
 
         private string sSQQField;
@@ -31,7 +31,7 @@ namespace milera.common.taxMLSlKkRequest
         private YH kKYHField;
 
         [System.Xml.Serialization.XmlElementAttribute("SSQQ")]
-        public string TaxPeriodStart
+        public string SSQQ
         {
             get
             {
@@ -44,7 +44,7 @@ namespace milera.common.taxMLSlKkRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("SSQZ")]
-        public string TaxPeriodEnd
+        public string SSQZ
         {
             get
             {
@@ -57,7 +57,7 @@ namespace milera.common.taxMLSlKkRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("SWJG_DM")]
-        public string TaxAuthorityCode
+        public string SWJG_DM
         {
             get
             {
@@ -70,7 +70,7 @@ namespace milera.common.taxMLSlKkRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ZSXM_DM")]
-        public string TaxItemCode
+        public string ZSXM_DM
         {
             get
             {
@@ -83,7 +83,7 @@ namespace milera.common.taxMLSlKkRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ZSPM_DM")]
-        public string TaxCategoryCode
+        public string ZSPM_DM
         {
             get
             {
@@ -96,7 +96,7 @@ namespace milera.common.taxMLSlKkRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("SL")]
-        public double TaxRate
+        public double SL
         {
             get
             {
@@ -109,7 +109,7 @@ namespace milera.common.taxMLSlKkRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("JE")]
-        public double Amount
+        public double JE
         {
             get
             {
@@ -122,7 +122,7 @@ namespace milera.common.taxMLSlKkRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("KKYH")]
-        public YH DebitBank
+        public YH KKYH
         {
             get
             {

@@ -17,7 +17,7 @@ namespace milera.common.taxMLSlKkRequest {
         private T_KKXXKKS kKSField;
         
         [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
-        public string TaxpayerId {
+        public string NSRSBH {
             get {
                 return this.nSRSBHField;
             }
@@ -27,7 +27,7 @@ namespace milera.common.taxMLSlKkRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KKS")]
-        public T_KKXXKKS DeductionGroups {
+        public T_KKXXKKS KKS {
             get {
                 return this.kKSField;
             }
@@ -46,10 +46,10 @@ namespace milera.common.taxMLSlKkRequest {
         
         private T_KKXXKKSKK[] kkField;
         
-        private DeductionInfo[] yjField;
+        private T_KKXXKKSYJ[] yjField;
         
         [System.Xml.Serialization.XmlElementAttribute("KK")]
-        public T_KKXXKKSKK[] DeductionRecords {
+        public T_KKXXKKSKK[] KK {
             get {
                 return this.kkField;
             }
@@ -59,7 +59,7 @@ namespace milera.common.taxMLSlKkRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("YJ")]
-        public DeductionInfo[] DeductionNotices {
+        public T_KKXXKKSYJ[] YJ {
             get {
                 return this.yjField;
             }
@@ -85,7 +85,7 @@ namespace milera.common.taxMLSlKkRequest {
         private YH kKYHField;
         
         [System.Xml.Serialization.XmlElementAttribute("SBWJ")]
-        public string DeclarationFile {
+        public string SBWJ {
             get {
                 return this.sBWJField;
             }
@@ -95,7 +95,7 @@ namespace milera.common.taxMLSlKkRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZL")]
-        public string DeclarationType {
+        public string SBZL {
             get {
                 return this.sBZLField;
             }
@@ -105,7 +105,7 @@ namespace milera.common.taxMLSlKkRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JE")]
-        public double Amount {
+        public double JE {
             get {
                 return this.jeField;
             }
@@ -115,7 +115,7 @@ namespace milera.common.taxMLSlKkRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KKYH")]
-        public YH DeductionBank {
+        public YH KKYH {
             get {
                 return this.kKYHField;
             }
@@ -138,7 +138,7 @@ namespace milera.common.taxMLSlKkRequest {
         private string yHZHField;
         
         [System.Xml.Serialization.XmlElementAttribute("YHZL")]
-        public string BankTypeCode {
+        public string YHZL {
             get {
                 return this.yHZLField;
             }
@@ -148,7 +148,7 @@ namespace milera.common.taxMLSlKkRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("YHDM")]
-        public string BankCode {
+        public string YHDM {
             get {
                 return this.yHDMField;
             }
@@ -158,7 +158,7 @@ namespace milera.common.taxMLSlKkRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("YHZH")]
-        public string AccountNumber {
+        public string YHZH {
             get {
                 return this.yHZHField;
             }

@@ -33,7 +33,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SSSQ")]
-        public string TaxPeriodStart {
+        public string SSSQ {
             get {
                 return this.sSSQField;
             }
@@ -43,7 +43,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("QSSJ")]
-        public string PeriodStartDate {
+        public string QSSJ {
             get {
                 return this.qSSJField;
             }
@@ -53,7 +53,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JZSJ")]
-        public string PeriodEndDate {
+        public string JZSJ {
             get {
                 return this.jZSJField;
             }
@@ -63,7 +63,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZL")]
-        public T_HDXXSBZL[] DeclarationTaxItems {
+        public T_HDXXSBZL[] SBZL {
             get {
                 return this.sBZLField;
             }
@@ -103,7 +103,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         private string[] sSBSField;
         
         [System.Xml.Serialization.XmlElementAttribute("SBZLCODE")]
-        public string TaxItemCode {
+        public string SBZLCODE {
             get {
                 return this.sBZLCODEField;
             }
@@ -113,7 +113,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZLMC")]
-        public string TaxItemName {
+        public string SBZLMC {
             get {
                 return this.sBZLMCField;
             }
@@ -123,7 +123,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZSXMBM")]
-        public string TaxCollectionCode {
+        public string ZSXMBM {
             get {
                 return this.zSXMBMField;
             }
@@ -133,7 +133,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZSXMPY")]
-        public string TaxCollectionPinyin {
+        public string ZSXMPY {
             get {
                 return this.zSXMPYField;
             }
@@ -143,7 +143,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZSXMMC")]
-        public string TaxCollectionName {
+        public string ZSXMMC {
             get {
                 return this.zSXMMCField;
             }
@@ -153,7 +153,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBQX")]
-        public string DeclarationDeadline {
+        public string SBQX {
             get {
                 return this.sBQXField;
             }
@@ -163,7 +163,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("HDFS")]
-        public string CollectionMethod {
+        public string HDFS {
             get {
                 return this.hDFSField;
             }
@@ -174,7 +174,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         
         [System.Xml.Serialization.XmlArrayAttribute("WSXXS")]
         [System.Xml.Serialization.XmlArrayItemAttribute("WSXX", IsNullable=false)]
-        public T_HDXXSBZLWSXX[] NoticeItems {
+        public T_HDXXSBZLWSXX[] WSXXS {
             get {
                 return this.wSXXSField;
             }
@@ -185,7 +185,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         
         [System.Xml.Serialization.XmlArrayAttribute("ZSPMS")]
         [System.Xml.Serialization.XmlArrayItemAttribute("ZSPM", IsNullable=false)]
-        public T_HDXXSBZLZSPM[] TaxItemDetails {
+        public T_HDXXSBZLZSPM[] ZSPMS {
             get {
                 return this.zSPMSField;
             }
@@ -196,7 +196,7 @@ namespace milera.common.taxMLslHdxxcxResponse {
         
         [System.Xml.Serialization.XmlArrayAttribute("LSXXS")]
         [System.Xml.Serialization.XmlArrayItemAttribute("LSXX", IsNullable=false)]
-        public T_HDXXSBZLLSXX[] HistoryItems {
+        public T_HDXXSBZLLSXX[] LSXXS {
             get {
                 return this.lSXXSField;
             }

@@ -255,7 +255,7 @@ namespace milera.common.tiripPackage {
         }
         
         [XmlElement("impl")]
-        public string Implementation {
+        public string impl {
             get {
                 return this.implField;
             }

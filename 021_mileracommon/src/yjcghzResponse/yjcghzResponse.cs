@@ -7,7 +7,7 @@ namespace milera.common.yjcghzResponse {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.ComponentModel.DesignerCategoryAttribute("code")]
         [System.Xml.Serialization.XmlRootAttribute("YJHZXX", Namespace="", IsNullable=false)]
-        public class PaymentSummary {
+        public class T_YJHZXX {
             
             private string nSRSBHField;
             
@@ -40,7 +40,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("NSRMC")]
-            public string TaxpayerName {
+            public string NSRMC {
                 get {
                     return this.nSRMCField;
                 }
@@ -50,7 +50,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("SWJGMC")]
-            public string TaxOfficeName {
+            public string SWJGMC {
                 get {
                     return this.sWJGMCField;
                 }
@@ -60,7 +60,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YHDM")]
-            public string BankCode {
+            public string YHDM {
                 get {
                     return this.yHDMField;
                 }
@@ -70,7 +70,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YHZH")]
-            public string BankAccount {
+            public string YHZH {
                 get {
                     return this.yHZHField;
                 }
@@ -80,7 +80,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YJFSSJ")]
-            public string PaymentOccurredTime {
+            public string YJFSSJ {
                 get {
                     return this.yJFSSJField;
                 }
@@ -90,7 +90,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YJCLSJ")]
-            public string ProcessedTime {
+            public string YJCLSJ {
                 get {
                     return this.yJCLSJField;
                 }
@@ -100,7 +100,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("JYLSH")]
-            public string TransactionSerial {
+            public string JYLSH {
                 get {
                     return this.jYLSHField;
                 }
@@ -119,7 +119,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YJHZ")]
-            public PaymentSummaryDetail Summary {
+            public PaymentSummaryDetail YJHZ {
                 get {
                     return this.yJHZField;
                 }
@@ -155,7 +155,7 @@ namespace milera.common.yjcghzResponse {
             private PaymentSummaryDetailBalance yJQKField;
             
             [System.Xml.Serialization.XmlElementAttribute("SSQQ")]
-            public string TaxPeriodStart {
+            public string SSQQ {
                 get {
                     return this.sSQQField;
                 }
@@ -165,7 +165,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("SSQZ")]
-            public string TaxPeriodEnd {
+            public string SSQZ {
                 get {
                     return this.sSQZField;
                 }
@@ -175,7 +175,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("ZSXM_DM")]
-            public string TaxItemCode {
+            public string ZSXM_DM {
                 get {
                     return this.zSXM_DMField;
                 }
@@ -185,7 +185,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("ZSPM_DM")]
-            public string TaxCategoryCode {
+            public string ZSPM_DM {
                 get {
                     return this.zSPM_DMField;
                 }
@@ -195,7 +195,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("ZSXM_MC")]
-            public string TaxItemName {
+            public string ZSXM_MC {
                 get {
                     return this.zSXM_MCField;
                 }
@@ -205,7 +205,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("ZSPM_MC")]
-            public string TaxCategoryName {
+            public string ZSPM_MC {
                 get {
                     return this.zSPM_MCField;
                 }
@@ -215,7 +215,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("SL")]
-            public double TaxRate {
+            public double SL {
                 get {
                     return this.slField;
                 }
@@ -225,7 +225,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("TSXX")]
-            public string HintMessage {
+            public string TSXX {
                 get {
                     return this.tSXXField;
                 }
@@ -235,7 +235,7 @@ namespace milera.common.yjcghzResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YJQK")]
-            public PaymentSummaryDetailBalance Arrears {
+            public PaymentSummaryDetailBalance YJQK {
                 get {
                     return this.yJQKField;
                 }
@@ -255,7 +255,7 @@ namespace milera.common.yjcghzResponse {
             private double jeField;
             
             [System.Xml.Serialization.XmlElementAttribute("JE")]
-            public double Amount {
+            public double JE {
                 get {
                     return this.jeField;
                 }

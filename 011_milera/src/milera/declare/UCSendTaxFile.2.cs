@@ -65,10 +65,10 @@ namespace milera.declare
                     belbelix.BLL.BBJYTJBLL bll = new belbelix.BLL.BBJYTJBLL();
                     // The filter is built by formatting the numeric SBXXID into the WHERE text.
                     DataSet ds = bll.GetList(string.Format(" SBXXID={0}", sbxxModel.SBXXID));
-                    List<common.jsnbjyflRequest.T_REQUESTNBJYFLXX> list = new List<common.jsnbjyflRequest.T_REQUESTNBJYFLXX>();
+                    List<common.jsnbjyflRequest.TransactionCategoryItem> list = new List<common.jsnbjyflRequest.TransactionCategoryItem>();
                     foreach (DataRow dr in ds.Tables[0].Rows)
                     {
-                        common.jsnbjyflRequest.T_REQUESTNBJYFLXX item = new common.jsnbjyflRequest.T_REQUESTNBJYFLXX();
+                        common.jsnbjyflRequest.TransactionCategoryItem item = new common.jsnbjyflRequest.TransactionCategoryItem();
                         // JYLXCOUNT must parse as a number; a null or empty cell makes
                         // double.Parse throw and aborts the whole send.
                         item.jycs = double.Parse(dr["JYLXCOUNT"].ToString());

@@ -522,9 +522,9 @@ namespace milera.declare
             #region 4.1纳税人核定信息查询
             //通过ABC系统申报获取该纳税人核定信息
             milera.common.nsrhdxxCxRequest.T_REQUEST nsrHdxxRequest = new common.nsrhdxxCxRequest.T_REQUEST();
-            nsrHdxxRequest.NSRSBH = NSRSBH;
+            nsrHdxxRequest.TaxpayerId = NSRSBH;
             // SSSQ is the current year followed by a two-digit month, six characters in all.
-            nsrHdxxRequest.SSSQ = DateTime.Now.ToString("yyyyMM");
+            nsrHdxxRequest.TaxPeriod = DateTime.Now.ToString("yyyyMM");
             string nsrHdxxRequestContentString = XmlHelper.CreateXMLString(nsrHdxxRequest);
             //申报识别码
             string strDcytMM = AcceptService.GetDcytMM(DeclarePassword);

@@ -21,7 +21,7 @@ namespace belbelix.common._SB07hdxxCxRequest {
         private string sSSQZField;
         
         [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
-        public string TaxpayerId {
+        public string NSRSBH {
             get {
                 return this.nSRSBHField;
             }
