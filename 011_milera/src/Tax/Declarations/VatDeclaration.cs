@@ -84,7 +84,7 @@ namespace Tax.Declarations {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("solmeren_tools", "1.0.0.0")]
     public class MainFormGrid {
         [System.Xml.Serialization.XmlElementAttribute("zbGridlbVO")]
-        public MainFormRow[] Rows { get; set; }
+        public MainFormRow[] zbGridlbVO { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("solmeren_tools", "1.0.0.0")]
@@ -153,7 +153,7 @@ namespace Tax.Declarations {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("solmeren_tools", "1.0.0.0")]
     public class SalesDetailGrid {
         [System.Xml.Serialization.XmlElementAttribute("bqxsqkmxbGridlbVO")]
-        public SalesDetailRow[] Rows { get; set; }
+        public SalesDetailRow[] bqxsqkmxbGridlbVO { get; set; }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("solmeren_tools", "1.0.0.0")]

@@ -35,7 +35,7 @@ namespace Tax.Declarations {
         private InputVatDetailRow[] rowsField;
 
         [System.Xml.Serialization.XmlElementAttribute("bqjxsemxbGridlbVO")]
-        public InputVatDetailRow[] Rows {
+        public InputVatDetailRow[] bqjxsemxbGridlbVO {
             get {
                 return this.rowsField;
             }
@@ -164,7 +164,7 @@ namespace Tax.Declarations {
         private ServiceDeductionRow[] rowsField;
 
         [System.Xml.Serialization.XmlElementAttribute("ysfwkcxmmxGridlbVO")]
-        public ServiceDeductionRow[] Rows {
+        public ServiceDeductionRow[] ysfwkcxmmxGridlbVO {
             get {
                 return this.rowsField;
             }
@@ -320,7 +320,7 @@ namespace Tax.Declarations {
         private InputVatSummaryRow[] rowsField;
 
         [System.Xml.Serialization.XmlElementAttribute("bqjxsemxbGridlbVO")]
-        public InputVatSummaryRow[] Rows {
+        public InputVatSummaryRow[] bqjxsemxbGridlbVO {
             get {
                 return this.rowsField;
             }

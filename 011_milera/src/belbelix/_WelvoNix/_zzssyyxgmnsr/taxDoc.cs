@@ -101,7 +101,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("hmc")]
-            public string ItemName {
+            public string hmc {
                 get {
                     return this.hmcField;
                 }
@@ -111,7 +111,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("mzzzsxmxse")]
-            public double ExemptSalesAmount {
+            public double mzzzsxmxse {
                 get {
                     return this.mzzzsxmxseField;
                 }
@@ -121,7 +121,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("bqsjkcje")]
-            public double CurrentDeductibleAmount {
+            public double bqsjkcje {
                 get {
                     return this.bqsjkcjeField;
                 }
@@ -131,7 +131,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("kchmsxse")]
-            public double DeductibleSalesAmount {
+            public double kchmsxse {
                 get {
                     return this.kchmsxseField;
                 }
@@ -141,7 +141,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("msxsedyjxse")]
-            public double PreviousPeriodSalesAmount {
+            public double msxsedyjxse {
                 get {
                     return this.msxsedyjxseField;
                 }
@@ -151,7 +151,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("mse")]
-            public double Amount {
+            public double mse {
                 get {
                     return this.mseField;
                 }
@@ -257,7 +257,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr {
         private SalesGridContainer zzsjmssbmxbmsxmGridField;
 
         [System.Xml.Serialization.XmlElementAttribute("zzsjmssbmxbjsxmGrid")]
-        public ExemptionServiceGrid DeductionSection
+        public ExemptionServiceGrid zzsjmssbmxbjsxmGrid
         {
             get
             {
@@ -270,7 +270,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zzsjmssbmxbmsxmGrid")]
-        public SalesGridContainer SalesSection {
+        public SalesGridContainer zzsjmssbmxbmsxmGrid {
             get {
                 return this.zzsjmssbmxbmsxmGridField;
             }
@@ -289,7 +289,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr {
         private ExemptionServiceGridItem[] zzsjmssbmxbjsxmGridlbVOField;
 
         [System.Xml.Serialization.XmlElementAttribute("zzsjmssbmxbjsxmGridlbVO")]
-        public ExemptionServiceGridItem[] Rows
+        public ExemptionServiceGridItem[] zzsjmssbmxbjsxmGridlbVO
         {
             get
             {
@@ -311,7 +311,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr {
         private ExemptionSalesGridItem[] zzsjmssbmxbmsxmGridlbVOField;
 
         [System.Xml.Serialization.XmlElementAttribute("zzsjmssbmxbmsxmGridlbVO")]
-        public ExemptionSalesGridItem[] Rows
+        public ExemptionSalesGridItem[] zzsjmssbmxbmsxmGridlbVO
         {
             get
             {
