@@ -731,7 +731,7 @@ namespace CorporateTaxReturn2008
         private double taxReductionField;
 
         [XmlElement("ynssde")]
-        public double TaxableIncome
+        public double ynssde
         {
             get
             {
@@ -757,7 +757,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("shlre")]
-        public double AfterTaxProfit
+        public double shlre
         {
             get
             {

@@ -129,7 +129,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("cbfyze")]
-        public double TotalCostExpenses {
+        public double cbfyze {
             get {
                 return this.totalCostExpensesField;
             }
@@ -140,7 +140,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("cbfyzeYssdl")]
-        public double CostExpensesTaxable {
+        public double cbfyzeYssdl {
             get {
                 return this.costExpensesTaxableField;
             }
@@ -181,7 +181,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("srze")]
-        public double TotalIncome {
+        public double srze {
             get {
                 return this.totalIncomeField;
             }
@@ -192,7 +192,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bzssr")]
-        public double NonTaxableIncome {
+        public double bzssr {
             get {
                 return this.nonTaxableIncomeField;
             }
@@ -203,7 +203,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("mssr")]
-        public double TaxExemptIncome {
+        public double mssr {
             get {
                 return this.taxExemptIncomeField;
             }
@@ -224,7 +224,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("srzeYssdl")]
-        public double IncomeTaxableTotal {
+        public double srzeYssdl {
             get {
                 return this.incomeTaxableTotalField;
             }
@@ -291,7 +291,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sl")]
-        public double TaxRate {
+        public double sl {
             get {
                 return this.taxRateField;
             }
@@ -302,7 +302,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ynsdse")]
-        public double PayableTax {
+        public double ynsdse {
             get {
                 return this.payableTaxField;
             }
@@ -313,7 +313,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xwqyJmsdse")]
-        public double MicroEnterpriseReliefTax {
+        public double xwqyJmsdse {
             get {
                 return this.microEnterpriseReliefTaxField;
             }
@@ -324,7 +324,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yyjsdse")]
-        public double PrepaidTax {
+        public double yyjsdse {
             get {
                 return this.prepaidTaxField;
             }
@@ -335,7 +335,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ybtsdse")]
-        public double TaxPayableOrRefund {
+        public double ybtsdse {
             get {
                 return this.taxPayableOrRefundField;
             }
@@ -365,7 +365,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qycyrs")]
-        public double EmployeeCount {
+        public double qycyrs {
             get {
                 return this.employeeCountField;
             }
@@ -376,7 +376,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zcze")]
-        public double TotalAssets {
+        public double zcze {
             get {
                 return this.totalAssetsField;
             }
@@ -387,7 +387,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sshylx")]
-        public string IndustryType {
+        public string sshylx {
             get {
                 return this.industryTypeField;
             }
@@ -398,7 +398,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zb")]
-        public TaxCalculation MainTable {
+        public TaxCalculation zb {
             get {
                 return this.mainTableField;
             }
@@ -538,7 +538,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fddbrQzrq")]
-        public string LegalRepSignDate {
+        public string fddbrQzrq {
             get {
                 return this.legalRepSignDateField;
             }
@@ -549,7 +549,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("kjzg")]
-        public string AccountingSupervisor {
+        public string kjzg {
             get {
                 return this.accountingSupervisorField;
             }
@@ -560,7 +560,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dlsbZjjg")]
-        public string AgentIntermediary {
+        public string dlsbZjjg {
             get {
                 return this.agentIntermediaryField;
             }
@@ -571,7 +571,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dlsbZjjgJbr")]
-        public string AgentHandler {
+        public string dlsbZjjgJbr {
             get {
                 return this.agentHandlerField;
             }
@@ -582,7 +582,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dlsbZjjgJbrZyzjhm")]
-        public string AgentHandlerIdNumber {
+        public string dlsbZjjgJbrZyzjhm {
             get {
                 return this.agentHandlerIdNumberField;
             }
@@ -593,7 +593,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dlSbrq")]
-        public string AgentFilingDate {
+        public string dlSbrq {
             get {
                 return this.agentFilingDateField;
             }
@@ -604,7 +604,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("slSwjgDm")]
-        public string AcceptingTaxOfficeCode {
+        public string slSwjgDm {
             get {
                 return this.acceptingTaxOfficeCodeField;
             }
@@ -615,7 +615,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("slSwjgMc")]
-        public string AcceptingTaxOfficeName {
+        public string slSwjgMc {
             get {
                 return this.acceptingTaxOfficeNameField;
             }
@@ -626,7 +626,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("slSwjgSlrDm")]
-        public string AcceptingOfficerCode {
+        public string slSwjgSlrDm {
             get {
                 return this.acceptingOfficerCodeField;
             }
@@ -637,7 +637,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("slSwjgSlrMc")]
-        public string AcceptingOfficerName {
+        public string slSwjgSlrMc {
             get {
                 return this.acceptingOfficerNameField;
             }
@@ -648,7 +648,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("slrq")]
-        public string AcceptanceDate {
+        public string slrq {
             get {
                 return this.acceptanceDateField;
             }

@@ -92,7 +92,7 @@ namespace CashFlowStatementXml
         }
 
         [System.Xml.Serialization.XmlElementAttribute("head")]
-        public CashFlowSectionHead Head
+        public CashFlowSectionHead head
         {
             get
             {
@@ -174,7 +174,7 @@ namespace CashFlowStatementXml
         }
 
         [System.Xml.Serialization.XmlElementAttribute("nsrsbh")]
-        public string TaxpayerId
+        public string nsrsbh
         {
             get
             {
@@ -187,7 +187,7 @@ namespace CashFlowStatementXml
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bzdw")]
-        public string ReportingUnit
+        public string bzdw
         {
             get
             {
@@ -200,7 +200,7 @@ namespace CashFlowStatementXml
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bzrq")]
-        public string ReportDate
+        public string bzrq
         {
             get
             {
@@ -213,7 +213,7 @@ namespace CashFlowStatementXml
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tbrq")]
-        public string FillDate
+        public string tbrq
         {
             get
             {
@@ -226,7 +226,7 @@ namespace CashFlowStatementXml
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tbr")]
-        public string Filler
+        public string tbr
         {
             get
             {
@@ -239,7 +239,7 @@ namespace CashFlowStatementXml
         }
 
         [System.Xml.Serialization.XmlElementAttribute("sssq")]
-        public CashPeriod TaxPeriod
+        public CashPeriod sssq
         {
             get
             {
@@ -252,7 +252,7 @@ namespace CashFlowStatementXml
         }
 
         [System.Xml.Serialization.XmlElementAttribute("dymm")]
-        public string PrintCode
+        public string dymm
         {
             get
             {
@@ -276,7 +276,7 @@ namespace CashFlowStatementXml
         private string rqZField;
 
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string PeriodStart
+        public string rqQ
         {
             get
             {
@@ -289,7 +289,7 @@ namespace CashFlowStatementXml
         }
 
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string PeriodEnd
+        public string rqZ
         {
             get
             {

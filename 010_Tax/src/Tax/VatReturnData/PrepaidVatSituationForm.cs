@@ -588,7 +588,7 @@ namespace Tax.VatReturnData
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtCbse")]
-        public double MiscellaneousDeductionAmount
+        public double qtCbse
         {
             get
             {
@@ -602,7 +602,7 @@ namespace Tax.VatReturnData
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtSysl")]
-        public double MiscellaneousTaxRate
+        public double qtSysl
         {
             get
             {

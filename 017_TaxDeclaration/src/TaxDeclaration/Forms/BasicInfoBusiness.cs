@@ -32,7 +32,7 @@ namespace TaxDeclaration.Forms
 		}
 
 		[XmlElement("sbbxxForm")]
-		public ReturnDetailFormVO ReturnDetailForm
+		public ReturnDetailFormVO sbbxxForm
 		{
 			get
 			{

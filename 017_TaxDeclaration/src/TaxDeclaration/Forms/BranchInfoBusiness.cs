@@ -18,7 +18,7 @@ namespace TaxDeclaration.Forms
 		private BranchInfoGrid branchInfoGridItemsField;
 
 		[XmlElement("zjgxxForm")]
-		public ParentCompanyForm HeadOfficeInfoForm
+		public ParentCompanyForm zjgxxForm
 		{
 			get
 			{
@@ -31,7 +31,7 @@ namespace TaxDeclaration.Forms
 		}
 
 		[XmlElement("fzjgxxGrid")]
-		public BranchInfoGrid BranchInfoGridItems
+		public BranchInfoGrid fzjgxxGrid
 		{
 			get
 			{

@@ -14,7 +14,7 @@ namespace TaxDeclaration.Forms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("czgfxxGridlb")]
-        public EquityTransferItem[] Items
+        public EquityTransferItem[] czgfxxGridlb
         {
             get
             {

@@ -16,7 +16,7 @@ namespace TaxDeclaration.Forms
 		private FixedAssetDeductionGrid fixedAssetGridField;
 
 		[XmlElement("gdzcjszjkcMxbGrid")]
-		public FixedAssetDeductionGrid FixedAssetGrid
+		public FixedAssetDeductionGrid gdzcjszjkcMxbGrid
 		{
 			get
 			{

@@ -28,7 +28,7 @@ namespace TaxDeclaration.Forms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("wgqyzwmc")]
-        public string ForeignEnterpriseChineseName
+        public string wgqyzwmc
         {
             get
             {
@@ -42,7 +42,7 @@ namespace TaxDeclaration.Forms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("wgqyzwcld")]
-        public string ForeignEnterpriseChineseAddress
+        public string wgqyzwcld
         {
             get
             {
@@ -56,7 +56,7 @@ namespace TaxDeclaration.Forms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("wgqywwmc")]
-        public string ForeignEnterpriseForeignName
+        public string wgqywwmc
         {
             get
             {
@@ -70,7 +70,7 @@ namespace TaxDeclaration.Forms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("wgqywwcld")]
-        public string ForeignEnterpriseForeignAddress
+        public string wgqywwcld
         {
             get
             {
@@ -84,7 +84,7 @@ namespace TaxDeclaration.Forms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("szgnssbh")]
-        public string DomesticTaxIdNumber
+        public string szgnssbh
         {
             get
             {
@@ -98,7 +98,7 @@ namespace TaxDeclaration.Forms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zyywlx")]
-        public string MainBusinessType
+        public string zyywlx
         {
             get
             {
@@ -112,7 +112,7 @@ namespace TaxDeclaration.Forms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bgrcgbl")]
-        public double ParticipationRatio
+        public double bgrcgbl
         {
             get
             {

@@ -16,7 +16,7 @@ namespace TaxDeclaration.Forms
 		private ForeignEquityChangeVO[] foreignEquityChangeItemsField;
 
 		[XmlElement("cgwgqyxxbgbVO")]
-		public ForeignEquityChangeVO[] ForeignEquityChangeItems
+		public ForeignEquityChangeVO[] cgwgqyxxbgbVO
 		{
 			get
 			{

@@ -16,7 +16,7 @@ namespace TaxDeclaration.Forms
 		private IncomeExemptionFormVO incomeExemptionFormField;
 
 		[XmlElement("msjjsrjjkcjmyhmxbForm")]
-		public IncomeExemptionFormVO IncomeExemptionForm
+		public IncomeExemptionFormVO msjjsrjjkcjmyhmxbForm
 		{
 			get
 			{

@@ -32,7 +32,7 @@ namespace TaxDeclaration.Forms
 		private string filingEnterpriseTypeField;
 
 		[XmlElement("xzqhszDm")]
-		public string RegionCode
+		public string xzqhszDm
 		{
 			get
 			{
@@ -45,7 +45,7 @@ namespace TaxDeclaration.Forms
 		}
 
 		[XmlElement("nsrsbh")]
-		public string TaxpayerId
+		public string nsrsbh
 		{
 			get
 			{
@@ -58,7 +58,7 @@ namespace TaxDeclaration.Forms
 		}
 
 		[XmlElement("nsrmc")]
-		public string TaxpayerName
+		public string nsrmc
 		{
 			get
 			{
@@ -71,7 +71,7 @@ namespace TaxDeclaration.Forms
 		}
 
 		[XmlElement("sbrq1")]
-		public string FilingDate
+		public string sbrq1
 		{
 			get
 			{
@@ -84,7 +84,7 @@ namespace TaxDeclaration.Forms
 		}
 
 		[XmlElement("skssqq")]
-		public string TaxPeriodStart
+		public string skssqq
 		{
 			get
 			{
@@ -97,7 +97,7 @@ namespace TaxDeclaration.Forms
 		}
 
 		[XmlElement("skssqz")]
-		public string TaxPeriodEnd
+		public string skssqz
 		{
 			get
 			{
@@ -110,7 +110,7 @@ namespace TaxDeclaration.Forms
 		}
 
 		[XmlElement("sbsxDm1")]
-		public string FilingTypeCode
+		public string sbsxDm1
 		{
 			get
 			{
@@ -123,7 +123,7 @@ namespace TaxDeclaration.Forms
 		}
 
 		[XmlElement("yjfs")]
-		public string SubmissionMethod
+		public string yjfs
 		{
 			get
 			{
@@ -136,7 +136,7 @@ namespace TaxDeclaration.Forms
 		}
 
 		[XmlElement("sbqylx")]
-		public string FilingEnterpriseType
+		public string sbqylx
 		{
 			get
 			{

@@ -16,7 +16,7 @@ namespace TaxDeclaration.Forms
 		private TaxExemptionDetailForm taxReliefFormField;
 
 		[XmlElement("jmsdsyhMxbForm")]
-		public TaxExemptionDetailForm TaxReliefForm
+		public TaxExemptionDetailForm jmsdsyhMxbForm
 		{
 			get
 			{

@@ -14,7 +14,7 @@ namespace TaxDeclaration.Forms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dsxxGridlb")]
-        public ExecutiveItem[] Items
+        public ExecutiveItem[] dsxxGridlb
         {
             get
             {

@@ -14,7 +14,7 @@ namespace TaxDeclaration.Forms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("gdxxGridlb")]
-        public ShareholderItem[] Items
+        public ShareholderItem[] gdxxGridlb
         {
             get
             {

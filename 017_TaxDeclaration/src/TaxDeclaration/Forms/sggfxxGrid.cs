@@ -14,7 +14,7 @@ namespace TaxDeclaration.Forms
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sggfxxGridlb")]
-        public EquityAcquisitionItem[] Items
+        public EquityAcquisitionItem[] sggfxxGridlb
         {
             get
             {

@@ -287,7 +287,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         private double fpseField;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fzjgNsrsbh")]
-        public string BranchTaxpayerId {
+        public string fzjgNsrsbh {
             get {
                 return this.fzjgNsrsbhField;
             }
@@ -297,7 +297,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fzjgMc")]
-        public string BranchName {
+        public string fzjgMc {
             get {
                 return this.fzjgMcField;
             }
@@ -307,7 +307,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sxysSrze")]
-        public double BranchRevenueTotal {
+        public double sxysSrze {
             get {
                 return this.sxysSrzeField;
             }
@@ -317,7 +317,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sxysGzze")]
-        public double BranchWageTotal {
+        public double sxysGzze {
             get {
                 return this.sxysGzzeField;
             }
@@ -327,7 +327,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sxysZcze")]
-        public double BranchAssetTotal {
+        public double sxysZcze {
             get {
                 return this.sxysZczeField;
             }
@@ -347,7 +347,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fpbl")]
-        public double AllocationRatio {
+        public double fpbl {
             get {
                 return this.fpblField;
             }
@@ -357,7 +357,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fpse")]
-        public double AllocatedTax {
+        public double fpse {
             get {
                 return this.fpseField;
             }

@@ -543,7 +543,7 @@ namespace belbelix._19803
                             }
                         }
 
-                        _taxMLModel.CashFlowSection.body = _bodyDtls;
+                        _taxMLModel.CashFlowSection.Items = _bodyDtls;
                         #endregion
 
                         milera.common.XmlHelper.CreateXMLFile(_taxMLModel, _xmlPath);

@@ -8,7 +8,7 @@ namespace belbelix._10435._001 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute("T_taxML", Namespace="http://www.chinatax.gov.cn/dataspec/")]
     [System.Xml.Serialization.XmlRootAttribute("taxML", Namespace="http://www.chinatax.gov.cn/dataspec/", IsNullable=false)]
-    public class TaxDocument {
+    public class T_taxML {
         
         private ReturnForm sbbQysds2018A200000Field;
         
@@ -20,7 +20,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sbbQysds2018A200000")]
-        public ReturnForm ReturnForm {
+        public ReturnForm sbbQysds2018A200000 {
             get {
                 return this.sbbQysds2018A200000Field;
             }
@@ -77,7 +77,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("head")]
-        public T_taxMLSbbQysds2018A200000Head Header {
+        public T_taxMLSbbQysds2018A200000Head head {
             get {
                 return this.headField;
             }
@@ -88,7 +88,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("body")]
-        public T_taxMLSbbQysds2018A200000Body Body {
+        public T_taxMLSbbQysds2018A200000Body body {
             get {
                 return this.bodyField;
             }
@@ -184,7 +184,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fddbr")]
-        public string LegalRepresentative {
+        public string fddbr {
             get {
                 return this.fddbrField;
             }
@@ -195,7 +195,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("kjzg")]
-        public string AccountantQualification {
+        public string kjzg {
             get {
                 return this.kjzgField;
             }
@@ -206,7 +206,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yjfs")]
-        public string DeliveryMethod {
+        public string yjfs {
             get {
                 return this.yjfsField;
             }
@@ -217,7 +217,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qylx")]
-        public string EnterpriseType {
+        public string qylx {
             get {
                 return this.qylxField;
             }
@@ -305,7 +305,7 @@ namespace belbelix._10435._001 {
 
 
         [System.Xml.Serialization.XmlElementAttribute("yysrLj")]
-        public double OperatingRevenueYtd {
+        public double yysrLj {
             get {
                 return this.yysrLjField;
             }
@@ -316,7 +316,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yycbLj")]
-        public double OperatingCostYtd {
+        public double yycbLj {
             get {
                 return this.yycbLjField;
             }
@@ -327,7 +327,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("lrzeLj")]
-        public double TotalProfitYtd {
+        public double lrzeLj {
             get {
                 return this.lrzeLjField;
             }
@@ -388,7 +388,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sjlreLj")]
-        public double RealizedProfitYtd {
+        public double sjlreLj {
             get {
                 return this.sjlreLjField;
             }
@@ -399,7 +399,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("slLj")]
-        public double TaxRateYtd {
+        public double slLj {
             get {
                 return this.slLjField;
             }
@@ -410,7 +410,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ynsdseLj")]
-        public double PayableIncomeTaxYtd {
+        public double ynsdseLj {
             get {
                 return this.ynsdseLjField;
             }
@@ -421,7 +421,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jmsdseLj")]
-        public double ReducedIncomeTaxYtd {
+        public double jmsdseLj {
             get {
                 return this.jmsdseLjField;
             }
@@ -452,7 +452,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ybtsdseLj")]
-        public double PaidIncomeTaxYtd {
+        public double ybtsdseLj {
             get {
                 return this.ybtsdseLjField;
             }
@@ -543,7 +543,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fpbl")]
-        public double AllocationRatio {
+        public double fpbl {
             get {
                 return this.fpblField;
             }
@@ -604,7 +604,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qmcyrs")]
-        public int OpeningEmployeeCount {
+        public int qmcyrs {
             get {
                 return this.qmcyrsField;
             }
@@ -615,7 +615,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qccyrs")]
-        public int ClosingEmployeeCount {
+        public int qccyrs {
             get {
                 return this.qccyrsField;
             }
@@ -626,7 +626,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jczcze")]
-        public double TotalAssetsYtd {
+        public double jczcze {
             get {
                 return this.jczczeField;
             }
@@ -637,7 +637,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jmzcze")]
-        public double NetAssetsYtd {
+        public double jmzcze {
             get {
                 return this.jmzczeField;
             }
@@ -648,7 +648,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("gjxzhjzhy")]
-        public string ParticipantCategory {
+        public string gjxzhjzhy {
             get {
                 return this.gjxzhjzhyField;
             }

@@ -8,7 +8,7 @@ namespace belbelix._10435._002 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute("T_taxML", Namespace="http://www.chinatax.gov.cn/dataspec/")]
     [System.Xml.Serialization.XmlRootAttribute("taxML", Namespace="http://www.chinatax.gov.cn/dataspec/", IsNullable=false)]
-    public class TaxDocument {
+    public class T_taxML {
         
         private ReturnForm sbbQysds2018A201010Field;
         
@@ -20,7 +20,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sbbQysds2018A201010")]
-        public ReturnForm ReturnForm {
+        public ReturnForm sbbQysds2018A201010 {
             get {
                 return this.sbbQysds2018A201010Field;
             }
@@ -77,7 +77,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("head")]
-        public T_taxMLSbbQysds2018A201010Head Header {
+        public T_taxMLSbbQysds2018A201010Head head {
             get {
                 return this.headField;
             }
@@ -88,7 +88,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("body")]
-        public T_taxMLSbbQysds2018A201010Body Body {
+        public T_taxMLSbbQysds2018A201010Body body {
             get {
                 return this.bodyField;
             }
@@ -256,7 +256,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("mssrLj")]
-        public double ServiceRevenueYtd {
+        public double mssrLj {
             get {
                 return this.mssrLjField;
             }
@@ -267,7 +267,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("gzlxsrLj")]
-        public double InterestRevenueYtd {
+        public double gzlxsrLj {
             get {
                 return this.gzlxsrLjField;
             }
@@ -398,7 +398,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtmssrLj")]
-        public double OtherServiceRevenueYtd {
+        public double qtmssrLj {
             get {
                 return this.qtmssrLjField;
             }
@@ -409,7 +409,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jjsrLj")]
-        public double InvestmentRevenueYtd {
+        public double jjsrLj {
             get {
                 return this.jjsrLjField;
             }
@@ -490,7 +490,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jjkcLj")]
-        public double InvestmentDeductionYtd {
+        public double jjkcLj {
             get {
                 return this.jjkcLjField;
             }
@@ -541,7 +541,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sdjmLj")]
-        public double ExemptionYtd {
+        public double sdjmLj {
             get {
                 return this.sdjmLjField;
             }
@@ -662,7 +662,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("hjLj")]
-        public double TotalYtd {
+        public double hjLj {
             get {
                 return this.hjLjField;
             }
@@ -673,7 +673,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("cxgygxhl")]
-        public double EmploymentPromotionAmount {
+        public double cxgygxhl {
             get {
                 return this.cxgygxhlField;
             }
@@ -704,7 +704,7 @@ namespace belbelix._10435._002 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qt2jjsr")]
-        public double OtherRevenue2Ytd {
+        public double qt2jjsr {
             get {
                 return this.qt2jjsrField;
             }

@@ -10,7 +10,7 @@ namespace belbelix._10435._003
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute("T_taxML", Namespace = "http://www.chinatax.gov.cn/dataspec/")]
     [System.Xml.Serialization.XmlRootAttribute("taxML", Namespace = "http://www.chinatax.gov.cn/dataspec/", IsNullable = false)]
-    public class TaxDocument
+    public class T_taxML
     {
 
         private T_taxMLSbbQysds2018A201020 sbbQysds2018A201020Field;
@@ -23,7 +23,7 @@ namespace belbelix._10435._003
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sbbQysds2018A201020")]
-        public T_taxMLSbbQysds2018A201020 ReturnForm
+        public T_taxMLSbbQysds2018A201020 sbbQysds2018A201020
         {
             get
             {

@@ -9,7 +9,7 @@ namespace belbelix._caltavo._010 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
     [System.Xml.Serialization.XmlRootAttribute("taxML", Namespace="http://www.chinatax.gov.cn/dataspec/", IsNullable=false)]
-    public class TaxDocument010 {
+    public class T_taxML {
         
         private Form010Return sbbQysdsNdA2014FBA105010Field;
         
@@ -19,7 +19,7 @@ namespace belbelix._caltavo._010 {
         
         private T_taxMLCnName cnNameField;
         
-        public TaxDocument010() {
+        public T_taxML() {
             this.Return = new Form010Return();
         }
         

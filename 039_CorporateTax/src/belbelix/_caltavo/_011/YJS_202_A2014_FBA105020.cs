@@ -9,7 +9,7 @@ namespace belbelix._caltavo._011 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
     [System.Xml.Serialization.XmlRootAttribute("taxML", Namespace="http://www.chinatax.gov.cn/dataspec/", IsNullable=false)]
-    public class TaxDocument011 {
+    public class T_taxML {
         
         private Form011Return sbbQysdsNdA2014FBA105020Field;
         
@@ -19,7 +19,7 @@ namespace belbelix._caltavo._011 {
         
         private T_taxMLCnName cnNameField;
         
-        public TaxDocument011() {
+        public T_taxML() {
             this.Return = new Form011Return();
         }
         

@@ -9,7 +9,7 @@ namespace belbelix._caltavo._012 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
     [System.Xml.Serialization.XmlRootAttribute("taxML", Namespace="http://www.chinatax.gov.cn/dataspec/", IsNullable=false)]
-    public class TaxDocument012 {
+    public class T_taxML {
         
         private Form012Return sbbQysdsNdA2014FBA105030Field;
         
@@ -19,7 +19,7 @@ namespace belbelix._caltavo._012 {
         
         private T_taxMLCnName cnNameField;
         
-        public TaxDocument012() {
+        public T_taxML() {
             this.Return = new Form012Return();
         }
         

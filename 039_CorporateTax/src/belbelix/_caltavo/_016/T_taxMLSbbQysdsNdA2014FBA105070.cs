@@ -41,7 +41,7 @@ namespace belbelix._caltavo._016 {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public class T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MX {
         
-        private Form105070Row[] fBA105070MXxxField;
+        private T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MXFBA105070MXxx[] fBA105070MXxxField;
         
         private Form105070Total fBA105070HJxxField;
         /// <summary>
@@ -53,7 +53,7 @@ namespace belbelix._caltavo._016 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("FBA105070MXxx")]
-        public Form105070Row[] Rows {
+        public T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MXFBA105070MXxx[] Rows {
             get {
                 return this.fBA105070MXxxField;
             }
@@ -82,7 +82,7 @@ namespace belbelix._caltavo._016 {
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class Form105070Row {
+    public class T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MXFBA105070MXxx {
         
         private string szdwmcField;
         
@@ -102,7 +102,7 @@ namespace belbelix._caltavo._016 {
         /// A null name drops the szdwmc element from the output instead of writing an empty one.
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute("szdwmc")]
-        public string UnitName {
+        public string szdwmc {
             get {
                 return this.szdwmcField;
             }
@@ -112,7 +112,7 @@ namespace belbelix._caltavo._016 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("gyxjzZzje")]
-        public double ShareVatAmount {
+        public double gyxjzZzje {
             get {
                 return this.gyxjzZzjeField;
             }
@@ -122,7 +122,7 @@ namespace belbelix._caltavo._016 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("gyxjzAssgdjskcxe")]
-        public double ShareDeductionBase {
+        public double gyxjzAssgdjskcxe {
             get {
                 return this.gyxjzAssgdjskcxeField;
             }
@@ -132,7 +132,7 @@ namespace belbelix._caltavo._016 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("gyxjzSsje")]
-        public double ShareIncomeAmount {
+        public double gyxjzSsje {
             get {
                 return this.gyxjzSsjeField;
             }
@@ -142,7 +142,7 @@ namespace belbelix._caltavo._016 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("gyxjzNstzje")]
-        public double ShareNonTaxableAmount {
+        public double gyxjzNstzje {
             get {
                 return this.gyxjzNstzjeField;
             }
@@ -152,7 +152,7 @@ namespace belbelix._caltavo._016 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("fgyxjzZzje")]
-        public double ForeignShareVatAmount {
+        public double fgyxjzZzje {
             get {
                 return this.fgyxjzZzjeField;
             }

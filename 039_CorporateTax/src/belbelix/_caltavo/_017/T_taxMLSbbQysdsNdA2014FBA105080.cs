@@ -10,7 +10,7 @@ namespace belbelix._caltavo._017 {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
     [global::System.Xml.Serialization.XmlRootAttribute("taxML", Namespace="http://www.chinatax.gov.cn/dataspec/", IsNullable=false)]
-    public class TaxMlDocument017 {
+    public class T_taxML {
         
         private Form105080Return sbbQysdsNdA2014FBA105080Field;
         
@@ -23,7 +23,7 @@ namespace belbelix._caltavo._017 {
         /// Return, its head and publicHead are built here so they exist on a new document; only the
         /// row array remains null.
         /// </summary>
-        public TaxMlDocument017() {
+        public T_taxML() {
             this.Return = new Form105080Return();
         }
         

@@ -10,7 +10,7 @@ namespace belbelix._caltavo._018 {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
     [global::System.Xml.Serialization.XmlRootAttribute("taxML", Namespace="http://www.chinatax.gov.cn/dataspec/", IsNullable=false)]
-    public class TaxMlDocument018 {
+    public class T_taxML {
         
         private Form105081Return sbbQysdsNdA2014FBA105081Field;
         
@@ -19,7 +19,7 @@ namespace belbelix._caltavo._018 {
         private T_taxMLName nameField;
         
         private T_taxMLCnName cnNameField;
-        public TaxMlDocument018() {
+        public T_taxML() {
             // Assigning the field directly has the same effect as using the property, whose setter
             // only stores the value.
             this.sbbQysdsNdA2014FBA105081Field = new Form105081Return();

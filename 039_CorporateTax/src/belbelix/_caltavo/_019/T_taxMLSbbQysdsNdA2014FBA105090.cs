@@ -9,7 +9,7 @@ namespace belbelix._caltavo._019 {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
     [global::System.Xml.Serialization.XmlRootAttribute("taxML", Namespace="http://www.chinatax.gov.cn/dataspec/", IsNullable=false)]
-    public class TaxMlDocument019 {
+    public class T_taxML {
         
         private Form105090Return sbbQysdsNdA2014FBA105090Field;
         
@@ -22,7 +22,7 @@ namespace belbelix._caltavo._019 {
         /// Return is created so head and publicHead exist on a new document; only the row array
         /// starts null.
         /// </summary>
-        public TaxMlDocument019() {
+        public T_taxML() {
             this.sbbQysdsNdA2014FBA105090Field = new Form105090Return();
         }
         

@@ -25,7 +25,7 @@ namespace belbelix._caltavo._020 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("sbbQysdsNdA2014FBA105091")]
-        public Form105091Return Return {
+        public Form105091Return sbbQysdsNdA2014FBA105091 {
             get {
                 return this.sbbQysdsNdA2014FBA105091Field;
             }
@@ -139,7 +139,7 @@ namespace belbelix._caltavo._020 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("FBA105091MXxx")]
-        public T_taxMLSbbQysdsNdA2014FBA105091BodyFBA105091MXxx Detail {
+        public T_taxMLSbbQysdsNdA2014FBA105091BodyFBA105091MXxx FBA105091MXxx {
             get {
                 return this.fBA105091MXxxField;
             }
@@ -184,7 +184,7 @@ namespace belbelix._caltavo._020 {
         /// </summary>
         [global::System.Xml.Serialization.XmlArrayAttribute("Hbzcss")]
         [global::System.Xml.Serialization.XmlArrayItemAttribute("HbzcssMx", IsNullable=false)]
-        public TaxMLHbzcssItem[] AssetSummary {
+        public TaxMLHbzcssItem[] Hbzcss {
             get {
                 return this.hbzcssField;
             }
@@ -195,7 +195,7 @@ namespace belbelix._caltavo._020 {
         
         [global::System.Xml.Serialization.XmlArrayAttribute("Fhbzcss")]
         [global::System.Xml.Serialization.XmlArrayItemAttribute("FhbzcssMx", IsNullable=false)]
-        public TaxMLFhbzcssItem[] NonAssetSummary {
+        public TaxMLFhbzcssItem[] Fhbzcss {
             get {
                 return this.fhbzcssField;
             }
@@ -206,7 +206,7 @@ namespace belbelix._caltavo._020 {
         
         [global::System.Xml.Serialization.XmlArrayAttribute("Tzss")]
         [global::System.Xml.Serialization.XmlArrayItemAttribute("TzssMx", IsNullable=false)]
-        public TaxMLTzssItem[] Investment {
+        public TaxMLTzssItem[] Tzss {
             get {
                 return this.tzssField;
             }
@@ -217,7 +217,7 @@ namespace belbelix._caltavo._020 {
         
         [global::System.Xml.Serialization.XmlArrayAttribute("Qt")]
         [global::System.Xml.Serialization.XmlArrayItemAttribute("QtMx", IsNullable=false)]
-        public TaxMLQtItem[] Other {
+        public TaxMLQtItem[] Qt {
             get {
                 return this.qtField;
             }

@@ -156,7 +156,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fddbr")]
-        public string LegalRepresentative {
+        public string fddbr {
             get {
                 return this.fddbrField;
             }
@@ -167,7 +167,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("kjzg")]
-        public string Accountant {
+        public string kjzg {
             get {
                 return this.kjzgField;
             }
@@ -240,7 +240,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("nsrJsYj")]
-        public TaxpayerAssessment Assessment {
+        public TaxpayerAssessment nsrJsYj {
             get {
                 return this.nsrJsYjField;
             }
@@ -251,7 +251,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sndPjeYj")]
-        public PriorYearAdjustments PriorYearAdjustment {
+        public PriorYearAdjustments sndPjeYj {
             get {
                 return this.sndPjeYjField;
             }
@@ -262,7 +262,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("swjgQdfsYj")]
-        public TaxAuthorityDistribution TaxAuthorityAllocation {
+        public TaxAuthorityDistribution swjgQdfsYj {
             get {
                 return this.swjgQdfsYjField;
             }
@@ -273,7 +273,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zfzjg")]
-        public BranchAllocation BranchAllocation {
+        public BranchAllocation zfzjg {
             get {
                 return this.zfzjgField;
             }
@@ -285,7 +285,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute("sjxx")]
         [System.Xml.Serialization.XmlArrayItemAttribute("sjxxmx", IsNullable=false)]
-        public DataItem[] DataItems {
+        public DataItem[] sjxx {
             get {
                 return this.sjxxField;
             }
@@ -314,7 +314,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bqjeNsrJsYj")]
-        public CurrentPeriodAmounts CurrentPeriod {
+        public CurrentPeriodAmounts bqjeNsrJsYj {
             get {
                 return this.bqjeNsrJsYjField;
             }
@@ -325,7 +325,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ljjeNsrJsYj")]
-        public CumulativeAmounts Cumulative {
+        public CumulativeAmounts ljjeNsrJsYj {
             get {
                 return this.ljjeNsrJsYjField;
             }
@@ -373,7 +373,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yysr")]
-        public double Revenue {
+        public double yysr {
             get {
                 return this.yysrField;
             }
@@ -384,7 +384,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yycb")]
-        public double Cost {
+        public double yycb {
             get {
                 return this.yycbField;
             }
@@ -395,7 +395,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("lrze")]
-        public double TotalProfit {
+        public double lrze {
             get {
                 return this.lrzeField;
             }
@@ -406,7 +406,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tdywjsYnssde")]
-        public double RelatedPartyTaxableIncome {
+        public double tdywjsYnssde {
             get {
                 return this.tdywjsYnssdeField;
             }
@@ -417,7 +417,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bzssr")]
-        public double NonTaxableIncome {
+        public double bzssr {
             get {
                 return this.bzssrField;
             }
@@ -428,7 +428,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("mssr")]
-        public double ExemptIncome {
+        public double mssr {
             get {
                 return this.mssrField;
             }
@@ -439,7 +439,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("mbyqndks")]
-        public double PriorYearLossOffset {
+        public double mbyqndks {
             get {
                 return this.mbyqndksField;
             }
@@ -450,7 +450,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sjlre")]
-        public double ActualProfit {
+        public double sjlre {
             get {
                 return this.sjlreField;
             }
@@ -461,7 +461,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ynsdse")]
-        public double PayableIncomeTax {
+        public double ynsdse {
             get {
                 return this.ynsdseField;
             }
@@ -472,7 +472,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jmsdse")]
-        public double ReducedIncomeTax {
+        public double jmsdse {
             get {
                 return this.jmsdseField;
             }
@@ -483,7 +483,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tdywyyjsk")]
-        public double RelatedPartyTaxCredit {
+        public double tdywyyjsk {
             get {
                 return this.tdywyyjskField;
             }
@@ -494,7 +494,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yqnddjbqdjsdse")]
-        public double PriorYearAdjustedTax {
+        public double yqnddjbqdjsdse {
             get {
                 return this.yqnddjbqdjsdseField;
             }
@@ -505,7 +505,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jzmzynssde")]
-        public double ReducedTaxableIncome {
+        public double jzmzynssde {
             get {
                 return this.jzmzynssdeField;
             }
@@ -516,7 +516,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fhtjdxxwlqyjmsdse")]
-        public double SmallEnterpriseReliefTax {
+        public double fhtjdxxwlqyjmsdse {
             get {
                 return this.fhtjdxxwlqyjmsdseField;
             }
@@ -570,7 +570,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yysr")]
-        public double CumulativeRevenue {
+        public double yysr {
             get {
                 return this.yysrField;
             }
@@ -581,7 +581,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yycb")]
-        public double CumulativeCost {
+        public double yycb {
             get {
                 return this.yycbField;
             }
@@ -592,7 +592,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("lrze")]
-        public double CumulativeTotalProfit {
+        public double lrze {
             get {
                 return this.lrzeField;
             }
@@ -603,7 +603,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tdywjsYnssde")]
-        public double CumulativeRelatedPartyTaxableIncome {
+        public double tdywjsYnssde {
             get {
                 return this.tdywjsYnssdeField;
             }
@@ -614,7 +614,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bzssr")]
-        public double CumulativeNonTaxableIncome {
+        public double bzssr {
             get {
                 return this.bzssrField;
             }
@@ -625,7 +625,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("mssr")]
-        public double CumulativeExemptIncome {
+        public double mssr {
             get {
                 return this.mssrField;
             }
@@ -636,7 +636,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("mbyqndks")]
-        public double CumulativePriorYearLossOffset {
+        public double mbyqndks {
             get {
                 return this.mbyqndksField;
             }
@@ -647,7 +647,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sjlre")]
-        public double CumulativeActualProfit {
+        public double sjlre {
             get {
                 return this.sjlreField;
             }
@@ -658,7 +658,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ynsdse")]
-        public double CumulativePayableIncomeTax {
+        public double ynsdse {
             get {
                 return this.ynsdseField;
             }
@@ -669,7 +669,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jmsdse")]
-        public double CumulativeReducedIncomeTax {
+        public double jmsdse {
             get {
                 return this.jmsdseField;
             }
@@ -680,7 +680,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sjyjSdse")]
-        public double CumulativeActualPrepaidTax {
+        public double sjyjSdse {
             get {
                 return this.sjyjSdseField;
             }
@@ -691,7 +691,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tdywyyjsk")]
-        public double CumulativeRelatedPartyTaxCredit {
+        public double tdywyyjsk {
             get {
                 return this.tdywyyjskField;
             }
@@ -712,7 +712,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yqnddjbqdjsdse")]
-        public double CumulativePriorYearAdjustedTax {
+        public double yqnddjbqdjsdse {
             get {
                 return this.yqnddjbqdjsdseField;
             }
@@ -723,7 +723,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bqsjybtsdse")]
-        public double CumulativeCurrentPayableOrRefundTax {
+        public double bqsjybtsdse {
             get {
                 return this.bqsjybtsdseField;
             }
@@ -734,7 +734,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jzmzynssde")]
-        public double CumulativeReducedTaxableIncome {
+        public double jzmzynssde {
             get {
                 return this.jzmzynssdeField;
             }
@@ -745,7 +745,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fhtjdxxwlqyjmsdse")]
-        public double CumulativeSmallEnterpriseReliefTax {
+        public double fhtjdxxwlqyjmsdse {
             get {
                 return this.fhtjdxxwlqyjmsdseField;
             }
@@ -783,7 +783,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bqjeBjYnssde")]
-        public double CurrentAdjustedTaxableIncome {
+        public double bqjeBjYnssde {
             get {
                 return this.bqjeBjYnssdeField;
             }
@@ -794,7 +794,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bqjeBjYnsdse")]
-        public double CurrentAdjustedPayableTax {
+        public double bqjeBjYnsdse {
             get {
                 return this.bqjeBjYnsdseField;
             }
@@ -805,7 +805,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bqjeJfhtjdxxwlqyJmsdse")]
-        public double CurrentSmallEnterpriseReliefTax {
+        public double bqjeJfhtjdxxwlqyJmsdse {
             get {
                 return this.bqjeJfhtjdxxwlqyJmsdseField;
             }
@@ -816,7 +816,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bqjeBjSjsdse")]
-        public double CurrentAdjustedActualTax {
+        public double bqjeBjSjsdse {
             get {
                 return this.bqjeBjSjsdseField;
             }
@@ -837,7 +837,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ljjeBjYnssde")]
-        public double CumulativeAdjustedTaxableIncome {
+        public double ljjeBjYnssde {
             get {
                 return this.ljjeBjYnssdeField;
             }
@@ -848,7 +848,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ljjeBjYnsdse")]
-        public double CumulativeAdjustedPayableTax {
+        public double ljjeBjYnsdse {
             get {
                 return this.ljjeBjYnsdseField;
             }
@@ -859,7 +859,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ljjeJfhtjdxxwlqyJmsdse")]
-        public double CumulativeSmallEnterpriseReliefTax {
+        public double ljjeJfhtjdxxwlqyJmsdse {
             get {
                 return this.ljjeJfhtjdxxwlqyJmsdseField;
             }
@@ -870,7 +870,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ljjeBjSjsdse")]
-        public double CumulativeAdjustedActualTax {
+        public double ljjeBjSjsdse {
             get {
                 return this.ljjeBjSjsdseField;
             }
@@ -894,7 +894,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bqjeBjqdYjse")]
-        public double CurrentDistributedTax {
+        public double bqjeBjqdYjse {
             get {
                 return this.bqjeBjqdYjseField;
             }
@@ -905,7 +905,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ljjeBjqdYjse")]
-        public double CumulativeDistributedTax {
+        public double ljjeBjqdYjse {
             get {
                 return this.ljjeBjqdYjseField;
             }
@@ -934,7 +934,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bqjeZfzjgxx")]
-        public CurrentBranchAllocation CurrentBranch {
+        public CurrentBranchAllocation bqjeZfzjgxx {
             get {
                 return this.bqjeZfzjgxxField;
             }
@@ -945,7 +945,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ljjeZfzjgxx")]
-        public CumulativeBranchAllocation CumulativeBranch {
+        public CumulativeBranchAllocation ljjeZfzjgxx {
             get {
                 return this.ljjeZfzjgxxField;
             }
@@ -979,7 +979,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgYftSdse")]
-        public double HeadOfficeAllocableTax {
+        public double zjgYftSdse {
             get {
                 return this.zjgYftSdseField;
             }
@@ -990,7 +990,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgZyjzfpSdse")]
-        public double HeadOfficeDistributedTax {
+        public double zjgZyjzfpSdse {
             get {
                 return this.zjgZyjzfpSdseField;
             }
@@ -1001,7 +1001,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgFzjgftSdse")]
-        public double BranchAllocatedTax {
+        public double zjgFzjgftSdse {
             get {
                 return this.zjgFzjgftSdseField;
             }
@@ -1012,7 +1012,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgdlbmftsdse")]
-        public double RegionCodeAllocatedTax {
+        public double zjgdlbmftsdse {
             get {
                 return this.zjgdlbmftsdseField;
             }
@@ -1023,7 +1023,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgcxjgftsdse")]
-        public double SubUnitAllocatedTax {
+        public double zjgcxjgftsdse {
             get {
                 return this.zjgcxjgftsdseField;
             }
@@ -1034,7 +1034,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fzjgFpbl")]
-        public double BranchAllocationRatio {
+        public double fzjgFpbl {
             get {
                 return this.fzjgFpblField;
             }
@@ -1045,7 +1045,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fzjgFpSdse")]
-        public double BranchAllocatedAmount {
+        public double fzjgFpSdse {
             get {
                 return this.fzjgFpSdseField;
             }
@@ -1079,7 +1079,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgYftSdse")]
-        public double CumulativeHeadOfficeAllocableTax {
+        public double zjgYftSdse {
             get {
                 return this.zjgYftSdseField;
             }
@@ -1090,7 +1090,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgZyjzfpSdse")]
-        public double CumulativeHeadOfficeDistributedTax {
+        public double zjgZyjzfpSdse {
             get {
                 return this.zjgZyjzfpSdseField;
             }
@@ -1101,7 +1101,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgFzjgftSdse")]
-        public double CumulativeBranchAllocatedTax {
+        public double zjgFzjgftSdse {
             get {
                 return this.zjgFzjgftSdseField;
             }
@@ -1112,7 +1112,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgdlbmftsdse")]
-        public double CumulativeRegionCodeAllocatedTax {
+        public double zjgdlbmftsdse {
             get {
                 return this.zjgdlbmftsdseField;
             }
@@ -1123,7 +1123,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgcxjgftsdse")]
-        public double CumulativeSubUnitAllocatedTax {
+        public double zjgcxjgftsdse {
             get {
                 return this.zjgcxjgftsdseField;
             }
@@ -1134,7 +1134,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fzjgFpbl")]
-        public double CumulativeBranchAllocationRatio {
+        public double fzjgFpbl {
             get {
                 return this.fzjgFpblField;
             }
@@ -1145,7 +1145,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fzjgFpSdse")]
-        public double CumulativeBranchAllocatedAmount {
+        public double fzjgFpSdse {
             get {
                 return this.fzjgFpSdseField;
             }

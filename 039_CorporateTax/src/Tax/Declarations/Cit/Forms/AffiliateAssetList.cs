@@ -9,7 +9,7 @@ namespace Tax.Declarations.Cit.Forms {
         private AffiliateAssetRow[] affiliateAssetRowsField;
         
         [System.Xml.Serialization.XmlElementAttribute("bhbqyxxzcqkMX")]
-        public AffiliateAssetRow[] AffiliateAssetRows {
+        public AffiliateAssetRow[] bhbqyxxzcqkMX {
             get {
                 return this.affiliateAssetRowsField;
             }

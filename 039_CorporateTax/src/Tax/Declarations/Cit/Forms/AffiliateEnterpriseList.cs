@@ -9,7 +9,7 @@ namespace Tax.Declarations.Cit.Forms {
         private AffiliateEnterpriseRow[] affiliateEnterpriseRowsField;
         
         [System.Xml.Serialization.XmlElementAttribute("bhbqyxxMX")]
-        public AffiliateEnterpriseRow[] AffiliateEnterpriseRows {
+        public AffiliateEnterpriseRow[] bhbqyxxMX {
             get {
                 return this.affiliateEnterpriseRowsField;
             }

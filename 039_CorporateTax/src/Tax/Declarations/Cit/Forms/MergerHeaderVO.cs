@@ -9,7 +9,7 @@ namespace Tax.Declarations.Cit.Forms {
         private EnterpriseMergerInfo basicInfoField;
         
         [System.Xml.Serialization.XmlElementAttribute("qyhbzbxx")]
-        public EnterpriseMergerInfo BasicInfo {
+        public EnterpriseMergerInfo qyhbzbxx {
             get {
                 return this.basicInfoField;
             }

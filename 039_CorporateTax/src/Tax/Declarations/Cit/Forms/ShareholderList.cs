@@ -9,7 +9,7 @@ namespace Tax.Declarations.Cit.Forms {
         private ShareholderRow[] shareholderRowsField;
         
         [System.Xml.Serialization.XmlElementAttribute("bhbqygdxxMX")]
-        public ShareholderRow[] ShareholderRows {
+        public ShareholderRow[] bhbqygdxxMX {
             get {
                 return this.shareholderRowsField;
             }

@@ -9,7 +9,7 @@ namespace Tax.Declarations.Cit.Forms {
         private TransfereeAssetRow[] adjustmentRowsField;
         
         [System.Xml.Serialization.XmlElementAttribute("zcsrfsjqdgqjqqtzcMx")]
-        public TransfereeAssetRow[] AdjustmentRows {
+        public TransfereeAssetRow[] zcsrfsjqdgqjqqtzcMx {
             get {
                 return this.adjustmentRowsField;
             }

@@ -9,7 +9,7 @@ namespace Tax.Declarations.Cit.Forms {
         private AssetTransferDetailVO[] detailRowsField;
         
         [System.Xml.Serialization.XmlElementAttribute("zcsgMxxx")]
-        public AssetTransferDetailVO[] DetailRows {
+        public AssetTransferDetailVO[] zcsgMxxx {
             get {
                 return this.detailRowsField;
             }

@@ -9,7 +9,7 @@ namespace Tax.Declarations.Cit.Forms {
         private TransferorAssetRow[] adjustmentRowsField;
         
         [System.Xml.Serialization.XmlElementAttribute("zczrfsjqdgqjqqtzcMx")]
-        public TransferorAssetRow[] AdjustmentRows {
+        public TransferorAssetRow[] zczrfsjqdgqjqqtzcMx {
             get {
                 return this.adjustmentRowsField;
             }

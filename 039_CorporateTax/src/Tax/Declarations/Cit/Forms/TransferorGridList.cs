@@ -9,7 +9,7 @@ namespace Tax.Declarations.Cit.Forms {
         private AssetTransferorVO[] transferorRowsField;
         
         [System.Xml.Serialization.XmlElementAttribute("zcsgzrfMx")]
-        public AssetTransferorVO[] TransferorRows {
+        public AssetTransferorVO[] zcsgzrfMx {
             get {
                 return this.transferorRowsField;
             }
