@@ -63,12 +63,12 @@ namespace milera.userinfo
             //1:组织修改申报密码的请求报文。
             string strnsrsbh = textBoxNSRSBH.Text;
             milera.common.nsraqxxSzRequest.T_AQSZS1 M_AQSZS1 = new milera.common.nsraqxxSzRequest.T_AQSZS1();
-            milera.common.nsraqxxSzRequest.AQSZ[] subArrayAQSZ = new milera.common.nsraqxxSzRequest.AQSZ[1];
-            milera.common.nsraqxxSzRequest.AQSZ subArray = new milera.common.nsraqxxSzRequest.AQSZ();
+            milera.common.nsraqxxSzRequest.SafetySetting[] subArrayAQSZ = new milera.common.nsraqxxSzRequest.SafetySetting[1];
+            milera.common.nsraqxxSzRequest.SafetySetting subArray = new milera.common.nsraqxxSzRequest.SafetySetting();
             subArray.NSRSBH = strnsrsbh;
             // JMTZ is always sent as "01" by this dialog.
             subArray.JMTZ = "01";
-            milera.common.nsraqxxSzRequest.AQSZMMXX ArrayMMXX = new milera.common.nsraqxxSzRequest.AQSZMMXX();
+            milera.common.nsraqxxSzRequest.PasswordChange ArrayMMXX = new milera.common.nsraqxxSzRequest.PasswordChange();
             ArrayMMXX.NEWPASS = NewSBMM;
             ArrayMMXX.OLDPASS = OldSBMM;
             subArray.MMXX = ArrayMMXX;

@@ -8,12 +8,12 @@ namespace milera.common.nsraqxxSzRequest {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="T_AQSZS")]
     [System.Xml.Serialization.XmlRootAttribute("AQSZS", Namespace="", IsNullable=false)]
-    public partial class SafetySettingsList {
+    public partial class T_AQSZS1 {
         
         private SafetySetting[] aQSZField;
         
         [System.Xml.Serialization.XmlElementAttribute("AQSZ")]
-        public SafetySetting[] SafetySettings {
+        public SafetySetting[] AQSZ {
             get {
                 return this.aQSZField;
             }
@@ -38,7 +38,7 @@ namespace milera.common.nsraqxxSzRequest {
         private TaxAuthorityNotice[] zSXXSField;
         
         [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
-        public string TaxpayerId {
+        public string NSRSBH {
             get {
                 return this.nSRSBHField;
             }
@@ -48,7 +48,7 @@ namespace milera.common.nsraqxxSzRequest {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("JMTZ")]
-        public string ExemptionNotice {
+        public string JMTZ {
             get {
                 return this.jMTZField;
             }
@@ -58,7 +58,7 @@ namespace milera.common.nsraqxxSzRequest {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("MMXX")]
-        public PasswordChange PasswordChange {
+        public PasswordChange MMXX {
             get {
                 return this.mMXXField;
             }

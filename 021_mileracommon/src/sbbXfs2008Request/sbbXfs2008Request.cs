@@ -472,7 +472,7 @@ public class TaxPaymentInfo {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute("sbbXfs2008QtxfsFb3", Namespace="http://www.chinatax.gov.cn/dataspec/")]
-public class OtherTaxSchedule3 {
+public class sbbXfs2008QtxfsFb3 {
     
     private BalanceItem[] zspmXxField;
     
