@@ -10,10 +10,10 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr
     public class InvoiceGrid
     {
         
-        private jdcxstyfpqdGridlbVO[] jdcxstyfpqdGridlbField;
+        private InvoiceQueryRow[] jdcxstyfpqdGridlbField;
         
         [System.Xml.Serialization.XmlElementAttribute("jdcxstyfpqdGridlb")]
-        public jdcxstyfpqdGridlbVO[] jdcxstyfpqdGridlb
+        public InvoiceQueryRow[] jdcxstyfpqdGridlb
         {
             get
             {
@@ -57,10 +57,10 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr
     public class FixedAssetSaleGrid
     {
         
-        private jdclscqyxsmxbGridlbVO[] jdclscqyxsmxbGridlbField;
+        private VehicleSalesRow[] jdclscqyxsmxbGridlbField;
         
         [System.Xml.Serialization.XmlElementAttribute("jdclscqyxsmxbGridlb")]
-        public jdclscqyxsmxbGridlbVO[] jdclscqyxsmxbGridlb
+        public VehicleSalesRow[] jdclscqyxsmxbGridlb
         {
             get
             {

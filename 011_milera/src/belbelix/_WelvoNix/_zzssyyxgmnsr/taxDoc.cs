@@ -1593,7 +1593,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute("dlqyzzsxxsehjxsecdd")]
-    public class VatDeclaration {
+    public class dlqyzzsxxsehjxsecdd {
 
         private OutputTaxGridContainer xxGridField;
 
