@@ -1,4 +1,4 @@
-namespace milera.common.DeclarationRefundSummary
+namespace milera.common.sbzfcghzr
 {
     using System.Xml.Serialization;
 
@@ -7,7 +7,7 @@ namespace milera.common.DeclarationRefundSummary
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("SBZFHZXX", Namespace="", IsNullable=false)]
-    public class RefundSummaryInfo {
+    public class T_SBZFHZXX {
         private string taxpayerIdField;
         
         private string taxpayerNameField;
@@ -35,7 +35,7 @@ namespace milera.common.DeclarationRefundSummary
         }
         
         [System.Xml.Serialization.XmlElementAttribute("NSRMC")]
-        public string TaxpayerName {
+        public string NSRMC {
             get {
                 return this.taxpayerNameField;
             }
@@ -45,7 +45,7 @@ namespace milera.common.DeclarationRefundSummary
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SWJGMC")]
-        public string TaxOfficeName {
+        public string SWJGMC {
             get {
                 return this.taxOfficeNameField;
             }
@@ -55,7 +55,7 @@ namespace milera.common.DeclarationRefundSummary
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZFFSSJ")]
-        public string SubmitTime {
+        public string SBZFFSSJ {
             get {
                 return this.submitTimeField;
             }
@@ -65,7 +65,7 @@ namespace milera.common.DeclarationRefundSummary
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZFCLSJ")]
-        public string ProcessTime {
+        public string SBZFCLSJ {
             get {
                 return this.processTimeField;
             }
@@ -75,7 +75,7 @@ namespace milera.common.DeclarationRefundSummary
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JYLSH")]
-        public string TransactionNo {
+        public string JYLSH {
             get {
                 return this.transactionNoField;
             }
@@ -94,7 +94,7 @@ namespace milera.common.DeclarationRefundSummary
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZFHZ")]
-        public RefundSummaryDetail RefundSummary {
+        public RefundSummaryDetail SBZFHZ {
             get {
                 return this.refundSummaryField;
             }
@@ -121,7 +121,7 @@ namespace milera.common.DeclarationRefundSummary
         private string tipInfoField;
         
         [System.Xml.Serialization.XmlElementAttribute("SBWJ")]
-        public string DeclareForm {
+        public string SBWJ {
             get {
                 return this.declareFormField;
             }
@@ -131,7 +131,7 @@ namespace milera.common.DeclarationRefundSummary
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBZL")]
-        public string TaxType {
+        public string SBZL {
             get {
                 return this.taxTypeField;
             }
@@ -141,7 +141,7 @@ namespace milera.common.DeclarationRefundSummary
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SBSJ")]
-        public string DeclareTime {
+        public string SBSJ {
             get {
                 return this.declareTimeField;
             }
@@ -160,7 +160,7 @@ namespace milera.common.DeclarationRefundSummary
         }
         
         [System.Xml.Serialization.XmlElementAttribute("TSXX")]
-        public string TipInfo {
+        public string TSXX {
             get {
                 return this.tipInfoField;
             }

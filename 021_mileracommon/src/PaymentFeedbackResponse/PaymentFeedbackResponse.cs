@@ -1,4 +1,4 @@
-namespace milera.common.PaymentFeedbackResponse {
+namespace milera.common.yjsbfkxxResponse {
     using System.Xml.Serialization;
     // 此源代码是由 xsd 版本=2.0.50727.3038 自动生成的。
     
@@ -7,7 +7,7 @@ namespace milera.common.PaymentFeedbackResponse {
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.ComponentModel.DesignerCategoryAttribute("code")]
         [System.Xml.Serialization.XmlRootAttribute("YJFKXX", Namespace="", IsNullable=false)]
-        public class PaymentFeedback {
+        public class T_YJFKXX {
             
             private string nSRSBHField;
             
@@ -38,7 +38,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("NSRMC")]
-            public string TaxpayerName {
+            public string NSRMC {
                 get {
                     return this.nSRMCField;
                 }
@@ -48,7 +48,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("SWJGMC")]
-            public string TaxOfficeName {
+            public string SWJGMC {
                 get {
                     return this.sWJGMCField;
                 }
@@ -58,7 +58,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YHDM")]
-            public string BankCode {
+            public string YHDM {
                 get {
                     return this.yHDMField;
                 }
@@ -68,7 +68,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YHZH")]
-            public string BankAccount {
+            public string YHZH {
                 get {
                     return this.yHZHField;
                 }
@@ -78,7 +78,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YJCLSJ")]
-            public string ProcessedTime {
+            public string YJCLSJ {
                 get {
                     return this.yJCLSJField;
                 }
@@ -88,7 +88,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YJFSSJ")]
-            public string PaymentOccurredTime {
+            public string YJFSSJ {
                 get {
                     return this.yJFSSJField;
                 }
@@ -98,7 +98,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("JYLSH")]
-            public string TransactionSerial {
+            public string JYLSH {
                 get {
                     return this.jYLSHField;
                 }
@@ -108,7 +108,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YJFK")]
-            public PaymentFeedbackDetail Detail {
+            public PaymentFeedbackDetail YJFK {
                 get {
                     return this.yJFKField;
                 }
@@ -148,7 +148,7 @@ namespace milera.common.PaymentFeedbackResponse {
             private PaymentFeedbackDetailBalance yJQKField;
             
             [System.Xml.Serialization.XmlElementAttribute("SSQQ")]
-            public string TaxPeriodStart {
+            public string SSQQ {
                 get {
                     return this.sSQQField;
                 }
@@ -158,7 +158,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("SSQZ")]
-            public string TaxPeriodEnd {
+            public string SSQZ {
                 get {
                     return this.sSQZField;
                 }
@@ -168,7 +168,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("ZSXM_DM")]
-            public string TaxItemCode {
+            public string ZSXM_DM {
                 get {
                     return this.zSXM_DMField;
                 }
@@ -178,7 +178,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("ZSPM_DM")]
-            public string TaxCategoryCode {
+            public string ZSPM_DM {
                 get {
                     return this.zSPM_DMField;
                 }
@@ -188,7 +188,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("ZSXM_MC")]
-            public string TaxItemName {
+            public string ZSXM_MC {
                 get {
                     return this.zSXM_MCField;
                 }
@@ -198,7 +198,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("ZSPM_MC")]
-            public string TaxCategoryName {
+            public string ZSPM_MC {
                 get {
                     return this.zSPM_MCField;
                 }
@@ -208,7 +208,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("SL")]
-            public double TaxRate {
+            public double SL {
                 get {
                     return this.slField;
                 }
@@ -218,7 +218,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("SBFKYZM")]
-            public string ReturnVerificationCode {
+            public string SBFKYZM {
                 get {
                     return this.sBFKYZMField;
                 }
@@ -228,7 +228,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("FKDM")]
-            public string FeedbackCode {
+            public string FKDM {
                 get {
                     return this.fKDMField;
                 }
@@ -238,7 +238,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("FKXX")]
-            public string FeedbackInfo {
+            public string FKXX {
                 get {
                     return this.fKXXField;
                 }
@@ -248,7 +248,7 @@ namespace milera.common.PaymentFeedbackResponse {
             }
             
             [System.Xml.Serialization.XmlElementAttribute("YJQK")]
-            public PaymentFeedbackDetailBalance Arrears {
+            public PaymentFeedbackDetailBalance YJQK {
                 get {
                     return this.yJQKField;
                 }
@@ -268,7 +268,7 @@ namespace milera.common.PaymentFeedbackResponse {
             private double jeField;
             
             [System.Xml.Serialization.XmlElementAttribute("JE")]
-            public double Amount {
+            public double JE {
                 get {
                     return this.jeField;
                 }
