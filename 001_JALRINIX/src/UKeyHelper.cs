@@ -306,7 +306,7 @@ namespace JALRINIX
                 }
                 // Every ".dll" in the path is replaced, so the example gives "C:\d\temp\X.zip".
                 string zipFile = fileName.Replace(".dll", ".zip");
-                ZipUtil.zip(fileName, zipFile);
+                ZipUtil.ZipSingleFile(fileName, zipFile);
                 // The zip goes to the key as Base64 text because WriteString takes a string.
                 string str = Convert.ToBase64String(System.IO.File.ReadAllBytes(zipFile));
 

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using ElvaBex.Common.tiripPackage;
+using milera.common.tiripPackage;
 using ElvaBex.Common.DS01Request;
 using ElvaBex.Common;
 using ElvaBex.Common.DS01Response;

@@ -1268,11 +1268,11 @@ namespace RenvaNex
                 req.RENVANEXVER = "";
                 req.CLIENTLOGINTIME = "";
                 string yzxml = XmlHelper.CreateXMLString(req);
-                ElvaBex.Common.tiripPackage.subPackageType[] subpaktyp = milera.common.RenvaNexAcceptService.GetSubPackage(yzxml, Facade.serverpassword);
+                milera.common.tiripPackage.subPackageType[] subpaktyp = milera.common.RenvaNexAcceptService.GetSubPackage(yzxml, Facade.serverpassword);
                 string reqs = milera.common.RenvaNexAcceptService.StructureMessage("AM01", req.YHBH, req.YHBH, subpaktyp);
                 string res = milera.common.RenvaNexAcceptService.Accept(reqs);
-                ElvaBex.Common.tiripPackage.subPackageType[] subpakrscyzyz = null;
-                ElvaBex.Common.tiripPackage.returnStateType retype = new ElvaBex.Common.tiripPackage.returnStateType();
+                milera.common.tiripPackage.subPackageType[] subpakrscyzyz = null;
+                milera.common.tiripPackage.returnStateType retype = new milera.common.tiripPackage.returnStateType();
                 bool bo = milera.common.RenvaNexAcceptService.AnalyticalMessage(res, ref subpakrscyzyz, Facade.serverpassword, ref retype);
                 if (bo)
                 {

@@ -513,7 +513,7 @@ namespace milera.common
         /// <param name="JMMM"></param>
         /// <param name="businessContent"></param>
         /// <returns></returns>
-        public static string BuildEncryptedCodeMessage(string ServiceId, string NSRSBH, string SBMM, string JMMM, subPackageType[] businessContent)
+        public static string HQJMXZDMBW(string ServiceId, string NSRSBH, string SBMM, string JMMM, subPackageType[] businessContent)
         {
             tiripPackageType TiripPackage = new tiripPackageType();
 
@@ -608,7 +608,7 @@ namespace milera.common
 
             string hdxxStr = XmlHelper.CreateXMLString(hdxxCxRequest);
 
-            string DcytMM = GetDynamicPassword(SBMM);
+            string DcytMM = GetDcytMM(SBMM);
 
             subPackageType[] hdxxSubPackage = GetSubPackageInMemory(GlobalValue.TempFileName, hdxxStr, DcytMM);
             string hdxxAcceptRequestStr = StructureMessage(GlobalValue.SB07, NSRSBH, SBMM, DcytMM, hdxxSubPackage,false,"");
@@ -1276,7 +1276,7 @@ namespace milera.common
 
             return cellb;
         }
-        public static string GetDynamicPassword(string SBMM)
+        public static string GetDcytMM(string SBMM)
         {
             return SBMM.Substring(0, 6) + DateTime.Now.ToString("ff");
         }
@@ -1962,7 +1962,7 @@ namespace milera.common
             string reqXmlPath = GlobalValue.TempFileName;
             string reqXmlStr = XmlHelper.CreateXMLString(_reqXml);
 
-            string DcytMM = GetDynamicPassword(_sbmm);
+            string DcytMM = GetDcytMM(_sbmm);
             subPackageType[] _reqSubPackage = GetSubPackageInMemory(GlobalValue.TempFileName, reqXmlStr, DcytMM);
             string _reqSb01AccptRequestStr = StructureMessage(GlobalValue.TY01, _nsrsbh, _sbmm, DcytMM, _reqSubPackage,false,"");
 
@@ -1982,7 +1982,7 @@ namespace milera.common
             _reqXml.TaxPeriod = DateTime.Now.ToString("yyyyMM");
             string reqXmlStr = XmlHelper.CreateXMLString(_reqXml);
 
-            string DcytMM = GetDynamicPassword(_sbmm);
+            string DcytMM = GetDcytMM(_sbmm);
             subPackageType[] _reqSubPackage = GetSubPackageInMemory(GlobalValue.TempFileName, reqXmlStr, DcytMM);
            string _reqSb01AccptRequestStr = StructureMessage(GlobalValue.SB01, _nsrsbh, _sbmm, DcytMM, _reqSubPackage,false,"");
            return _reqSb01AccptRequestStr;
@@ -2024,7 +2024,7 @@ namespace milera.common
                 Directory.CreateDirectory(GlobalValue.TempPath);
             }
 
-            string DcytMM = GetDynamicPassword(sbmm);
+            string DcytMM = GetDcytMM(sbmm);
 
             subPackageType[] subPackage = GetSubPackageInMemory(GlobalValue.TempFileName, xml, DcytMM);
 

@@ -175,7 +175,7 @@ namespace milera.common
                 string assemblyNotationLog = XmlHelper.CreateXMLString(obj2);
                 // A dynamic password is derived from the filing password and sent with it in the
                 // request.
-                string dcytMM = AcceptService.GetDynamicPassword(this.SBMM);
+                string dcytMM = AcceptService.GetDcytMM(this.SBMM);
                 milera.common.tiripPackage.subPackageType[] subPackageArray = AcceptService.GetSubPackageInMemory(GlobalValue.TempFileName, assemblyNotationLog, dcytMM);
                 string str5 = AcceptService.StructureMessage(GlobalValue.TY01, this.NSRSBH, this.SBMM, dcytMM, subPackageArray, false, "");
                 string message = AcceptService.Accept(str5, 0);

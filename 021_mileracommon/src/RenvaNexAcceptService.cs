@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using milera.common.JRXTWebReference;
 using ElvaBex;
-using ElvaBex.Common.tiripPackage;
+using milera.common.tiripPackage;
 using System.IO;
 using System.Data;
 using System.Net;
@@ -408,7 +408,7 @@ namespace milera.common
         /// <param name="outputfilename"></param>
         public static void zip(string[] filenames, string outputfilename)
         {
-            ZipUtil.Zipup(filenames, outputfilename);
+            ZipUtil.ZipFileList(filenames, outputfilename);
         }
         /// <summary>
         /// 字符串压缩
@@ -418,7 +418,7 @@ namespace milera.common
         /// <returns></returns>
         public static MemoryStream zip(string filename, string xmlStr)
         {
-            return ZipUtil.Zipup(filename, xmlStr);
+            return ZipUtil.ZipStringToBytes(filename, xmlStr);
         }
         /// <summary>
         /// 解压

@@ -9,8 +9,8 @@ namespace milera.common
         private string _dw;
 
         private System.Collections.Generic.IList<XmlNodeInfo> _nodes;
-        public string Tag { get => _mc; set => _mc = value; }
-        public string Code { get => _dm; set => _dm = value; }
+        public string MC { get => _mc; set => _mc = value; }
+        public string DM { get => _dm; set => _dm = value; }
         public string Value { get => _dw; set => _dw = value; }
         /// <summary>
         /// NodeList is null until assigned, so callers must create the list before adding children.

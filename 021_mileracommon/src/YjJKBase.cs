@@ -20,8 +20,8 @@ namespace milera.common
         /// These are static fields shared across the whole process, and they are null until
         /// something assigns them.
         /// </summary>
-        public static JMDM VatExemptionCode;
-        public static JMDM SurchargeExemptionCode;
+        public static JMDM zzsjmdm;
+        public static JMDM fjsjmdm;
     }
 
 

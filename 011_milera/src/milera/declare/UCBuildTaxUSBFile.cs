@@ -392,7 +392,7 @@ namespace milera.declare
 
         private void Zip(string[] filenames, string outputfilename)
         {
-            milera.common.ZipUtil.zip(filenames, outputfilename);
+            milera.common.ZipUtil.ZipFileList(filenames, outputfilename);
         }
         #endregion
 

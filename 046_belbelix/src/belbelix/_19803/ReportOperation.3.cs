@@ -179,7 +179,7 @@ namespace belbelix._19803
 
                 // SBZL must parse as an int here, or this branch throws a FormatException instead
                 // of returning false.
-                milera.common.LogHelper.WriteEntry(_valInfo.ErrorContent, milera.common.LogHelper.LogType.ERROR, int.Parse(this.SBZL));
+                milera.common.LogHelper.WriteEntry(_valInfo.ErrorContent, milera.common.LogHelper.LogType.Error, int.Parse(this.SBZL));
                 milera.common.LogHelper.WriteLog(String.Format("{0}：{1}。", this.SBZL, _valInfo.ErrorContent));
 
                 isValid = false;
