@@ -223,7 +223,7 @@ namespace milera.infoquery
             return result;
         }
 
-        public static string CheckSmallMicroStatus(string nsrsbh, string SSQQ, string SSQZ, string sbzlcode, double h9, double h15, double h12, string xw, ref string Msg)
+        public static string XW01(string nsrsbh, string SSQQ, string SSQZ, string sbzlcode, double h9, double h15, double h12, string xw, ref string Msg)
         {
             string result = "";
             try

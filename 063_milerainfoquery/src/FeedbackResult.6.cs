@@ -182,7 +182,7 @@ namespace milera.infoquery
                     dt1.Rows.Add(dr1);
                     // This replaces, rather than appends to, the table the results window shows,
                     // so only the last reply handled is visible.
-                    FrmProcessResultTwo_New.dt1 = dt1;
+                    FrmProcessResultTwo_New.VoidResults = dt1;
                     #endregion
                 }
                 return true;
@@ -339,7 +339,7 @@ namespace milera.infoquery
                     dr1["SBLSH"] = zfhz.JYLSH;
                     dr1["SWJGMC"] = zfhz.SWJGMC;
                     dt1.Rows.Add(dr1);
-                    FrmProcessResultTwo_New.dt1 = dt1;
+                    FrmProcessResultTwo_New.VoidResults = dt1;
                     #endregion
                 }
                 return true;
@@ -656,7 +656,7 @@ namespace milera.infoquery
                     dr3["SBLSH"] = kksbfk.JYLSH;
                     dr3["KKCLSJ"] = kksbfk.KKSJ;
                     dt3.Rows.Add(dr3);
-                    FrmProcessResultTwo_New.dt2 = dt3;
+                    FrmProcessResultTwo_New.DeductionRecords = dt3;
                     #endregion
                 }
                 return true;

@@ -189,7 +189,7 @@ namespace milera.infoquery
                     dt2.Rows.Add(dr);
                     // The shared table is handed to the results form after each row, so the form
                     // always holds every row added so far.
-                    FrmProcessResultTwo_New.dt2 = dt2;
+                    FrmProcessResultTwo_New.DeductionRecords = dt2;
                 }
                 return true;
             }
@@ -387,7 +387,7 @@ namespace milera.infoquery
         }
             /// <summary>
             /// This overload takes an extra string parameter only to select screen-row building
-            /// instead of saving. It replaces FrmProcessResultTwo_New.dt with a new one-row table
+            /// instead of saving. It replaces FrmProcessResultTwo_New.DeclarationResults with a new one-row table
             /// each time.
             /// </summary>
             private static bool GetSBFK(string ResultType, bool retbool, string AcceptResponseStr, SBXXBLL sbxxBLL,
@@ -426,7 +426,7 @@ namespace milera.infoquery
                     dr["FKXX"] = t_SBFK.SBFK.FKXX;
 
                     dt1.Rows.Add(dr);
-                   FrmProcessResultTwo_New.dt=dt1;
+                   FrmProcessResultTwo_New.DeclarationResults=dt1;
                 }
                 return true;
             }
@@ -674,7 +674,7 @@ namespace milera.infoquery
                     dr["SBSE"] = t_SBHZ.SBHZ.SBSE;
 
                     dt1.Rows.Add(dr);
-                   FrmProcessResultTwo_New.dt=dt1;
+                   FrmProcessResultTwo_New.DeclarationResults=dt1;
                 }
                 return true;
             }

@@ -103,7 +103,7 @@ namespace Tax.Declarations {
         public double FreeServiceAmount { get; set; }
         public double SalesAmount { get; set; }
         public double InputTaxAmount { get; set; }
-        public double OpeningCredit { get; set; }
+        public double sqldse { get; set; }
         public double InputTaxRefund { get; set; }
         public double ExportTaxAmount { get; set; }
         public double ReducedRatePayableTax { get; set; }
@@ -167,13 +167,13 @@ namespace Tax.Declarations {
         public double UnissuedInvoiceTax { get; set; }
         public double UnissuedInvoiceDue { get; set; }
         public double TaxExcludedAmount { get; set; }
-        public double TaxExcludedDue { get; set; }
+        public double nsjctzXxynse { get; set; }
         public double SalesAmountTotal { get; set; }
-        public double TotalDue { get; set; }
+        public double hjXxynse { get; set; }
         public double TotalTax { get; set; }
         public double PrepaidDeductionAmount { get; set; }
         public double StorageTaxAmount { get; set; }
-        public double StorageTaxDue { get; set; }
+        public double kchXxynse { get; set; }
 
     }
 }

@@ -32,7 +32,7 @@ namespace milera.declare
             if (GlobalValue.SBXX.SBZLCODE.Equals("10303"))
             {
                 ////添加水利建设专项收入申报表的减免性质代码值
-                add.srkz = true;
+                add.UseIntegerInput = true;
             }
             if (add.ShowDialog(this) == DialogResult.Yes)
             {

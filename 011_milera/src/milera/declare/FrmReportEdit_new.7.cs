@@ -24,7 +24,7 @@ namespace milera.declare
         {
             // SBMM is copied onto FeedbackResult before each GetHISFeedbackResult call. The
             // opening-balance passes below repeat this assignment for the same reason.
-            FeedbackResult.SBMM = SBMM;
+            FeedbackResult.DeclarationPassword = SBMM;
             // The earlier-cumulative fetch only happens for types starting with 19804 or teltebex.
             // For any other type, strTSXX is not assigned here, and the check below reads whatever
             // it already holds.
@@ -228,7 +228,7 @@ namespace milera.declare
              DeclarationInfo.SBZLCODE.Equals("19817"))
             {
                 //获取年初数
-                FeedbackResult.SBMM = SBMM;
+                FeedbackResult.DeclarationPassword = SBMM;
                 // Only the first four characters of SSQQ are used, as the year. The string is
                 // parsed back with DateTime.Parse, so the current culture must accept the 年/月/日
                 // form. For example, SSQQ 2016-04-01 gives 20160101–20161231.
@@ -797,7 +797,7 @@ namespace milera.declare
              DeclarationInfo.SBZLCODE.Equals("19810"))
             {
                 //获取年初数
-                FeedbackResult.SBMM = SBMM;
+                FeedbackResult.DeclarationPassword = SBMM;
                 // SSQQ and SSQZ must both parse as dates under the current culture. Otherwise the
                 // exception is raised outside the try below.
                 FeedbackResult.GetHISFeedbackResult(common.GlobalValue.NSRSBH, System.DateTime.Parse(DeclarationInfo.SSQQ).ToString("yyyyMMdd"), System.DateTime.Parse(DeclarationInfo.SSQZ).ToString("yyyyMMdd"), 0, 0, DeclarationInfo.SBZLCODE, out strNCXX, out thesubPackageTypeNC, "");

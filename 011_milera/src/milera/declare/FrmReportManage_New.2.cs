@@ -668,7 +668,7 @@ namespace milera.declare
 				// starts the worker.
 				if (this.DeclarePassword != null && this.DeclarePassword.Trim().Length > 0)
 				{
-					FeedbackResult.SBMM = this.DeclarePassword;
+					FeedbackResult.DeclarationPassword = this.DeclarePassword;
 					if (FeedbackResult.GetFeedbackResult(GlobalValue.NSRSBH, DateTime.Parse(modelBySSQQAndZLCode.SSQZ).ToString("yyyy-MM-dd"), "", 0, 0, modelBySSQQAndZLCode, out this.strTSXX))
 					{
 						this.count1++;

@@ -277,7 +277,7 @@ namespace milera.declare
                 string Code = string.Empty;
                 if (SBMM != null && SBMM.Trim().Length > 0)
                 {
-                    FeedbackResult.SBMM = SBMM;
+                    FeedbackResult.DeclarationPassword = SBMM;
                     gzsbJsxx = FeedbackResult.GetGZSBJSQK(GlobalValue.NSRSBH, sssq, 0, Sbxxids, ref Code);
                 }
                 else
@@ -340,7 +340,7 @@ namespace milera.declare
                 string Code = string.Empty;
                 if (SBMM != null && SBMM.Trim().Length > 0)
                 {
-                    FeedbackResult.SBMM = SBMM;
+                    FeedbackResult.DeclarationPassword = SBMM;
                     sblist = FeedbackResult.GetSBCLResult(GlobalValue.NSRSBH, sssq, 0, Sbxxids, ref Code);
                 }
                 else
@@ -357,7 +357,7 @@ namespace milera.declare
                     {
                         if (SBMM != null && SBMM.Trim().Length > 0)
                         {
-                            FeedbackResult.SBMM = SBMM;
+                            FeedbackResult.DeclarationPassword = SBMM;
                             kklist = FeedbackResult.GetLastKKHZResult(GlobalValue.NSRSBH, sssq, 0);
                         }
                         else

@@ -27,7 +27,7 @@ namespace milera.declare
 
         private int szfl = 0;
 
-        public int TaxCategory
+        public int SZFL
         {
             get { return szfl; }
             set { szfl = value; }
@@ -159,7 +159,7 @@ namespace milera.declare
             try
             {
                 advTreeSBB.Nodes.Clear();
-                belbelix.Model.HDXX hdxx = hdxxBLL.GetModel(GlobalValue.NSRSBH, TaxCategory);
+                belbelix.Model.HDXX hdxx = hdxxBLL.GetModel(GlobalValue.NSRSBH, SZFL);
                 if (hdxx != null && hdxx.HDXXXML.Length != 0)
                 {
                     taxMLslHdxxcxResponse.T_HDXX myhdxx = new taxMLslHdxxcxResponse.T_HDXX();
@@ -178,7 +178,7 @@ namespace milera.declare
                         mainnode.ExpandAll();
 
                         advTreeSBB.Nodes.Add(mainnode);
-                        // Preselection needs SetSelectSBZLCode and TaxCategory to be set before
+                        // Preselection needs SetSelectSBZLCode and SZFL to be set before
                         // Load runs LoadData.
                         if (mainnode != null && mainnode.Nodes.Count > 0 && !string.IsNullOrEmpty(this.checksbzlcode))
                         {

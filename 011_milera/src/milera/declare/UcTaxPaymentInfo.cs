@@ -709,7 +709,7 @@ namespace milera.declare
                         
                         if (flag)
                         {
-                            FeedbackResult.SBMM = SBMM;
+                            FeedbackResult.DeclarationPassword = SBMM;
                             // The feedback query uses SSQ with "01日" appended, i.e. the first day
                             // of that month. int.Parse throws when SZFL is not numeric, and the
                             // outer catch reports it.
