@@ -7,7 +7,7 @@ namespace milera.common.getLsxxResponse {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("SSHDXX", Namespace="", IsNullable=false)]
-    public class TransactionInfo {
+    public class FeedbackReturn {
         private string nSRSBHField;
         
         private string sSQQField;
@@ -22,7 +22,7 @@ namespace milera.common.getLsxxResponse {
         
         private T_SSHDXXPARAMLIST[] pARAMLISTField;
         
-        private TransactionMainForm[] zBXXField;
+        private FeedbackIndicator[] zBXXField;
         
         [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
         public string TaxpayerId {
@@ -65,7 +65,7 @@ namespace milera.common.getLsxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("FKDM")]
-        public string PaymentCode {
+        public string FKDM {
             get {
                 return this.fKDMField;
             }
@@ -75,7 +75,7 @@ namespace milera.common.getLsxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("FKXX")]
-        public string PaymentInfo {
+        public string FKXX {
             get {
                 return this.fKXXField;
             }
@@ -95,7 +95,7 @@ namespace milera.common.getLsxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZBXX")]
-        public TransactionMainForm[] ZBXX {
+        public FeedbackIndicator[] ZBXX {
             get {
                 return this.zBXXField;
             }
@@ -139,15 +139,15 @@ namespace milera.common.getLsxxResponse {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
-    public class TransactionMainForm {
+    public class FeedbackIndicator {
         private string zBDMField;
         
-        private TransactionLineItem[] lSXXField;
+        private FeedbackIndicatorEntry[] lSXXField;
         
         private string cLFYField;
         
         [System.Xml.Serialization.XmlElementAttribute("ZBDM")]
-        public string MainFormCode {
+        public string ZBDM {
             get {
                 return this.zBDMField;
             }
@@ -157,7 +157,7 @@ namespace milera.common.getLsxxResponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("LSXX")]
-        public TransactionLineItem[] LSXX {
+        public FeedbackIndicatorEntry[] LSXX {
             get {
                 return this.lSXXField;
             }
@@ -181,7 +181,7 @@ namespace milera.common.getLsxxResponse {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
-    public class TransactionLineItem {
+    public class FeedbackIndicatorEntry {
         private string cODEField;
         
         private string nAMEField;
