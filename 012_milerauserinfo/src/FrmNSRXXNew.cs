@@ -11,6 +11,7 @@ using DevComponents.DotNetBar.Controls;
 using milera.common;
 using belbelix.Model;
 using belbelix.BLL;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace milera.userinfo
 {

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Data.SQLite;
 using belbelix.BLL;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace belbelix._10407
 {

@@ -6,6 +6,8 @@ using belbelix.BLL;
 using System.IO;
 using System.Runtime.InteropServices;
 using Newtonsoft.Json;
+using hqfkxxRequest = milera.common.hqfkxxRequest;
+using tiripPackage = milera.common.tiripPackage;
 
 namespace milera.infoquery
 {

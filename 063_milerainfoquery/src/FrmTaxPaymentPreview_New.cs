@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using belbelix.Model;
 using milera.common;
 using milera.infoquery.Properties;
+using jkpz_dyjkpzResponse = milera.common.jkpz_dyjkpzResponse;
 
 namespace milera.infoquery
 {

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using System;
 using belbelix.FinancialReports.BalanceSheet;
 using belbelix.FinancialReports.IncomeExpense;
+using ReportOption = milera.common.ReportOption;
 
 namespace belbelix._19821
 {

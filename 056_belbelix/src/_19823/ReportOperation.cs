@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using belbelix.Model;
 using AxCELL50Lib;
 using milera.common;
+using ReportOption = milera.common.ReportOption;
 
 namespace belbelix._19823
 {

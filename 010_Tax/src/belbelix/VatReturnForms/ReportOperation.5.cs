@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Xml.Serialization;
 using milera.Cell;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace belbelix.VatReturnForms
 {

@@ -3,6 +3,7 @@ using System.Text;
 using AxCELL50Lib;
 using milera.common;
 using Tax.VatReturnData;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace belbelix.VatReturnForms
 {

@@ -21,6 +21,7 @@ using belbelix.BLL;
 using milera.infoquery;
 using milera.CWBBImport;
 using System.Resources;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 
 namespace milera.declare

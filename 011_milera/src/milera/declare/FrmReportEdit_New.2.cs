@@ -13,6 +13,7 @@ using belbelix.ExcelUtil;
 using milera.common;    
 using milera.userinfo; 
 using System.Reflection;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace milera.declare
 {

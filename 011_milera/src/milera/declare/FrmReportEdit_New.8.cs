@@ -16,6 +16,7 @@ using belbelix.Model;
 using milera.common;
 using milera.declare;
 using milera.declare.Properties;
+using getLsxxResponse = milera.common.getLsxxResponse;
 
 namespace milera.declare
 {

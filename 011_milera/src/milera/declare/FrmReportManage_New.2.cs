@@ -10,6 +10,11 @@ using milera.common;
 using milera.infoquery;
 using milera.userinfo;
 using System.IO;
+using hqfkxxRequest = milera.common.hqfkxxRequest;
+using sbzfcghzr = milera.common.sbzfcghzr;
+using sbzfsbfkResponse = milera.common.sbzfsbfkResponse;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
+using tiripPackage = milera.common.tiripPackage;
 
 namespace milera.declare
 {

@@ -16,6 +16,8 @@ using belbelix.BLL;
 using AxCELL50Lib;
 using System.Security.Policy;
 using System.Xml.Serialization;
+using GZ01hdxxCxRequest = milera.common.GZ01hdxxCxRequest;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace milera.declare
 {

@@ -9,6 +9,7 @@ using belbelix.Model;
 using milera.common;
 using milera.infoquery;
 using belbelix.DBUtility;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace milera.declare
 {

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using milera.common;
 using belbelix.BLL;
 using belbelix.Model;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 
 namespace milera.declare

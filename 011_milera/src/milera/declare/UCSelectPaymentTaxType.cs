@@ -7,6 +7,7 @@ using belbelix.BLL;
 using belbelix.Model;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 
 namespace milera.declare

@@ -13,6 +13,7 @@ using milera.infoquery;
 
 using Newtonsoft.Json;
 using milera.system;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace milera.declare
 {

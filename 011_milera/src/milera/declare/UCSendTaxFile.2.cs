@@ -20,6 +20,7 @@ using belbelix.DBUtility;
 using Newtonsoft.Json.Converters;
 using milera.system;
 using milera.common.dlyyjsjdflRequest;
+using tiripPackage = milera.common.tiripPackage;
 
 namespace milera.declare
 {

@@ -14,6 +14,10 @@ using System.Data.SQLite;
 using belbelix.DBUtility;
 using System.IO;
 using Newtonsoft.Json;
+using jkpz_cxspxxReponse = milera.common.jkpz_cxspxxReponse;
+using jkpz_cxspxxRequest = milera.common.jkpz_cxspxxRequest;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
+using tiripPackage = milera.common.tiripPackage;
 
 namespace milera.declare
 {

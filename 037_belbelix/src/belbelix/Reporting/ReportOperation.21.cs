@@ -4,6 +4,7 @@ using belbelix.BLL;
 using AxCELL50Lib;
 using belbelix.Model;
 using milera.common;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 namespace belbelix.Reporting
 {
     /// <summary>

@@ -7,6 +7,7 @@ using belbelix.Model;
 using belbelix.BLL;
 using System.IO;
 using belbelix.DBUtility;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 namespace belbelix._caltavo
 {
 	public partial class ReportOperation:ReportOperationBase

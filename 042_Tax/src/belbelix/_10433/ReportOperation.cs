@@ -10,6 +10,7 @@ using belbelix.BLL;
 using System.IO.Compression;
 using belbelix._10433._001;
 using Tax.Declarations.CorporateIncomeTax;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace belbelix._10433
 {
