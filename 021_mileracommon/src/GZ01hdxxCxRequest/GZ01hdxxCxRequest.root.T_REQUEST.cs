@@ -23,7 +23,7 @@ namespace milera.common.GZ01hdxxCxRequest {
         
         /// NSRSBH
         [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
-        public string TaxpayerId {
+        public string NSRSBH {
             get {
                 return this.nSRSBHField;
             }

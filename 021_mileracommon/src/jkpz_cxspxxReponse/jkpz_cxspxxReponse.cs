@@ -13,7 +13,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         
         [System.Xml.Serialization.XmlArrayAttribute("SPXXS")]
         [System.Xml.Serialization.XmlArrayItemAttribute("SPXX", IsNullable=false)]
-        public T_RESPONSESPXX[] GoodsItems {
+        public T_RESPONSESPXX[] SPXXS {
             get {
                 return this.sPXXSField;
             }
@@ -81,7 +81,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         private T_RESPONSESPXXDYMX[] dYMXSField;
         
         [System.Xml.Serialization.XmlElementAttribute("SPHM")]
-        public string GoodsNo {
+        public string SPHM {
             get {
                 return this.sPHMField;
             }
@@ -101,7 +101,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("NSRMC")]
-        public string TaxpayerName {
+        public string NSRMC {
             get {
                 return this.nSRMCField;
             }
@@ -111,7 +111,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("NSRSWJGDM")]
-        public string TaxOfficeCode {
+        public string NSRSWJGDM {
             get {
                 return this.nSRSWJGDMField;
             }
@@ -121,7 +121,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("NSRSWJGMC")]
-        public string TaxOfficeName {
+        public string NSRSWJGMC {
             get {
                 return this.nSRSWJGMCField;
             }
@@ -131,7 +131,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SSSQ_Q")]
-        public string PeriodStart {
+        public string SSSQ_Q {
             get {
                 return this.sSSQ_QField;
             }
@@ -141,7 +141,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SSSQ_Z")]
-        public string PeriodEnd {
+        public string SSSQ_Z {
             get {
                 return this.sSSQ_ZField;
             }
@@ -151,7 +151,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SL")]
-        public double TaxRate {
+        public double SL {
             get {
                 return this.slField;
             }
@@ -161,7 +161,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("KSSL")]
-        public double DeductibleRate {
+        public double KSSL {
             get {
                 return this.kSSLField;
             }
@@ -171,7 +171,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JKSJ")]
-        public string PaymentTime {
+        public string JKSJ {
             get {
                 return this.jKSJField;
             }
@@ -181,7 +181,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("SJJE")]
-        public double ActualAmount {
+        public double SJJE {
             get {
                 return this.sJJEField;
             }
@@ -191,7 +191,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZSXMDM")]
-        public string TaxItemCode {
+        public string ZSXMDM {
             get {
                 return this.zSXMDMField;
             }
@@ -201,7 +201,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZSXMMC")]
-        public string TaxItemName {
+        public string ZSXMMC {
             get {
                 return this.zSXMMCField;
             }
@@ -211,7 +211,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZSPMDM")]
-        public string TaxCategoryCode {
+        public string ZSPMDM {
             get {
                 return this.zSPMDMField;
             }
@@ -221,7 +221,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZSPMMC")]
-        public string TaxCategoryName {
+        public string ZSPMMC {
             get {
                 return this.zSPMMCField;
             }
@@ -231,7 +231,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JYLXDM")]
-        public string TransactionTypeCode {
+        public string JYLXDM {
             get {
                 return this.jYLXDMField;
             }
@@ -241,7 +241,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JYLXMC")]
-        public string TransactionTypeName {
+        public string JYLXMC {
             get {
                 return this.jYLXMCField;
             }
@@ -251,7 +251,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PZZLDM")]
-        public string VoucherTypeCode {
+        public string PZZLDM {
             get {
                 return this.pZZLDMField;
             }
@@ -261,7 +261,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("PZZLMC")]
-        public string VoucherTypeName {
+        public string PZZLMC {
             get {
                 return this.pZZLMCField;
             }
@@ -271,7 +271,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("YHZH")]
-        public string BankAccount {
+        public string YHZH {
             get {
                 return this.yHZHField;
             }
@@ -291,7 +291,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("WSPZH")]
-        public string ElectronicVoucherNo {
+        public string WSPZH {
             get {
                 return this.wSPZHField;
             }
@@ -301,7 +301,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZSSWJGDM")]
-        public string CollectingOfficeCode {
+        public string ZSSWJGDM {
             get {
                 return this.zSSWJGDMField;
             }
@@ -311,7 +311,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ZSSWJGMC")]
-        public string CollectingOfficeName {
+        public string ZSSWJGMC {
             get {
                 return this.zSSWJGMCField;
             }
@@ -321,7 +321,7 @@ namespace milera.common.jkpz_cxspxxReponse {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("WSZKJSJ")]
-        public string WriteOffTime {
+        public string WSZKJSJ {
             get {
                 return this.wSZKJSJField;
             }

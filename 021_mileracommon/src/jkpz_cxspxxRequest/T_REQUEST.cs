@@ -17,7 +17,7 @@ namespace milera.common.jkpz_cxspxxRequest {
         private string dYQKField;
         
         [System.Xml.Serialization.XmlElementAttribute("NSRSBH")]
-        public string TaxpayerId {
+        public string NSRSBH {
             get {
                 return this.nSRSBHField;
             }
@@ -27,7 +27,7 @@ namespace milera.common.jkpz_cxspxxRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JKSJ_Q")]
-        public string PaymentDateFrom {
+        public string JKSJ_Q {
             get {
                 return this.jKSJ_QField;
             }
@@ -37,7 +37,7 @@ namespace milera.common.jkpz_cxspxxRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("JKSJ_Z")]
-        public string PaymentDateTo {
+        public string JKSJ_Z {
             get {
                 return this.jKSJ_ZField;
             }
@@ -47,7 +47,7 @@ namespace milera.common.jkpz_cxspxxRequest {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("DYQK")]
-        public string PrintStatus {
+        public string DYQK {
             get {
                 return this.dYQKField;
             }
