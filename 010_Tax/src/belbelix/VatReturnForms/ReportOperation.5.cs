@@ -605,7 +605,7 @@ namespace belbelix.VatReturnForms
         /// <param name="hdxxsbzl"></param>
         /// <param name="code"></param>
         /// <returns></returns>
-        private string GetLjvalueByCode(taxMLslHdxxcxResponse.DeclarationInfo hdxxsbzl, string code)
+        private string GetLjvalueByCode(taxMLslHdxxcxResponse.T_HDXXSBZL hdxxsbzl, string code)
         {
             string value = string.Empty;
             // The first entry whose CODE equals code wins. An empty string is returned when none

@@ -407,7 +407,7 @@ namespace belbelix.VatReturnForms
 		private void InitSheet4(bool isImport)
 		{
 			double dv=0.00;
-			DeclarationInfo hdxx = GlobalValue.GetHDXXSBZL(this.SBZL);
+			T_HDXXSBZL hdxx = GlobalValue.GetHDXXSBZL(this.SBZL);
 			_cell.SetCellString(7, 3,4 ,  GlobalValue.NSRMC);
 			_cell.SetCellString(3, 3, 4, GlobalValue.NSRSBH);
 			_cell.SetCellString(3, 4, 4, DateTime.Today.ToString("yyyy年MM月dd日"));
@@ -640,7 +640,7 @@ namespace belbelix.VatReturnForms
 				_cell.SetCellString(2, 5,14, string.Format("{0}\r\n{1}", khyhmc_val, khyhzh_val));
 			}
 
-			DeclarationInfo _hdxxGetzspmsBz = GlobalValue.GetHDXXSBZL(this.SBZL);
+			T_HDXXSBZL _hdxxGetzspmsBz = GlobalValue.GetHDXXSBZL(this.SBZL);
 			string DLQYLX = string.Empty;
 			_cell.SetCellString(2, 2, 14, cur_ssrq);
             _cell.SetCellString(6, 2, 14, DateTime.Today.ToString("yyyy年MM月dd日"));

@@ -15,7 +15,7 @@ namespace belbelix.VatReturnForms
             // Only error rules clear this flag, and a cleared flag is never set back to true.
             // Warnings added to WarningList never affect it.
             bool rtnVal = true;       
-            milera.common.taxMLslHdxxcxResponse.DeclarationInfo model = milera.common.GlobalValue.GetHDXXSBZL(this.SBZL);
+            milera.common.taxMLslHdxxcxResponse.T_HDXXSBZL model = milera.common.GlobalValue.GetHDXXSBZL(this.SBZL);
             // Both values fall back to an empty string when missing. An empty NSRLX takes the
             // final branch of the warning block.
             string NSRLX = getXX<string>("NSRLX", "");

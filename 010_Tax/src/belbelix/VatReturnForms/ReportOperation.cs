@@ -15,7 +15,7 @@ namespace belbelix.VatReturnForms
     /// </summary>
     public partial class ReportOperation : ReportOperationBase
     {
-        private DeclarationInfo declarationInfo;
+        private T_HDXXSBZL declarationInfo;
         private string tailText1;
         private string ehtxFlag;
         /// <summary>

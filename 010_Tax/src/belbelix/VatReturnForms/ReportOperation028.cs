@@ -92,7 +92,7 @@ namespace belbelix.VatReturnForms
         private string agencyRegion = string.Empty;
         private string bankName = string.Empty;
         private string bankAccount = string.Empty;
-        private taxMLslHdxxcxResponse.DeclarationInfo declarationInfo = null;
+        private taxMLslHdxxcxResponse.T_HDXXSBZL declarationInfo = null;
         private bool agriDeductionFlag = false;
         private string tailText1 = "";
         private string ehtxFlag = "";
