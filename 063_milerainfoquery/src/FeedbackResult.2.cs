@@ -61,7 +61,7 @@ namespace milera.infoquery
 
                      // When the reply cannot be parsed, no package is read and the empty list is
                      // returned.
-                     if (common.AcceptService.AnalyticalMessageInMemory(msgRe, out AnalyPackages, out returnState)) {
+                     if (common.AcceptService.AnalyticalMessageInMemory(msgRe, ref AnalyPackages, ref returnState)) {
                          // A fresh model is created per package, so each package adds at most one
                          // item.
                          foreach (common.tiripPackage.subPackageType AnalyPackage in AnalyPackages) {
@@ -207,7 +207,7 @@ namespace milera.infoquery
                      common.tiripPackage.subPackageType[] AnalyPackages = null;
                      common.tiripPackage.returnStateType returnState = new common.tiripPackage.returnStateType();
 
-                     if (common.AcceptService.AnalyticalMessageInMemory(msgRe, out AnalyPackages, out returnState))
+                     if (common.AcceptService.AnalyticalMessageInMemory(msgRe, ref AnalyPackages, ref returnState))
                      {
                          foreach (common.tiripPackage.subPackageType AnalyPackage in AnalyPackages)
                          {
@@ -340,7 +340,7 @@ namespace milera.infoquery
 
                      // The reply is checked with axAPP and CA_ZS before any package is read.
                      // RespContent is filled but not used here.
-                     if (common.AcceptService.AnalyticalMessageForCA(msgRe, out AnalyPackages,axAPP,CA_ZS, out returnState, out RespContent))
+                     if (common.AcceptService.AnalyticalMessageForCA(msgRe, ref AnalyPackages,axAPP,CA_ZS, ref returnState, ref RespContent))
                      {
                          foreach (common.tiripPackage.subPackageType AnalyPackage in AnalyPackages)
                          {

@@ -74,7 +74,7 @@ namespace milera.infoquery
                             // types pass them on as empty strings.
                             if (ReturnType.Equals("SBHZ") || ReturnType.Equals("SBFK"))
                             {
-                                SetSBHeader(p, ReturnType, out SBHZWJ_YSP, out SBFKWJ_YSP);
+                                SetSBHeader(p, ReturnType, ref SBHZWJ_YSP, ref SBFKWJ_YSP);
                             }
 
                             if (ReturnType == "YJHZ")
@@ -218,7 +218,7 @@ namespace milera.infoquery
 
                             if (ReturnType.Equals("SBHZ") || ReturnType.Equals("SBFK"))
                             {
-                                SetSBHeader(p, ReturnType, out SBHZWJ_YSP, out SBFKWJ_YSP);
+                                SetSBHeader(p, ReturnType, ref SBHZWJ_YSP, ref SBFKWJ_YSP);
                             }
 
                             if (ReturnType == "YJHZ")

@@ -320,7 +320,7 @@ namespace milera.declare
 				string text = AcceptService.Accept(filestr, sbfl);
 				tiripPackage.subPackageType[] subPackage = null;
 				tiripPackage.returnStateType returnState = new tiripPackage.returnStateType();
-				if (AcceptService.AnalyticalMessageInMemory(text, out subPackage, out returnState))
+				if (AcceptService.AnalyticalMessageInMemory(text, ref subPackage, ref returnState))
 				{
 					// Starts as "2" and becomes "1" only when a package matches this return's type
 					// code, taxpayer number, period start, period end and file name.

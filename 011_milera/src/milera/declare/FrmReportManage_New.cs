@@ -706,7 +706,7 @@ namespace milera.declare
             string receive = AcceptService.Accept(returnMessage);
             milera.common.tiripPackage.subPackageType[] subPackages = null;
             milera.common.tiripPackage.returnStateType rts = new milera.common.tiripPackage.returnStateType();
-            if (AcceptService.AnalyticalMessageInMemory(receive, out subPackages, out rts))
+            if (AcceptService.AnalyticalMessageInMemory(receive, ref subPackages, ref rts))
             {
                 // Only the return code "00000000" counts as success. Any other code, or a failure
                 // to parse the reply, returns the service's message, and an empty result means

@@ -438,7 +438,7 @@ namespace milera.declare
                             // Each returned subpackage writes one receipt row per submitted item.
                             // All rows go through the same transaction and commit or roll back
                             // together.
-                            if (common.AcceptService.AnalyticalMessageInMemory(responseMessage, out subPackages, out returnState))
+                            if (common.AcceptService.AnalyticalMessageInMemory(responseMessage, ref subPackages, ref returnState))
                             {
                                 foreach (var subPackage in subPackages)
                                 {

@@ -188,7 +188,7 @@ namespace milera.declare
                             bool blnAccept = false;
                             string a_msg_swx = string.Empty;
                             if (DeclarePassword.Trim().Length > 0)
-                                blnAccept = milera.common.AcceptService.AnalyticalMessageInMemory(AcceptResponseStr, out spt, out returnState);
+                                blnAccept = milera.common.AcceptService.AnalyticalMessageInMemory(AcceptResponseStr, ref spt, ref returnState);
                             else
                             {
                                 //CA

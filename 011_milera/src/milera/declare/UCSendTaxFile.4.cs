@@ -646,7 +646,7 @@ namespace milera.declare
                     tiripPackage.returnStateType returninfo = new tiripPackage.returnStateType();
 
                     //解包后的到传回的数包
-                    bool resultF = AcceptService.AnalyticalMessageInMemory(mess_tjszsbjg, out subPackcx_Array, out returninfo);
+                    bool resultF = AcceptService.AnalyticalMessageInMemory(mess_tjszsbjg, ref subPackcx_Array, ref returninfo);
                     if (resultF)
                     {
                         foreach (tiripPackage.subPackageType item in subPackcx_Array)

@@ -549,7 +549,7 @@ namespace milera.declare
             returnStateType retState = new returnStateType();
             // Records are written only when the reply parses. On failure nothing is stored, and
             // any earlier record remains.
-            if (AcceptService.AnalyticalMessageInMemory(AcceptResultMessage, out subPackages, out retState))
+            if (AcceptService.AnalyticalMessageInMemory(AcceptResultMessage, ref subPackages, ref retState))
             {
                 #region 第二步 对返回信息进行本地化处理
                 //对上面的返回信息进行本地化处理，解析出来的XML存放在本地指定位置

@@ -325,7 +325,7 @@ namespace milera.declare
                         // when the reply parses, 6 when it is refused. If the reply parses but
                         // holds no package, m stays 0 and 0 is written.
                         int m = 0;
-                        if (AcceptService.AnalyticalMessageInMemory(mw, out pac, out rts))
+                        if (AcceptService.AnalyticalMessageInMemory(mw, ref pac, ref rts))
                         {
 
                             // Every package writes into the same YWSLJG record, so when the reply
@@ -525,7 +525,7 @@ namespace milera.declare
                         }
                         else
                         {
-                            flag = AcceptService.AnalyticalMessageInMemory(mw, out pac, out rts);
+                            flag = AcceptService.AnalyticalMessageInMemory(mw, ref pac, ref rts);
                         }
                         if (flag)
                         {

@@ -614,7 +614,7 @@ namespace milera.declare
                                 // the last subpackage wins. DZYZ_FKZT is set to 14 after the loop
                                 // however many subpackages there were, but flag becomes true only
                                 // if at least one was read.
-                                if (AcceptService.AnalyticalMessageInMemory(ret, out mmsubpackages, out state))
+                                if (AcceptService.AnalyticalMessageInMemory(ret, ref mmsubpackages, ref state))
                                 {
                                     foreach (var item1 in mmsubpackages)
                                     {
