@@ -135,7 +135,7 @@ namespace Belbelix.Declaration.Sheet10101
                 // Bank name and account go into one cell on two lines, separated by CRLF.
                 _cell.SetCellString(2, 5, 14, bankName + "\r\n" + bankAccount);
             }
-            DeclarationInvoiceInfo declarationInfo = GlobalValue.GetHDXXSBZL(base.SBZL);
+            T_HDXXSBZL declarationInfo = GlobalValue.GetHDXXSBZL(base.SBZL);
                      
             
             _cell.SetCellString(2, 2, 14, period);

@@ -48,7 +48,7 @@ namespace Belbelix.Declaration.Sheet10101
                     result = false;
                 }
                 TaxpayerInfo hzqindex = new TaxpayerInfoService().GetModel(GlobalValue.NSRSBH);
-                DeclarationInvoiceInfo hdxxsbzlmodel = GlobalValue.GetHDXXSBZL(SBZL);
+                milera.common.taxMLslHdxxcxResponse.T_HDXXSBZL hdxxsbzlmodel = GlobalValue.GetHDXXSBZL(SBZL);
                 // The cross-sheet total checks run only when the taxpayer record has hzqynsr equal
                 // to "N". For any other value, including an empty one, they are skipped entirely,
                 // while the warnings and schedule checks below still run.

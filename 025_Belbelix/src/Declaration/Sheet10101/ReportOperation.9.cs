@@ -153,7 +153,7 @@ namespace Belbelix.Declaration.Sheet10101
                 LogHelper.WriteLog("10101：主表设置基本信息完成；");
 
                 //设置累计值信息
-                milera.common.taxMLslHdxxcxResponse.DeclarationInvoiceInfo hdxxReturn = milera.common.GlobalValue.GetHDXXSBZL(SBZL);
+                milera.common.taxMLslHdxxcxResponse.T_HDXXSBZL hdxxReturn = milera.common.GlobalValue.GetHDXXSBZL(SBZL);
 
                 // Row 44 always receives the codes ending in _2, and row 45 the codes ending in
                 // _4. Columns 10 to 46 follow the main-form lines. A missing or non-numeric

@@ -220,7 +220,7 @@ namespace Belbelix.Declaration.Sheet10101
             LogHelper.WriteLog("10101：主表设置基本信息完成；");
 
 
-            milera.common.taxMLslHdxxcxResponse.DeclarationInvoiceInfo hd = GlobalValue.GetHDXXSBZL(SBZL);
+            milera.common.taxMLslHdxxcxResponse.T_HDXXSBZL hd = GlobalValue.GetHDXXSBZL(SBZL);
             //累计数值
             //一般货物销售额、应税销售额小计、小微企业免税销售额、未达起征点销售额、其他免税销售额、出口免税销售额、货物及劳务、增值税额--个体工商户、营业税额
             _cell.SetCellDouble(44, 10, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_XSE_2"), out num) ? num : 0); //本期
@@ -450,7 +450,7 @@ namespace Belbelix.Declaration.Sheet10101
         private void InitSheet3(bool isImport)
         {
             double num = 0d;
-            milera.common.taxMLslHdxxcxResponse.DeclarationInvoiceInfo hd = GlobalValue.GetHDXXSBZL(SBZL);
+            milera.common.taxMLslHdxxcxResponse.T_HDXXSBZL hd = GlobalValue.GetHDXXSBZL(SBZL);
             _cell.SetCellString(7, 3, 3, GlobalValue.NSRMC);
             _cell.SetCellString(3, 3, 3, GlobalValue.NSRSBH);
             _cell.SetCellString(3, 4, 3, DateTime.Today.ToString("yyyy年MM月dd日"));

@@ -44,7 +44,7 @@ namespace belbelix.Reporting
         /// </summary>
         private static double pvalue = 0.0;    //定义一个单元格值
         private static AxCell cell = null;
-        private static taxMLslHdxxcxResponse.DeclarationModel sbzlmodel = null;
+        private static taxMLslHdxxcxResponse.T_HDXXSBZL sbzlmodel = null;
 
         /// <summary>
         /// Each handler is built once from a static method, so the same delegate instances can be
