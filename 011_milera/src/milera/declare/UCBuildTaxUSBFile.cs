@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using milera.common;
 using belbelix.BLL;
 using belbelix.Model;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 
 namespace milera.declare
@@ -392,7 +393,7 @@ namespace milera.declare
 
         private void Zip(string[] filenames, string outputfilename)
         {
-            milera.common.ZipUtil.zip(filenames, outputfilename);
+            milera.common.ZipUtil.ZipFileList(filenames, outputfilename);
         }
         #endregion
 

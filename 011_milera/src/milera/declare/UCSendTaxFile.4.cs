@@ -14,6 +14,10 @@ using System.Data.SQLite;
 using belbelix.DBUtility;
 using System.IO;
 using Newtonsoft.Json;
+using jkpz_cxspxxReponse = milera.common.jkpz_cxspxxReponse;
+using jkpz_cxspxxRequest = milera.common.jkpz_cxspxxRequest;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
+using tiripPackage = milera.common.tiripPackage;
 
 namespace milera.declare
 {
@@ -642,7 +646,7 @@ namespace milera.declare
                     tiripPackage.returnStateType returninfo = new tiripPackage.returnStateType();
 
                     //解包后的到传回的数包
-                    bool resultF = AcceptService.AnalyticalMessageInMemory(mess_tjszsbjg, out subPackcx_Array, out returninfo);
+                    bool resultF = AcceptService.AnalyticalMessageInMemory(mess_tjszsbjg, ref subPackcx_Array, ref returninfo);
                     if (resultF)
                     {
                         foreach (tiripPackage.subPackageType item in subPackcx_Array)
