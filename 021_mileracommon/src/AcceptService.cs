@@ -8,6 +8,8 @@ using System.Net;
 using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using milera.common.tiripPackage;
+using Tools;
+using TY11Response = Tools;
 
 namespace milera.common
 {

@@ -18,7 +18,7 @@ namespace milera.common
             InitializeComponent();
             titleControl1.titlestr = "消息盒子";
             string skin = "";
-            ElvaBex.Model.MyRegedit model = new MyRegedit();
+            MyRegedit model = new MyRegedit();
             model = model.ReadOne("DefaultSkin", ElvaBex.Common.SOLMERENGlobalValue.UID);
             // If no skin record is found, the Default skin is used. A stored name that matches
             // none of the four branches leaves the designer's images and title unchanged.

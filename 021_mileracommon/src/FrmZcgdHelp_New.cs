@@ -1,19 +1,15 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using milera.Model;
 using belbelix.Model;
 using DevComponents.DotNetBar;
 using milera.print;
 using System.Windows.Threading;
 using belbelix.BLL;
-using belbelix.BLL.Export;
 using System.Diagnostics;
 using Ionic.Zip;
 using DevComponents.DotNetBar.Office2007;
 using DevComponents.DotNetBar.Metro;
-using ChinaTax.WebExe;
-using milera.check;
 using System.Data.SQLite;
 
 namespace milera.common

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Ionic.Zip;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
-using ElvaBex.Untity;
 using System.Threading;
 using System.Diagnostics;
 using belbelix.Model;

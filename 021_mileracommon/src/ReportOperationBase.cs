@@ -127,18 +127,18 @@ namespace milera.common
                             // "name(01日-15日)".
                             if (sbxxModel.SBZLCODE.Equals("19701"))
                             {
-                                SetQRCodeInCell(sbxxModel.SBZLMC + "(" + DateTime.Parse(sbxxModel.DKFPRQQ).ToString("dd日") + "-" + DateTime.Parse(sbxxModel.DKFPRQZ).ToString("dd日") + ")", sbxxModel.SBSE, sbxxModel.SSQQ, sbxxModel.SSQZ, sbxxModel.SBLSH, ewmCol, ewmRow, sheet);
+                                SetQRCodeInCell(sbxxModel.SBZLMC + "(" + DateTime.Parse(sbxxModel.DKFPRQQ).ToString("dd日") + "-" + DateTime.Parse(sbxxModel.DKFPRQZ).ToString("dd日") + ")", (double)sbxxModel.SBSE, sbxxModel.SSQQ, sbxxModel.SSQZ, sbxxModel.SBLSH, ewmCol, ewmRow, sheet);
                             }
                             else
-                                SetQRCodeInCell(sbxxModel.SBZLMC, sbxxModel.SBSE, sbxxModel.SSQQ, sbxxModel.SSQZ, sbxxModel.SBLSH, ewmCol, ewmRow, sheet);
+                                SetQRCodeInCell(sbxxModel.SBZLMC, (double)sbxxModel.SBSE, sbxxModel.SSQQ, sbxxModel.SSQZ, sbxxModel.SBLSH, ewmCol, ewmRow, sheet);
                         }
                         else if (sheet == 2 && sbxxModel.SBZLCODE.Equals("10311"))
                         {
-                            SetQRCodeInCell(sbxxModel.SBZLMC, sbxxModel.SBSE, sbxxModel.SSQQ, sbxxModel.SSQZ, sbxxModel.SBLSH, ewmCol, ewmRow, sheet);
+                            SetQRCodeInCell(sbxxModel.SBZLMC, (double)sbxxModel.SBSE, sbxxModel.SSQQ, sbxxModel.SSQZ, sbxxModel.SBLSH, ewmCol, ewmRow, sheet);
                         }
                         else if (sheet == 2 && sbxxModel.SBZLCODE.Equals("10309"))
                         {
-                            SetQRCodeInCell(sbxxModel.SBZLMC, sbxxModel.SBSE, sbxxModel.SSQQ, sbxxModel.SSQZ, sbxxModel.SBLSH, ewmCol, ewmRow, sheet);
+                            SetQRCodeInCell(sbxxModel.SBZLMC, (double)sbxxModel.SBSE, sbxxModel.SSQQ, sbxxModel.SSQZ, sbxxModel.SBLSH, ewmCol, ewmRow, sheet);
                         }
 
                         if (!string.IsNullOrEmpty(sbxxModel.DYMM))

@@ -1443,7 +1443,7 @@ namespace milera.common
             }
             else
             {
-                Tools.LogHelper.WriteLog("没有选择对应的报表下标。");
+                LogHelper.WriteLog("没有选择对应的报表下标。");
             }
         }
 

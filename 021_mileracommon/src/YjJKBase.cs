@@ -6,7 +6,6 @@ using System.Management;
 using System.Web;
 using System.Windows.Forms;
 using belbelix.BLL;
-using belbelix.Common;
 using Ionic.Zlib;
 using belbelix.DBUtility;
 

@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using Ionic.Zip;
 using Ionic.Zlib;
+using Ionic.Crc;
 
 namespace milera.common
 {
@@ -111,7 +112,7 @@ namespace milera.common
         {
             // This reads entry names with the system default code page, while the zipping methods
             // write names as GBK, so names only match where the default code page is GBK.
-            using (ZipFile zip = ZipFile.Read(filename, System.Text.Encoding.Default))
+            using (ZipFile zip = ZipFile.Read(filename, new ReadOptions { Encoding = System.Text.Encoding.Default }))
             {
                 zip.ExtractExistingFile = ExtractExistingFileAction.OverwriteSilently;
 
@@ -122,7 +123,7 @@ namespace milera.common
         public static MemoryStream Extract(byte[] buffer)
         {
             var ms = new MemoryStream();
-            using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(buffer, null, Encoding.GetEncoding("GBK")))
+            using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(new MemoryStream(buffer), new ReadOptions { Encoding = Encoding.GetEncoding("GBK") }))
             {
                 // Only the first entry is extracted; any further entries in the archive are
                 // ignored, and an empty archive fails at this index.
@@ -137,7 +138,7 @@ namespace milera.common
         public static MemoryStream Extract(Stream zipStream)
         {
             var ms = new MemoryStream();
-            using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(zipStream, Encoding.Default))
+            using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(zipStream, new ReadOptions { Encoding = Encoding.Default }))
             {
                 ZipEntry e = zip[0];
                 e.Extract(ms);

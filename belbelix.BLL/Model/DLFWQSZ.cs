@@ -11,8 +11,8 @@ namespace belbelix.Model
         public int FID { get; set; }
         public string DLLX { get; set; }
         public string DLDZ { get; set; }
-        public int DLDK { get; set; }
-        public int YHYZ { get; set; }
+        public int? DLDK { get; set; }
+        public int? YHYZ { get; set; }
         public string YHM { get; set; }
         public string MM { get; set; }
         public string GXSJ { get; set; }

@@ -8,7 +8,6 @@ using ElvaBex.Model;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
 using System.Net;
 using Microsoft.Win32;
 using System.IO.Compression;

@@ -43,6 +43,15 @@ namespace ElvaBex.Common
         }
 
         /// <summary>
+        /// 从头读出流的全部内容
+        /// </summary>
+        public static string ReadFileStream(Stream stream, string _strCodeName)
+        {
+            stream.Seek(0, SeekOrigin.Begin);
+            return new StreamReader(stream, Encoding.GetEncoding(_strCodeName)).ReadToEnd();
+        }
+
+        /// <summary>
         /// 保存文件
         /// </summary>
         /// <param name="_strFileName">文件路径</param>
@@ -219,9 +228,9 @@ namespace ElvaBex.Common
         /// 字节数组转换成流
         /// </summary>
         /// <param name="bytes">字节数组</param>
-        public static Stream BytesToStream(byte[] bytes)
+        public static MemoryStream BytesToStream(byte[] bytes)
         {
-            Stream stream = new MemoryStream(bytes);
+            MemoryStream stream = new MemoryStream(bytes);
             return stream;
         }
 

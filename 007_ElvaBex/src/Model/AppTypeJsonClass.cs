@@ -111,7 +111,7 @@ namespace ElvaBex.Model
         {
             string sSQL = "DELETE FROM [Table_AppType] WHERE AppTypeCode = @AppTypeCode";
             // A null code is bound as an empty string, matching how Insert stores nulls.
-            return ElvaBex.Common.SQLiteHelper.ExecuteNonQuery(sSQL , new SQLiteParameter[] { new SQLiteParameter("@AppTypeCode", AppTypeCode ?? string.Empty) });
+            return SQLiteHelper.ExecuteNonQuery(sSQL , new SQLiteParameter[] { new SQLiteParameter("@AppTypeCode", AppTypeCode ?? string.Empty) });
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using milera.common.Model;
 using belbelix.BLL;
 using AxCELL50Lib;
 using belbelix.Model;

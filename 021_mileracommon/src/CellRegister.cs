@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 using AxCELL50Lib;
 
-namespace BelbeFen
+namespace milera.common
 {
     /// <summary>
     /// Every AxCell is registered with these shared static values. Regist logs the control in

@@ -1,7 +1,7 @@
 using System.Linq;
 using DevComponents.DotNetBar;
 
-namespace BelbeFen
+namespace milera.common
 {
     /// <summary>
     /// Commands exposed from this application.

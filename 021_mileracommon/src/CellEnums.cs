@@ -1,0 +1,38 @@
+namespace milera.common
+{
+    // Values as the Cell control gives them (see stubs/Cell50/FORMAT.md).
+
+    /// <summary>GetCellDataType</summary>
+    public enum CellDataType
+    {
+        General = 0,
+        Text = 1,
+        Numeric = 2,
+        Date = 3
+    }
+
+    /// <summary>GetCellInput/SetCellInput：5 以下可录入</summary>
+    public enum CellInputState
+    {
+        Normal = 0,
+        InputFieldSys = 1,
+        InputField = 2,
+        ReadOnly = 5
+    }
+
+    /// <summary>GetCellNumType</summary>
+    public enum CellNumType
+    {
+        Normal = 0,
+        Thousands = 1,
+        AmountArabic = 2,
+        AmountCapital = 3,
+        Percent = 4
+    }
+
+    /// <summary>GetCellDigital：小数位数</summary>
+    public enum CellDecNumState
+    {
+        Six = 6
+    }
+}

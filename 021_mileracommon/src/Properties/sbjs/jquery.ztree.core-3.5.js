@@ -1,0 +1,1 @@
+/* zTree core 3.5 is not shipped: sbjsclient.html builds its tree itself. */
