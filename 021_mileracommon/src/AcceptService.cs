@@ -180,7 +180,7 @@ namespace milera.common
 
         private static void SetAccept(ref milera.common.AcceptWebService.AcceptService accept)
         {
-            string path = GlobalValue.dbFilePath.Substring(0, GlobalValue.dbFilePath.IndexOf("\\dll"));
+            string path = GlobalValue.dbFilePath.Substring(0, GlobalValue.dbFilePath.IndexOf("/dll"));
 
             DataSet ds = WLSZHelper.GetDataSet(path);
             if (ds != null && ds.Tables.Count > 0)
@@ -306,7 +306,7 @@ namespace milera.common
 
             TiripPackage.businessContent = businessContent;
 
-            string fileName = GlobalValue.TempPath + "\\" + "SendModel.xml";
+            string fileName = GlobalValue.TempPath + "/" + "SendModel.xml";
 
             XmlHelper.CreateXMLFile(TiripPackage, fileName);
 
@@ -757,9 +757,9 @@ namespace milera.common
         public static subPackageType[] GetSubPackage(string FileName, string SBMM)
         {
             //创建临时文件夹
-            string tempFileName = GlobalValue.TempPath + "\\" + "solmeren.zip";
+            string tempFileName = GlobalValue.TempPath + "/" + "solmeren.zip";
             //创建临时文件夹
-            string encryptFileName = GlobalValue.TempPath + "\\" + "solmeren_crypt.zip";
+            string encryptFileName = GlobalValue.TempPath + "/" + "solmeren_crypt.zip";
             if (!Directory.Exists(GlobalValue.TempPath))
             {
                 Directory.CreateDirectory(GlobalValue.TempPath);
@@ -820,9 +820,9 @@ namespace milera.common
         public static subPackageType[] GetSubPackage_CA(string FileName, string JMMM,object axApp,string CertID)
         {
             //创建临时文件夹
-            string tempFileName = GlobalValue.TempPath + "\\" + "solmeren.zip";
+            string tempFileName = GlobalValue.TempPath + "/" + "solmeren.zip";
             //创建临时文件夹
-            string encryptFileName = GlobalValue.TempPath + "\\" + "solmeren_crypt.zip";
+            string encryptFileName = GlobalValue.TempPath + "/" + "solmeren_crypt.zip";
             if (!Directory.Exists(GlobalValue.TempPath))
             {
                 Directory.CreateDirectory(GlobalValue.TempPath);
@@ -986,9 +986,9 @@ namespace milera.common
         public static subPackageType[] GetSubPackage(string SBMM, subPackageType[] subPackage,string sbxxids)
         {
             //创建临时文件夹
-            string tempFileName = GlobalValue.TempPath + "\\" + "solmeren.zip";
+            string tempFileName = GlobalValue.TempPath + "/" + "solmeren.zip";
             //创建临时文件夹
-            string encryptFileName = GlobalValue.TempPath + "\\" + "solmeren_crypt.zip";
+            string encryptFileName = GlobalValue.TempPath + "/" + "solmeren_crypt.zip";
             if (Directory.Exists(GlobalValue.TempPath))
             {
                 Directory.CreateDirectory(GlobalValue.TempPath);
@@ -1042,16 +1042,16 @@ namespace milera.common
                     string SBZL = subPackage[j].paramList[0].value + "_" + subPackage[j].paramList[1].value.Split('_')[3] + "_" + subPackage[j].paramList[1].value.Split('_')[4] + "_" + subPackage[j].paramList[1].value.Split('_')[6];
                     if (SBZLCode[i] == SBZL)
                     {
-                        files += GlobalValue.TempPath + "\\" + subPackage[j].paramList[1].value + ",";
+                        files += GlobalValue.TempPath + "/" + subPackage[j].paramList[1].value + ",";
                     }
                 }
                 string[] fileArr = files.Substring(0, files.Length - 1).Split(',');
                 zip(fileArr, tempFileName);
 
                 //写zip日志
-                WriteZipPkg(tempFileName, System.Windows.Forms.Application.StartupPath + "\\lib\\" + _paramList_FISNAME.value);
+                WriteZipPkg(tempFileName, System.Windows.Forms.Application.StartupPath + "/lib/" + _paramList_FISNAME.value);
 
-                encryptFileName = GlobalValue.TempPath + "\\" + _paramList[1].value;
+                encryptFileName = GlobalValue.TempPath + "/" + _paramList[1].value;
 
                 Encrypt(SBMM, tempFileName, encryptFileName);
                 businessContent_zw.content = Code(encryptFileName);
@@ -1085,9 +1085,9 @@ namespace milera.common
         public static subPackageType[] GetSubPackage_CA(string JIMM, subPackageType[] subPackage,object axApp,string CertID,string sbxxids)
         {
             //创建临时文件夹
-            string tempFileName = GlobalValue.TempPath + "\\" + "solmeren.zip";
+            string tempFileName = GlobalValue.TempPath + "/" + "solmeren.zip";
             //创建临时文件夹
-            string encryptFileName = GlobalValue.TempPath + "\\" + "solmeren_crypt.zip";
+            string encryptFileName = GlobalValue.TempPath + "/" + "solmeren_crypt.zip";
             if (Directory.Exists(GlobalValue.TempPath))
             {
                 Directory.CreateDirectory(GlobalValue.TempPath);
@@ -1140,7 +1140,7 @@ namespace milera.common
 
                     if (SBZLCode[i] == SBZL)
                     {
-                        files += GlobalValue.TempPath + "\\" + subPackage[j].paramList[1].value + ",";
+                        files += GlobalValue.TempPath + "/" + subPackage[j].paramList[1].value + ",";
                     }
                 }
                 string[] fileArr = files.Substring(0, files.Length - 1).Split(',');
@@ -1173,7 +1173,7 @@ namespace milera.common
                 }
                 businessContent_zw.paramList = _paramList;
 
-                encryptFileName = GlobalValue.TempPath + "\\" + _paramList[1].value;
+                encryptFileName = GlobalValue.TempPath + "/" + _paramList[1].value;
 
                 Encrypt(JIMM, tempFileName, encryptFileName);
                 businessContent_zw.content = Code(encryptFileName);
@@ -1316,8 +1316,8 @@ namespace milera.common
                     string Crypt = string.Empty;
                     int contentControlLength = response.contentControl.Length;
 
-                    string dataPkg = string.Format("{0}\\solmeren{1}.zip", GlobalValue.TempPath, DateTime.Now.ToString("MMddHHmmssfffffff"));
-                    string filetemp = string.Format("{0}\\solmeren_decrypt{1}.zip", GlobalValue.TempPath, DateTime.Now.ToString("MMddHHmmssfffffff"));
+                    string dataPkg = string.Format("{0}/solmeren{1}.zip", GlobalValue.TempPath, DateTime.Now.ToString("MMddHHmmssfffffff"));
+                    string filetemp = string.Format("{0}/solmeren_decrypt{1}.zip", GlobalValue.TempPath, DateTime.Now.ToString("MMddHHmmssfffffff"));
                     string temp = string.Format("solmeren{0}.xml", DateTime.Now.ToString("MMddHHmmssfffffff"));
                     subPackage = new subPackageType[response.businessContent.Length];
                     for (int i = 0; i < response.businessContent.Length; i++)
@@ -1557,7 +1557,7 @@ namespace milera.common
                                                     Directory.CreateDirectory(GlobalValue.TempPath);
                                                 }
 
-                                                string fileName = GlobalValue.TempPath + "\\Response.zip";
+                                                string fileName = GlobalValue.TempPath + "/Response.zip";
 
                                                 File.WriteAllBytes(fileName, myByteArr);
 
@@ -1677,8 +1677,8 @@ namespace milera.common
                     Directory.CreateDirectory(GlobalValue.TempPath);
                 }
 
-                string dataPkg = GlobalValue.TempPath + "\\solmeren.zip";
-                string filetemp = GlobalValue.TempPath + "\\solmeren_decrypt.zip";
+                string dataPkg = GlobalValue.TempPath + "/solmeren.zip";
+                string filetemp = GlobalValue.TempPath + "/solmeren_decrypt.zip";
                 string temp = "solmeren.xml";
                 for (int i = 0; i < subPackage.Length; i++)
                 {
@@ -1922,8 +1922,8 @@ namespace milera.common
         /// <returns>文件路径</returns>
         private static string TempFilePath(string fileName)
         {
-            string baseDir = Path.GetFullPath(GlobalValue.TempPath + "\\");
-            string fullPath = Path.GetFullPath(GlobalValue.TempPath + "\\" + fileName);
+            string baseDir = Path.GetFullPath(GlobalValue.TempPath + "/");
+            string fullPath = Path.GetFullPath(GlobalValue.TempPath + "/" + fileName);
             if (!fullPath.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase))
             {
                 throw new IOException("文件名无效：" + fileName);

@@ -29,7 +29,7 @@ namespace milera.common
         public const string NAME = "YOUR_APP_NAME";//用户名
         public const string PWD = "YOUR_APP_PASSWORD";//密码
 
-        private static string BaseUrl = "https://api.service.example/";//服务器地址
+        private static string BaseUrl = GlobalValue.Setting("CSPTBaseUrl", "http://127.0.0.1:8000/");//服务器地址
         public static JavaScriptObject AccessTokenInfo = null;//身份凭证 信息
         public static string NSRSBH = "";
         public static Boolean IniOk = false;
@@ -41,7 +41,7 @@ namespace milera.common
         /// </summary>
         public static string AccessToken;
 
-        public static string UCURL = "https://uc.service.example/";
+        public static string UCURL = GlobalValue.Setting("CSPTUCURL", "http://127.0.0.1:8000/");
 
         public static string IP = "";
         public static string Region = "";
@@ -338,7 +338,7 @@ namespace milera.common
 
                         if (IP == "")
                         {
-                            JavaScriptObject ipobj = Http.GetJSON("http://ip.taobao.com/service/getIpInfo.php?ip=myip");
+                            JavaScriptObject ipobj = Http.GetJSON(GlobalValue.Setting("IpInfoUrl", "http://127.0.0.1:8000/service/getIpInfo.php?ip=myip"));
                             if (ipobj["code"].ToString() == "0")
                             {
                                 JavaScriptObject ipd = ipobj["data"] as JavaScriptObject;

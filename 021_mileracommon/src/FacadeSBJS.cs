@@ -15,7 +15,7 @@ namespace milera.common
         {
             try
             {
-                FolderPath += "\\sbjs";
+                FolderPath += "/sbjs";
                 if (!Directory.Exists(FolderPath))
                 {
                     Directory.CreateDirectory(FolderPath);
@@ -32,7 +32,7 @@ namespace milera.common
                 }
 
                 // Trailing separator lets each file name be appended directly.
-                FolderPath += "\\";
+                FolderPath += "/";
 
                 Properties.sbjs._1_close.Save(FolderPath + "1_close.png");
                 Properties.sbjs._1_open.Save(FolderPath + "1_open.png");

@@ -56,7 +56,7 @@ namespace milera.common
             this.wb_Help.IsWebBrowserContextMenuEnabled = false;
             this.wb_Help.WebBrowserShortcutsEnabled = false;
             this.wb_Help.AllowWebBrowserDrop = false;
-            this.wb_Help.Navigate("https://bb.taxvendor.example/help/knowledge/list.html?categoryCode=8888886k8q3t1a5e72");
+            this.wb_Help.Navigate(GlobalValue.WLDZ + "/help/knowledge/list.html?categoryCode=8888886k8q3t1a5e72");
             // A fresh Guid is appended as the query string on every open, so each request has a
             // distinct URL and the browser control does not serve a cached copy of the local guide
             // page.
@@ -145,7 +145,7 @@ namespace milera.common
             {
                 // A failure to launch the browser is only logged. The click then does nothing
                 // visible to the user.
-                System.Diagnostics.Process.Start("https://www.taxvendor.example/services/index.html");
+                System.Diagnostics.Process.Start(GlobalValue.CSWDZ + "/services/index.html");
             }
             catch (Exception exception)
             {
@@ -157,7 +157,7 @@ namespace milera.common
         {
             try
             {
-                System.Diagnostics.Process.Start("https://www.taxvendor.example/aboutus/62f19008a49a4008912e7ab64c75a945.html");
+                System.Diagnostics.Process.Start(GlobalValue.CSWDZ + "/aboutus/62f19008a49a4008912e7ab64c75a945.html");
             }
             catch (Exception exception)
             {

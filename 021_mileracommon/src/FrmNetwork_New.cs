@@ -162,7 +162,7 @@ namespace milera.common
                     // and the default flags set above go to the file together. The path is rebuilt
                     // from the folder cut in LoadData: a dbFilePath of C:\app\dll\x.db gives
                     // C:\app\dll\wlsz_gs.xml.
-                    ds_wlsz.WriteXml(wlszFilePath + "\\dll\\wlsz_gs.xml");
+                    ds_wlsz.WriteXml(wlszFilePath + "/dll/wlsz_gs.xml");
 
                     MsgHelper.ShowInfo("网络设置成功！");
                     GlobalValue.SetNetWorkURL();
@@ -205,7 +205,7 @@ namespace milera.common
                 // Keeps dbFilePath up to, but not including, the first "\dll". If "\dll" is
                 // absent, IndexOf returns -1 and Substring throws; the catch below reports that as
                 // a load error.
-                wlszFilePath = GlobalValue.dbFilePath.Substring(0, GlobalValue.dbFilePath.IndexOf("\\dll"));
+                wlszFilePath = GlobalValue.dbFilePath.Substring(0, GlobalValue.dbFilePath.IndexOf("/dll"));
                 ds_wlsz = WLSZHelper.GetDataSet(wlszFilePath);
                 if (ds_wlsz != null && ds_wlsz.Tables.Count > 0)
                 {
@@ -357,7 +357,7 @@ namespace milera.common
                                 ds_wlsz.Tables[0].Rows[0]["SFMR"] = "1";
 
                             // Deleting writes the file at once, without waiting for the OK button.
-                            ds_wlsz.WriteXml(wlszFilePath + "\\dll\\wlsz_gs.xml");
+                            ds_wlsz.WriteXml(wlszFilePath + "/dll/wlsz_gs.xml");
                         }
                         else
                         {

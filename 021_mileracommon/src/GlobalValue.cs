@@ -101,7 +101,17 @@ namespace milera.common
 
         #region 路径
         /// <summary>本地数据目录（纳税人数据库在其 dll 子目录下）</summary>
-        public static string RenvaNex = Setting("RenvaNex", string.Empty).Length > 0 ? Setting("RenvaNex", string.Empty) : DataFileHelper.SetFileSavePath("");
+        public static string RenvaNex
+        {
+            get
+            {
+                if (renvaNex == null)
+                    renvaNex = Setting("RenvaNex", string.Empty).Length > 0 ? Setting("RenvaNex", string.Empty) : DataFileHelper.SetFileSavePath("");
+                return renvaNex;
+            }
+            set { renvaNex = value; }
+        }
+        private static string renvaNex = null;
         /// <summary>临时目录：打包、解包报文时整个清空，只放临时文件</summary>
         public static string TempPath = Setting("TempPath", Path.Combine(Application.StartupPath, "temp"));
         /// <summary>临时报文文件</summary>

@@ -233,14 +233,14 @@ namespace milera.common
         {
             // Run logs are kept in one folder per NSRSBH under Log, so each taxpayer's log files
             // stay apart.
-            return Application.StartupPath + "\\Log\\" + GlobalValue.NSRSBH;
+            return Application.StartupPath + "/Log/" + GlobalValue.NSRSBH;
         }
         /// <summary>
         /// 获取操作日志表路径
         /// </summary>
         public static string GetOpLogDirectory()
         {
-            return Application.StartupPath + "\\OpLog";
+            return Application.StartupPath + "/OpLog";
         }
 
         #region 写运行日志
@@ -261,7 +261,7 @@ namespace milera.common
                 }
                 // One file per day named "log" plus yyyyMMdd plus ".txt"; opening in Append mode
                 // adds to that day's file across runs.
-                FileStream tw = File.Open(GetLogDirectory() + "\\log" + DateTime.Now.ToString("yyyyMMdd") + ".txt", FileMode.OpenOrCreate | FileMode.Append);
+                FileStream tw = File.Open(GetLogDirectory() + "/log" + DateTime.Now.ToString("yyyyMMdd") + ".txt", FileMode.OpenOrCreate | FileMode.Append);
                 // Each entry is the local time, a full-width colon and two ideographic spaces,
                 // then the message, followed by a blank line.
                 message = DateTime.Now.ToString() + "：　　" + message;
@@ -321,7 +321,7 @@ namespace milera.common
                 }
                 // Operation logs share one folder for every taxpayer, unlike run logs, but use the
                 // same daily file naming.
-                FileStream tw = File.Open(GetOpLogDirectory() + "\\log" + DateTime.Now.ToString("yyyyMMdd") + ".txt", FileMode.OpenOrCreate | FileMode.Append);
+                FileStream tw = File.Open(GetOpLogDirectory() + "/log" + DateTime.Now.ToString("yyyyMMdd") + ".txt", FileMode.OpenOrCreate | FileMode.Append);
 
                 message = DateTime.Now.ToString() + "：　　" + message;
                 byte[] data = Encoding.UTF8.GetBytes(message + "\r\n\r\n");
@@ -331,6 +331,30 @@ namespace milera.common
             catch (Exception e)
             {
 
+            }
+        }
+
+        /// <summary>
+        /// 写操作日志（财税专家用户的操作：对象与操作名称）
+        /// </summary>
+        /// <param name="content">操作的对象或结果</param>
+        /// <param name="operation">操作名称</param>
+        public static void WriteOperationLog1(string content, string operation)
+        {
+            string message = String.Format("[{0}-{1}]{2}：[{3}]。", SOLMERENGlobalValue.UID, SOLMERENGlobalValue.UNAME, operation, content);
+            try
+            {
+                if (!Directory.Exists(GetOpLogDirectory()))
+                {
+                    Directory.CreateDirectory(GetOpLogDirectory());
+                }
+                FileStream tw = File.Open(GetOpLogDirectory() + "/log" + DateTime.Now.ToString("yyyyMMdd") + ".txt", FileMode.OpenOrCreate | FileMode.Append);
+                byte[] data = Encoding.UTF8.GetBytes(DateTime.Now.ToString() + "：　　" + message + "\r\n\r\n");
+                tw.Write(data, 0, data.Length);
+                tw.Close();
+            }
+            catch (Exception)
+            {
             }
         }
 
@@ -400,7 +424,7 @@ namespace milera.common
             string logContent = string.Empty;
             // logDate must be yyyyMMdd to match the names WriteLog creates; a missing file returns
             // an empty string.
-            string fileName = GetLogDirectory() + "\\log" + logDate + ".txt";
+            string fileName = GetLogDirectory() + "/log" + logDate + ".txt";
             if (File.Exists(fileName))
             {
              logContent=   FileDeal.ReadFile(fileName, "UTF-8");
@@ -424,7 +448,7 @@ namespace milera.common
                 // still find it; a null logDate throws here and the method returns false.
                 if (logDate.Length > 0)
                 {
-                    string fileName = GetLogDirectory() + "\\log" + logDate + ".txt";
+                    string fileName = GetLogDirectory() + "/log" + logDate + ".txt";
                     if (File.Exists(fileName))
                         File.Delete(fileName);
 

@@ -26,14 +26,31 @@ namespace milera.common
             return ns;
         }
 
-        private static void Write(object o, Stream stream, Encoding encoding)
+        /// <summary>StringWriter whose XML declaration names the given encoding.</summary>
+        private class EncodedStringWriter : StringWriter
         {
-            XmlWriterSettings settings = new XmlWriterSettings();
-            settings.Encoding = encoding;
-            settings.Indent = true;
-            using (XmlWriter writer = XmlWriter.Create(stream, settings))
+            private readonly Encoding encoding;
+
+            public EncodedStringWriter(Encoding encoding)
             {
-                new XmlSerializer(o.GetType()).Serialize(writer, o, EmptyNamespaces());
+                this.encoding = encoding;
+            }
+
+            public override Encoding Encoding
+            {
+                get { return encoding; }
+            }
+        }
+
+        private static string Write(object o, Encoding encoding)
+        {
+            using (EncodedStringWriter sw = new EncodedStringWriter(encoding))
+            {
+                using (XmlWriter writer = XmlWriter.Create(sw, new XmlWriterSettings { Indent = true }))
+                {
+                    new XmlSerializer(o.GetType()).Serialize(writer, o, EmptyNamespaces());
+                }
+                return sw.ToString();
             }
         }
 
@@ -46,10 +63,8 @@ namespace milera.common
         /// <summary>把对象写成指定编码的 XML 文件</summary>
         public static void CreateXMLFile(object o, string fileName, string encoding)
         {
-            using (FileStream fs = new FileStream(fileName, FileMode.Create, FileAccess.Write))
-            {
-                Write(o, fs, Encoding.GetEncoding(encoding));
-            }
+            Encoding enc = Encoding.GetEncoding(encoding);
+            File.WriteAllBytes(fileName, enc.GetBytes(Write(o, enc)));
         }
 
         /// <summary>把对象写成 UTF-8 编码的 XML 文件</summary>
@@ -61,12 +76,7 @@ namespace milera.common
         /// <summary>把对象写成 XML 文本（声明为 GBK，与报文文件一致）</summary>
         public static string CreateXMLString(object o)
         {
-            Encoding gbk = Encoding.GetEncoding("GBK");
-            using (MemoryStream ms = new MemoryStream())
-            {
-                Write(o, ms, gbk);
-                return gbk.GetString(ms.ToArray());
-            }
+            return Write(o, Encoding.GetEncoding("GBK"));
         }
 
         /// <summary>把 XML 文本读成与 o 同类型的对象，读不出时为 null</summary>

@@ -41,7 +41,7 @@ namespace ElvaBex.Common
         public static void CreatAppJsonDB()
         {
             createcount++;
-            string dbPath = FileSavePath + "\\renvanex.dll";
+            string dbPath = FileSavePath + "/renvanex.dll";
             bool isCreateSributure = true;
             try
             { 
@@ -229,7 +229,7 @@ messageContet nvarchar(500),messageUrl nvarchar(200),readDate nvarchar(50),isrea
         public static void CreatMsgDB()
         {
             createcount1++;
-            string dbPath = FileSavePath + "\\renvanexMsg.dll";
+            string dbPath = FileSavePath + "/renvanexMsg.dll";
             bool isCreateSributure = true;
             try
             {
@@ -306,7 +306,7 @@ CSZJSHOWTIME  INTEGER,ISMUSTREAD  TEXT(2),YHBH  TEXT(50),UID  TEXT(50),PRIMARY K
         public static void CreatSOLMEREN12366MsgDB()
         {
             createcount2++;
-            string dbPath = FileSavePath + "\\solmeren12366Msg.dll";
+            string dbPath = FileSavePath + "/solmeren12366Msg.dll";
             bool isCreateSributure = true;
             try
             {
@@ -379,7 +379,7 @@ CSZJSHOWTIME  INTEGER,ISMUSTREAD  TEXT(2),YHBH  TEXT(50),UID  TEXT(50),PRIMARY K
         {
             try
             {
-                string dbPath = FileSavePath + "\\solmeren12366Msg.dll";
+                string dbPath = FileSavePath + "/solmeren12366Msg.dll";
                 if (!File.Exists(dbPath))
                 {
                     //创建连接
@@ -718,7 +718,7 @@ uid  nvarchar(20),dqr  nvarchar(20))";
             {  
                 string retpath = "";
                 string cs = System.Environment.GetFolderPath(System.Environment.SpecialFolder.System);
-                path = cs.Substring(0, 2) + "\\";
+                path = Path.GetPathRoot(cs + "/");
                 try
                 {
                     //得到所有的磁盘信息   

@@ -254,7 +254,7 @@ namespace milera.declare
 			try
 			{
 				this.sbxx = this.sbxxBLL.GetModel(int.Parse(sbxxid));
-				DialogResult sBMM = GlobalValue.GetSBMM(out this.DeclarePassword);
+				DialogResult sBMM = GlobalValue.GetSBMM(ref this.DeclarePassword);
 				if (sBMM == DialogResult.OK)
 				{
 					this.count1 = 0;
@@ -598,7 +598,7 @@ namespace milera.declare
 		{
 			this.strTSXX = "";
 			this.sbxx = this.sbxxBLL.GetModel(int.Parse(strSBXXID));
-			DialogResult sBMM = GlobalValue.GetSBMM(out this.DeclarePassword);
+			DialogResult sBMM = GlobalValue.GetSBMM(ref this.DeclarePassword);
 			if (sBMM == DialogResult.OK)
 			{
 				this.PIN = "";

@@ -18,6 +18,9 @@ using Org.BouncyCastle.Math;
 using Org.BouncyCastle.Pkcs;
 using Org.BouncyCastle.X509;
 using System.Text;
+using System.Configuration;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.OpenSsl;
 
 namespace SOLMEREN.Tools
 {
@@ -30,7 +33,35 @@ namespace SOLMEREN.Tools
 
         static Safe()
         {
-
+            // The server key is not shipped. The key pair is a setting, RSAKeyFile (PEM), by default lib/rsa.pem beside
+            // the program; a missing file is made with a new pair, which a server on this machine reads from the same file.
+            string file = ConfigurationManager.AppSettings["RSAKeyFile"] ?? Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lib"), "rsa.pem");
+            AsymmetricCipherKeyPair pair = null;
+            if (File.Exists(file))
+            {
+                using (StreamReader sr = new StreamReader(file))
+                    pair = new PemReader(sr).ReadObject() as AsymmetricCipherKeyPair;
+            }
+            if (pair == null)
+            {
+                RsaKeyPairGenerator generator = new RsaKeyPairGenerator();
+                generator.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
+                pair = generator.GenerateKeyPair();
+                try
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(file));
+                    using (StreamWriter sw = new StreamWriter(file))
+                        new PemWriter(sw).WriteObject(pair);
+                }
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
+            }
+            pubKey = (RsaKeyParameters)pair.Public;
+            priKey = (RsaKeyParameters)pair.Private;
         }
 
         public static void SetCertData(byte[] pfx, string pwd)

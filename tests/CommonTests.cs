@@ -1,0 +1,87 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using milera.common;
+using milera.common.tiripPackage;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// milera.common's message channel as the screens use it: AcceptService packs a declaration
+    /// (zip, DES with the dynamic declaration password, Base64) into a TIRIP envelope and reads a
+    /// reply back; LogHelper keeps the run log per taxpayer.
+    /// </summary>
+    public class CommonTests : IDisposable
+    {
+        private const string Nsrsbh = "91110000COMMON01";
+        private readonly string temp = Path.Combine(Path.GetTempPath(), "common-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+
+        public CommonTests()
+        {
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.RenvaNex = temp;
+            GlobalValue.TempPath = Path.Combine(temp, "temp");
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(temp))
+                Directory.Delete(temp, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        private static string Declaration()
+        {
+            milera.common.publiccxRequest.T_REQUEST request = new milera.common.publiccxRequest.T_REQUEST();
+            request.TaxpayerId = Nsrsbh;
+            return XmlHelper.CreateXMLString(request);
+        }
+
+        private static string Pack(string content, string sbmm)
+        {
+            string dcytMM = AcceptService.GetDcytMM(sbmm);
+            subPackageType[] subs = AcceptService.GetSubPackageInMemory(GlobalValue.TempFileName, content, dcytMM);
+            return AcceptService.StructureMessage(GlobalValue.TY01, Nsrsbh, sbmm, dcytMM, subs, false, "");
+        }
+
+        [Fact]
+        public void DeclarationMessageReadsBackToTheSameContent()
+        {
+            string content = Declaration();
+            tiripPackageType reply = (tiripPackageType)XmlHelper.ReadXMLString(new tiripPackageType(), Pack(content, "12345678"));
+            Assert.DoesNotContain(Nsrsbh, reply.businessContent[0].content);
+
+            // The service answers in the same envelope, with its return state.
+            reply.returnState = new returnStateType();
+            reply.returnState.returnCode = "00000000";
+            subPackageType[] subs = null;
+            returnStateType state = new returnStateType();
+            Assert.True(AcceptService.AnalyticalMessageInMemory(XmlHelper.CreateXMLString(reply), ref subs, ref state));
+            Assert.Equal(content, subs[0].content);
+        }
+
+        [Fact]
+        public void WrongDeclarationPasswordDoesNotUnpackAndIsLogged()
+        {
+            tiripPackageType package = (tiripPackageType)XmlHelper.ReadXMLString(new tiripPackageType(), Pack(Declaration(), "12345678"));
+
+            subPackageType[] subs = AcceptService.AnalyticalMessageInMemory(package, AcceptService.GetDcytMM("87654321"));
+
+            Assert.Null(subs[0]);
+            Assert.Contains("发生异常", LogHelper.ReadLog(DateTime.Now.ToString("yyyyMMdd")));
+        }
+
+        [Fact]
+        public void RunLogIsWrittenUnderTheTaxpayersFolder()
+        {
+            LogHelper.WriteLog("common log line");
+
+            string file = Path.Combine(logDir, "log" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
+            Assert.True(File.Exists(file));
+            Assert.Contains("common log line", File.ReadAllText(file));
+        }
+    }
+}
