@@ -48,7 +48,7 @@ namespace milera.common
 
             // A new GUID in the query string gives each opening a distinct URL, so a cached copy
             // of the local guide is not reused.
-            string htmlPath = GlobalValue.RenvaNex + "\\sbjs\\sbjsclient.html?" + Guid.NewGuid().ToString();
+            string htmlPath = GlobalValue.RenvaNex + "/sbjs/sbjsclient.html?" + Guid.NewGuid().ToString();
             this.webBrowser2.Navigate(htmlPath);
             this.webBrowser2.ScriptErrorsSuppressed = true;
             this.webBrowser2.IsWebBrowserContextMenuEnabled = false;

@@ -159,7 +159,7 @@ namespace milera.common.ReportOption
         protected string XmlTempDir(string _sbxxID)
         {
             //申报xml数据临时目录
-            string _tdir = string.Format("{0}\\xml\\{1}", GlobalValue.TempPath, SBZL);
+            string _tdir = string.Format("{0}/xml/{1}", GlobalValue.TempPath, SBZL);
             if (!Directory.Exists(_tdir))
             {
                 Directory.CreateDirectory(_tdir);
