@@ -607,5 +607,15 @@ namespace milera.common.Properties
         {
             get { return (Bitmap)ResourceManager.GetObject("zxdyl", resourceCulture); }
         }
+
+        public static Bitmap dy
+        {
+            get { return (Bitmap)ResourceManager.GetObject("dy", resourceCulture); }
+        }
+
+        public static Bitmap qx
+        {
+            get { return (Bitmap)ResourceManager.GetObject("qx", resourceCulture); }
+        }
     }
 }
