@@ -217,7 +217,7 @@ namespace milera.common
         /// <summary>回执中的税额不覆盖本地税额的申报种类</summary>
         public static string NoSbseSBZL = Setting("NoSbseSBZL", XBCWBB);
         /// <summary>只申报不缴税的申报种类</summary>
-        public static string NoJSSBZL = Setting("NoJSSBZL", string.Empty);
+        private static string NoJSSBZL = Setting("NoJSSBZL", string.Empty);
         /// <summary>可更正申报的申报种类</summary>
         public static string GZSB_SBZL = Setting("GZSB_SBZL", string.Empty);
         public static string NoShowSBZL = Setting("NoShowSBZL", string.Empty);
