@@ -1,8 +1,10 @@
 using System;
 using System.Text;
-using SOLMEREN4000.UKeyCommon;
+using ELBELIA.UKeyCommon;
+using JALRINIX;
 
-namespace JALRINIX
+// UKeyFactory creates "<key type>.<factory>", so the HD key's facade stands in namespace HD.
+namespace HD
 
 {
     /// <summary>
@@ -146,6 +148,20 @@ namespace JALRINIX
                 // this order when changing calls.
                 return HDShale.CheckDir(dirInfo,UKeyID);
             }
+
+            // The members below belong to other key types: HDShale has no driver entry for them, so
+            // they answer as the interface does when no key is connected.
+            public string GetIDVersion() { return string.Empty; }
+            public int SetReadPassword() { return -4; }
+            public int SetWritePasswrod() { return -4; }
+            public byte[] Read() { return null; }
+            public int Write(byte[] infos) { return -3; }
+            public string ReadString() { return string.Empty; }
+            public int Init() { return -1; }
+            public string GetDefaultPwd() { return string.Empty; }
+            public string GetUKeyFlag() { return string.Empty; }
+            public string[] GetUKeyDir() { return new string[0]; }
+            public int Read(string fileName) { return -4; }
 
       
     }

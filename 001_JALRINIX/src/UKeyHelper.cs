@@ -1,4 +1,4 @@
-using SOLMEREN4000.UKeyCommon;
+using ELBELIA.UKeyCommon;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -49,7 +49,7 @@ namespace JALRINIX
         /// </summary>
         public static void  ISInvincibleUKey()
         {
-            SOLMEREN4000.UKeyCommon.BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
+            BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
             
             // The check switch is turned off only when exactly one key is plugged in and its ID is
             // in the exempt list. No key, an empty ID or several keys all turn checks on.
@@ -193,7 +193,7 @@ namespace JALRINIX
             ClearUKey();
             int result = -1;
 
-            SOLMEREN4000.UKeyCommon.BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
+            BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
             if (m_ukey.FindUKey())
             {
                 string usbkey = m_ukey.GetID();
@@ -310,7 +310,7 @@ namespace JALRINIX
                 // The zip goes to the key as Base64 text because WriteString takes a string.
                 string str = Convert.ToBase64String(System.IO.File.ReadAllBytes(zipFile));
 
-                SOLMEREN4000.UKeyCommon.BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
+                BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
                 // Area 2 holds the database backup. Area 1 holds the certificate data, area 3 is
                 // written and area 4 read by the 3000-series methods below.
                 result = m_ukey.WriteString(2, str, UKeyID);
@@ -338,7 +338,7 @@ namespace JALRINIX
             string result = string.Empty;
             try
             {
-                SOLMEREN4000.UKeyCommon.BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
+                BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
                 result = m_ukey.ReadString(2, UKeyID, dirInfo);
             }
             catch (Exception ex)
@@ -353,7 +353,7 @@ namespace JALRINIX
             string result = string.Empty;
             try
             {
-                SOLMEREN4000.UKeyCommon.BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
+                BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
                 result = m_ukey.ReadString(4, UKeyID, "");
             }
             catch (Exception ex)
@@ -373,7 +373,7 @@ namespace JALRINIX
             string result = string.Empty;
             try
             {
-                SOLMEREN4000.UKeyCommon.BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
+                BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
                 result = m_ukey.ReadBasicInfo(UKeyID);
             }
             catch (Exception ex)
@@ -517,7 +517,7 @@ namespace JALRINIX
         public static void ClearUKey()
         {
             string UKeyID = "";
-            SOLMEREN4000.UKeyCommon.BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
+            BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
             if (m_ukey.FindUKey())
             {
                 string usbkey = m_ukey.GetID();
@@ -644,7 +644,7 @@ namespace JALRINIX
                 string zipFile = filePath+ @"\" + NSRSBH + ".zip";
                 string str = Convert.ToBase64String(System.IO.File.ReadAllBytes(zipFile));
 
-                SOLMEREN4000.UKeyCommon.BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
+                BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
                 result = m_ukey.WriteString(3, str, UKeyID);
 
                 // The whole folder, including the zip just read, is deleted after the write

@@ -434,6 +434,25 @@ uid  nvarchar(20),dqr  nvarchar(20))";
             return Version;
         }
 
+        /// <summary>
+        /// 非IE浏览模式的组件（WebKit 浏览器控件）能否创建
+        /// </summary>
+        public static bool NewWebKit()
+        {
+            try
+            {
+                using (new WebKit.WebKitBrowser())
+                {
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                LogHelper.WriteLog(ex.ToString());
+                return false;
+            }
+        }
+
         public static void SetIE()
         {
             try
