@@ -247,21 +247,21 @@ namespace milera
             {
                 MyRegedit shModel = new MyRegedit();
                 UserFunctionBLL ufBLL = new UserFunctionBLL();
-                shModel = shModel.ReadOne("ELBELIASH", GlobalValue.NSRSBH);
-                // The flag is cached per NSRSBH. GetSFSH is asked only when no ELBELIASH record
+                shModel = shModel.ReadOne("SOLMEREN4000SH", GlobalValue.NSRSBH);
+                // The flag is cached per NSRSBH. GetSFSH is asked only when no SOLMEREN4000SH record
                 // exists, and its Y or N answer is stored, so later launches reuse that value
                 // without asking again.
                 if (shModel != null && shModel.RegeditCode != "")
                 {
-                    GlobalValue.ELBELIASH = shModel.RegeditValue;
+                    GlobalValue.SOLMEREN4000SH = shModel.RegeditValue;
                 }
                 else
                 {
-                    shModel.RegeditCode = "ELBELIASH";
+                    shModel.RegeditCode = "SOLMEREN4000SH";
                     shModel.RegeditValue = ufBLL.GetSFSH(GlobalValue.UserName, GlobalValue.NSRSBH) ? "Y" : "N";
                     shModel.UserId = GlobalValue.NSRSBH;
                     shModel.Insert(shModel);
-                    GlobalValue.ELBELIASH = shModel.RegeditValue;
+                    GlobalValue.SOLMEREN4000SH = shModel.RegeditValue;
                 }
             }
             catch (Exception)
@@ -299,10 +299,10 @@ namespace milera
             try
             {
                 MyRegedit broserModel = new MyRegedit();
-                broserModel = broserModel.ReadOne("ELBELIABROWSER", GlobalValue.UserName);
+                broserModel = broserModel.ReadOne("SOLMEREN4000BROWSER", GlobalValue.UserName);
                 if (broserModel != null && broserModel.RegeditCode != "")
                 {
-                    GlobalValue.ELBELIABROWSER = broserModel.RegeditValue;
+                    GlobalValue.SOLMEREN4000BROWSER = broserModel.RegeditValue;
                 }
             }
             catch (Exception)

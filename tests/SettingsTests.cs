@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Windows.Forms;
+using belbelix.DBUtility;
+using DevComponents.DotNetBar.Controls;
+using ElvaBex.Common;
+using JALRINIX;
+using milera.common;
+using milera.setting;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// 系统管理 (FrmSysManage, opened from the main window) and the UKey check, on a taxpayer
+    /// database and settings store of their own, as the client opens them.
+    /// </summary>
+    [Collection("WinForms")]
+    public class SettingsTests : IDisposable
+    {
+        private const string Nsrsbh = "91110000SETTING1";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "settings-" + Guid.NewGuid().ToString("N"));
+        private readonly string fileSavePath = Facade.FileSavePath;
+        private readonly string ukeyOpen = GlobalValue.UKeyOpen;
+
+        public SettingsTests()
+        {
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.UserName = "setting";
+            GlobalValue.RenvaNex = renvaNex;
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"{1}\";Pooling=true;FailIfMissing=false;Read Only=false",
+                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex), GlobalValue.SS);
+            // The settings store (renvanex.dll) in the data folder; its table is made once per run.
+            Facade.FileSavePath = renvaNex;
+            SQLiteHelperRenvaNex.ExecuteNonQuery("CREATE TABLE IF NOT EXISTS [Table_MyRegedit] ( RegeditCode nvarchar(50),RegeditValue nvarchar(500),RegeditDate  nvarchar(50),UserId nvarchar(20))");
+        }
+
+        public void Dispose()
+        {
+            Facade.FileSavePath = fileSavePath;
+            GlobalValue.UKeyOpen = ukeyOpen;
+            GlobalValue.SOLMEREN4000BROWSER = "0";
+            SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+        }
+
+        private static SwitchButton Switch(Form form, string name)
+        {
+            return (SwitchButton)form.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void BrowserModeChangedInSystemManagementIsKeptAfterRestart()
+        {
+            using (FrmSysManage frm = new FrmSysManage())
+            {
+                frm.Show();
+                SwitchButton ie = Switch(frm, "switchIE");
+                Assert.True(ie.Value);
+                ie.Value = false;
+                Assert.Equal("1", GlobalValue.SOLMEREN4000BROWSER);
+            }
+
+            GlobalValue.SOLMEREN4000BROWSER = "0";
+            SQLiteConnection.ClearAllPools();
+            using (FrmSysManage frm = new FrmSysManage())
+            {
+                frm.Show();
+                Assert.False(Switch(frm, "switchIE").Value);
+            }
+        }
+
+        [Fact]
+        public void WithAKeyRequiredAndNoKeyConnectedTheOperationIsRefused()
+        {
+            // The professional version needs the key (财税专用盘) when the check is on.
+            SQLiteHelper.ExecuteSql(string.Format("insert into ClientVersion(NSRSBH,Version) values('{0}','{1}')", Nsrsbh, GlobalValue.Professional));
+            GlobalValue.UKeyOpen = "1";
+            List<string> shown = new List<string>();
+
+            bool allowed = true;
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                    {
+                        if (form.Visible)
+                        {
+                            shown.Add(form.Text);
+                            form.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                allowed = UKeyHelper.OperateCheck(Nsrsbh);
+            }
+
+            Assert.False(allowed);
+            Assert.Equal(3, UKeyHelper.CheckUKey(false));
+            Assert.Equal(new[] { "SOLMEREN4000电子申报缴税系统-警告提示" }, shown);
+        }
+    }
+}
