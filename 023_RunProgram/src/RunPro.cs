@@ -31,7 +31,7 @@ namespace RunProgram
                 // parsing returns 0, nothing is shown and the process exits.
                 if (args != null && args.Length > 0)
                 {
-                    // The joined argument string is handed to FrmMain unparsed, e.g. {"/e:1;A",
+                    // The joined argument string is handed to FrmMain_New unparsed, e.g. {"/e:1;A",
                     // "/u:x"} gives "/e:1;A /u:x".
                     string dlcs = "";
 
@@ -54,10 +54,10 @@ namespace RunProgram
                     int iLogState = SetInfoByArguments(args);
                     if (iLogState > 0)
                     {
-                        FrmMain frmMain = new FrmMain();
+                        FrmMain_New frmMain = new FrmMain_New();
                         frmMain.dlcs = dlcs;
                         frmMain.LogState = iLogState;
-                        frmMain.Show();
+                        Application.Run(frmMain);
                     }
                 }
                 else
@@ -72,8 +72,8 @@ namespace RunProgram
 
                     if (frmLogin.ShowDialog() == DialogResult.OK)
                     {
-                        FrmMain frmMain = FrmMain.GetInstance(); 
-                        frmMain.Show();
+                        FrmMain_New frmMain = FrmMain_New.GetInstance(); 
+                        Application.Run(frmMain);
                     }
                 }
 
@@ -175,7 +175,7 @@ namespace RunProgram
                 {
                     SetAgencyInfo(Dlnsrsbh, UID, PWD);
 
-                    FrmXZDLNSR frm = new FrmXZDLNSR();
+                    FrmXZDLNSRNew frm = new FrmXZDLNSRNew();
                     frm.UID = UID;
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
@@ -279,7 +279,7 @@ namespace RunProgram
                                 // The dialog opens while the transaction is still open. strRole is
                                 // set by the ReturnValueEvent handler before OK is returned, so
                                 // the event has to be wired before ShowDialog.
-                                FrmSelectRole frm = new FrmSelectRole();
+                                FrmSelectRole_New frm = new FrmSelectRole_New();
                                 frm.ReturnValueEvent += new ReturnValue(frm_ReturnValueEvent);
 
                                 if (frm.ShowDialog() == DialogResult.OK)
@@ -300,7 +300,7 @@ namespace RunProgram
                         }
 
                         // The commit also happens when the role dialog is cancelled, which keeps
-                        // the user row but returns 0, so FrmMain is not opened.
+                        // the user row but returns 0, so FrmMain_New is not opened.
                         tran.Commit();
 
                         HDXXBLL bll = new HDXXBLL();
@@ -309,7 +309,7 @@ namespace RunProgram
                         // what was saved. Its outcome does not change the return value either.
                         if (bll.GetModel(GlobalValue.NSRSBH) == null)
                         {
-                            milera.userinfo.FrmDownloadNSRXX frmDownload = new milera.userinfo.FrmDownloadNSRXX();
+                            milera.userinfo.FrmDownloadNSRXXNew frmDownload = new milera.userinfo.FrmDownloadNSRXXNew();
                             frmDownload.ShowDialog();
                         }
                     }

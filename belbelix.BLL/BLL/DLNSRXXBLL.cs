@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SQLite;
 using belbelix.Model;
 
@@ -14,6 +15,14 @@ namespace belbelix.BLL
         public void Add(DLNSRXX model, SQLiteTransaction tran)
         {
             Insert(model, tran);
+        }
+
+        /// <summary>
+        /// The taxpayers the login acts for.
+        /// </summary>
+        public List<DLNSRXX> GetModelListByDLZH(string DLZH)
+        {
+            return ToList(Select("DLZH=@DLZH", Param("@DLZH", DLZH)));
         }
 
         /// <summary>

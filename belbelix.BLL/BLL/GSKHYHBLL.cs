@@ -28,6 +28,19 @@ namespace belbelix.BLL
             return Select(strWhere);
         }
 
+        public void Add(GSKHYH model, SQLiteTransaction tran)
+        {
+            Insert(model, tran);
+        }
+
+        /// <summary>
+        /// Deletes all the taxpayer's accounts.
+        /// </summary>
+        public void Delete(string NSRSBH, SQLiteTransaction tran)
+        {
+            DeleteWhere("NSRSBH=@NSRSBH", tran, Param("@NSRSBH", NSRSBH));
+        }
+
         public void Update(GSKHYH model, SQLiteTransaction tran)
         {
             UpdateColumns(model, tran);

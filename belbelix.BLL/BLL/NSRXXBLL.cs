@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SQLite;
 using belbelix.Model;
 
@@ -24,6 +25,16 @@ namespace belbelix.BLL
         public NSRXX GetModel(string NSRSBH)
         {
             return Find(NSRSBH);
+        }
+
+        public List<NSRXX> GetModelList(string strWhere)
+        {
+            return ToList(Select(strWhere));
+        }
+
+        public void Update(NSRXX model, SQLiteTransaction tran = null)
+        {
+            UpdateColumns(model, tran);
         }
 
         /// <summary>

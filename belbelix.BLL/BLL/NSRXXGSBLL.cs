@@ -14,5 +14,15 @@ namespace belbelix.BLL
         {
             return Find(NSRSBH);
         }
+
+        public void Add(NSRXXGS model)
+        {
+            Insert(model, null);
+        }
+
+        public void Update(NSRXXGS model)
+        {
+            UpdateColumns(model, null);
+        }
     }
 }

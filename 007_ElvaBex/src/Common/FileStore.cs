@@ -41,6 +41,14 @@ namespace ElvaBex.Common
             }
         }
 
+        /// <summary>
+        /// The number of files directly in the folder.
+        /// </summary>
+        public static int GetFileCount(string dirPath)
+        {
+            return Directory.GetFiles(dirPath).Length;
+        }
+
         public static void DeleteDir(string aimPath)
         {
             aimPath = GetRightPath(aimPath);

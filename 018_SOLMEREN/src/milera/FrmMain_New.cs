@@ -18,6 +18,7 @@ using belbelix.BLL;
 using belbelix.Model;
 
 using milera.common;
+using ElvaBex.Common;
 using milera.declare;
 using milera.infoquery;
 using milera.setting;
@@ -43,7 +44,7 @@ namespace milera
         /// </summary>
         public DevComponents.DotNetBar.StyleManager styleManager1;
 
-        public ELBELIACommands _Commands = null;
+        public SOLMEREN4000Commands _Commands = null;
 
 
 
@@ -204,7 +205,7 @@ namespace milera
             // after the move, so the coordinates are relative to panel_Top.
             this.userControlTitle1.panel_Top.Controls.Add(itemPanel_Button);
             this.itemPanel_Button.Location = new Point(370, 14);
-            this._Commands = new ELBELIACommands();
+            this._Commands = new SOLMEREN4000Commands();
             // The commands are created in components so they are disposed with the form.
             this._Commands.ChangeMetroTheme = new DevComponents.DotNetBar.Command(this.components, ChangeMetroThemeExecuted);
             this._Commands.ButtonClick = new DevComponents.DotNetBar.Command(this.components, ButtonClick);
@@ -426,7 +427,7 @@ namespace milera
                             // holds fewer than 13 files. The same check appears in
                             // btn_SJCJHG_Click, btn_SJCJGDZC_Click and ShowYGZ, and all four must
                             // stay in step. A failure here returns before the dialog opens.
-                            string tmpRenvaNex = GlobalValue.RenvaNex + "\\sbjs";
+                            string tmpRenvaNex = Path.Combine(GlobalValue.RenvaNex, "sbjs");
                             if (!Directory.Exists(tmpRenvaNex))
                             {
                                 FacadeSBJS.DrawRes(GlobalValue.RenvaNex);
@@ -851,10 +852,10 @@ namespace milera
                 {
                     if (Process.GetProcessesByName("RenvaNex").Length != 0)
                     {
-                        // The helper executable is started again from the folder above the startup
-                        // folder only when a helper process is already running. Errors are ignored
-                        // so exit continues.
-                        Process.Start(String.Format(@"{0}\RenvaNex.exe", Directory.GetParent(Application.StartupPath).ToString()));
+                        // The helper executable is started again from the program folder (every
+                        // program of the build is in one folder) only when a helper process is
+                        // already running. Errors are ignored so exit continues.
+                        Process.Start(Path.Combine(Application.StartupPath, "RenvaNex.exe"));
                     }
                 }
                 catch (Exception)
@@ -1329,7 +1330,7 @@ namespace milera
         {
             try
             {
-                string tmpRenvaNex = GlobalValue.RenvaNex + "\\sbjs";
+                string tmpRenvaNex = Path.Combine(GlobalValue.RenvaNex, "sbjs");
                 if (!Directory.Exists(tmpRenvaNex))
                 {
                     FacadeSBJS.DrawRes(GlobalValue.RenvaNex);
@@ -1362,7 +1363,7 @@ namespace milera
         {
             try
             {
-                string tmpRenvaNex = GlobalValue.RenvaNex + "\\sbjs";
+                string tmpRenvaNex = Path.Combine(GlobalValue.RenvaNex, "sbjs");
                 if (!Directory.Exists(tmpRenvaNex))
                 {
                     FacadeSBJS.DrawRes(GlobalValue.RenvaNex);
@@ -1423,7 +1424,7 @@ namespace milera
             milera.infoquery.Frm_YGZDJ frmhg;
             try
             {
-                string tmpRenvaNex = GlobalValue.RenvaNex + "\\sbjs";
+                string tmpRenvaNex = Path.Combine(GlobalValue.RenvaNex, "sbjs");
                 if (!Directory.Exists(tmpRenvaNex))
                 {
                     FacadeSBJS.DrawRes(GlobalValue.RenvaNex);

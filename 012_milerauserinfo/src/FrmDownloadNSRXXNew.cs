@@ -1,0 +1,156 @@
+using System;
+using System.Windows.Forms;
+
+using belbelix.BLL;
+using belbelix.Model;
+using milera.common;
+using milera.common.taxMLslJbxxcxResponse;
+using milera.common.tiripPackage;
+
+namespace milera.userinfo
+{
+    /// <summary>
+    /// 下载纳税人信息: the declaration-password check of DeclarationPasswordForm (TY01). Once the
+    /// tax bureau accepts the password, the taxpayer's registration (TY01, JBXX) and assessment
+    /// (SB01, HDXX) are downloaded and saved with the password. A failed download shows the
+    /// bureau's message and keeps the dialog open.
+    /// </summary>
+    public class FrmDownloadNSRXXNew : DeclarationPasswordForm
+    {
+        public FrmDownloadNSRXXNew()
+        {
+            this.FormClosing += new FormClosingEventHandler(FrmDownloadNSRXXNew_FormClosing);
+        }
+
+        private void FrmDownloadNSRXXNew_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.DialogResult != DialogResult.OK)
+                return;
+            string msg;
+            try
+            {
+                msg = SaveNSRXX(this.NSRSBH, this.SBMM);
+                if (msg.Length == 0)
+                    msg = SaveHDXX(this.NSRSBH, this.SBMM);
+            }
+            catch (Exception ex)
+            {
+                LogHelper.WriteLog(ex);
+                msg = "系统异常：" + ex.Message;
+            }
+            if (msg.Length > 0)
+            {
+                MsgHelper.ShowError(msg);
+                e.Cancel = true;
+            }
+        }
+
+        /// <summary>
+        /// Sends the message and returns the content of its sub-packages, or null with the
+        /// bureau's message in msg.
+        /// </summary>
+        private static subPackageType[] Send(string request, out string msg)
+        {
+            subPackageType[] subPackages = null;
+            returnStateType returnState = new returnStateType();
+            msg = "";
+            if (AcceptService.AnalyticalMessageInMemory(AcceptService.Accept(request, 0), ref subPackages, ref returnState)
+                && returnState.returnCode != null && returnState.returnCode.Trim().Equals("00000000"))
+            {
+                return subPackages ?? new subPackageType[0];
+            }
+            msg = string.IsNullOrEmpty(returnState.returnMessage) ? "下载纳税人信息失败！" : returnState.returnMessage;
+            return null;
+        }
+
+        /// <summary>
+        /// 纳税人基本信息: NSRXX with the password, NSRXXGS and its bank accounts (GSKHYH).
+        /// </summary>
+        private static string SaveNSRXX(string nsrsbh, string sbmm)
+        {
+            string msg;
+            subPackageType[] subPackages = Send(AcceptService.BuildTaxpayerBasicInfoMessage(nsrsbh, sbmm), out msg);
+            if (subPackages == null)
+                return msg;
+            foreach (subPackageType sub in subPackages)
+            {
+                T_JBXX jbxx = (T_JBXX)XmlHelper.ReadXMLString(new T_JBXX(), sub.content);
+                if (jbxx == null || jbxx.GeneralInfo == null)
+                    continue;
+
+                NSRXXBLL nsrxxBLL = new NSRXXBLL();
+                NSRXX nsrxx = nsrxxBLL.GetModel(nsrsbh) ?? new NSRXX { NSRSBH = nsrsbh };
+                nsrxx.NSRMC = jbxx.GeneralInfo.TaxpayerName;
+                nsrxx.FDDBRMC = jbxx.GeneralInfo.LegalPersonName;
+                nsrxx.ZCDZ = jbxx.GeneralInfo.RegisteredAddress;
+                nsrxx.YYDZ = jbxx.GeneralInfo.OperatingAddress;
+                nsrxx.DHHM = jbxx.GeneralInfo.PhoneNumber;
+                nsrxx.YB = jbxx.GeneralInfo.PostalCode;
+                nsrxx.TSYHLX = jbxx.GeneralInfo.PreferentialType;
+                nsrxx.hzqynsr = jbxx.GeneralInfo.JointEnterpriseTaxId;
+                nsrxx.SBMM = sbmm;
+                if (jbxx.CompanyInfo != null)
+                    nsrxx.SWJGKSMC = jbxx.CompanyInfo.SupervisingTaxOfficeName;
+                if (nsrxxBLL.Exists(nsrsbh))
+                    nsrxxBLL.Update(nsrxx);
+                else
+                    nsrxxBLL.Add(nsrxx);
+                GlobalValue.NSRMC = nsrxx.NSRMC;
+
+                if (jbxx.CompanyInfo != null)
+                {
+                    NSRXXGSBLL gsBLL = new NSRXXGSBLL();
+                    NSRXXGS gs = gsBLL.GetModel(nsrsbh);
+                    bool exists = gs != null;
+                    gs = gs ?? new NSRXXGS { NSRSBH = nsrsbh };
+                    gs.SSHY = jbxx.CompanyInfo.SSHY;
+                    gs.QYDJZCL = jbxx.CompanyInfo.RegistrationType;
+                    gs.ZGSWJG = jbxx.CompanyInfo.SupervisingTaxOffice;
+                    gs.ZGSWJG_MC = jbxx.CompanyInfo.SupervisingTaxOfficeName;
+                    gs.NSRZT = jbxx.CompanyInfo.TaxpayerStatus;
+                    gs.ZGY = jbxx.CompanyInfo.TaxOfficer ?? "";
+                    if (exists)
+                        gsBLL.Update(gs);
+                    else
+                        gsBLL.Add(gs);
+
+                    GSKHYHBLL khyhBLL = new GSKHYHBLL();
+                    khyhBLL.Delete(nsrsbh, null);
+                    if (jbxx.CompanyInfo.BankAccounts != null)
+                    {
+                        foreach (T_JBXXGSKHYH khyh in jbxx.CompanyInfo.BankAccounts)
+                        {
+                            khyhBLL.Add(new GSKHYH { NSRSBH = nsrsbh, KHYH = khyh.BankId, KHYHMC = khyh.BankName, KHZH = khyh.AccountNumber }, null);
+                        }
+                    }
+                }
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// 核定信息: the assessment as it came (HDXX.HDXXXML), read back by GlobalValue.GetHDXX.
+        /// </summary>
+        private static string SaveHDXX(string nsrsbh, string sbmm)
+        {
+            string msg;
+            subPackageType[] subPackages = Send(AcceptService.BuildTaxpayerAssessmentMessage(nsrsbh, sbmm), out msg);
+            if (subPackages == null)
+                return msg;
+            foreach (subPackageType sub in subPackages)
+            {
+                if (string.IsNullOrEmpty(sub.content))
+                    return "下载的核定信息内容有误，核定信息内容为空！";
+                HDXXBLL bll = new HDXXBLL();
+                HDXX model = bll.GetModel(nsrsbh, 0) ?? new HDXX { NSRSBH = nsrsbh, SZFL = 0 };
+                model.HDXXXML = sub.content;
+                model.GXSJ = DateTime.Today.ToString("yyyyMMdd");
+                if (bll.Exists(nsrsbh, 0))
+                    bll.Update(model);
+                else
+                    bll.Add(model);
+            }
+            return "";
+        }
+    }
+}
