@@ -10,6 +10,11 @@ using milera.common;
 using milera.infoquery;
 using milera.userinfo;
 using System.IO;
+using hqfkxxRequest = milera.common.hqfkxxRequest;
+using sbzfcghzr = milera.common.sbzfcghzr;
+using sbzfsbfkResponse = milera.common.sbzfsbfkResponse;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
+using tiripPackage = milera.common.tiripPackage;
 
 namespace milera.declare
 {
@@ -315,7 +320,7 @@ namespace milera.declare
 				string text = AcceptService.Accept(filestr, sbfl);
 				tiripPackage.subPackageType[] subPackage = null;
 				tiripPackage.returnStateType returnState = new tiripPackage.returnStateType();
-				if (AcceptService.AnalyticalMessageInMemory(text, out subPackage, out returnState))
+				if (AcceptService.AnalyticalMessageInMemory(text, ref subPackage, ref returnState))
 				{
 					// Starts as "2" and becomes "1" only when a package matches this return's type
 					// code, taxpayer number, period start, period end and file name.
@@ -668,7 +673,7 @@ namespace milera.declare
 				// starts the worker.
 				if (this.DeclarePassword != null && this.DeclarePassword.Trim().Length > 0)
 				{
-					FeedbackResult.SBMM = this.DeclarePassword;
+					FeedbackResult.DeclarationPassword = this.DeclarePassword;
 					if (FeedbackResult.GetFeedbackResult(GlobalValue.NSRSBH, DateTime.Parse(modelBySSQQAndZLCode.SSQZ).ToString("yyyy-MM-dd"), "", 0, 0, modelBySSQQAndZLCode, out this.strTSXX))
 					{
 						this.count1++;

@@ -16,6 +16,8 @@ using belbelix.BLL;
 using AxCELL50Lib;
 using System.Security.Policy;
 using System.Xml.Serialization;
+using GZ01hdxxCxRequest = milera.common.GZ01hdxxCxRequest;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace milera.declare
 {
@@ -704,7 +706,7 @@ namespace milera.declare
             string receive = AcceptService.Accept(returnMessage);
             milera.common.tiripPackage.subPackageType[] subPackages = null;
             milera.common.tiripPackage.returnStateType rts = new milera.common.tiripPackage.returnStateType();
-            if (AcceptService.AnalyticalMessageInMemory(receive, out subPackages, out rts))
+            if (AcceptService.AnalyticalMessageInMemory(receive, ref subPackages, ref rts))
             {
                 // Only the return code "00000000" counts as success. Any other code, or a failure
                 // to parse the reply, returns the service's message, and an empty result means
