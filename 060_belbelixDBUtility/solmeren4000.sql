@@ -449,6 +449,8 @@ CREATE TABLE DM_YHQX (
     QXBM TEXT,
     QXMC TEXT
 );
+-- The roles a user can be given (FrmSelectRole_New); "1" is the default role the start gives a taxpayer's first user.
+INSERT INTO DM_YHQX (QXBM, QXMC) VALUES ('1', '办税员');
 
 CREATE TABLE DYMX (
     JKPZXH TEXT,
