@@ -1,19 +1,15 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using milera.Model;
 using belbelix.Model;
 using DevComponents.DotNetBar;
 using milera.print;
 using System.Windows.Threading;
 using belbelix.BLL;
-using belbelix.BLL.Export;
 using System.Diagnostics;
 using Ionic.Zip;
 using DevComponents.DotNetBar.Office2007;
 using DevComponents.DotNetBar.Metro;
-using ChinaTax.WebExe;
-using milera.check;
 using System.Data.SQLite;
 
 namespace milera.common
@@ -52,7 +48,7 @@ namespace milera.common
 
             // A new GUID in the query string gives each opening a distinct URL, so a cached copy
             // of the local guide is not reused.
-            string htmlPath = GlobalValue.RenvaNex + "\\sbjs\\sbjsclient.html?" + Guid.NewGuid().ToString();
+            string htmlPath = GlobalValue.RenvaNex + "/sbjs/sbjsclient.html?" + Guid.NewGuid().ToString();
             this.webBrowser2.Navigate(htmlPath);
             this.webBrowser2.ScriptErrorsSuppressed = true;
             this.webBrowser2.IsWebBrowserContextMenuEnabled = false;
