@@ -46,8 +46,8 @@ namespace milera.userinfo
         }
 
         /// <summary>
-        /// Sends the message and returns the content of its sub-packages, or null with the
-        /// bureau's message in msg.
+        /// Sends the message and returns the sub-packages of the answer, or null with the bureau's
+        /// message in msg.
         /// </summary>
         private static subPackageType[] Send(string request, out string msg)
         {
