@@ -242,7 +242,7 @@ namespace belbelix._10424
             _sbxx.SBSE = decimal.Parse(_cell.GetCellString(6, 20, 0));
             _sbxx.SBBWJ = _cell.SaveToBase64Str();
             // The status depends only on ValidateList, not on WarningList.
-            _sbxx.BBZT = (this.ValidateList.Count > 0 ? (int)BBZT.VALID_ERROR : (int)BBZT.COMPLATE).ToString();
+            _sbxx.BBZT = (this.ValidateList.Count > 0 ? (int)EnumReportState.TX : (int)EnumReportState.DSH).ToString();
             _sbxx.TBSJ = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             _sbxx.CELLVERSION = _cell.GetCellString(7, 30, 0);
 
@@ -310,14 +310,14 @@ namespace belbelix._10424
         {
             SBXML _xmlModel = new SBXML();
 
-            string _xmlPath = string.Format(@"{0}\xml\10424", GlobalValue.TempPath);
+            string _xmlPath = string.Format(@"{0}/xml/10424", GlobalValue.TempPath);
             if (!System.IO.Directory.Exists(_xmlPath))
             {
                 System.IO.Directory.CreateDirectory(_xmlPath);
             }
             // The file is written under TempPath\xml\10424\<sheet>.xml and then read back as
             // base64. Each call overwrites the previous file for that sheet.
-            _xmlPath = string.Format(@"{0}\{1}.xml", _xmlPath, sheetName);
+            _xmlPath = string.Format(@"{0}/{1}.xml", _xmlPath, sheetName);
 
             switch (sheetName)
             {
@@ -327,8 +327,8 @@ namespace belbelix._10424
                     //表头
                     _taxML.sbbQysdsNdBZb.head.publicHead.nsrmc = GlobalValue.NSRMC;
                     _taxML.sbbQysdsNdBZb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
-                    _taxML.sbbQysdsNdBZb.head.publicHead.sssq.rqQ = System.DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd").ToString();
-                    _taxML.sbbQysdsNdBZb.head.publicHead.sssq.rqZ = System.DateTime.Parse(this.SSQ_Z).ToString("yyyyMMdd").ToString();
+                    _taxML.sbbQysdsNdBZb.head.publicHead.sssq.DateStart = System.DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd").ToString();
+                    _taxML.sbbQysdsNdBZb.head.publicHead.sssq.DateEnd = System.DateTime.Parse(this.SSQ_Z).ToString("yyyyMMdd").ToString();
                     _taxML.sbbQysdsNdBZb.head.publicHead.tbr = "";
                     _taxML.sbbQysdsNdBZb.head.publicHead.tbrq = (System.DateTime.Parse(GetCellValue(2, 29, 0))).ToString("yyyyMMdd");
                     _taxML.sbbQysdsNdBZb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10424_001", GetCellValue(2, 29, 0));
@@ -866,47 +866,47 @@ namespace belbelix._10424
 
                             _xml.ReturnData.head.publicHead.nsrmc = GlobalValue.NSRMC;
                             _xml.ReturnData.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
-                            _xml.ReturnData.head.publicHead.sssq.rqQ = _xmlA.sbbQysdsNdBZb.head.publicHead.sssq.rqQ;
-                            _xml.ReturnData.head.publicHead.sssq.rqZ = _xmlA.sbbQysdsNdBZb.head.publicHead.sssq.rqZ;
+                            _xml.ReturnData.head.publicHead.sssq.DateStart = _xmlA.sbbQysdsNdBZb.head.publicHead.sssq.DateStart;
+                            _xml.ReturnData.head.publicHead.sssq.DateEnd = _xmlA.sbbQysdsNdBZb.head.publicHead.sssq.DateEnd;
                             _xml.ReturnData.head.publicHead.tbrq = _xmlA.sbbQysdsNdBZb.head.publicHead.tbrq;
 
                             // Every private-head field in the export is set to an empty string,
                             // including fddbr and kjzg even though they were captured on the
                             // sheet.
-                            _xml.ReturnData.head.privateHead.dlSbrq = "";
-                            _xml.ReturnData.head.privateHead.dlsbZjjg = "";
-                            _xml.ReturnData.head.privateHead.dlsbZjjgJbr = "";
-                            _xml.ReturnData.head.privateHead.dlsbZjjgJbrZyzjhm = "";
+                            _xml.ReturnData.head.privateHead.AgentFilingDate = "";
+                            _xml.ReturnData.head.privateHead.AgentIntermediary = "";
+                            _xml.ReturnData.head.privateHead.AgentHandler = "";
+                            _xml.ReturnData.head.privateHead.AgentHandlerIdNumber = "";
                             _xml.ReturnData.head.privateHead.fddbr = "";
-                            _xml.ReturnData.head.privateHead.fddbrQzrq = "";
-                            _xml.ReturnData.head.privateHead.kjzg = "";
-                            _xml.ReturnData.head.privateHead.slrq = "";
-                            _xml.ReturnData.head.privateHead.slSwjgDm = "";
-                            _xml.ReturnData.head.privateHead.slSwjgMc = "";
-                            _xml.ReturnData.head.privateHead.slSwjgSlrDm = "";
-                            _xml.ReturnData.head.privateHead.slSwjgSlrMc = "";
+                            _xml.ReturnData.head.privateHead.LegalRepSignDate = "";
+                            _xml.ReturnData.head.privateHead.AccountingSupervisor = "";
+                            _xml.ReturnData.head.privateHead.AcceptanceDate = "";
+                            _xml.ReturnData.head.privateHead.AcceptingTaxOfficeCode = "";
+                            _xml.ReturnData.head.privateHead.AcceptingTaxOfficeName = "";
+                            _xml.ReturnData.head.privateHead.AcceptingOfficerCode = "";
+                            _xml.ReturnData.head.privateHead.AcceptingOfficerName = "";
 
                             // If body is null, only the header is filled and the export still goes
                             // ahead.
                             if (_xmlA.sbbQysdsNdBZb.body != null)
                             {
-                                _xml.ReturnData.body.qycyrs = _xmlA.sbbQysdsNdBZb.body.qycyrsQnpj;
-                                _xml.ReturnData.body.zcze = _xmlA.sbbQysdsNdBZb.body.zczeQnpj;
-                                _xml.ReturnData.body.sshylx = _xmlA.sbbQysdsNdBZb.body.sshyGyQt;
-                                _xml.ReturnData.body.zb.sl = _xmlA.sbbQysdsNdBZb.body.ynsdseSysl;
-                                _xml.ReturnData.body.zb.ybtsdse = _xmlA.sbbQysdsNdBZb.body.ybtsdse;
-                                _xml.ReturnData.body.zb.ynsdse = _xmlA.sbbQysdsNdBZb.body.ynsdse;
-                                _xml.ReturnData.body.zb.yyjsdse = _xmlA.sbbQysdsNdBZb.body.ybtsdseYyjsdse;
-                                _xml.ReturnData.body.zb.ynssdeAcbfy.cbfyze = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.cbfyze;
-                                _xml.ReturnData.body.zb.ynssdeAcbfy.cbfyzeYssdl = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.swjghdYssdl;
-                                _xml.ReturnData.body.zb.ynssdeAcbfy.ynssde = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.ynssde;
-                                _xml.ReturnData.body.zb.ynssdeAsrze.bzssr = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.bzssr;
-                                _xml.ReturnData.body.zb.ynssdeAsrze.mssr = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.mssr;
-                                _xml.ReturnData.body.zb.ynssdeAsrze.srze = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.srze;
-                                _xml.ReturnData.body.zb.ynssdeAsrze.srzeYnssde = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.ynssde;
-                                _xml.ReturnData.body.zb.ynssdeAsrze.srzeYssdl = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.swjghdYssdl;
-                                _xml.ReturnData.body.zb.ynssdeAsrze.yssre = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.yssre;
-                                _xml.ReturnData.body.zb.xwqyJmsdse = _xmlA.sbbQysdsNdBZb.body.ybtsdseJfhtjdxxwlqyjmsdse;
+                                _xml.ReturnData.body.EmployeeCount = _xmlA.sbbQysdsNdBZb.body.qycyrsQnpj;
+                                _xml.ReturnData.body.TotalAssets = _xmlA.sbbQysdsNdBZb.body.zczeQnpj;
+                                _xml.ReturnData.body.IndustryType = _xmlA.sbbQysdsNdBZb.body.sshyGyQt;
+                                _xml.ReturnData.body.MainTable.TaxRate = _xmlA.sbbQysdsNdBZb.body.ynsdseSysl;
+                                _xml.ReturnData.body.MainTable.TaxPayableOrRefund = _xmlA.sbbQysdsNdBZb.body.ybtsdse;
+                                _xml.ReturnData.body.MainTable.PayableTax = _xmlA.sbbQysdsNdBZb.body.ynsdse;
+                                _xml.ReturnData.body.MainTable.PrepaidTax = _xmlA.sbbQysdsNdBZb.body.ybtsdseYyjsdse;
+                                _xml.ReturnData.body.MainTable.ynssdeAcbfy.TotalCostExpenses = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.cbfyze;
+                                _xml.ReturnData.body.MainTable.ynssdeAcbfy.CostExpensesTaxable = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.swjghdYssdl;
+                                _xml.ReturnData.body.MainTable.ynssdeAcbfy.ynssde = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.ynssde;
+                                _xml.ReturnData.body.MainTable.ynssdeAsrze.NonTaxableIncome = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.bzssr;
+                                _xml.ReturnData.body.MainTable.ynssdeAsrze.TaxExemptIncome = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.mssr;
+                                _xml.ReturnData.body.MainTable.ynssdeAsrze.TotalIncome = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.srze;
+                                _xml.ReturnData.body.MainTable.ynssdeAsrze.srzeYnssde = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.ynssde;
+                                _xml.ReturnData.body.MainTable.ynssdeAsrze.IncomeTaxableTotal = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.swjghdYssdl;
+                                _xml.ReturnData.body.MainTable.ynssdeAsrze.yssre = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.yssre;
+                                _xml.ReturnData.body.MainTable.MicroEnterpriseReliefTax = _xmlA.sbbQysdsNdBZb.body.ybtsdseJfhtjdxxwlqyjmsdse;
                             }
                         }
                     }
@@ -919,7 +919,7 @@ namespace belbelix._10424
                     _jzsbModel.ZipName = string.Format("sbbQysds2014NdB_{0}_{1}_{2}.zip", System.DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd"), System.DateTime.Parse(this.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
                     string _xmlName = string.Format("taxML_SBBQYSDS2014NdB_{0}_{1}_{2}_V10.xml", System.DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd"), System.DateTime.Parse(this.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
                     string _crcName = string.Format("taxML_SBBQYSDS2014NdB_{0}_{1}_{2}_CRC.xml", System.DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd"), System.DateTime.Parse(this.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
-                    string _xmlPath = string.Format(@"{0}\{1}", GlobalValue.TempPath, _xmlName);
+                    string _xmlPath = string.Format(@"{0}/{1}", GlobalValue.TempPath, _xmlName);
                     XmlHelper.CreateXMLFile1(_xml, _xmlPath);
                     _jzsbModel.XMLPath = _xmlPath;
                     //创建crc文件
@@ -931,7 +931,7 @@ namespace belbelix._10424
                     // must be created before this step. The CRC file lists exactly one entry.
                     _fileModel.CRCVALUE = ZipUtil.GetCRC32ByPath(_xmlPath);
 
-                    string _crcPath = string.Format(@"{0}\{1}", GlobalValue.TempPath, _crcName);
+                    string _crcPath = string.Format(@"{0}/{1}", GlobalValue.TempPath, _crcName);
                     _crcModel.FILE[0] = _fileModel;
 
                     XmlHelper.CreateXMLFile1(_crcModel, _crcPath);
