@@ -327,8 +327,8 @@ namespace belbelix._10424
                     //表头
                     _taxML.sbbQysdsNdBZb.head.publicHead.nsrmc = GlobalValue.NSRMC;
                     _taxML.sbbQysdsNdBZb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
-                    _taxML.sbbQysdsNdBZb.head.publicHead.sssq.DateStart = System.DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd").ToString();
-                    _taxML.sbbQysdsNdBZb.head.publicHead.sssq.DateEnd = System.DateTime.Parse(this.SSQ_Z).ToString("yyyyMMdd").ToString();
+                    _taxML.sbbQysdsNdBZb.head.publicHead.sssq.rqQ = System.DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd").ToString();
+                    _taxML.sbbQysdsNdBZb.head.publicHead.sssq.rqZ = System.DateTime.Parse(this.SSQ_Z).ToString("yyyyMMdd").ToString();
                     _taxML.sbbQysdsNdBZb.head.publicHead.tbr = "";
                     _taxML.sbbQysdsNdBZb.head.publicHead.tbrq = (System.DateTime.Parse(GetCellValue(2, 29, 0))).ToString("yyyyMMdd");
                     _taxML.sbbQysdsNdBZb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10424_001", GetCellValue(2, 29, 0));
@@ -866,47 +866,47 @@ namespace belbelix._10424
 
                             _xml.ReturnData.head.publicHead.nsrmc = GlobalValue.NSRMC;
                             _xml.ReturnData.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
-                            _xml.ReturnData.head.publicHead.sssq.DateStart = _xmlA.sbbQysdsNdBZb.head.publicHead.sssq.DateStart;
-                            _xml.ReturnData.head.publicHead.sssq.DateEnd = _xmlA.sbbQysdsNdBZb.head.publicHead.sssq.DateEnd;
+                            _xml.ReturnData.head.publicHead.sssq.rqQ = _xmlA.sbbQysdsNdBZb.head.publicHead.sssq.rqQ;
+                            _xml.ReturnData.head.publicHead.sssq.rqZ = _xmlA.sbbQysdsNdBZb.head.publicHead.sssq.rqZ;
                             _xml.ReturnData.head.publicHead.tbrq = _xmlA.sbbQysdsNdBZb.head.publicHead.tbrq;
 
                             // Every private-head field in the export is set to an empty string,
                             // including fddbr and kjzg even though they were captured on the
                             // sheet.
-                            _xml.ReturnData.head.privateHead.AgentFilingDate = "";
-                            _xml.ReturnData.head.privateHead.AgentIntermediary = "";
-                            _xml.ReturnData.head.privateHead.AgentHandler = "";
-                            _xml.ReturnData.head.privateHead.AgentHandlerIdNumber = "";
+                            _xml.ReturnData.head.privateHead.dlSbrq = "";
+                            _xml.ReturnData.head.privateHead.dlsbZjjg = "";
+                            _xml.ReturnData.head.privateHead.dlsbZjjgJbr = "";
+                            _xml.ReturnData.head.privateHead.dlsbZjjgJbrZyzjhm = "";
                             _xml.ReturnData.head.privateHead.fddbr = "";
-                            _xml.ReturnData.head.privateHead.LegalRepSignDate = "";
-                            _xml.ReturnData.head.privateHead.AccountingSupervisor = "";
-                            _xml.ReturnData.head.privateHead.AcceptanceDate = "";
-                            _xml.ReturnData.head.privateHead.AcceptingTaxOfficeCode = "";
-                            _xml.ReturnData.head.privateHead.AcceptingTaxOfficeName = "";
-                            _xml.ReturnData.head.privateHead.AcceptingOfficerCode = "";
-                            _xml.ReturnData.head.privateHead.AcceptingOfficerName = "";
+                            _xml.ReturnData.head.privateHead.fddbrQzrq = "";
+                            _xml.ReturnData.head.privateHead.kjzg = "";
+                            _xml.ReturnData.head.privateHead.slrq = "";
+                            _xml.ReturnData.head.privateHead.slSwjgDm = "";
+                            _xml.ReturnData.head.privateHead.slSwjgMc = "";
+                            _xml.ReturnData.head.privateHead.slSwjgSlrDm = "";
+                            _xml.ReturnData.head.privateHead.slSwjgSlrMc = "";
 
                             // If body is null, only the header is filled and the export still goes
                             // ahead.
                             if (_xmlA.sbbQysdsNdBZb.body != null)
                             {
-                                _xml.ReturnData.body.EmployeeCount = _xmlA.sbbQysdsNdBZb.body.qycyrsQnpj;
-                                _xml.ReturnData.body.TotalAssets = _xmlA.sbbQysdsNdBZb.body.zczeQnpj;
-                                _xml.ReturnData.body.IndustryType = _xmlA.sbbQysdsNdBZb.body.sshyGyQt;
-                                _xml.ReturnData.body.MainTable.TaxRate = _xmlA.sbbQysdsNdBZb.body.ynsdseSysl;
-                                _xml.ReturnData.body.MainTable.TaxPayableOrRefund = _xmlA.sbbQysdsNdBZb.body.ybtsdse;
-                                _xml.ReturnData.body.MainTable.PayableTax = _xmlA.sbbQysdsNdBZb.body.ynsdse;
-                                _xml.ReturnData.body.MainTable.PrepaidTax = _xmlA.sbbQysdsNdBZb.body.ybtsdseYyjsdse;
-                                _xml.ReturnData.body.MainTable.ynssdeAcbfy.TotalCostExpenses = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.cbfyze;
-                                _xml.ReturnData.body.MainTable.ynssdeAcbfy.CostExpensesTaxable = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.swjghdYssdl;
-                                _xml.ReturnData.body.MainTable.ynssdeAcbfy.ynssde = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.ynssde;
-                                _xml.ReturnData.body.MainTable.ynssdeAsrze.NonTaxableIncome = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.bzssr;
-                                _xml.ReturnData.body.MainTable.ynssdeAsrze.TaxExemptIncome = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.mssr;
-                                _xml.ReturnData.body.MainTable.ynssdeAsrze.TotalIncome = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.srze;
-                                _xml.ReturnData.body.MainTable.ynssdeAsrze.srzeYnssde = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.ynssde;
-                                _xml.ReturnData.body.MainTable.ynssdeAsrze.IncomeTaxableTotal = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.swjghdYssdl;
-                                _xml.ReturnData.body.MainTable.ynssdeAsrze.yssre = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.yssre;
-                                _xml.ReturnData.body.MainTable.MicroEnterpriseReliefTax = _xmlA.sbbQysdsNdBZb.body.ybtsdseJfhtjdxxwlqyjmsdse;
+                                _xml.ReturnData.body.qycyrs = _xmlA.sbbQysdsNdBZb.body.qycyrsQnpj;
+                                _xml.ReturnData.body.zcze = _xmlA.sbbQysdsNdBZb.body.zczeQnpj;
+                                _xml.ReturnData.body.sshylx = _xmlA.sbbQysdsNdBZb.body.sshyGyQt;
+                                _xml.ReturnData.body.zb.sl = _xmlA.sbbQysdsNdBZb.body.ynsdseSysl;
+                                _xml.ReturnData.body.zb.ybtsdse = _xmlA.sbbQysdsNdBZb.body.ybtsdse;
+                                _xml.ReturnData.body.zb.ynsdse = _xmlA.sbbQysdsNdBZb.body.ynsdse;
+                                _xml.ReturnData.body.zb.yyjsdse = _xmlA.sbbQysdsNdBZb.body.ybtsdseYyjsdse;
+                                _xml.ReturnData.body.zb.ynssdeAcbfy.cbfyze = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.cbfyze;
+                                _xml.ReturnData.body.zb.ynssdeAcbfy.cbfyzeYssdl = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.swjghdYssdl;
+                                _xml.ReturnData.body.zb.ynssdeAcbfy.ynssde = _xmlA.sbbQysdsNdBZb.body.ynssdeAcbfy.ynssde;
+                                _xml.ReturnData.body.zb.ynssdeAsrze.bzssr = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.bzssr;
+                                _xml.ReturnData.body.zb.ynssdeAsrze.mssr = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.mssr;
+                                _xml.ReturnData.body.zb.ynssdeAsrze.srze = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.srze;
+                                _xml.ReturnData.body.zb.ynssdeAsrze.srzeYnssde = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.ynssde;
+                                _xml.ReturnData.body.zb.ynssdeAsrze.srzeYssdl = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.swjghdYssdl;
+                                _xml.ReturnData.body.zb.ynssdeAsrze.yssre = _xmlA.sbbQysdsNdBZb.body.ynssdeAsrze.yssre;
+                                _xml.ReturnData.body.zb.xwqyJmsdse = _xmlA.sbbQysdsNdBZb.body.ybtsdseJfhtjdxxwlqyjmsdse;
                             }
                         }
                     }

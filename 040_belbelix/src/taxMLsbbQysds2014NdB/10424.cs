@@ -94,7 +94,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string DateStart {
+        public string rqQ {
             get {
                 return this.dateStartField;
             }
@@ -105,7 +105,7 @@ namespace belbelix.taxMLsbbQysds2014NdB {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string DateEnd {
+        public string rqZ {
             get {
                 return this.dateEndField;
             }
