@@ -1812,5 +1812,11 @@ namespace milera.common
         public string JzqSbName { get; set; }
         public int ReportId { get; set; }
         public string ReportTypeCode { get; set; }
+        /// <summary>
+        /// 介质申报文件：压缩包名、XML 文件和 CRC 文件的路径
+        /// </summary>
+        public string ZipName { get; set; }
+        public string XMLPath { get; set; }
+        public string CRCPath { get; set; }
     }
 }
