@@ -242,7 +242,7 @@ namespace belbelix._10424
             _sbxx.SBSE = decimal.Parse(_cell.GetCellString(6, 20, 0));
             _sbxx.SBBWJ = _cell.SaveToBase64Str();
             // The status depends only on ValidateList, not on WarningList.
-            _sbxx.BBZT = (this.ValidateList.Count > 0 ? (int)BBZT.VALID_ERROR : (int)BBZT.COMPLATE).ToString();
+            _sbxx.BBZT = (this.ValidateList.Count > 0 ? (int)EnumReportState.TX : (int)EnumReportState.DSH).ToString();
             _sbxx.TBSJ = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             _sbxx.CELLVERSION = _cell.GetCellString(7, 30, 0);
 
@@ -310,14 +310,14 @@ namespace belbelix._10424
         {
             SBXML _xmlModel = new SBXML();
 
-            string _xmlPath = string.Format(@"{0}\xml\10424", GlobalValue.TempPath);
+            string _xmlPath = string.Format(@"{0}/xml/10424", GlobalValue.TempPath);
             if (!System.IO.Directory.Exists(_xmlPath))
             {
                 System.IO.Directory.CreateDirectory(_xmlPath);
             }
             // The file is written under TempPath\xml\10424\<sheet>.xml and then read back as
             // base64. Each call overwrites the previous file for that sheet.
-            _xmlPath = string.Format(@"{0}\{1}.xml", _xmlPath, sheetName);
+            _xmlPath = string.Format(@"{0}/{1}.xml", _xmlPath, sheetName);
 
             switch (sheetName)
             {
@@ -919,7 +919,7 @@ namespace belbelix._10424
                     _jzsbModel.ZipName = string.Format("sbbQysds2014NdB_{0}_{1}_{2}.zip", System.DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd"), System.DateTime.Parse(this.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
                     string _xmlName = string.Format("taxML_SBBQYSDS2014NdB_{0}_{1}_{2}_V10.xml", System.DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd"), System.DateTime.Parse(this.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
                     string _crcName = string.Format("taxML_SBBQYSDS2014NdB_{0}_{1}_{2}_CRC.xml", System.DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd"), System.DateTime.Parse(this.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
-                    string _xmlPath = string.Format(@"{0}\{1}", GlobalValue.TempPath, _xmlName);
+                    string _xmlPath = string.Format(@"{0}/{1}", GlobalValue.TempPath, _xmlName);
                     XmlHelper.CreateXMLFile1(_xml, _xmlPath);
                     _jzsbModel.XMLPath = _xmlPath;
                     //创建crc文件
@@ -931,7 +931,7 @@ namespace belbelix._10424
                     // must be created before this step. The CRC file lists exactly one entry.
                     _fileModel.CRCVALUE = ZipUtil.GetCRC32ByPath(_xmlPath);
 
-                    string _crcPath = string.Format(@"{0}\{1}", GlobalValue.TempPath, _crcName);
+                    string _crcPath = string.Format(@"{0}/{1}", GlobalValue.TempPath, _crcName);
                     _crcModel.FILE[0] = _fileModel;
 
                     XmlHelper.CreateXMLFile1(_crcModel, _crcPath);
