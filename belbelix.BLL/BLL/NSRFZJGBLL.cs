@@ -91,14 +91,14 @@ namespace belbelix.BLL
             decimal srze = 0, gzze = 0, zcze = 0;
             foreach (NSRFZJG m in list)
             {
-                srze += m.sxysSrze;
-                gzze += m.sxysGzze;
-                zcze += m.sxysZcze;
+                srze += m.sxysSrze ?? 0;
+                gzze += m.sxysGzze ?? 0;
+                zcze += m.sxysZcze ?? 0;
             }
             int count = 0;
             foreach (NSRFZJG m in list)
             {
-                decimal fpbl = 0.35m * Share(m.sxysSrze, srze) + 0.35m * Share(m.sxysGzze, gzze) + 0.30m * Share(m.sxysZcze, zcze);
+                decimal fpbl = 0.35m * Share(m.sxysSrze ?? 0, srze) + 0.35m * Share(m.sxysGzze ?? 0, gzze) + 0.30m * Share(m.sxysZcze ?? 0, zcze);
                 count += Execute("update NSRFZJG set fpbl=@fpbl where ND=@ND and zjgNsrsbh=@zjgNsrsbh and fzjgNsrsbh=@fzjgNsrsbh", null,
                     Param("@fpbl", Math.Round(fpbl, xsw).ToString("F" + xsw, CultureInfo.InvariantCulture)),
                     Param("@ND", ND), Param("@zjgNsrsbh", zjgNsrsbh), Param("@fzjgNsrsbh", m.fzjgNsrsbh));

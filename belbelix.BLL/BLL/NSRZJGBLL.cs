@@ -49,9 +49,9 @@ namespace belbelix.BLL
             return Select(strWhere);
         }
 
-        public List<NSRZJG> GetModelList(string strWhere)
+        public List<NSRZJG> GetModelList(string strWhere, params SQLiteParameter[] parameters)
         {
-            return ToList(Select(strWhere));
+            return ToList(Select(strWhere, parameters));
         }
     }
 }

@@ -61,9 +61,9 @@ namespace belbelix.BLL
                 Param("@SSQQ", model.SSQQ), Param("@SSQZ", model.SSQZ), Param("@FileName", model.FileName)));
         }
 
-        public List<SBXX> GetModelList(string strWhere)
+        public List<SBXX> GetModelList(string strWhere, params SQLiteParameter[] parameters)
         {
-            return ToList(Select(strWhere));
+            return ToList(Select(strWhere, parameters));
         }
 
         public DataSet GetListBySQL(string sql)
@@ -100,6 +100,22 @@ namespace belbelix.BLL
         public void UpdateBBZTState(string BBZT, string SBXXID, SQLiteTransaction tran)
         {
             Execute("update SBXX set BBZT=@BBZT where SBXXID=@SBXXID", tran, Param("@BBZT", BBZT), Param("@SBXXID", SBXXID));
+        }
+
+        public void Delete(int SBXXID, SQLiteTransaction tran)
+        {
+            DeleteWhere("SBXXID=@SBXXID", tran, Param("@SBXXID", SBXXID));
+        }
+
+        /// <summary>
+        /// Gives the taxpayer's declarations that carry no report state the state of a form not
+        /// filled in yet (BBZT 11), and empty text where the state and file columns are empty.
+        /// </summary>
+        public void InitState(string NSRSBH)
+        {
+            Execute("update SBXX set BBZT='11' where NSRSBH=@NSRSBH and ifnull(BBZT,'')=''", null, Param("@NSRSBH", NSRSBH));
+            Execute("update SBXX set SBJSZT=ifnull(SBJSZT,''),GZSB=ifnull(GZSB,''),SheetZT=ifnull(SheetZT,''),SBBWJ=ifnull(SBBWJ,''),SBBWJBAK=ifnull(SBBWJBAK,''),"
+                + "SBLSH=ifnull(SBLSH,''),DYMM=ifnull(DYMM,''),CELLVERSION=ifnull(CELLVERSION,''),FileName=ifnull(FileName,'') where NSRSBH=@NSRSBH", null, Param("@NSRSBH", NSRSBH));
         }
     }
 }

@@ -18,10 +18,10 @@ namespace belbelix.Model
         public string LXDH { get; set; }
         public string kjzg { get; set; }
         public string YYDZ { get; set; }
-        public decimal sxysSrze { get; set; }
-        public decimal sxysGzze { get; set; }
-        public decimal sxysZcze { get; set; }
-        public decimal sxysHj { get; set; }
+        public decimal? sxysSrze { get; set; }
+        public decimal? sxysGzze { get; set; }
+        public decimal? sxysZcze { get; set; }
+        public decimal? sxysHj { get; set; }
         public string fpbl { get; set; }
         public decimal fpse { get; set; }
     }

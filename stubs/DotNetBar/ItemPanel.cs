@@ -188,6 +188,28 @@ namespace DevComponents.DotNetBar
         public eDockSide DockSide { get; set; }
         public eLayoutType LayoutType { get; set; }
 
+        /// <summary>The dock container item whose control the bar shows; the others' controls are hidden.</summary>
+        public DockContainerItem SelectedDockContainerItem
+        {
+            get
+            {
+                foreach (BaseItem item in Items)
+                {
+                    var dock = item as DockContainerItem;
+                    if (dock != null && dock.Selected) return dock;
+                }
+                return null;
+            }
+            set
+            {
+                foreach (BaseItem item in Items)
+                {
+                    var dock = item as DockContainerItem;
+                    if (dock != null) dock.Selected = dock == value;
+                }
+            }
+        }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             if (LayoutType == eLayoutType.DockContainer)

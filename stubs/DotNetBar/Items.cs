@@ -434,10 +434,17 @@ namespace DevComponents.DotNetBar
         public override string Text { get { return box.Text; } set { box.Text = value; } }
         public override bool Enabled { get { return box.Enabled; } set { box.Enabled = value; } }
         public int SelectedIndex { get { return box.SelectedIndex; } set { box.SelectedIndex = value; } }
+        public object SelectedItem { get { return box.SelectedItem; } set { box.SelectedItem = value; } }
         public int ComboWidth { get { return box.Width; } set { box.Width = value; OnChanged(); } }
         public int DropDownHeight { get { return box.DropDownHeight; } set { box.DropDownHeight = value; } }
         public int DropDownWidth { get { return box.DropDownWidth; } set { box.DropDownWidth = value; } }
         public int ItemHeight { get { return box.ItemHeight; } set { box.ItemHeight = value; } }
+
+        public event EventHandler SelectedIndexChanged
+        {
+            add { box.SelectedIndexChanged += value; }
+            remove { box.SelectedIndexChanged -= value; }
+        }
 
         protected override Control CreateView() { return box; }
         internal override ToolStripItem CreateMenuItem() { return null; }
@@ -446,7 +453,24 @@ namespace DevComponents.DotNetBar
     /// <summary>Item of a dock container bar: the control it holds is shown by the bar.</summary>
     public class DockContainerItem : BaseItem
     {
+        private bool selected;
+
         public Control Control { get; set; }
+
+        /// <summary>Whether the item's control is the one shown in its bar.</summary>
+        public bool Selected
+        {
+            get { return selected; }
+            set
+            {
+                selected = value;
+                if (Control != null)
+                {
+                    Control.Visible = value;
+                    if (value) Control.BringToFront();
+                }
+            }
+        }
 
         protected override Control CreateView() { return null; }
         internal override ToolStripItem CreateMenuItem() { return null; }

@@ -26,7 +26,7 @@ using System.Data.SQLite;
 
 namespace ElvaBex.Common
 {
-    public static class Facade
+    public static partial class Facade
     {
         public static string serverpassword = "SERVER_PASSWORD";
         /// <summary>

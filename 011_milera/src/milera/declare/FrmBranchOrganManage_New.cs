@@ -27,7 +27,7 @@ namespace milera.declare
 
         private string fileNamePath = string.Empty;
         //excel导出进度条
-        private FrmProgress frmProgress = null;
+        private FrmProgressLoad frmProgress = null;
         private string msg = string.Empty;
         private int scalecoun = 0;
         private string fzjgnd = string.Empty;

@@ -787,20 +787,20 @@ namespace milera.declare
 
 
 
-            ColInfo_New cfo = new ColInfo_New();
-            cfo.col = e.newcol;
-            cfo.row = e.newrow;
+            ColInfo_New colInfo = new ColInfo_New();
+            colInfo.col = e.newcol;
+            colInfo.row = e.newrow;
             // Any cell that is not locked (mode other than 5) is enlarged for editing. Locked
             // cells are enlarged only for the remark columns and picker columns listed below.
             if (axCell1.GetCellInput(e.newcol, e.newrow, axCell1.GetCurSheet()) != 5)
             {
-                setBigCel(e, cfo);
+                setBigCel(e, colInfo);
             }
             else if (DeclarationType.Equals("10104") && axCell1.GetCurSheet() == 24 && e.newcol == 1 ||
                  DeclarationType.Equals("10105") && axCell1.GetCurSheet() == 3 && e.newcol == 1)
             {
                 //自动调整备注的行高
-                setBigCel(e, cfo);
+                setBigCel(e, colInfo);
             }
             else if (DeclarationType.Substring(0, 3).Equals("103"))//现金流量表
             {
@@ -827,7 +827,7 @@ namespace milera.declare
                          DeclarationType.Equals("zensanex") && axCell1.GetCurSheet() == axCell1.GetTotalSheets() - 1 && e.newcol == 4)
                     isYincangZhishu = true;
                 if (isYincangZhishu)   //针对单元格式内容及显示
-                    setBigCel(e, cfo);
+                    setBigCel(e, colInfo);
                 #endregion
             }
         }

@@ -15,6 +15,7 @@ using System.Xml.Serialization;
 using milera.CWBBImport;
 using Newtonsoft.Json;
 using milera.common.taxMLslHdxxcxResponse;
+using ElvaBex.Common;
 using System.Management;
 using SOLMEREN4000CSZYP;
 using System.Web;
