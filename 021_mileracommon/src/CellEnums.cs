@@ -35,4 +35,10 @@ namespace milera.common
     {
         Six = 6
     }
+
+    /// <summary>GetCellInput：锁定的单元格</summary>
+    public enum CellKind
+    {
+        CELL_LOCKED = 5
+    }
 }

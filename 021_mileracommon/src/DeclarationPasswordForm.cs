@@ -55,6 +55,15 @@ namespace milera.common
         private PanelEx panelEx1;
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>证书方式校验时的证书PIN码</summary>
+        public string CutPIN { get { return cutPIN; } }
+        /// <summary>证书方式校验时的证书ID</summary>
+        public string CutCertID { get { return cutCertID; } }
+        /// <summary>证书方式校验时的证书控件</summary>
+        public object AxApp { get { return axAPP; } }
+        /// <summary>校验失败时的提示信息</summary>
+        public string ErrorMsg { get { return errMsg; } }
+
         public DeclarationPasswordForm()
         {
             this.InitializeComponent();

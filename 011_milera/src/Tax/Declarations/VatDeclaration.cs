@@ -39,9 +39,9 @@ namespace Tax.Declarations {
         public DirectBranchTransferDetail DirectBranchTransfers { get; set; }
         public SurchargeDetail VatReliefs { get; set; }
         public DisposedGoodsSummary DisposedGoods { get; set; }
-        public ExemptionDetail TaxExemptions { get; set; }
+        public zzsjmssbmxb TaxExemptions { get; set; }
         public OtherTaxInvoiceBase OtherVatInvoices { get; set; }
-        public CurrentDeductionDetail CurrentDeductions { get; set; }
+        public zzssyyybnsr_bqdkjxsejgmxb CurrentDeductions { get; set; }
         public DeductionAdjustmentDeclaration DeductionAdjustments { get; set; }
         public PrepaymentDetailReport PrepaymentCollections { get; set; }
     }

@@ -434,7 +434,7 @@ namespace Tax.Declarations {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bdcfqdkjsbGrid")]
-        public RealEstateDeductionGrid Details {
+        public RealEstateDeductionGrid bdcfqdkjsbGrid {
             get {
                 return this.detailsField;
             }
@@ -518,7 +518,7 @@ namespace Tax.Declarations {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bqsjdjse")]
-        public double ActualDeductedTax {
+        public double bqsjdjse {
             get {
                 return this.actualDeductedTaxField;
             }
@@ -528,7 +528,7 @@ namespace Tax.Declarations {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bqsjdjse1")]
-        public double ActualDeductedTaxSecond {
+        public double bqsjdjse1 {
             get {
                 return this.actualDeductedTaxSecondField;
             }
@@ -713,7 +713,7 @@ namespace Tax.Declarations {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gdzcjxsedkqkbformVO")]
-        public FixedAssetDeductionDetail Detail {
+        public FixedAssetDeductionDetail gdzcjxsedkqkbformVO {
             get {
                 return this.detailField;
             }
@@ -732,7 +732,7 @@ namespace Tax.Declarations {
         private double specialInvoiceInputTaxField;
 
         [System.Xml.Serialization.XmlElementAttribute("hgjkzzszyjksJxselj")]
-        public double CustomsPaymentCumulative {
+        public double hgjkzzszyjksJxselj {
             get {
                 return this.customsPaymentCumulativeField;
             }
@@ -742,7 +742,7 @@ namespace Tax.Declarations {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zzszyfpJxselj")]
-        public double SpecialInvoiceCumulative {
+        public double zzszyfpJxselj {
             get {
                 return this.specialInvoiceCumulativeField;
             }
@@ -752,7 +752,7 @@ namespace Tax.Declarations {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("hgjkzzszyjksJxse")]
-        public double CustomsPaymentInputTax {
+        public double hgjkzzszyjksJxse {
             get {
                 return this.customsPaymentInputTaxField;
             }
@@ -762,7 +762,7 @@ namespace Tax.Declarations {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zzszyfpJxse")]
-        public double SpecialInvoiceInputTax {
+        public double zzszyfpJxse {
             get {
                 return this.specialInvoiceInputTaxField;
             }

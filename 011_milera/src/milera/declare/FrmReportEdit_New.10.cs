@@ -10,24 +10,15 @@ using System.Xml;
 using belbelix.Model;
 using milera.common;
 using AxCELL50Lib;
-using SOLMEREN4000CSZYP.Helpers;
 using belbelix.BLL;
-using SOLMEREN4000CSZYP.models.YBJC;
 using belbelix._WelvoNix;
 using System.Net;
 using Tax.Declarations;
-using milera.declare.Helpers;
 using belbelix.ExcelUtil;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using System.Web;
-using milera.common.FunctionHelper;
 using System.Security.Cryptography;
-using milera.CWBBImport.FZQY;
-using milera.CWBBImport.NZQY;
-using milera.CWBBImport.TYZZQY;
-using milera.CWBBImport.XZQY;
-using belbelix.Model.CWBB;
 namespace milera.declare
 {
     public partial class FrmReportEdit_New : DevComponents.DotNetBar.Metro.MetroForm

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using belbelix.BLL;
-using belbelix.Common;
 using belbelix.Model;
 using milera.common;
 using System.Web;
@@ -16,11 +15,8 @@ using belbelix.DBUtility;
 using System.Data.SQLite;
 using System.Resources;
 using DevComponents.DotNetBar.Controls;
-using CWBB;
-using WebKitBrowser;
 using milera.infoquery;
 using milera.CWBBImport;
-using milera.common.AIS;
 
 namespace milera.declare
 {

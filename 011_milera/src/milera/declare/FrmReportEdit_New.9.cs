@@ -9,7 +9,6 @@ using milera.common;
 using belbelix._WelvoNix._zzssyyxgmnsr;
 using System.Text;
 using System.Xml;
-using milera.system;
 using System.Web;
 using belbelix.Model;
 using belbelix.BLL;

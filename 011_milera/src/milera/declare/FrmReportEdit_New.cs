@@ -9,11 +9,8 @@ using DevComponents.DotNetBar.Metro;
 using milera.common;
 using belbelix.Model;
 using belbelix.BLL;
-using milera.declare.declare01;
 using DevComponents.DotNetBar.Controls;
 using milera.CWBBImport;
-using milera.declare.declare19804;
-using milera.declare.declare198.DZSWJ;
 using milera.userinfo;
 using T_HDXXSBZL = milera.common.taxMLslHdxxcxResponse.T_HDXXSBZL;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using SOLMEREN4000CSZYP;
 using milera.common;
 using milera.common.getLsxxResponse;
 using milera.infoquery;
@@ -40,9 +39,9 @@ namespace milera.declare
                         // previous three months. For example, with SSQQ 2016-04-01, SSQLX 1 gives
                         // 20160301–20160331, and any other value gives 20160101–20160331.
                         if (DeclarationInfo.SSQLX == 1)
-                            FeedbackResult.GetHISFeedbackResult(common.GlobalValue.NSRSBH, System.DateTime.Parse(DeclarationInfo.SSQQ).AddMonths(-1).ToString("yyyyMMdd"), System.DateTime.Parse(DeclarationInfo.SSQQ).AddDays(-1).ToString("yyyyMMdd"), 0, 0, DeclarationInfo.SBZLCODE, out strTSXX, out thesubPackageType);
+                            FeedbackResult.GetHISFeedbackResult(common.GlobalValue.NSRSBH, System.DateTime.Parse(DeclarationInfo.SSQQ).AddMonths(-1).ToString("yyyyMMdd"), System.DateTime.Parse(DeclarationInfo.SSQQ).AddDays(-1).ToString("yyyyMMdd"), 0, 0, DeclarationInfo.SBZLCODE, ref strTSXX, ref thesubPackageType);
                         else
-                            FeedbackResult.GetHISFeedbackResult(common.GlobalValue.NSRSBH, System.DateTime.Parse(DeclarationInfo.SSQQ).AddMonths(-3).ToString("yyyyMMdd"), System.DateTime.Parse(DeclarationInfo.SSQQ).AddDays(-1).ToString("yyyyMMdd"), 0, 0, DeclarationInfo.SBZLCODE, out strTSXX, out thesubPackageType);
+                            FeedbackResult.GetHISFeedbackResult(common.GlobalValue.NSRSBH, System.DateTime.Parse(DeclarationInfo.SSQQ).AddMonths(-3).ToString("yyyyMMdd"), System.DateTime.Parse(DeclarationInfo.SSQQ).AddDays(-1).ToString("yyyyMMdd"), 0, 0, DeclarationInfo.SBZLCODE, ref strTSXX, ref thesubPackageType);
                     }
                     else
                     {
@@ -58,7 +57,7 @@ namespace milera.declare
                         DateTime prevEndMonth = prevFirstMonth.AddDays(-1);//前11个月的最后一天
                         // With SSQQ 2016-12-01, the start is 20151201. Combined with the end
                         // above, the request covers 20151201–20151231.
-                        FeedbackResult.GetHISFeedbackResult(common.GlobalValue.NSRSBH, System.DateTime.Parse(DeclarationInfo.SSQQ).AddMonths(-12).ToString("yyyyMMdd"), prevEndMonth.ToString("yyyyMMdd"), 0, 0, DeclarationInfo.SBZLCODE, out strTSXX, out thesubPackageType);
+                        FeedbackResult.GetHISFeedbackResult(common.GlobalValue.NSRSBH, System.DateTime.Parse(DeclarationInfo.SSQQ).AddMonths(-12).ToString("yyyyMMdd"), prevEndMonth.ToString("yyyyMMdd"), 0, 0, DeclarationInfo.SBZLCODE, ref strTSXX, ref thesubPackageType);
                     }
                 }
                 else
@@ -236,7 +235,7 @@ namespace milera.declare
                 string strEnd = DeclarationInfo.SSQQ.Substring(0, 4) + "年12月31日";
                 // This group always requests the whole calendar year of SSQQ, whatever the
                 // declared period is.
-                FeedbackResult.GetHISFeedbackResult(common.GlobalValue.NSRSBH, DateTime.Parse(strBegin).ToString("yyyyMMdd"), DateTime.Parse(strEnd).ToString("yyyyMMdd"), 0, 0, DeclarationInfo.SBZLCODE, out strNCXX, out thesubPackageTypeNC, "");
+                FeedbackResult.GetHISFeedbackResult(common.GlobalValue.NSRSBH, DateTime.Parse(strBegin).ToString("yyyyMMdd"), DateTime.Parse(strEnd).ToString("yyyyMMdd"), 0, 0, DeclarationInfo.SBZLCODE, ref strNCXX, ref thesubPackageTypeNC, "");
                 // If this fetch fails, tips is replaced rather than appended, so the cumulative
                 // message from above is lost.
                 if (strNCXX == "成功")
@@ -800,7 +799,7 @@ namespace milera.declare
                 FeedbackResult.DeclarationPassword = SBMM;
                 // SSQQ and SSQZ must both parse as dates under the current culture. Otherwise the
                 // exception is raised outside the try below.
-                FeedbackResult.GetHISFeedbackResult(common.GlobalValue.NSRSBH, System.DateTime.Parse(DeclarationInfo.SSQQ).ToString("yyyyMMdd"), System.DateTime.Parse(DeclarationInfo.SSQZ).ToString("yyyyMMdd"), 0, 0, DeclarationInfo.SBZLCODE, out strNCXX, out thesubPackageTypeNC, "");
+                FeedbackResult.GetHISFeedbackResult(common.GlobalValue.NSRSBH, System.DateTime.Parse(DeclarationInfo.SSQQ).ToString("yyyyMMdd"), System.DateTime.Parse(DeclarationInfo.SSQZ).ToString("yyyyMMdd"), 0, 0, DeclarationInfo.SBZLCODE, ref strNCXX, ref thesubPackageTypeNC, "");
                 if (strNCXX == "成功")
                 {
                     FeedbackReturn tsbsjResponse = new FeedbackReturn();

@@ -36,7 +36,7 @@ namespace milera.declare
 				{
 					if (MsgHelper.ShowConfirm("您确认要申报作废选中的报表吗？") == DialogResult.Yes)
 					{
-						FrmSBMMNew frmSBMMNew = new FrmSBMMNew();
+						DeclarationPasswordForm frmSBMMNew = new DeclarationPasswordForm();
 						this.panel_SBJS.Visible = true;
 						DialogResult dialogResult = frmSBMMNew.ShowDialog(this);
 						if (dialogResult == DialogResult.OK)
@@ -674,12 +674,12 @@ namespace milera.declare
 				if (this.DeclarePassword != null && this.DeclarePassword.Trim().Length > 0)
 				{
 					FeedbackResult.DeclarationPassword = this.DeclarePassword;
-					if (FeedbackResult.GetFeedbackResult(GlobalValue.NSRSBH, DateTime.Parse(modelBySSQQAndZLCode.SSQZ).ToString("yyyy-MM-dd"), "", 0, 0, modelBySSQQAndZLCode, out this.strTSXX))
+					if (FeedbackResult.GetFeedbackResult(GlobalValue.NSRSBH, DateTime.Parse(modelBySSQQAndZLCode.SSQZ).ToString("yyyy-MM-dd"), "", 0, 0, modelBySSQQAndZLCode, ref this.strTSXX))
 					{
 						this.count1++;
 					}
 				}
-				else if (FeedbackResult.GetFeedbackResult_CA(GlobalValue.NSRSBH, DateTime.Parse(modelBySSQQAndZLCode.SSQZ).ToString("yyyy-MM-dd"), "", 0, 0, modelBySSQQAndZLCode, this.PIN, this.CertID, this.axApp, out this.strTSXX))
+				else if (FeedbackResult.GetFeedbackResult_CA(GlobalValue.NSRSBH, DateTime.Parse(modelBySSQQAndZLCode.SSQZ).ToString("yyyy-MM-dd"), "", 0, 0, modelBySSQQAndZLCode, this.PIN, this.CertID, this.axApp, ref this.strTSXX))
 				{
 					this.count1++;
 				}

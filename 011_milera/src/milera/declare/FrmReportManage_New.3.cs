@@ -8,7 +8,6 @@ using belbelix.BLL;
 using milera.common;
 using milera.infoquery;
 using milera.userinfo;
-using milera.system;
 using AxCELL50Lib;
 using belbelix.ExcelUtil;
 using System.Xml.Serialization;
@@ -17,7 +16,6 @@ using Newtonsoft.Json;
 using milera.common.taxMLslHdxxcxResponse;
 using ElvaBex.Common;
 using System.Management;
-using SOLMEREN4000CSZYP;
 using System.Web;
 
 namespace milera.declare

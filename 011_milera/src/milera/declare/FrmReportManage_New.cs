@@ -702,7 +702,7 @@ namespace milera.declare
             string FrmReportManageInfo = XmlHelper.CreateXMLString(trequest);
             string dcytMM = AcceptService.GetDcytMM(SBMM);
             milera.common.tiripPackage.subPackageType[] subPackageInMemory = AcceptService.GetSubPackageInMemory(GlobalValue.TempFileName, FrmReportManageInfo, dcytMM);
-            string returnMessage = AcceptService.StructureMessage(GlobalValue.GZ01, NSRSBH, SBMM, dcytMM, subPackageInMemory, false);
+            string returnMessage = AcceptService.StructureMessage(GlobalValue.GZ01, NSRSBH, SBMM, dcytMM, subPackageInMemory, false, "");
             string receive = AcceptService.Accept(returnMessage);
             milera.common.tiripPackage.subPackageType[] subPackages = null;
             milera.common.tiripPackage.returnStateType rts = new milera.common.tiripPackage.returnStateType();
