@@ -347,7 +347,7 @@ namespace AxCELL50Lib
             bar.LargeChange = Math.Max(1, view);
             bar.Maximum = Math.Max(0, content - 1);
             bar.Enabled = content > view;
-            bar.Value = Math.Max(0, Math.Min(value, Math.Max(0, content - view)));
+            bar.Value = Math.Max(0, Math.Min(Math.Min(value, content - view), bar.Maximum));
         }
 
         protected override void OnLayout(LayoutEventArgs e)

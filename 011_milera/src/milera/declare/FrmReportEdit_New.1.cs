@@ -126,9 +126,14 @@ namespace milera.declare
             InitializeComponent();
         }
 
-        private void FrmReportEdit_New_Load(object sender, EventArgs e)
+        /// <summary>
+        /// Runs before axCell1_SelChanged: a workbook read since the last selection (LoadDate,
+        /// reset, import) gets its saved sizes first.
+        /// </summary>
+        private void axCell1_SelChanging(object sender, _DCell2000Events_SelChangedEvent e)
         {
-            InitCellInfo();
+            if (CellInfo == null || CellInfo.Length != axCell1.GetTotalSheets())
+                InitCellInfo();
         }
 
         /// <summary>
@@ -676,6 +681,7 @@ namespace milera.declare
             this.axCell1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.axCell1.Name = "axCell1";
             this.axCell1.TabIndex = 4;
+            this.axCell1.SelChanged += new AxCELL50Lib._DCell2000Events_SelChangedEventHandler(this.axCell1_SelChanging);
             this.axCell1.SheetChanged += new AxCELL50Lib._DCell2000Events_SheetChangedEventHandler(this.axCell1_SheetChanged);
             this.axCell1.ChangeCell += new AxCELL50Lib._DCell2000Events_ChangeCellEventHandler(this.axCell1_ChangeCell);
             this.axCell1.DropCellSelected += new AxCELL50Lib._DCell2000Events_DropCellSelectedEventHandler(this.axCell1_DropCellSelected);
@@ -704,7 +710,6 @@ namespace milera.declare
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SOLMEREN4000电子申报缴税系统-报表编辑";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmReportEdit_FormClosing);
-            this.Load += new System.EventHandler(this.FrmReportEdit_New_Load);
             this.Shown += new System.EventHandler(this.FrmReportEdit_New_Shown);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmReportEdit_KeyDown);
             this.dockSite4.ResumeLayout(false);

@@ -587,9 +587,9 @@ namespace milera.declare
             axCell1.SaveEdit();
             if (advTreeSheet.SelectedNode != null)
             {
-                // The tree node TagString holds the target sheet index, and int.Parse throws if it
+                // The tree node Tag holds the target sheet index, and int.Parse throws if it
                 // is not numeric.
-                int sheet = int.Parse(advTreeSheet.SelectedNode.TagString);
+                int sheet = int.Parse(advTreeSheet.SelectedNode.Tag.ToString());
                 int row = axCell1.GetCurrentRow();
                 int col = axCell1.GetCurrentCol();
                 int tablesheet = axCell1.GetCurSheet();

@@ -651,8 +651,8 @@ namespace milera.declare
                     advTreeSheet.SelectedIndex = tmp[comboBoxtree.SelectedIndex];
                 }
             }
-            // The node's TagString holds the sheet number to show.
-            int sheet = Int32.Parse(advTreeSheet.SelectedNode.TagString);
+            // The node's Tag holds the sheet number to show.
+            int sheet = Int32.Parse(advTreeSheet.SelectedNode.Tag.ToString());
             axCell1.SetCurSheet(sheet);
         }
 

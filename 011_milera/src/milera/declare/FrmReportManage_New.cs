@@ -367,7 +367,7 @@ namespace milera.declare
             {
                 // A new Guid is appended as a query string so that each load requests a distinct
                 // URL, and the embedded browser cannot serve a cached copy of the page.
-                path = GlobalValue.RenvaNex + "\\sbjs\\sbjsclient.html?" + Guid.NewGuid().ToString();
+                path = Path.Combine(GlobalValue.RenvaNex, "sbjs", "sbjsclient.html") + "?" + Guid.NewGuid().ToString();
                 webBrowser1.Navigate(path);
                 webBrowser1.Visible = true;
                 // The handler is attached after Navigate is called, which relies on the navigation
@@ -377,7 +377,7 @@ namespace milera.declare
             else
             {
                 InitWebKit();
-                path = GlobalValue.RenvaNex + "\\sbjs\\sbjsclient.html";
+                path = Path.Combine(GlobalValue.RenvaNex, "sbjs", "sbjsclient.html");
                 webKitSOLMEREN1.Url = new System.Uri(path, UriKind.Absolute);
                 webKitSOLMEREN1.ObjectForScripting = this;
                 webKitSOLMEREN1.Visible = true;

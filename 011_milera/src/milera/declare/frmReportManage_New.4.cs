@@ -49,10 +49,10 @@ namespace milera.declare
 
                     if (dtError != null && dtError.Tables[0].Rows.Count > 0)
                     {
-                        // The grid must be loaded from column 8 of the row before any sheet label
-                        // is read. The error rows address sheets by the index held in their column
-                        // 1.
-                        axCell1.ReadFromBase64Str(row[8].ToString());
+                        // The grid must be loaded from the declaration's saved workbook before any
+                        // sheet label is read. The error rows address sheets by the index held in
+                        // their column 1.
+                        axCell1.ReadFromBase64Str(sbxxBLL.GetModel(int.Parse(sbxxid)).SBBWJ);
                         foreach (DataRow dr in dtError.Tables[0].Rows)
                         {
 

@@ -1,0 +1,283 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using DevComponents.AdvTree;
+using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using milera.declare;
+using Xunit;
+
+// The screens and the data layer share static state (GlobalValue, SQLiteHelper.connectionString):
+// test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// 申报缴税 as the main window opens it: the manager page (sbjsclient.html, written by
+    /// FacadeSBJS.DrawRes) played through its script bridge, and the report editor with the
+    /// 10424 plug-in, on a taxpayer database made by DataFileHelper with the approved items (HDXX)
+    /// and the declaration the download leaves.
+    /// </summary>
+    [Collection("WinForms")]
+    public class DeclareTests : IDisposable
+    {
+        private const string Nsrsbh = "91430100DECL0001";
+        private readonly string renvaNex = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "declare-" + Guid.NewGuid().ToString("N"));
+        private readonly List<string> messages = new List<string>();
+        private readonly Queue<DialogResult> answers = new Queue<DialogResult>();
+        private readonly int sbxxid;
+        private FrmReportManage_New manager;
+        private WebKitSOLMEREN page;
+
+        public DeclareTests()
+        {
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = System.IO.Path.Combine(renvaNex, "temp");
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
+                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.NSRMC = "长沙申报测试有限公司";
+            GlobalValue.UserName = "admin";
+            // The user's browser setting (066 UserGXSZ): not the IE control.
+            GlobalValue.SOLMEREN4000BROWSER = "1";
+            GlobalValue.CellVersion = "10424-1";
+            // As the main window does before it opens 申报缴税.
+            FacadeSBJS.DrawRes(renvaNex);
+
+            // The approved items as downloaded for 202501, and the 2024 annual return they call for.
+            T_HDXX hdxx = new T_HDXX();
+            hdxx.SSSQ = "202501";
+            hdxx.SBZL = new T_HDXXSBZL[]
+            {
+                new T_HDXXSBZL
+                {
+                    SBZLCODE = "10424",
+                    SBZLMC = "企业所得税年度纳税申报表（B类）",
+                    SBQX = "2025-05-31",
+                    WSXXS = new T_HDXXSBZLWSXX[] { new T_HDXXSBZLWSXX { CODE = "HDXXZTBZ", VALUE = "0" } }
+                }
+            };
+            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(hdxx), GXSJ = "20250101" });
+            SQLiteHelper.ExecuteSql("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) "
+                + "values('" + Nsrsbh + "','企业所得税','10424','企业所得税年度纳税申报表（B类）','2024年01月01日','2024年12月31日',3,'11','','','','','','','','','')");
+            sbxxid = Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+        }
+
+        public void Dispose()
+        {
+            if (manager != null && !manager.IsDisposed)
+                manager.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            System.IO.Directory.Delete(renvaNex, true);
+            string log = System.IO.Path.Combine(System.IO.Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+            if (System.IO.Directory.Exists(log))
+                System.IO.Directory.Delete(log, true);
+        }
+
+        /// <summary>
+        /// Runs the action while modal dialogs are answered: each message box's text is kept in
+        /// messages and it is answered with the next queued answer (Yes/OK when none is queued).
+        /// </summary>
+        private void Run(Action action)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!form.Visible || !form.Modal || form is FrmProgressLoad)
+                            continue;
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        messages.Add(text != null ? (string)text.GetValue(form) : form.GetType().Name);
+                        DialogResult answer = answers.Count > 0 ? answers.Dequeue() : DialogResult.Yes;
+                        Button button = form.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == answer)
+                            ?? form.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK);
+                        if (button != null)
+                            button.PerformClick();
+                        else
+                            form.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        private static void Pump(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>
+        /// Opens 申报缴税 and waits until it has loaded its tree and selected the default node.
+        /// </summary>
+        private void OpenManager()
+        {
+            manager = new FrmReportManage_New();
+            Run(() =>
+            {
+                manager.Show();
+                Pump(() => manager.Controls.Find("webKitSOLMEREN1", true).Length > 0);
+                page = (WebKitSOLMEREN)manager.Controls.Find("webKitSOLMEREN1", true)[0];
+                Pump(() => page.Scripts.Count(s => s.StartsWith("ZtreeClickDefault(")) == 2);
+            });
+        }
+
+        /// <summary>
+        /// What the page's script does: calls a method of the window through external.
+        /// </summary>
+        private void PageCalls(string method, params string[] args)
+        {
+            Run(() =>
+            {
+                page.DocumentTitle = "app://App_" + method + "___" + string.Join("---", args);
+                page.DocumentTitle = "申报缴税";
+            });
+        }
+
+        private List<string> TableRows()
+        {
+            int clear = page.Scripts.FindLastIndex(s => s.StartsWith("ClearTable("));
+            return page.Scripts.Skip(clear + 1).Where(s => s.StartsWith("addtablerows(")).ToList();
+        }
+
+        private FrmReportEdit_New OpenReport()
+        {
+            PageCalls("ClientAction", "open", sbxxid.ToString());
+            return manager.panel_SBJS.Controls.OfType<FrmReportEdit_New>().Single();
+        }
+
+        /// <summary>
+        /// What the save button does, without its progress window: the save itself, then the
+        /// panel it shows afterwards.
+        /// </summary>
+        private void Save(FrmReportEdit_New editor)
+        {
+            Run(() =>
+            {
+                foreach (string step in new[] { "frmProgress_DoWork", "frmProgress_WorkCompleted" })
+                    editor.GetType().GetMethod(step, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { null, EventArgs.Empty });
+            });
+        }
+
+        private static void EnterFigures(AxCell cell, bool withHeadcount)
+        {
+            cell.SetCellDouble(6, 7, 0, 800000);
+            cell.SetCellDouble(6, 11, 0, 0.1);
+            if (withHeadcount)
+                cell.SetCellDouble(2, 23, 0, 12);
+            cell.SetCellDouble(4, 23, 0, 3000000);
+            cell.SetCellString(6, 23, 0, "批发业");
+            cell.CalculateAll();
+        }
+
+        [Fact]
+        public void Manager_ShowsTheTaxpayersDeclarationsOfThePeriod()
+        {
+            OpenManager();
+
+            Assert.Contains(page.Scripts, s => s.StartsWith("AddNode('2024','0','2024年'"));
+            Assert.Contains(page.Scripts, s => s.StartsWith("AddNode('2024nb','2','年度申报','2024'"));
+            PageCalls("ClientTreeClick", "2024", "2024年", "0");
+
+            string row = Assert.Single(TableRows());
+            Assert.Contains("'企业所得税年度纳税申报表（B类）'", row);
+            Assert.Contains("未填写", row);
+            Assert.Contains("AllFunction(\\'open\\',\\'" + sbxxid + "\\')", row);
+            Assert.EndsWith(",'" + sbxxid + "','true')", row);
+        }
+
+        [Fact]
+        public void Editor_FiguresEnteredAndSaved_AreWrittenAndReopened()
+        {
+            OpenManager();
+            FrmReportEdit_New editor = OpenReport();
+            Assert.False(manager.itemPanel_Button.Visible);
+            AxCell cell = Field<AxCell>(editor, "axCell1");
+            Assert.Equal("企业所得税年度纳税申报表（B类）", cell.GetSheetLabel(0));
+
+            EnterFigures(cell, true);
+            Save(editor);
+
+            Assert.Contains("报表保存成功，请及时进行网上申报缴税！", messages);
+            SBXX saved = new SBXXBLL().GetModel(sbxxid);
+            Assert.Equal("12", saved.BBZT);
+            Assert.NotEmpty(saved.SBBWJ);
+            Assert.Equal("1", saved.CELLVERSION);
+            Assert.NotEmpty(new SBXMLBLL().GetModelList(" SBXXID = " + sbxxid));
+
+            Run(() => editor.Close());
+            Assert.True(manager.itemPanel_Button.Visible);
+            Assert.Contains("待申报", Assert.Single(TableRows()));
+
+            AxCell reopened = Field<AxCell>(OpenReport(), "axCell1");
+            Assert.Equal(800000, reopened.GetCellDouble(6, 7, 0));
+            Assert.Equal(12, reopened.GetCellDouble(2, 23, 0));
+        }
+
+        [Fact]
+        public void Editor_EmptyRequiredCell_FailsValidationListsTheErrorAndIsNotSaved()
+        {
+            OpenManager();
+            FrmReportEdit_New editor = OpenReport();
+            EnterFigures(Field<AxCell>(editor, "axCell1"), false);
+
+            Save(editor);
+
+            Assert.Contains(messages, m => m.Contains("报表保存时发现数据校验错误"));
+            Node error = Assert.Single(Field<AdvTree>(editor, "advTreeYZXX").Nodes.Cast<Node>());
+            Assert.Contains("企业从业人数不能为空", error.Text);
+            Assert.Equal("0|2|23", error.TagString);
+            Assert.Equal("0", new SBXXBLL().GetModel(sbxxid).BBZT);
+            Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + sbxxid));
+        }
+
+        [Fact]
+        public void Manager_DeleteRemovesTheDeclaration()
+        {
+            OpenManager();
+            FrmReportEdit_New editor = OpenReport();
+            EnterFigures(Field<AxCell>(editor, "axCell1"), false);
+            Save(editor);
+            Run(() => editor.Close());
+
+            PageCalls("ClientAction", "delete", sbxxid.ToString());
+
+            Assert.Contains("删除成功！", messages);
+            Assert.Null(new SBXXBLL().GetModel(sbxxid));
+            Assert.Empty(new SBBYZXXBLL().GetModelList(" SBXXID = " + sbxxid));
+            Assert.Empty(TableRows());
+        }
+
+        [Fact]
+        public void Manager_ActionLeftOutOfThisVersion_AnswersWithItsMessage()
+        {
+            OpenManager();
+
+            PageCalls("ClientAction", "wssb", sbxxid.ToString());
+
+            Assert.Equal(new[] { "当前版本不提供此功能！" }, messages);
+            Assert.Equal("11", new SBXXBLL().GetModel(sbxxid).BBZT);
+        }
+    }
+}
