@@ -13,10 +13,6 @@ using milera.common.taxMLslHdxxcxResponse;
 using milera.declare;
 using Xunit;
 
-// The screens and the data layer share static state (GlobalValue, SQLiteHelper.connectionString):
-// test classes run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Tax.Tests
 {
     /// <summary>
@@ -48,7 +44,6 @@ namespace Tax.Tests
             GlobalValue.UserName = "admin";
             // The user's browser setting (066 UserGXSZ): not the IE control.
             GlobalValue.SOLMEREN4000BROWSER = "1";
-            GlobalValue.CellVersion = "10424-1";
             // As the main window does before it opens 申报缴税.
             FacadeSBJS.DrawRes(renvaNex);
 
