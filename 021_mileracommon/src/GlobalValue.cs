@@ -73,7 +73,8 @@ namespace milera.common
         public static string InitColorName = "pf1";
         public static string SOLMEREN4000SH = "N";
         public static string ELBELIASH = "N";
-        public static string SOLMEREN4000BROWSER = "0";
+        /// <summary>网页控件："0" IE，其他 WebKit。IE 控件在 Mono 下不能加载页面，默认 WebKit</summary>
+        public static string SOLMEREN4000BROWSER = "1";
         public static string ELBELIABROWSER = "0";
         public static string Sige = "0";
         public static bool SetHeight = false;
