@@ -11,7 +11,7 @@ namespace milera.common
     public static class Utils
     {
         /// <summary>"yyyyMMdd"（也接受带分隔符的日期）转为日期</summary>
-        public static DateTime GetDateByStrWithNoSplit(string str)
+        public static DateTime GetDateByStrWithNoSplit(this string str)
         {
             DateTime d;
             if (str != null && DateTime.TryParseExact(str.Trim(), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d))

@@ -9,6 +9,7 @@ using belbelix.Model;
 using milera.common;
 using milera.infoquery;
 using belbelix.DBUtility;
+using ElvaBex.Common;
 using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace milera.declare

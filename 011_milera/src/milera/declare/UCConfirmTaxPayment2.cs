@@ -547,7 +547,7 @@ namespace milera.declare
                             string XmlDoc = string.Empty;
                             // The certificate path verifies the response against the server
                             // certificate that GetFWQZS returns for this NSRSBH.
-                            if (milera.common.AcceptService.AnalyticalMessageForCA(responseMessage, out subPackages, axAPP, milera.common.GlobalValue.GetFWQZS(GlobalValue.NSRSBH), out returnState, out XmlDoc))
+                            if (milera.common.AcceptService.AnalyticalMessageForCA(responseMessage, ref subPackages, axAPP, milera.common.GlobalValue.GetFWQZS(GlobalValue.NSRSBH), ref returnState, ref XmlDoc))
                             {
 
                                 foreach (var subPackage in subPackages)

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-using SOLMEREN4000Application;
 using System.IO;
-using WebKitBrowser;
 using milera.common;
 using belbelix.BLL;
 using belbelix.Model;
@@ -14,12 +12,10 @@ using Newtonsoft.Json.Linq;
 using belbelix.ExcelUtil;
 using milera.userinfo;
 
-using milera.common.drsbzpbgRequest;
 using System.Data.SQLite;
 using belbelix.DBUtility;
 using Newtonsoft.Json.Converters;
 using milera.system;
-using milera.common.dlyyjsjdflRequest;
 using tiripPackage = milera.common.tiripPackage;
 
 namespace milera.declare

@@ -192,7 +192,7 @@ namespace milera.declare
                             else
                             {
                                 //CA
-                                blnAccept = milera.common.AcceptService.AnalyticalMessageForCA(AcceptResponseStr, out spt, axAPP, GlobalValue.GetFWQZS(GlobalValue.NSRSBH), out returnState, out a_msg_swx);
+                                blnAccept = milera.common.AcceptService.AnalyticalMessageForCA(AcceptResponseStr, ref spt, axAPP, GlobalValue.GetFWQZS(GlobalValue.NSRSBH), ref returnState, ref a_msg_swx);
                             }
                             // False means the envelope could not be parsed or verified. That case
                             // is recorded below as an ended declaration carrying the returned
@@ -739,7 +739,7 @@ namespace milera.declare
                             ssqzz = Utils.GetDateByStrWithNoSplit(ssqzz).ToString();
                             for (int j = 0; j < 3; j++)
                             {
-                                gotResult = GetGZSBFeedbackResult(GlobalValue.NSRSBH, ssqzz, swf, "SBFK", TaxCategory, out gzsbjs);
+                                gotResult = GetGZSBFeedbackResult(GlobalValue.NSRSBH, ssqzz, swf, "SBFK", TaxCategory, ref gzsbjs);
                                 if (!gotResult)
                                     Thread.Sleep(5000);
                                 else

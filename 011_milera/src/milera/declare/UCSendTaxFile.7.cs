@@ -6,19 +6,15 @@ using System.Text;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using milera.common;
-using milera.common.dqszlRequest;
 using milera.common.kkcghzResponse;
 using milera.common.kksbfkxxResponse;
 using milera.common.sbfkxxResponse;
 using milera.common.sbhzxxResponse;
 using milera.common.tiripPackage;
-using milera.Common;
-using milera.CommonUI;
 using belbelix.BLL;
 using belbelix.Model;
 using milera.common.hqfkxxRequest;
 using belbelix.DBUtility;
-using milera.common.sbhdqdxxRequest;
 using Microsoft.Win32;
 using milera.common.taxMLslHdxxcxResponse;
 using System.IO.Compression;
@@ -27,10 +23,7 @@ using Encoder = System.Drawing.Imaging.Encoder;
 using EncoderParameter = System.Drawing.Imaging.EncoderParameter;
 using System.Management;
 using System.Runtime.InteropServices;
-using milera.common.CertInfoModel;
-using milera.common.deviceModel;
 using static milera.common.GlobalValue;
-using SOLMEREN4000CSZYP;
 
 namespace milera.declare
 {

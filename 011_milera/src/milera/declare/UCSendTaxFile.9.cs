@@ -24,7 +24,7 @@ namespace milera.declare
         {
             // -1 marks that no return has been classified. It is reset to 0 for each return in the
             // loop.
-            tszl = -1;
+            promptLevel = -1;
             if (this.retstate)
             {
                 _page.BackButtonVisible = DevComponents.DotNetBar.eWizardButtonState.True;
@@ -41,7 +41,7 @@ namespace milera.declare
                     {
                         // Each return starts at 0. Types 0 and -1 have no case in the switch
                         // below, so such a return adds only the separator line.
-                        tszl = 0;
+                        promptLevel = 0;
                         message = "";
                         if (list[i].HZLX.Equals("SBHZ"))
                         {
@@ -56,25 +56,25 @@ namespace milera.declare
                             // it throws.
                             if (list[i].SBZL.Substring(0, 3).Equals("197"))
                             {
-                                this.sbxxBLL = new belbelix.BLL.SBXXBLL();
-                                belbelix.Model.SBXX sbxx = this.sbxxBLL.GetModel(list[i].SBXXID);
+                                this.declarationBll = new belbelix.BLL.SBXXBLL();
+                                belbelix.Model.SBXX sbxx = this.declarationBll.GetModel(list[i].SBXXID);
                                 // For 197-prefixed returns the text is built here from the
-                                // day-of-month range and tszl stays 0, so the switch adds nothing
+                                // day-of-month range and promptLevel stays 0, so the switch adds nothing
                                 // more. A range from the 1st to the 15th shows as "(01日-15日)".
                                 tishi += list[i].SBBZLMC + "(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "-" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n<color>申报成功！</color>\r\n";
                             }
                             else if (list[i].SBZL.Substring(0, 3).Equals("198"))
                             {
                                 //财务报表类还是要提示申报状态
-                                if (cwbbnb.Contains(list[i].SBZL))
+                                if (FinancialReportCodes.Contains(list[i].SBZL))
                                 {
                                     //财务报表
-                                    tszl = 6;
+                                    promptLevel = 6;
                                 }
                                 else
                                 {
                                     // If TSXX contains a '|', the second segment is appended as-is
-                                    // and tszl stays 0. For example "A|B" appends "B". Without a
+                                    // and promptLevel stays 0. For example "A|B" appends "B". Without a
                                     // '|', type 5 is used.
                                     if (list[i].TSXX.Split(new char[] { '|' }).Length > 1)
                                     {
@@ -82,20 +82,20 @@ namespace milera.declare
                                     }
                                     else
                                     {
-                                        tszl = 5;
+                                        promptLevel = 5;
                                     }
                                 }
                             }
                             else
                             {
                                 // Amounts below 1 get type 5. Amounts of 1 or more get type 1 only
-                                // outside settlement mode; in settlement mode tszl is decided by
+                                // outside settlement mode; in settlement mode promptLevel is decided by
                                 // kkclList below.
                                 if (!(double.Parse(list[i].SBSE.ToString()) < 1))
                                 {
                                     if (!this.SettlementMode)
                                     {
-                                        tszl = 1;//提示是否开票，识别上一期的申报表
+                                        promptLevel = 1;//提示是否开票，识别上一期的申报表
                                         if (list[i].SBZL.Equals("caltavo"))
                                         {
                                             T_HDXXSBZL hdsdxx_sbzl = GlobalValue.GetHDXXSBZL("caltavo");
@@ -108,14 +108,14 @@ namespace milera.declare
                                             }
                                             else
                                             {
-                                                tszl = 5;
+                                                promptLevel = 5;
                                             }
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    tszl = 5;
+                                    promptLevel = 5;
                                 }
                             }
 
@@ -124,23 +124,23 @@ namespace milera.declare
                             {
                                 if (kkclList != null)
                                 {
-                                    // Every matching entry overwrites tszl, so the last KKHZ or
+                                    // Every matching entry overwrites promptLevel, so the last KKHZ or
                                     // KKFK entry for this SBZL wins. Entries with other HZLX
-                                    // values leave tszl unchanged.
+                                    // values leave promptLevel unchanged.
                                     for (int j = 0; j < kkclList.Count; j++)
                                     {
                                         if (list[i].SBZL.Equals(kkclList[j].SBZL))
                                         {
                                             if (kkclList[j].HZLX.Equals("KKHZ"))
                                             {
-                                                tszl = 2;
+                                                promptLevel = 2;
 
                                             }
                                             else if (kkclList[j].HZLX.Equals("KKFK"))
                                             {
                                                 // Type 3 carries the payment feedback text into the
                                                 // message.
-                                                tszl = 3;
+                                                promptLevel = 3;
                                                 message = kkclList[j].FKXX;
                                             }
                                         }
@@ -150,7 +150,7 @@ namespace milera.declare
                         }
                         else
                         {
-                            // Only SBFK is handled here. Any other HZLX value leaves tszl at 0 and
+                            // Only SBFK is handled here. Any other HZLX value leaves promptLevel at 0 and
                             // adds no text.
                             if (list[i].HZLX.Equals("SBFK"))
                             {
@@ -160,19 +160,19 @@ namespace milera.declare
                                     // Both carry FKXX as the message.
                                     if (list[i].FKDM == "1")
                                     {
-                                        tszl = 7;
+                                        promptLevel = 7;
                                         message = list[i].FKXX;
                                     }
                                     else
                                     {
-                                        tszl = 4;
+                                        promptLevel = 4;
                                         message = list[i].FKXX;
                                     }
                                 }
                                 else
                                 {
-                                    this.sbxxBLL = new belbelix.BLL.SBXXBLL();
-                                    belbelix.Model.SBXX sbxx = this.sbxxBLL.GetModel(list[i].SBXXID);
+                                    this.declarationBll = new belbelix.BLL.SBXXBLL();
+                                    belbelix.Model.SBXX sbxx = this.declarationBll.GetModel(list[i].SBXXID);
                                     if (list[i].FKDM == "1")
                                     {
                                         tishi += list[i].SBBZLMC + "(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "-" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n<color>申报受理中！</color>\r\n";
@@ -194,8 +194,8 @@ namespace milera.declare
                         // "1043" would match.
                         if (list[i].HZLX.Equals("SBHZ") && "caltavo,10435,10436,10433".Contains(list[i].SBZL))
                         {
-                            this.sbxxBLL = new belbelix.BLL.SBXXBLL();
-                            belbelix.Model.SBXX sbxx = this.sbxxBLL.GetModel(list[i].SBXXID);
+                            this.declarationBll = new belbelix.BLL.SBXXBLL();
+                            belbelix.Model.SBXX sbxx = this.declarationBll.GetModel(list[i].SBXXID);
                             
                             if (sbxx != null)
                             {
@@ -223,10 +223,10 @@ namespace milera.declare
                             }
                             if (list[i].SBZL == "10435" || list[i].SBZL == "10436")
                             {
-                                Dictionary<string, int[]> ksqdmap = ajm;
+                                Dictionary<string, int[]> ksqdmap = reliefCatalogMain;
                                 if (list[i].SBZL == "10436")
                                 {
-                                    ksqdmap = bjm;
+                                    ksqdmap = reliefCatalogShort;
                                 }
                                 foreach (var kv in ksqdmap)
                                 {
@@ -303,47 +303,47 @@ namespace milera.declare
                             }
                         }
 
-                        // The argument counts must fit the format strings. msg3 may use up to {4},
-                        // msg6 only up to {2}, and the others up to {3}; string.Format throws on
+                        // The argument counts must fit the format strings. paymentFailedMessage may use up to {4},
+                        // reportsDeclaredMessage only up to {2}, and the others up to {3}; string.Format throws on
                         // an index beyond the arguments.
-                        switch (tszl)
+                        switch (promptLevel)
                         {
                             case 1:
-                                if (GZSB)
+                                if (IsCorrection)
                                 {
-                                    // The GZSB form uses gzsbtsxx plus the relief lines in sb
+                                    // The IsCorrection form uses correctionNotice plus the relief lines in sb
                                     // instead of zlxx.
-                                    tishi += string.Format(msg11, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), gzsbtsxx + "\r\n" + sb.ToString());
+                                    tishi += string.Format(correctionSuccessMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), correctionNotice + "\r\n" + sb.ToString());
                                 }
                                 else
                                 {
-                                    tishi += string.Format(msg1, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
+                                    tishi += string.Format(declaredNoPaymentMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
                                 }
                                 break;
                             case 2:
-                                tishi += string.Format(msg2, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
+                                tishi += string.Format(declaredAndPaidMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
                                 break;
                             case 3:
-                                tishi += string.Format(msg3, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message, zlxx);
+                                tishi += string.Format(paymentFailedMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message, zlxx);
                                 break;
                             case 4:
-                                tishi += string.Format(msg4, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message);
+                                tishi += string.Format(declarationFailedMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message);
                                 break;
                             case 5:
-                                if (GZSB)
+                                if (IsCorrection)
                                 {
-                                    tishi += string.Format(msg11, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), gzsbtsxx + "\r\n" + sb.ToString());
+                                    tishi += string.Format(correctionSuccessMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), correctionNotice + "\r\n" + sb.ToString());
                                 }
                                 else
                                 {
-                                    tishi+= string.Format(msg5, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
+                                    tishi+= string.Format(declaredSuccessMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
                                 }
                                 break;
                             case 6:
-                                tishi += string.Format(msg6, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"));
+                                tishi += string.Format(reportsDeclaredMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"));
                                 break;
                             case 7:
-                                tishi += string.Format(msg7, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message);
+                                tishi += string.Format(declarationPendingMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message);
                                 break;
                         }
                         // The separator is added for every return, even one that produced no text.

@@ -521,7 +521,7 @@ namespace milera.declare
                         // also returns strScan.
                         if (milera.common.GlobalValue.CATYPE == milera.common.GlobalValue.crypt2)
                         {
-                            flag = AcceptService.AnalyticalMessageForCA(mw, out pac, axAPP, milera.common.GlobalValue.GetFWQZS(milera.common.GlobalValue.NSRSBH), out rts, out strScan);
+                            flag = AcceptService.AnalyticalMessageForCA(mw, ref pac, axAPP, milera.common.GlobalValue.GetFWQZS(milera.common.GlobalValue.NSRSBH), ref rts, ref strScan);
                         }
                         else
                         {

@@ -713,7 +713,7 @@ namespace milera.declare
                             // The feedback query uses SSQ with "01日" appended, i.e. the first day
                             // of that month. int.Parse throws when SZFL is not numeric, and the
                             // outer catch reports it.
-                            tiripPackage.subPackageType[] subpackages2 = FeedbackResult.GetResponseResult(GlobalValue.NSRSBH, SSQ + "01日", int.Parse(SZFL), out ret);
+                            tiripPackage.subPackageType[] subpackages2 = FeedbackResult.GetResponseResult(GlobalValue.NSRSBH, SSQ + "01日", int.Parse(SZFL), ref ret);
                             if (subpackages2 != null)
                             {
                                 string msg = string.Empty;
@@ -732,7 +732,7 @@ namespace milera.declare
                                         // The failure receipt KKFK is tested before the success
                                         // receipt KKHZ, so a declaration with both is counted as
                                         // failed.
-                                        if (FeedbackResult.GetResponseResultByBackType("KKFK", subpackages2, out msg, ret, model.SBZL, true))
+                                        if (FeedbackResult.GetResponseResultByBackType("KKFK", subpackages2, ref msg, ret, model.SBZL, true))
                                         {
                                             string failMsg = string.Format("缴税扣款失败！{0}。\n", msg);
                                             strFKXX.Append(failMsg);
@@ -747,7 +747,7 @@ namespace milera.declare
                                         }
                                         else
                                         {
-                                            if (FeedbackResult.GetResponseResultByBackType("KKHZ", subpackages2, out msg, ret, model.SBZL, true))
+                                            if (FeedbackResult.GetResponseResultByBackType("KKHZ", subpackages2, ref msg, ret, model.SBZL, true))
                                             {
                                                 strFKXX.Append("缴税扣款成功！\n");
                                                 SendState = true;
@@ -859,7 +859,7 @@ namespace milera.declare
 
                                 int DZYZ_FKZT = 0;
                                 string errmsgfwq = string.Empty;
-                                if (AcceptService.AnalyticalMessageForCA(ret, out mmsubpackages, axAPP, GlobalValue.GetFWQZS(GlobalValue.NSRSBH), out state, out errmsgfwq))
+                                if (AcceptService.AnalyticalMessageForCA(ret, ref mmsubpackages, axAPP, GlobalValue.GetFWQZS(GlobalValue.NSRSBH), ref state, ref errmsgfwq))
                                 {
                                     foreach (var item1 in mmsubpackages)
                                     {
@@ -945,7 +945,7 @@ namespace milera.declare
                         
                         if (flag)
                         {
-                            tiripPackage.subPackageType[] subpackages1 = FeedbackResult.GetResponseResult_CA(GlobalValue.NSRSBH, SSQ + "01日", int.Parse(SZFL), out ret, PIN, CertID, axAPP);
+                            tiripPackage.subPackageType[] subpackages1 = FeedbackResult.GetResponseResult_CA(GlobalValue.NSRSBH, SSQ + "01日", int.Parse(SZFL), ref ret, PIN, CertID, axAPP);
                             if (subpackages1 != null)
                             {
                                 string msg = string.Empty;
@@ -961,7 +961,7 @@ namespace milera.declare
                                     strFKXX.AppendFormat("{0}",model.SBBZLMC);
                                     if (hisDeclare != null)
                                     {
-                                        if (FeedbackResult.GetResponseResultByBackType("KKFK", subpackages1, out msg, ret, model.SBZL, true))
+                                        if (FeedbackResult.GetResponseResultByBackType("KKFK", subpackages1, ref msg, ret, model.SBZL, true))
                                         {
                                             string failMsg = string.Format("缴税扣款失败！{0}。\n", msg);
                                             strFKXX.Append(failMsg);
@@ -972,7 +972,7 @@ namespace milera.declare
                                         }
                                         else
                                         {
-                                            if (FeedbackResult.GetResponseResultByBackType("KKHZ", subpackages1, out msg, ret, model.SBZL, true))
+                                            if (FeedbackResult.GetResponseResultByBackType("KKHZ", subpackages1, ref msg, ret, model.SBZL, true))
                                             {
                                                 strFKXX.Append("缴税扣款成功！\n");
                                                 SendState = true;
