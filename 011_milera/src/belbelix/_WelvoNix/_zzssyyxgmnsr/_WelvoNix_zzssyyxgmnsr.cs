@@ -1081,11 +1081,11 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr
         
         private FixedAssetSale jdclscqyxsmxbField;
         
-        private InvoiceDeduction jdcxstyfpqdbField;
+        private InvoiceQuery jdcxstyfpqdbField;
         
         private dlqyzzsxxsehjxsecdd dlqyzzsxxsehjxsecddField;
         
-        private SurchargeDetail2 zzsxgmfjssbField;
+        private ReductionSchedule zzsxgmfjssbField;
         
         private VatExemptionReturnDetail zzsjmssbmxbField;
         
@@ -1125,7 +1125,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr
             }
         }
         
-        public InvoiceDeduction jdcxstyfpqdb
+        public InvoiceQuery jdcxstyfpqdb
         {
             get
             {
@@ -1149,7 +1149,7 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr
             }
         }
         
-        public SurchargeDetail2 zzsxgmfjssb
+        public ReductionSchedule zzsxgmfjssb
         {
             get
             {
@@ -1214,9 +1214,9 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr
     public class SurchargeDocument : taxDoc
     {
         
-        private SurchargeDetail2 fjssbField;
+        private ReductionSchedule fjssbField;
         
-        public SurchargeDetail2 fjssb
+        public ReductionSchedule fjssb
         {
             get
             {
@@ -1260,9 +1260,9 @@ namespace belbelix._WelvoNix._zzssyyxgmnsr
     public class InvoiceDeductionDocument : taxDoc
     {
         
-        private InvoiceDeduction jdcxstyfpqdField;
+        private InvoiceQuery jdcxstyfpqdField;
         
-        public InvoiceDeduction jdcxstyfpqd
+        public InvoiceQuery jdcxstyfpqd
         {
             get
             {
