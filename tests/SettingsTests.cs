@@ -24,6 +24,7 @@ namespace Tax.Tests
         private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "settings-" + Guid.NewGuid().ToString("N"));
         private readonly string fileSavePath = Facade.FileSavePath;
         private readonly string ukeyOpen = GlobalValue.UKeyOpen;
+        private readonly string browser = GlobalValue.SOLMEREN4000BROWSER;
 
         public SettingsTests()
         {
@@ -42,7 +43,7 @@ namespace Tax.Tests
         {
             Facade.FileSavePath = fileSavePath;
             GlobalValue.UKeyOpen = ukeyOpen;
-            GlobalValue.SOLMEREN4000BROWSER = "0";
+            GlobalValue.SOLMEREN4000BROWSER = browser;
             SQLiteConnection.ClearAllPools();
             Directory.Delete(renvaNex, true);
         }
@@ -59,17 +60,19 @@ namespace Tax.Tests
             {
                 frm.Show();
                 SwitchButton ie = Switch(frm, "switchIE");
-                Assert.True(ie.Value);
-                ie.Value = false;
-                Assert.Equal("1", GlobalValue.SOLMEREN4000BROWSER);
+                Assert.Equal(GlobalValue.SOLMEREN4000BROWSER == "0", ie.Value);
+                ie.Value = !ie.Value;
             }
+            string chosen = GlobalValue.SOLMEREN4000BROWSER;
+            Assert.NotEqual(browser, chosen);
 
-            GlobalValue.SOLMEREN4000BROWSER = "0";
+            // Restart: the mode in force is the default again until the stored setting is read.
+            GlobalValue.SOLMEREN4000BROWSER = browser;
             SQLiteConnection.ClearAllPools();
             using (FrmSysManage frm = new FrmSysManage())
             {
                 frm.Show();
-                Assert.False(Switch(frm, "switchIE").Value);
+                Assert.Equal(chosen == "0", Switch(frm, "switchIE").Value);
             }
         }
 

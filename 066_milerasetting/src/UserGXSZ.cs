@@ -82,7 +82,9 @@ namespace milera.setting
             }
             else
             {
-                switchIE.Value = true;
+                // Nothing stored: the switch shows the mode in force, so opening the panel
+                // changes nothing.
+                switchIE.Value = GlobalValue.SOLMEREN4000BROWSER == "0";
             }
            
             //绑定界面数据d
