@@ -7,7 +7,6 @@ using milera.common.tiripPackage;
 using milera.common.kkcghzResponse;
 using milera.common.hqfkxxRequest;
 using milera.common.kksbfkxxResponse;
-using milera.common.sbcghzResponse;
 using milera.common.sbfkxxResponse;
 using milera.common.sbhzxxResponse;
 using System.IO;

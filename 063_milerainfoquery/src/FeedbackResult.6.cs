@@ -11,7 +11,6 @@ using belbelix.DBUtility;
 using milera.common.tiripPackage;
 using milera.common.sbzfcghzr;
 using milera.common.kkcghzResponse;
-using milera.common.ssfkResponse;
 
 
 namespace milera.infoquery

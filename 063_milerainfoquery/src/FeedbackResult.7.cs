@@ -13,23 +13,15 @@ using belbelix.Model;
 using milera.common;
 using milera.common.kkcghzResponse;
 using milera.common.sbfkxxResponse;
-using milera.common.sbhzcghzResponse;
 using milera.common.sbhzxxResponse;
-using milera.common.sbzfqrcgResponse;
-using milera.common.sbzfqrxxResponse;
-using milera.common.taxMLjqbmxxcxResponse;
-using milera.common.taxMLjsxxcxResponse;
 using milera.common.taxMLslHdxxcxResponse;
 using milera.common.tiripPackage;
 using milera.common.yjcghzResponse;
 using milera.common.yjsbfkxxResponse;
-using milera.common.jsxxqrResponse;
 using DevComponents.DotNetBar;
 using System.Timers;
-using milera.common.xxssResponse;
 using System.Windows.Forms;
 using System.Web;
-using milera.common.taxMLiYslcxResponse;
 
 namespace milera.infoquery
 {

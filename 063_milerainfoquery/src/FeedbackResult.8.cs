@@ -5,6 +5,7 @@ using belbelix.Model;
 using belbelix.BLL;
 using System.IO;
 using System.Runtime.InteropServices;
+using ElvaBex.Common;
 using Newtonsoft.Json;
 using hqfkxxRequest = milera.common.hqfkxxRequest;
 using tiripPackage = milera.common.tiripPackage;
@@ -253,7 +254,7 @@ namespace milera.infoquery
                 // must stay strictly inside the lib folder; a name such as "..\x" resolves outside
                 // it and is not saved, and a name that resolves to the folder itself is rejected
                 // by the length check.
-                string libDir = Path.GetFullPath(Application.StartupPath + @"\lib\");
+                string libDir = Path.GetFullPath(Path.Combine(Application.StartupPath, "lib") + Path.DirectorySeparatorChar);
                 string savePath = Path.GetFullPath(libDir + item.paramList[0].value);
                 // Only the save is skipped for a rejected name; the package is still parsed and
                 // can still update records below.

@@ -123,7 +123,7 @@ namespace milera.infoquery
                                             // used here; the false flag is passed on unchanged to
                                             // GetKKFK.
                                             istrue = GetKKFK(ResultType, istrue, strRev, sbxxbll, p, PARAM, ReturnType, SBXXModel,
-                                                out KK_FileName, false);
+                                                ref KK_FileName, false);
                                             break;
                                         case "ZFHZ":
                                             istrue = GetZFHZ(ResultType, istrue, strRev, sbxxbll, p, PARAM, ReturnType, SBXXModel);                                                
@@ -254,7 +254,7 @@ namespace milera.infoquery
                                         case "KKFK":
                                             string KK_FileName = string.Empty;
                                             istrue = GetKKFK(ResultType, istrue, strRev, sbxxbll, p, PARAM, ReturnType, SBXXModel,
-                                                out KK_FileName, false);
+                                                ref KK_FileName, false);
                                             break;
                                         case "ZFHZ":
                                             istrue = GetZFHZ(ResultType, istrue, strRev, sbxxbll, p, PARAM, ReturnType, SBXXModel);

@@ -2,19 +2,15 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using milera.common;
-using milera.common.DBUtil;
+using ElvaBex.Common;
 using milera.infoquery.UserControls;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using System.Drawing.Drawing2D;
-using milera.common.Entity;
 using AxCELL50Lib;
 using System.Drawing.Printing;
 using milera.common.Module;
-using milera.common.Utils;
 using milera.infoquery.Properties;
-using belbelix.Model.HTMLMode;
-using belbelix.Model.yearReport;
 
 namespace milera.infoquery
 {

@@ -68,7 +68,7 @@ namespace milera.infoquery
             this.userControlTitle1.Must_TitleImage = Resources.hgwspzcjd;
             // Both branches show the same local page; the real service page is loaded later by
             // Load_Browser on Load.
-            string url = GlobalValue.RenvaNex + @"\sbjs\sbjsclient.html";
+            string url = Path.Combine(GlobalValue.RenvaNex, "sbjs", "sbjsclient.html");
             if (GlobalValue.IsNewALLETROStart)
             {
                 this.ShowWebBrowser(url);
@@ -486,7 +486,7 @@ namespace milera.infoquery
         /// </summary>
         private void Load_Browser()
         {
-            this.webBrowser2.Navigate(GlobalValue.RenvaNex + @"\sbjs\sbjsclient.html");
+            this.webBrowser2.Navigate(Path.Combine(GlobalValue.RenvaNex, "sbjs", "sbjsclient.html"));
             string url = "";
             if (GlobalValue.IsNewALLETROStart)
             {

@@ -49,9 +49,9 @@ namespace belbelix.BLL
             return ToList(Select(strWhere));
         }
 
-        public DataSet GetList(string strWhere)
+        public DataSet GetList(string strWhere, params SQLiteParameter[] parameters)
         {
-            return Select(strWhere);
+            return Select(strWhere, parameters);
         }
     }
 }

@@ -61,9 +61,9 @@ namespace belbelix.BLL
                 Param("@SSQQ", model.SSQQ), Param("@SSQZ", model.SSQZ), Param("@FileName", model.FileName)));
         }
 
-        public List<SBXX> GetModelList(string strWhere)
+        public List<SBXX> GetModelList(string strWhere, params SQLiteParameter[] parameters)
         {
-            return ToList(Select(strWhere));
+            return ToList(Select(strWhere, parameters));
         }
 
         public DataSet GetListBySQL(string sql)

@@ -35,9 +35,9 @@ namespace belbelix.BLL
             return First(Select("SBXXID=@SBXXID", Param("@SBXXID", SBXXID)));
         }
 
-        public DataSet GetList(string strWhere)
+        public DataSet GetList(string strWhere, params SQLiteParameter[] parameters)
         {
-            return Select(strWhere);
+            return Select(strWhere, parameters);
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Data.SQLite;
 using belbelix.Model;
 
 namespace belbelix.BLL
@@ -21,6 +23,11 @@ namespace belbelix.BLL
         public void Add(YJSCL model)
         {
             Insert(model, null);
+        }
+
+        public DataSet GetList(string strWhere, params SQLiteParameter[] parameters)
+        {
+            return Select(strWhere, parameters);
         }
     }
 }

@@ -537,6 +537,14 @@ uid  nvarchar(20),dqr  nvarchar(20))";
         }
 
         /// <summary>
+        /// 功能使用统计：每次使用一个功能写入操作日志（OpLogHelper 把它发给服务商）。
+        /// </summary>
+        public static void TongJiURL(string gnmc)
+        {
+            LogHelper.WriteOperationLog1(gnmc, "功能统计");
+        }
+
+        /// <summary>
         /// 静态图片文件夹地址
         /// </summary>
         public static string AppResonseURL = "http://www.taxportal.example";

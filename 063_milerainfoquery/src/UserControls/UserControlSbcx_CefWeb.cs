@@ -35,7 +35,7 @@ namespace milera.infoquery.UserControls
             {
                 #region
                 GlobalValue.IsNewALLETROStart = true;
-                this.chromiumWebBrowser1.LoadUrl("http://tax-portal.example/bbcxnew/wssb/bbcx/common/logintoken.html");
+                this.chromiumWebBrowser1.LoadUrl(GlobalValue.NetWorkURL_New + "/bbcxnew/wssb/bbcx/common/logintoken.html");
                 this.chromiumWebBrowser1.Hide();
 
                 mask = new Mask();

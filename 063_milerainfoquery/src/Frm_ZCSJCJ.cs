@@ -21,7 +21,7 @@ using WebKit;
 namespace milera.infoquery
 {
     [ComVisible(true)]
-    public class FixedAssetDepreciationForm : DevComponents.DotNetBar.Metro.MetroForm
+    public class Frm_ZCSJCJ : DevComponents.DotNetBar.Metro.MetroForm
     {
         private milera.common.WebKitSOLMEREN webKit1;
         private milera.common.WebKitSOLMEREN webKit2;
@@ -31,7 +31,7 @@ namespace milera.infoquery
         [DllImport("wininet.dll", SetLastError = true, CharSet = CharSet.Auto)]
         private static extern bool InternetGetCookieEx(string pchURL, string pchCookieName, StringBuilder pchCookieData, ref int pcchCookieData, int dwFlags, object lpReserved);
 
-        public FixedAssetDepreciationForm()
+        public Frm_ZCSJCJ()
         {
             InitializeComponent();
             userControlTitleForMin1.panel_Top.Controls.Add(this.itemPanel_Button);
@@ -39,7 +39,7 @@ namespace milera.infoquery
             userControlTitleForMin1.CloseClick += new EventHandler(btn_Close_Click);
             userControlTitleForMin1.MinClick += new EventHandler(btn_Min_Click);
             userControlTitleForMin1.Must_TitleImage = Resources.titlegdzc;
-            string url = GlobalValue.RenvaNex + "\\sbjs\\sbjsclient.html";
+            string url = Path.Combine(GlobalValue.RenvaNex, "sbjs", "sbjsclient.html");
             if (GlobalValue.SOLMEREN4000BROWSER == "0")
             {
                 ShowWebBrowser(url);
@@ -500,7 +500,7 @@ namespace milera.infoquery
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FixedAssetDepreciationForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_ZCSJCJ));
             this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
             this.webBrowser2 = new System.Windows.Forms.WebBrowser();
             this.webBrowser1 = new System.Windows.Forms.WebBrowser();
@@ -689,7 +689,7 @@ namespace milera.infoquery
             this.btn_QYXX.Tag = "新增记录";
             this.btn_QYXX.Click += new System.EventHandler(this.btn_QYXX_Click);
             // 
-            // FixedAssetDepreciationForm
+            // Frm_ZCSJCJ
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -699,7 +699,7 @@ namespace milera.infoquery
             this.Controls.Add(this.panelEx1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.Name = "FixedAssetDepreciationForm";
+            this.Name = "Frm_ZCSJCJ";
             this.Text = "固定资产加速折旧管理";
             this.Load += new System.EventHandler(this.Frm_SJCJ_Load);
             this.panelEx1.ResumeLayout(false);
