@@ -10,6 +10,8 @@ namespace belbelix.Model
     {
         public int ANUM { get; set; }
         public string NSRSBH { get; set; }
+        public string KHYHZL { get; set; }
+        public string KHYHZLMC { get; set; }
         public string KHYH { get; set; }
         public string KHYHMC { get; set; }
         public string KHZH { get; set; }

@@ -1,5 +1,6 @@
 // Stand-in for the ChromiumFX WinForms browser control (namespace Chromium.WebBrowser:
-// ChromiumWebBrowser, JSObject, JSValue, JSInvokeMode). It renders nothing and runs no script.
+// ChromiumWebBrowser, JSObject, JSValue, JSInvokeMode). It renders nothing and runs no script; the
+// page's frames and elements are read from its HTML text (Remote.cs).
 // Loading an address keeps it in Url and in the history, then raises, on the UI thread, the load
 // start, title change and load end (or load error, for a missing local file) as a browser would.
 // Objects and functions that the program adds to GlobalObject are kept; Invoke calls one as the
@@ -10,6 +11,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Chromium.Event;
 using Chromium.Remote;
@@ -104,10 +106,10 @@ namespace Chromium.WebBrowser
             callback(null, new CfrV8Exception("No script engine."));
         }
 
-        /// <summary>Hands the frame's document to callback; nothing is rendered here, so it holds no element.</summary>
+        /// <summary>Hands the document of the frame (of the page when null) to callback.</summary>
         public void VisitDom(CfrFrame frame, Action<CfrDomDocument, CfrBrowser> callback)
         {
-            callback(new CfrDomDocument(), remoteBrowser);
+            callback(new CfrDomDocument(CfrBrowser.Read(frame != null ? frame.Url : Url)), remoteBrowser);
         }
 
         internal void GoBack()
@@ -162,6 +164,11 @@ namespace Chromium.WebBrowser
             {
                 BeginInvoke(new MethodInvoker(CompleteLoad));
             }
+            else if (SynchronizationContext.Current != null)
+            {
+                // A hidden browser has no window yet but loads all the same.
+                SynchronizationContext.Current.Post(delegate { CompleteLoad(); }, null);
+            }
         }
 
         private void CompleteLoad()
@@ -172,6 +179,7 @@ namespace Chromium.WebBrowser
             }
             loadPending = false;
             string url = Url;
+            remoteBrowser.Url = url;
             CfxFrame frame = new CfxFrame(true, url);
             LoadHandler.RaiseLoadStart(new CfxOnLoadStartEventArgs(Browser, frame));
             Uri address;
