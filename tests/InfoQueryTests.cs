@@ -49,6 +49,9 @@ namespace Tax.Tests
         {
             System.Data.SQLite.SQLiteConnection.ClearAllPools();
             Directory.Delete(renvaNex, true);
+            string log = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+            if (Directory.Exists(log))
+                Directory.Delete(log, true);
         }
 
         private static T Field<T>(object owner, string name)

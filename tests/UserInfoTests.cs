@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using AxCELL50Lib;
@@ -41,8 +45,60 @@ namespace Tax.Tests
 
         public void Dispose()
         {
+            if (smrz != null)
+                smrz.Close();
             System.Data.SQLite.SQLiteConnection.ClearAllPools();
             Directory.Delete(renvaNex, true);
+            string log = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+            if (Directory.Exists(log))
+                Directory.Delete(log, true);
+        }
+
+        private HttpListener smrz;
+
+        /// <summary>
+        /// The tax bureau's real-name service on this machine: each request is kept (path and JSON body) and
+        /// answered with the JSON text that answer gives for its path.
+        /// </summary>
+        private List<string> RealNameService(Func<string, string> answer)
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            List<string> requests = new List<string>();
+            smrz = new HttpListener();
+            smrz.Prefixes.Add(string.Format("http://127.0.0.1:{0}/smrz/", port));
+            smrz.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext context = smrz.GetContext();
+                        string path = context.Request.Url.AbsolutePath, body;
+                        using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                            body = reader.ReadToEnd();
+                        lock (requests)
+                            requests.Add(path + " " + body);
+                        byte[] reply = Encoding.UTF8.GetBytes(answer(path));
+                        context.Response.OutputStream.Write(reply, 0, reply.Length);
+                        context.Response.Close();
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }) { IsBackground = true }.Start();
+            GlobalValue.NetWorkURL = "http://127.0.0.1:" + port;
+            return requests;
+        }
+
+        private static string User(string uuid, string xm, string lx, string sfzjhm, string sjly, string rzzt, string shzt)
+        {
+            return string.Format("{{\"djxh\":\"10114301000000000001\",\"gxruuid\":\"{0}\",\"xm\":\"{1}\",\"gxrlxmc\":\"{2}\",\"sfzjlxmc\":\"居民身份证\",\"sfzjhm\":\"{3}\",\"rzyxqq\":\"2024-01-01\",\"rzyxqz\":\"2026-12-31\",\"yddh\":\"13800000000\",\"gddh\":\"\",\"sjlymc\":\"{4}\",\"rzztmc\":\"{5}\",\"shztmc\":\"{6}\",\"shbtgyy\":\"\"}}",
+                uuid, xm, lx, sfzjhm, sjly, rzzt, shzt);
         }
 
         private static T Field<T>(object owner, string name)
@@ -84,7 +140,7 @@ namespace Tax.Tests
                 Assert.Equal("季报", items.Rows[0].Cells["col_HDFS"].Value);
 
                 // 详情 opens the item modally; the sheet is read while it is open.
-                using (Timer timer = new Timer { Interval = 200 })
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
                 {
                     timer.Tick += delegate
                     {
@@ -119,6 +175,73 @@ namespace Tax.Tests
             // No taxed items: that block is removed and the levy items move up under the untaxed ones.
             Assert.Equal("商业", detail["pmmc"]);
             Assert.Equal("比例税率", detail["sllx"]);
+        }
+
+
+        [Fact]
+        public void RealNameStaffListComesFromTheServiceAndAStaffMemberIsDeleted()
+        {
+            bool deleted = false;
+            List<string> requests = RealNameService(path =>
+            {
+                if (path.EndsWith("/delete"))
+                {
+                    deleted = true;
+                    return "{\"code\":\"000\",\"msg\":\"\"}";
+                }
+                List<string> users = new List<string>
+                {
+                    User("U1", "张三", "法人代表", "430102198001011234", "核心征管", "已认证", "审核通过"),
+                    User("U3", "王五", "办税人", "430102199001015678", "电子税务局", "认证失效", "审核通过")
+                };
+                if (!deleted)
+                    users.Add(User("U2", "李四", "办税人", "430102199202023456", "电子税务局", "未认证", "未审核"));
+                return "{\"code\":\"000\",\"msg\":\"\",\"dataList\":[" + string.Join(",", users) + "]}";
+            });
+            List<string> answered = new List<string>();
+            using (FrmNSRXXNew frm = new FrmNSRXXNew())
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                // The confirmation is answered with its first button (Yes), the message after it is closed.
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != frm && f.Visible).ToList())
+                    {
+                        List<Button> buttons = form.Controls.OfType<Button>().ToList();
+                        answered.Add(buttons.Count > 1 ? "confirm" : "message");
+                        if (buttons.Count > 1)
+                            buttons[0].PerformClick();
+                        else
+                            form.Close();
+                    }
+                };
+                timer.Start();
+                frm.Show();
+                DataGridView staff = Field<DataGridView>(frm, "dataGridView1");
+                WaitFor(() => staff.Rows.Count == 2);
+                Assert.Equal("李四", staff.Rows[1].Cells["col_sm_xm"].Value.ToString());
+                Assert.Equal("43010********3456", staff.Rows[1].Cells["col_sm_zjhm"].Value);
+                Assert.Equal("2024-01-01至2026-12-31", staff.Rows[1].Cells["col_sm_yxq"].Value);
+
+                typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(staff,
+                    new object[] { new DataGridViewCellMouseEventArgs(1, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Field<Button>(frm, "btn_smrz_del").PerformClick();
+                WaitFor(() => staff.Rows.Count == 1);
+            }
+            Assert.Contains("/smrz/list {\"nsrsbh\":\"" + Nsrsbh + "\"}", requests);
+            Assert.Contains("/smrz/delete {\"gxruuid\":\"U2\",\"nsrsbh\":\"" + Nsrsbh + "\"}", requests);
+            Assert.Equal(new[] { "confirm", "message" }, answered);
+        }
+
+        private static void WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(done());
         }
     }
 }
