@@ -21,8 +21,8 @@ namespace Tax.Tests
 {
     /// <summary>
     /// The enterprise information window that the main window opens from 企业信息 (FrmNSRXXNew), on a
-    /// taxpayer database whose registration (NSRXX) and assessment (HDXX) are stored as the download stores
-    /// them, and the assessed item it opens (FrmGSHDXX).
+    /// taxpayer database whose registration (NSRXX, NSRXXGS, GSKHYH) and assessment (HDXX) are stored as the
+    /// download stores them, and the assessed item it opens (FrmGSHDXX).
     /// </summary>
     [Collection("WinForms")]
     public class UserInfoTests : IDisposable
@@ -114,6 +114,8 @@ namespace Tax.Tests
                 NSRSBH = Nsrsbh, NSRMC = "长沙测试商贸有限公司", SHXYDM = Nsrsbh, FDDBRMC = "张三", SWJGKSMC = "长沙市税务局第一税务所",
                 KJZDZZDM = "102", KJZDZZMC = "小企业会计准则", KJZDZZYXQQ = "20240101", KJZDZZYXQZ = "20991231"
             });
+            new NSRXXGSBLL().Add(new NSRXXGS { NSRSBH = Nsrsbh, SSHY = "5191", SSHY_MC = "批发业", NSRZT = "03", ZGY = " 李税管 " });
+            new GSKHYHBLL().Add(new GSKHYH { NSRSBH = Nsrsbh, KHYHZL = "102", KHYHZLMC = "中国工商银行", KHYH = "102551000011", KHYHMC = "工商银行长沙分行", KHZH = "1901000000000001" }, null);
             T_HDXXSBZL item = new T_HDXXSBZL
             {
                 SBZLCODE = "10102", SBZLMC = "增值税纳税申报表（小规模纳税人适用）", HDFS = "1", SBQX = "2024-04-15",
@@ -133,6 +135,12 @@ namespace Tax.Tests
                 Assert.Equal("小企业会计准则", Field<Control>(frm, "lb_TKJZDZZMC").Text);
                 Assert.Equal("2024年01月01日至2099年12月31日", Field<Control>(frm, "lb_TKJZDYXQ").Text);
                 Assert.Equal("长沙市税务局第一税务所", Field<Control>(frm, "lb_TSSSWJG").Text);
+                Assert.Equal("5191(批发业)", Field<Control>(frm, "lb_THY").Text);
+                Assert.Equal("03(正常)", Field<Control>(frm, "lb_TNSRZT").Text);
+                Assert.Equal("李税管", Field<Control>(frm, "lblZGY").Text);
+                DataGridView banks = Field<DataGridView>(frm, "dgv_YHQYXX");
+                Assert.Equal("中国工商银行", banks.Rows[0].Cells["col_QYYHZL"].Value);
+                Assert.Equal("1901000000000001", banks.Rows[0].Cells["col_QYZH"].Value);
 
                 DataGridView items = Field<DataGridView>(frm, "dataGridViewX2");
                 Assert.Equal(1, items.Rows.Count);

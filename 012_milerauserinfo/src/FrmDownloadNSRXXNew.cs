@@ -120,7 +120,7 @@ namespace milera.userinfo
                     {
                         foreach (T_JBXXGSKHYH khyh in jbxx.CompanyInfo.BankAccounts)
                         {
-                            khyhBLL.Add(new GSKHYH { NSRSBH = nsrsbh, KHYH = khyh.BankId, KHYHMC = khyh.BankName, KHZH = khyh.AccountNumber }, null);
+                            khyhBLL.Add(new GSKHYH { NSRSBH = nsrsbh, KHYHZL = khyh.BankTypeCode, KHYHZLMC = khyh.BankTypeName, KHYH = khyh.BankId, KHYHMC = khyh.BankName, KHZH = khyh.AccountNumber }, null);
                         }
                     }
                 }
