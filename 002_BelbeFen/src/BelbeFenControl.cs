@@ -11,6 +11,7 @@ using System.IO;
 using System.Data;
 using System.Security.Cryptography;
 using belbelix.BLL;
+using milera.common;
 
 namespace BelbeFen
 {

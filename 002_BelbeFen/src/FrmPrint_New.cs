@@ -4,7 +4,7 @@ using DevComponents.DotNetBar.Metro;
 using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using belbelix.Common;
+using milera.common;
 
 namespace BelbeFen
 {

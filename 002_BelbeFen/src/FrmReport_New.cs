@@ -7,9 +7,12 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using BelbeFen.Properties;
+using milera.common;
 
 namespace BelbeFen
 {
+	using DotNetBarcode = global::DotNetBarcode.DotNetBarcode;
+
 	public class FrmReport_New : DevComponents.DotNetBar.Metro.MetroForm
 	{
 

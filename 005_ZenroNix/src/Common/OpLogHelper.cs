@@ -7,6 +7,7 @@ namespace ZenroNix.Common
 	using System.Text;
 	using System.Web;
 	using System.Windows.Forms;
+	using ElvaBex.Common;
 
 	/// <summary>
 	/// Mails log and OpLog files created before today, then deletes those files once the mail has
