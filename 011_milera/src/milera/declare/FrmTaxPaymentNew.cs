@@ -9,6 +9,7 @@ using belbelix.Model;
 using milera.common;
 using milera.infoquery;
 using belbelix.DBUtility;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
 namespace milera.declare
 {
@@ -277,7 +278,7 @@ namespace milera.declare
                 string Code = string.Empty;
                 if (SBMM != null && SBMM.Trim().Length > 0)
                 {
-                    FeedbackResult.SBMM = SBMM;
+                    FeedbackResult.DeclarationPassword = SBMM;
                     gzsbJsxx = FeedbackResult.GetGZSBJSQK(GlobalValue.NSRSBH, sssq, 0, Sbxxids, ref Code);
                 }
                 else
@@ -340,7 +341,7 @@ namespace milera.declare
                 string Code = string.Empty;
                 if (SBMM != null && SBMM.Trim().Length > 0)
                 {
-                    FeedbackResult.SBMM = SBMM;
+                    FeedbackResult.DeclarationPassword = SBMM;
                     sblist = FeedbackResult.GetSBCLResult(GlobalValue.NSRSBH, sssq, 0, Sbxxids, ref Code);
                 }
                 else
@@ -357,7 +358,7 @@ namespace milera.declare
                     {
                         if (SBMM != null && SBMM.Trim().Length > 0)
                         {
-                            FeedbackResult.SBMM = SBMM;
+                            FeedbackResult.DeclarationPassword = SBMM;
                             kklist = FeedbackResult.GetLastKKHZResult(GlobalValue.NSRSBH, sssq, 0);
                         }
                         else

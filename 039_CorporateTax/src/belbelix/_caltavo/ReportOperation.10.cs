@@ -8,6 +8,7 @@ using belbelix.BLL;
 using System.IO;
 using belbelix.DBUtility;
 using ReportXmlData = belbelix.Model.SBXML;
+using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 namespace belbelix._caltavo
 {
 	public partial class ReportOperation:ReportOperationBase
