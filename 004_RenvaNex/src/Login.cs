@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
 using ElvaBex.Common;
 using ElvaBex.Model;
 using milera.common;
@@ -81,11 +82,11 @@ namespace RenvaNex
                 req.RENVANEXVER = SOLMERENGlobalValue.VersionCode;
                 req.CLIENTLOGINTIME = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 string yzxml = XmlHelper.CreateXMLString(req);
-                ElvaBex.Common.tiripPackage.subPackageType[] subpaktyp = RenvaNexAcceptService.GetSubPackage(yzxml, Facade.serverpassword);
+                milera.common.tiripPackage.subPackageType[] subpaktyp = RenvaNexAcceptService.GetSubPackage(yzxml, Facade.serverpassword);
                 string reqs = RenvaNexAcceptService.StructureMessage("AM01", req.YHBH, req.YHBH, subpaktyp);
                 string res = RenvaNexAcceptService.Accept(reqs);
-                ElvaBex.Common.tiripPackage.subPackageType[] subpakrs = null;
-                ElvaBex.Common.tiripPackage.returnStateType retype = new ElvaBex.Common.tiripPackage.returnStateType();
+                milera.common.tiripPackage.subPackageType[] subpakrs = null;
+                milera.common.tiripPackage.returnStateType retype = new milera.common.tiripPackage.returnStateType();
                 if (!RenvaNexAcceptService.AnalyticalMessage(res, ref subpakrs, Facade.serverpassword, ref retype))
                 {
                     lbl_Tips.Text = "登录失败!" + (retype == null ? "" : retype.returnMessage);

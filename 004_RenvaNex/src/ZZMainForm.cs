@@ -1116,6 +1116,7 @@ namespace RenvaNex
         {
             lbl_Loginfo.Text = "";
             LoadUserInfo(SOLMERENGlobalValue.solmerenUser);
+            SetSysAppList();
             LoadForm();
             lbl_Loginfo.ForeColor = Color.White;
             if (SOLMERENGlobalValue.Loginfo.Length < 45)

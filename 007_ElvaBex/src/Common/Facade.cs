@@ -540,7 +540,7 @@ uid  nvarchar(20),dqr  nvarchar(20))";
         /// <summary>
         /// 静态图片文件夹地址
         /// </summary>
-        public static string AppResonseURL = "http://www.taxportal.example";
+        public static string AppResonseURL = milera.common.GlobalValue.Setting("AppResonseURL", "http://www.taxportal.example");
         public static string AppDownLoadImagePath = Application.StartupPath + "\\Images\\";
 
         public static void CreateImage(string imageName, String record)

@@ -23,7 +23,7 @@ namespace ElvaBex.Common
         public static bool IsTestVersion = false;       //是否是测试版本
         public static string LoginMiss = "0";//0 为登录成功 1 服务器登录失败 2 无登录信息文件 3 登录信息被修改
         public static string tokenid = "";
-        public static string ZXZF_YM = "http://pay.taxservice.example";
+        public static string ZXZF_YM = milera.common.GlobalValue.Setting("ZXZF_YM", "http://pay.taxservice.example");
         public static string PayUrl = "";       //电子税务局支付链接
         public static string DAHPayUrl = "";       //税档案在线支付链接，保存在abcgolbal.xml节点里
         public static bool IsOnline = true;
