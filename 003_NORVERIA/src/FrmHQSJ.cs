@@ -323,7 +323,7 @@ namespace NORVERIA
                             {
                                 string sz = DS_GlobalValue.GetInnerHTML(document, "sz_" + j);
                                 string ysxm = DS_GlobalValue.GetInnerHTML(document, "ysxm_" + j);
-                                ElvaBex.Common.LogHelper.WriteLog(sz + "|||" + ysxm);
+                                milera.common.LogHelper.WriteLog(sz + "|||" + ysxm);
                                 // The period comes from the first row that is one of the three
                                 // surcharges levied on VAT. Dates are normalised to yyyy-MM-dd. If
                                 // no row matches, SSQ_Q and SSQ_Z keep their earlier values.
@@ -331,21 +331,21 @@ namespace NORVERIA
                                 {
                                     DS_GlobalValue.SSQ_Q = Convert.ToDateTime(DS_GlobalValue.GetInnerHTML(document, "skssq_" + j)).ToString("yyyy-MM-dd");
                                     DS_GlobalValue.SSQ_Z = Convert.ToDateTime(DS_GlobalValue.GetInnerHTML(document, "skssz_" + j)).ToString("yyyy-MM-dd");
-                                    ElvaBex.Common.LogHelper.WriteLog(DS_GlobalValue.SSQ_Q + "|||" + DS_GlobalValue.SSQ_Z);
+                                    milera.common.LogHelper.WriteLog(DS_GlobalValue.SSQ_Q + "|||" + DS_GlobalValue.SSQ_Z);
                                     break;//是城市维护建设税，则退出 冗余 为了通用 
                                 }
                                 else if (sz == "教育费附加" && ysxm == "增值税")
                                 {
                                     DS_GlobalValue.SSQ_Q = Convert.ToDateTime(DS_GlobalValue.GetInnerHTML(document, "skssq_" + j)).ToString("yyyy-MM-dd");
                                     DS_GlobalValue.SSQ_Z = Convert.ToDateTime(DS_GlobalValue.GetInnerHTML(document, "skssz_" + j)).ToString("yyyy-MM-dd");
-                                    ElvaBex.Common.LogHelper.WriteLog(DS_GlobalValue.SSQ_Q + "|||" + DS_GlobalValue.SSQ_Z);
+                                    milera.common.LogHelper.WriteLog(DS_GlobalValue.SSQ_Q + "|||" + DS_GlobalValue.SSQ_Z);
                                     break;
                                 }
                                 else if (sz == "地方教育附加" && ysxm == "增值税")
                                 {
                                     DS_GlobalValue.SSQ_Q = Convert.ToDateTime(DS_GlobalValue.GetInnerHTML(document, "skssq_" + j)).ToString("yyyy-MM-dd");
                                     DS_GlobalValue.SSQ_Z = Convert.ToDateTime(DS_GlobalValue.GetInnerHTML(document, "skssz_" + j)).ToString("yyyy-MM-dd");
-                                    ElvaBex.Common.LogHelper.WriteLog(DS_GlobalValue.SSQ_Q + "|||" + DS_GlobalValue.SSQ_Z);
+                                    milera.common.LogHelper.WriteLog(DS_GlobalValue.SSQ_Q + "|||" + DS_GlobalValue.SSQ_Z);
                                     break;
                                 }
                             }
@@ -360,7 +360,7 @@ namespace NORVERIA
                 // The error is reported and logged, and loading carries on with the existing
                 // period.
                 MessageBox.Show(ex.Message);
-                ElvaBex.Common.LogHelper.WriteLog(ex);
+                milera.common.LogHelper.WriteLog(ex);
             }
 
         }

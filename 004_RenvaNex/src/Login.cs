@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using belbelix.DBUtility;
 using ElvaBex.Common;
 using ElvaBex.Model;
 using milera.common;
@@ -34,7 +36,11 @@ namespace RenvaNex
 
         private void Login_Load(object sender, EventArgs e)
         {
-            // 本地数据库：应用/设置/用户/纳税人，推送消息，12366消息
+            // 本地数据库：应用/设置/用户/纳税人，推送消息，12366消息；与 MyRegedit 的设置库同一目录、同一密码
+            string db = "Data Source={0};Password=\"{1}\";Pooling=true;FailIfMissing=false;Read Only=false";
+            SQLiteHelper.connectionString = string.Format(db, Path.Combine(Facade.FileSavePath, "renvanex.dll"), Facade.dbPassWord);
+            SQLiteHelper.solmerenMsgconnectionString = string.Format(db, Path.Combine(Facade.FileSavePath, "renvanexMsg.dll"), Facade.dbPassWord);
+            SQLiteHelper.solmeren12366MsgconnectionString = string.Format(db, Path.Combine(Facade.FileSavePath, "solmeren12366Msg.dll"), Facade.dbPassWord);
             Facade.CreatAppJsonDB();
             Facade.CreatMsgDB();
             Facade.CreatSOLMEREN12366MsgDB();

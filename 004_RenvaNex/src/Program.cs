@@ -41,7 +41,7 @@ namespace RenvaNex
                 }
                 catch (Exception ex)
                 {
-                    ElvaBex.Common.LogHelper.WriteLog(ex);
+                    milera.common.LogHelper.WriteLog(ex);
                 }
             }
             catch (Exception)
@@ -55,7 +55,7 @@ namespace RenvaNex
         private static void OnAppException(object sender, ThreadExceptionEventArgs e)
         {
             MessageBox.Show(string.Format("系统发生异常：{0}", e.Exception.Message), "ABC财税专家", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            ElvaBex.Common.LogHelper.WriteLog(e.Exception);//记录日志
+            milera.common.LogHelper.WriteLog(e.Exception);//记录日志
         }
 
         /// <summary>

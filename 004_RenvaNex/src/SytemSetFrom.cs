@@ -75,7 +75,7 @@ namespace RenvaNex
             InitializeComponent();
             this.titleControl1.titlestr = "系统设置";
             string SkinValue = "";
-            ElvaBex.Model.MyRegedit model_regedit = new ElvaBex.Model.MyRegedit();
+            milera.common.MyRegedit model_regedit = new milera.common.MyRegedit();
             // The skin is read per user; a missing record counts as "Default". A value that
             // matches none of the branches below keeps the designer's title image.
             model_regedit = model_regedit.ReadOne("DefaultSkin", ElvaBex.Common.SOLMERENGlobalValue.UID);
@@ -158,14 +158,14 @@ namespace RenvaNex
             }
             foreach (DevComponents.DotNetBar.Controls.SwitchButton stb in switchButtonList)
             {
-                ElvaBex.Model.MyRegedit m_Regedit = new ElvaBex.Model.MyRegedit();
+                milera.common.MyRegedit m_Regedit = new milera.common.MyRegedit();
                 // Reads the user's own record first, then falls back to the one stored under user
                 // "0". swBtn_IsExit is saved only under "0", so it always loads through the
                 // fallback.
                 m_Regedit = m_Regedit.ReadOneALL(stb.Tag.ToString(), ElvaBex.Common.SOLMERENGlobalValue.UID);
                 if (m_Regedit == null || m_Regedit.RegeditCode == "")
                 {
-                    m_Regedit = new ElvaBex.Model.MyRegedit();
+                    m_Regedit = new milera.common.MyRegedit();
                     m_Regedit = m_Regedit.ReadOneALL(stb.Tag.ToString(),"0");
 
                 }
@@ -185,7 +185,7 @@ namespace RenvaNex
                 }
 
             }
-            ElvaBex.Model.MyRegedit m_Regedit2 = new ElvaBex.Model.MyRegedit();
+            milera.common.MyRegedit m_Regedit2 = new milera.common.MyRegedit();
             m_Regedit2 = m_Regedit2.ReadOne("switchspeed", ElvaBex.Common.SOLMERENGlobalValue.UID);
             if (m_Regedit2 != null && m_Regedit2.RegeditValue != "")
             {
@@ -440,7 +440,7 @@ namespace RenvaNex
             }
             //设置关闭时是否退出
             ElvaBex.Common.SOLMERENGlobalValue.IsExit = stb.Value;
-            ElvaBex.Model.MyRegedit model_regedit = new ElvaBex.Model.MyRegedit();
+            milera.common.MyRegedit model_regedit = new milera.common.MyRegedit();
             model_regedit = model_regedit.ReadOne(stb.Tag.ToString(), "0");
             if (model_regedit != null && model_regedit.RegeditCode != "")
             {
@@ -461,7 +461,7 @@ namespace RenvaNex
 
         private void SetValue(string regeditCode, string regeditValue)
         {
-            ElvaBex.Model.MyRegedit model_regedit = new ElvaBex.Model.MyRegedit();
+            milera.common.MyRegedit model_regedit = new milera.common.MyRegedit();
             // Updates the user's record when one with a non-empty code exists; otherwise inserts a
             // new one.
             model_regedit = model_regedit.ReadOne(regeditCode, ElvaBex.Common.SOLMERENGlobalValue.UID);
@@ -550,7 +550,7 @@ namespace RenvaNex
                 }
                 string code = "updateArgs";//升级参数
 
-                ElvaBex.Model.MyRegedit model_regedit = new ElvaBex.Model.MyRegedit();
+                milera.common.MyRegedit model_regedit = new milera.common.MyRegedit();
                 model_regedit = model_regedit.ReadOne(code, "0");
                 if (model_regedit != null && model_regedit.RegeditCode != "")
                 {
@@ -590,7 +590,7 @@ namespace RenvaNex
         private void LoadUpdateArgs()
         {
             string v = "";
-            ElvaBex.Model.MyRegedit model_regedit = new ElvaBex.Model.MyRegedit();//升级参数
+            milera.common.MyRegedit model_regedit = new milera.common.MyRegedit();//升级参数
             model_regedit = model_regedit.ReadOne("updateArgs", "0");
             if (model_regedit != null && !string.IsNullOrEmpty(model_regedit.RegeditValue))
             {

@@ -111,13 +111,13 @@ namespace RenvaNex
                 {
                     this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
                 }
-                myrd = new ElvaBex.Model.MyRegedit();
+                myrd = new milera.common.MyRegedit();
                 myrd = myrd.ReadOne("LastSelectNSR", SOLMERENGlobalValue.UID);
                 if (myrd != null && myrd.RegeditCode != "")
                 {
                     SOLMERENGlobalValue.LastSelectNSR = myrd.RegeditValue;
                 }
-                myrd = new ElvaBex.Model.MyRegedit();
+                myrd = new milera.common.MyRegedit();
                 myrd = myrd.ReadOne("isExit", "0");
                 if (myrd != null && myrd.RegeditCode != "")
                 {

@@ -8,6 +8,7 @@ namespace ZenroNix.Common
 	using System.Web;
 	using System.Windows.Forms;
 	using ElvaBex.Common;
+	using LogHelper = milera.common.LogHelper;
 
 	/// <summary>
 	/// Mails log and OpLog files created before today, then deletes those files once the mail has
