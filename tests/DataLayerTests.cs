@@ -15,6 +15,7 @@ namespace Tax.Tests
     /// taxpayer and the connection string is set as RunPro sets it; the BLL is called as the
     /// screens and the form plug-ins call it.
     /// </summary>
+    [Collection("WinForms")]
     public class DataLayerTests : IDisposable
     {
         private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "renvanex-" + Guid.NewGuid().ToString("N"));

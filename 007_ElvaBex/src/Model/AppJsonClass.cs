@@ -120,6 +120,15 @@ namespace ElvaBex.Model
         }
 
         /// <summary>
+        /// 删除该用户的一个应用（卸载）
+        /// </summary>
+        public int Delete(string appid, string uid)
+        {
+            return SQLiteHelper.ExecuteNonQuery("DELETE FROM [Table_AppInfo] WHERE AppId = @AppId and UserId = @UserId",
+                new SQLiteParameter("@AppId", appid ?? string.Empty), new SQLiteParameter("@UserId", uid ?? string.Empty));
+        }
+
+        /// <summary>
         /// 删除该用户的全部应用
         /// </summary>
         public static int DeleteAll(string uid)

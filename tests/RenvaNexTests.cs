@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using ElvaBex.BLL;
+using ElvaBex.Common;
+using ElvaBex.Model;
+using milera.common;
+using milera.common.tiripPackage;
+using RenvaNex;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The launcher (004 RenvaNex) as its start command runs it: Login against a portal on this
+    /// machine, then the main window's apps, taxpayers, settings, message box and the start of the
+    /// e-filing client. The portal here answers the AM01 service (SOAP, tirip package) and the app
+    /// list (HTTP) for one account.
+    /// </summary>
+    [Collection("WinForms")]
+    public class RenvaNexTests
+    {
+        private const string Yhbh = "1000001";
+        private const string Password = "123456";
+        private static readonly string Dir = Path.Combine(Path.GetTempPath(), "renvanex-" + Guid.NewGuid().ToString("N"));
+        private static Portal portal;
+        private static bool loggedIn;
+
+        public RenvaNexTests()
+        {
+            if (portal == null)
+            {
+                Facade.FileSavePath = Dir;
+                portal = new Portal();
+                Facade.AppResonseURL = portal.Url;
+                DataSet ds = WLSZHelper.GetDataSet(Dir);
+                ds.Tables[0].Rows[0]["FWQDK"] = portal.Port.ToString();
+                Directory.CreateDirectory(Path.Combine(Dir, "dll"));
+                ds.WriteXml(WLSZHelper.GetFilePath(Dir));
+            }
+            if (!loggedIn)
+            {
+                Assert.Equal(DialogResult.OK, LogIn(Yhbh, Password));
+                loggedIn = true;
+            }
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Fills in and submits the login dialog as a user does.</summary>
+        private static DialogResult LogIn(string yhbh, string password, Action<Login> refused = null)
+        {
+            using (Login login = new Login())
+            {
+                login.Show();
+                Find<ComboBoxEx>(login, "cmb_User").Text = yhbh;
+                Find<TextBoxX>(login, "txt_Password").Text = password;
+                Find<ButtonX>(login, "btn_Login").PerformClick();
+                if (refused != null)
+                    refused(login);
+                return login.DialogResult;
+            }
+        }
+
+        [Fact]
+        public void LoginRefusesAWrongPasswordAndKeepsTheUser()
+        {
+            string uid = SOLMERENGlobalValue.UID;
+            Assert.NotEqual(DialogResult.OK, LogIn(Yhbh, "wrong", login =>
+                Assert.Contains("密码错误", Find<LabelX>(login, "lbl_Tips").Text)));
+            Assert.Equal(uid, SOLMERENGlobalValue.UID);
+
+            Assert.Equal(DialogResult.OK, LogIn(Yhbh, Password));
+            Assert.Equal(Yhbh, SOLMERENGlobalValue.UID);
+            Assert.Equal("张三", SOLMERENGlobalValue.UNAME);
+            Assert.Equal("TOKEN1", SOLMERENGlobalValue.tokenid);
+            SOLMERENUserDB saved = new SOLMERENUserDB().ReadOne(Convert.ToInt32(Yhbh));
+            Assert.Equal("张三", saved.uname);
+            Assert.Equal(Password, Facade.DecodeBase64("UTF-8", saved.password));
+        }
+
+        [Fact]
+        public void MainWindowListsTheAppsAndTheBoundTaxpayers()
+        {
+            ZZMainForm main = ZZMainForm.GetInstance();
+            main.LogIn();
+            List<string> apps = main.itemPanel_Button.Items.Cast<BaseItem>().Select(b => b.Text).ToList();
+            Assert.Contains("我的首页", apps);
+            Assert.Contains("电子申报", apps);
+            Assert.Contains("用户中心", apps);
+            Assert.Contains("应用管理", apps);   // from the portal's app list
+
+            // A page script asks for the taxpayers: the bindings come from the portal (AM01) and
+            // the 电子申报 page lists them.
+            SOLMERENGlobalValue.isHuoquNSRXX = true;
+            main.OpenSelectNSRXX();
+            NewUserControl page = (NewUserControl)main.pageSlider_Main.SelectedPage.Controls[0];
+            List<NSRXX> listed = (List<NSRXX>)Find<DataGridViewX>(page, "dg_NSRXX").DataSource;
+            Assert.Equal(new[] { "91110000TEST0001", "91110000TEST0002" }, listed.Select(x => x.Nsrsbh));
+            Assert.Equal("测试一公司", listed[0].Nsrmc);
+        }
+
+        [Fact]
+        public void TaxpayerIsBound()
+        {
+            using (BindNSRXX bind = new BindNSRXX(ZZMainForm.GetInstance()))
+            {
+                bind.Show();
+                Find<TextBoxX>(bind, "txt_Nsrsbh").Text = "91110000BIND0001";
+                Find<TextBoxX>(bind, "txt_Nsrmc").Text = "绑定测试公司";
+                Find<ButtonX>(bind, "btn_Bind").PerformClick();
+                NSRXX bound = new NSRXX().ReadOneByNsrsbh("91110000BIND0001", Yhbh);
+                Assert.Equal("绑定测试公司", bound.Nsrmc);
+                Assert.Equal("已绑定", bound.Bdzt);
+                Assert.Contains(((List<NSRXX>)Find<DataGridViewX>(bind, "dg_NSRXX").DataSource), x => x.Nsrsbh == "91110000BIND0001");
+            }
+        }
+
+        [Fact]
+        public void MessageBoxShowsTheStoredMessagesReadAndUnread()
+        {
+            BLLNEWMSG bll = new BLLNEWMSG();
+            foreach (string status in new[] { "未阅读", "已阅读" })
+                bll.Add(new NEWMSG { Mid = Guid.NewGuid().ToString(), MSGTITLE = "通知" + status, MSGSTATUS = status, ISMUSTREAD = "0", UID = SOLMERENGlobalValue.UNAME, FSSJ = "2024-01-01" });
+            SOLMERENMessage message = new SOLMERENMessage();
+            foreach (string isread in new[] { "0", "1" })
+                message.Insert(new SOLMERENMessage { id = Guid.NewGuid().ToString(), UID = Yhbh, messageid = isread, messageTitle = "12366消息", isread = isread });
+
+            using (FrmMsgList box = new FrmMsgList())
+            {
+                box.Show();
+                List<NEWMSG> pushed = (List<NEWMSG>)Find<DataGridViewX>(box, "dg_NsrBDXX").DataSource;
+                Assert.Equal(2, pushed.Count);
+                Assert.Contains(pushed, m => m.MSGSTATUS.Contains("未阅读"));
+                Assert.Contains(pushed, m => m.MSGSTATUS.Contains("已阅读"));
+                List<SOLMERENMessage> tax = (List<SOLMERENMessage>)Find<DataGridViewX>(box, "dg_12366").DataSource;
+                Assert.Equal(2, tax.Count);
+                Assert.Contains(tax, m => m.isread.Contains("未阅读"));
+                Assert.Contains(tax, m => m.isread.Contains("已阅读"));
+            }
+        }
+
+        [Fact]
+        public void SystemSettingIsKept()
+        {
+            using (SytemSetFrom set = new SytemSetFrom { P_MainForm = ZZMainForm.GetInstance() })
+            {
+                set.Show();
+                SwitchButton max = set.Controls.Find("switchButton2", true).OfType<SwitchButton>().Single();
+                Assert.Equal("isrenvanexstartmax", max.Tag);
+                max.Value = !max.Value;
+            }
+            milera.common.MyRegedit stored = new milera.common.MyRegedit().ReadOne("isrenvanexstartmax", Yhbh);
+            using (SytemSetFrom again = new SytemSetFrom { P_MainForm = ZZMainForm.GetInstance() })
+            {
+                again.Show();
+                Assert.Equal(stored.RegeditValue, again.Controls.Find("switchButton2", true).OfType<SwitchButton>().Single().Value.ToString());
+            }
+        }
+
+        [Fact]
+        public void EFilingClientStartsForTheTaxpayerWithTheLauncherUser()
+        {
+            string args = Path.Combine(Dir, "args.txt");
+            string client = Path.Combine(Dir, "RunProgram.sh");
+            File.WriteAllText(client, "#!/bin/sh\nprintf '%s\\n' \"$@\" > '" + args + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + client).WaitForExit();
+            string path = BindNSRXX.SOLMEREN4000Path;
+            BindNSRXX.SOLMEREN4000Path = client;
+            try
+            {
+                NSRXX yx = new NSRXX { Nsrxxid = Guid.NewGuid().ToString(), Nsrsbh = "91110000RUN00001", Nsrmc = "申报测试公司", UID = Yhbh, Bdzt = "已绑定" };
+                new NSRXX().DeleteByUid(Yhbh);
+                yx.Insert(yx);
+                using (BindNSRXX bind = new BindNSRXX(ZZMainForm.GetInstance()))
+                {
+                    bind.Show();
+                    Find<ButtonX>(bind, "btn_Open").PerformClick();
+                }
+                for (int i = 0; i < 100 && !File.Exists(args); i++)
+                    Thread.Sleep(100);
+                Thread.Sleep(200);
+                // RunPro reads /e:识别号;名称, /u: and /p: one argument each.
+                Assert.Equal(new[] { "/e:91110000RUN00001;申报测试公司", "/u:" + Yhbh, "/p:" + Password }, File.ReadAllLines(args));
+            }
+            finally
+            {
+                BindNSRXX.SOLMEREN4000Path = path;
+            }
+        }
+
+        /// <summary>
+        /// The vendor portal for one account: AM01 over SOAP (tirip package, zip + DES + Base64 with
+        /// the launcher's server password) and the app list over HTTP.
+        /// </summary>
+        private class Portal
+        {
+            private readonly HttpListener listener = new HttpListener();
+            public readonly int Port;
+            public string Url { get { return "http://127.0.0.1:" + Port; } }
+
+            public Portal()
+            {
+                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                Port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                listener.Prefixes.Add(Url + "/");
+                listener.Start();
+                new Thread(Serve) { IsBackground = true }.Start();
+            }
+
+            private void Serve()
+            {
+                while (true)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
+                    string reply = context.Request.Url.AbsolutePath.EndsWith("RenvaNex.php")
+                        ? "[{\"Appid\":\"100017\",\"Appname\":\"应用管理\",\"Englishname\":\"yingyongguanli\",\"Type\":\"system\",\"Appclass\":\"URL\",\"SeqOrder\":1}]"
+                        : Soap(body);
+                    byte[] bytes = Encoding.UTF8.GetBytes(reply);
+                    context.Response.ContentType = reply.StartsWith("[") ? "application/json" : "text/xml; charset=utf-8";
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
+                }
+            }
+
+            private static string Soap(string body)
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml(body);
+                tiripPackageType request = (tiripPackageType)XmlHelper.ReadXMLString(new tiripPackageType(), doc.GetElementsByTagName("tiripPkgStr", "http://alletro.service/")[0].InnerText);
+                byte[] zip = Crypt.DecryptDES(Convert.FromBase64String(request.businessContent[0].content), Facade.serverpassword);
+                string xml = Encoding.GetEncoding("GBK").GetString(ZipUtil.Extract(zip).ToArray());
+                ElvaBex.Common.AM01Request.T_REQUEST am01 = (ElvaBex.Common.AM01Request.T_REQUEST)XmlHelper.ReadXMLString(new ElvaBex.Common.AM01Request.T_REQUEST(), xml);
+
+                tiripPackageType reply = new tiripPackageType { identity = request.identity, contentControl = request.contentControl, returnState = new returnStateType() };
+                if (am01.YHBH == Yhbh && am01.PASSWORD == Password)
+                {
+                    reply.returnState.returnCode = "00000000";
+                    reply.returnState.returnMessage = "成功";
+                    string yhxx = "<YHXXALL><YHBH>1000001</YHBH><YHMC>张三</YHMC><YHZ>企业用户</YHZ><TOKENID>TOKEN1</TOKENID>"
+                        + "<NSRXX><NSRSBH>91110000TEST0001</NSRSBH><NSRMC>测试一公司</NSRMC><SWJGMC>测试税务局</SWJGMC><BDSJ>2024-01-01</BDSJ><DQR>2030-12-31</DQR></NSRXX>"
+                        + "<NSRXX><NSRSBH>91110000TEST0002</NSRSBH><NSRMC>测试二公司</NSRMC></NSRXX></YHXXALL>";
+                    reply.businessContent = new[] { new subPackageType { id = "1", content = Crypt.EncryptDES(ZipUtil.ZipStringToBytes("1.xml", yhxx), Facade.serverpassword) } };
+                }
+                else
+                {
+                    reply.returnState.returnCode = "10000001";
+                    reply.returnState.returnMessage = "密码错误";
+                }
+                return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                    + "<processResponse xmlns=\"http://alletro.service/\"><tiripPkgStr>" + System.Security.SecurityElement.Escape(XmlHelper.CreateXMLString(reply)) + "</tiripPkgStr></processResponse>"
+                    + "</soap:Body></soap:Envelope>";
+            }
+        }
+    }
+}
