@@ -47,6 +47,7 @@ namespace RenvaNex
             panelEx1.Controls.Add(dg_NSRXX);
             panelEx1.Controls.Add(bottom);
             Controls.Add(panelEx1);
+            BindDG();
             panelEx1.VisibleChanged += delegate { if (panelEx1.Visible) BindDG(); };
             Load += delegate
             {
