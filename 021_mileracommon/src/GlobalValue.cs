@@ -73,7 +73,8 @@ namespace milera.common
         public static string InitColorName = "pf1";
         public static string SOLMEREN4000SH = "N";
         public static string ELBELIASH = "N";
-        public static string SOLMEREN4000BROWSER = "0";
+        /// <summary>网页控件："0" IE，其他 WebKit。IE 控件在 Mono 下不能加载页面，默认 WebKit</summary>
+        public static string SOLMEREN4000BROWSER = "1";
         public static string ELBELIABROWSER = "0";
         public static string Sige = "0";
         public static bool SetHeight = false;
@@ -224,8 +225,8 @@ namespace milera.common
         public static string FilterCode = Setting("FilterCode", string.Empty);
         /// <summary>地税申报种类</summary>
         public static string DSsbzl = Setting("DSsbzl", string.Empty);
-        /// <summary>表格版本："申报种类-版本|..."</summary>
-        public static string CellVersion = Setting("CellVersion", string.Empty);
+        /// <summary>表格版本："申报种类-版本|..."，默认为随程序发布的表格模板的版本</summary>
+        public static string CellVersion = Setting("CellVersion", "10424-1");
         /// <summary>各月申报期限，分号分隔，一月在前</summary>
         public static string sbqx = Setting("sbqx", "1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日");
 
