@@ -8,15 +8,14 @@ using belbelix.BLL;
 using milera.common;
 using milera.infoquery;
 using milera.userinfo;
-using milera.system;
 using AxCELL50Lib;
 using belbelix.ExcelUtil;
 using System.Xml.Serialization;
 using milera.CWBBImport;
 using Newtonsoft.Json;
 using milera.common.taxMLslHdxxcxResponse;
+using ElvaBex.Common;
 using System.Management;
-using SOLMEREN4000CSZYP;
 using System.Web;
 
 namespace milera.declare
