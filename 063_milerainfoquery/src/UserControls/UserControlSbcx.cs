@@ -146,7 +146,16 @@ namespace milera.infoquery.UserControls
                 return;
             FeedbackResult.DeclarationPassword = frm.SBMM;
             string tsxx = string.Empty;
-            FeedbackResult.GetFeedbackResult(GlobalValue.NSRSBH, DateTime.Parse(sbxx.SSQZ).ToString("yyyy-MM-dd"), "", 0, 0, sbxx, ref tsxx);
+            try
+            {
+                FeedbackResult.GetFeedbackResult(GlobalValue.NSRSBH, DateTime.Parse(sbxx.SSQZ).ToString("yyyy-MM-dd"), "", 0, 0, sbxx, ref tsxx);
+            }
+            catch (Exception ex)
+            {
+                LogHelper.WriteLog(ex);
+                MsgHelper.ShowError(tsxx.Length > 0 ? tsxx : ex.Message);
+                return;
+            }
             if (tsxx.Length > 0)
                 MsgHelper.ShowInfo(tsxx);
             int sbxxid = sbxx.SBXXID;
