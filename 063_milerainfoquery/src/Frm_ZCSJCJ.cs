@@ -112,6 +112,20 @@ namespace milera.infoquery
             this.webKit1.Visible = true;
             this.webKit2.Visible = false;
         }
+        /// <summary>
+        /// Opens the page in the browser in use (the IE control, or WebKit when SOLMEREN4000BROWSER is not "0").
+        /// </summary>
+        private void Navigate(string url)
+        {
+            if (GlobalValue.SOLMEREN4000BROWSER == "0")
+            {
+                webBrowser1.Navigate(url);
+            }
+            else
+            {
+                this.webKit1.Url = new Uri(url);
+            }
+        }
         private void InvokeScript(string name, object[] args)
         {
             if (GlobalValue.SOLMEREN4000BROWSER == "0")
@@ -242,7 +256,7 @@ namespace milera.infoquery
         /// </summary>
         private void btn_XZJL_Click(object sender, EventArgs e)
         {
-            this.webBrowser1.Navigate(GlobalValue.NetWorkURL2 + "/gdzc/zxbb/gdzcsjcj/gdzcjcxx/basedata.action?nsrsbh=" + GlobalValue.NSRSBH + "&guid=" + Guid.NewGuid().ToString());
+            this.Navigate(GlobalValue.NetWorkURL2 + "/gdzc/zxbb/gdzcsjcj/gdzcjcxx/basedata.action?nsrsbh=" + GlobalValue.NSRSBH + "&guid=" + Guid.NewGuid().ToString());
             CSPTClient.SendLog("固定资产折旧管理", "E-gdzc");
         }
         /// <summary>
@@ -250,7 +264,7 @@ namespace milera.infoquery
         /// </summary>
         private void btn_PLBS_Click(object sender, EventArgs e)
         {
-            this.webBrowser1.Navigate(GlobalValue.NetWorkURL2 + "/gdzc/zxbb/gdzcsjcj/gdzctzxx/indextzxx.action?gdzcCxModel.nsrsbh=" + GlobalValue.NSRSBH + "&guid=" + Guid.NewGuid().ToString());
+            this.Navigate(GlobalValue.NetWorkURL2 + "/gdzc/zxbb/gdzcsjcj/gdzctzxx/indextzxx.action?gdzcCxModel.nsrsbh=" + GlobalValue.NSRSBH + "&guid=" + Guid.NewGuid().ToString());
             CSPTClient.SendLog("固定资产折旧管理", "E-gdzc");
         }
         /// <summary>
@@ -258,7 +272,7 @@ namespace milera.infoquery
         /// </summary>
         private void btn_HQJHJG_Click(object sender, EventArgs e)
         {
-            this.webBrowser1.Navigate(GlobalValue.NetWorkURL2 + "/gdzc/zxbb/gdzcsjcj/yjqkb/loadview.action?nsrsbh=" + GlobalValue.NSRSBH + "&guid=" + Guid.NewGuid().ToString());
+            this.Navigate(GlobalValue.NetWorkURL2 + "/gdzc/zxbb/gdzcsjcj/yjqkb/loadview.action?nsrsbh=" + GlobalValue.NSRSBH + "&guid=" + Guid.NewGuid().ToString());
             CSPTClient.SendLog("固定资产折旧管理", "E-gdzc");
         }
         /// <summary>
@@ -266,7 +280,7 @@ namespace milera.infoquery
         /// </summary>
         private void btn_SJDR_Click(object sender, EventArgs e)
         {
-            this.webBrowser1.Navigate(GlobalValue.NetWorkURL2 + "/gdzc/zxbb/gdzcsjcj/yjqkb/viewnb.action?nsrsbh=" + GlobalValue.NSRSBH + "&guid=" + Guid.NewGuid().ToString());
+            this.Navigate(GlobalValue.NetWorkURL2 + "/gdzc/zxbb/gdzcsjcj/yjqkb/viewnb.action?nsrsbh=" + GlobalValue.NSRSBH + "&guid=" + Guid.NewGuid().ToString());
             CSPTClient.SendLog("固定资产折旧管理", "E-gdzc");
         }
 
@@ -424,11 +438,11 @@ namespace milera.infoquery
             {
                 if (GlobalValue.IsNewALLETROStart)
                 {
-                    this.webBrowser1.Navigate(GlobalValue.NetWorkURL_New + "?t=gdzc");
+                    this.Navigate(GlobalValue.NetWorkURL_New + "?t=gdzc");
                 }
                 else
                 {
-                    this.webBrowser1.Navigate(GlobalValue.NetWorkURL + "?t=gdzc");
+                    this.Navigate(GlobalValue.NetWorkURL + "?t=gdzc");
                 }
             }
             else
@@ -469,7 +483,7 @@ namespace milera.infoquery
 
         private void btn_QYXX_Click(object sender, EventArgs e)
         {
-            this.webBrowser1.Navigate(GlobalValue.NetWorkURL2 + "/gdzc/zxbb/gdzcsjcj/gdzcqyxx/baseQyjcxx.action?nsrsbh=" + GlobalValue.NSRSBH + "&guid=" + Guid.NewGuid().ToString());
+            this.Navigate(GlobalValue.NetWorkURL2 + "/gdzc/zxbb/gdzcsjcj/gdzcqyxx/baseQyjcxx.action?nsrsbh=" + GlobalValue.NSRSBH + "&guid=" + Guid.NewGuid().ToString());
             common.CSPTClient.SendLog("固定资产折旧管理", "E-gdzc");
         }
         #region Component Designer generated code
