@@ -40,8 +40,7 @@ namespace milera.setting
         /// </summary>
         private void btn_XGMM_Click(object sender, EventArgs e)
         {
-            // milera.userinfo.FrmModifyDeclarePWD_New (012) comes in with its project.
-            GlobalValue.DIDMSG();
+            new milera.userinfo.FrmModifyDeclarePWD_New().ShowDialog(this);
         }
 
         /// <summary>
