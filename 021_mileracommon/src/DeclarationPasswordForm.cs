@@ -41,7 +41,7 @@ namespace milera.common
         private readonly HDXXBLL hdxxBLL = new HDXXBLL();
         private object axAPP = null;
         public bool SFXSTS = false;
-        private string errMsg = "";
+        protected string errMsg = "";
         private static string msg = string.Empty;
         private ProgressBarX progressXZJD;
         private LabelX labXZJD;

@@ -10,19 +10,9 @@ namespace milera.infoquery
     /// </summary>
     public class FrmSBMMNew : DeclarationPasswordForm
     {
-        private string tokenMsg = string.Empty;
-
         public FrmSBMMNew()
         {
             this.FormClosing += new FormClosingEventHandler(FrmSBMMNew_FormClosing);
-        }
-
-        /// <summary>
-        /// 校验申报密码或取得登录凭证失败的原因
-        /// </summary>
-        public new string ErrorMsg
-        {
-            get { return tokenMsg.Length > 0 ? tokenMsg : base.ErrorMsg; }
         }
 
         private void FrmSBMMNew_FormClosing(object sender, FormClosingEventArgs e)
@@ -30,9 +20,8 @@ namespace milera.infoquery
             if (this.DialogResult != DialogResult.OK)
                 return;
             GlobalValue.SBMM = this.SBMM;
-            tokenMsg = string.Empty;
             if (GlobalValue.IsNewALLETROStart && !CSPTClient.UpdateBelbelixToken(GlobalValue.NSRSBH, this.SBMM))
-                tokenMsg = "获取税务登录凭证失败，请稍后再试！";
+                errMsg = "获取税务登录凭证失败，请稍后再试！";
         }
     }
 }
