@@ -84,7 +84,9 @@ namespace TaxServer
                 }
                 else
                 {
-                    reply = Portal.Rest(request.Url.AbsolutePath, request.Url.Query, body, request.Headers["Access-Token"], request.RemoteEndPoint.Address.ToString());
+                    string path = request.Url.AbsolutePath;
+                    reply = path.StartsWith("/smrz/") ? TaxBureau.Smrz(path.Substring("/smrz/".Length), body)
+                        : Portal.Rest(path, request.Url.Query, body, request.Headers["Access-Token"], request.RemoteEndPoint.Address.ToString());
                     if (reply == null)
                     {
                         status = 404;

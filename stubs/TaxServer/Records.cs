@@ -12,7 +12,7 @@ namespace TaxServer
     /// NSR taxpayers (NSRSBH, SBMM declaration password, registration fields as the bureau sends them, KHYH/KHYHMC/KHZH the
     /// bank account and YE its balance for deductions); HDXM assessed items (NSRSBH, SBZLCODE, SBZLMC, ZSXMBM, ZSXMMC,
     /// ZSXMPY, NSQX period in months, SBQX deadline day, HDFS); SB declarations received, with their deduction (KK*) and
-    /// void (ZF*) state; CS settings (CXMM the query password); YH portal users; BD their bound taxpayers; APP the portal's
+    /// void (ZF*) state; BSRY the taxpayers' real-name tax staff; CS settings (CXMM the query password); YH portal users; BD their bound taxpayers; APP the portal's
     /// app list; YY the app accounts of the portal; RZ the usage log.
     /// </summary>
     public class Records
@@ -23,6 +23,7 @@ namespace TaxServer
             new[] { "HDXM", "NSRSBH", "SBZLCODE", "SBZLMC", "ZSXMBM", "ZSXMMC", "ZSXMPY", "NSQX", "SBQX", "HDFS" },
             new[] { "SB", "NSRSBH", "FWLX", "SBZL", "SSQQ", "SSQZ", "SBWJ", "JYLSH", "JMM", "SBFSSJ", "SBCLSJ", "SBSE", "SBCS", "FKDM", "FKXX",
                 "KKJYLSH", "KKZT", "KKJE", "KKSJ", "KKXX", "YHDM", "YHZH", "ZFJYLSH", "ZFZT", "ZFSJ", "ZFXX" },
+            new[] { "BSRY", "gxruuid", "nsrsbh", "djxh", "xm", "gxrlxmc", "sfzjlxmc", "sfzjhm", "yddh", "gddh", "rzyxqq", "rzyxqz", "sjlymc", "rzztmc", "shztmc", "shbtgyy" },
             new[] { "CS", "CXMM" },
             new[] { "YH", "YHBH", "PASSWORD", "YHMC", "YHZ" },
             new[] { "BD", "id", "YHBH", "NSRSBH", "NSRMC", "SWJGMC", "BDSJ", "DQR", "SHXYDM", "DLSJ" },

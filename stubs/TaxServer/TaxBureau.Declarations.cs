@@ -150,6 +150,26 @@ namespace TaxServer
             return new Answer().Add("KK_" + jylsh + ".xml", Receipt(nsr, jylsh, "缴款已受理"));
         }
 
+        /// <summary>JK01: the tax receipts (税票) of the payments made on the days asked for.</summary>
+        private Answer Receipts(DataRow nsr, string xml)
+        {
+            milera.common.jkpz_cxspxxRequest.T_REQUEST request = Read<milera.common.jkpz_cxspxxRequest.T_REQUEST>(xml);
+            milera.common.jkpz_cxspxxReponse.T_RESPONSE response = new milera.common.jkpz_cxspxxReponse.T_RESPONSE();
+            response.SPXXS = Declarations(nsr).Where(r => Value(r, "KKZT") == "1")
+                .Where(r => string.Compare(Value(r, "KKSJ").Replace("-", "").Substring(0, 8), request.JKSJ_Q ?? "") >= 0 && string.Compare(Value(r, "KKSJ").Replace("-", "").Substring(0, 8), request.JKSJ_Z ?? "") <= 0)
+                .Select(r =>
+                {
+                    DataRow item = records.Find("HDXM", "NSRSBH", Value(nsr, "NSRSBH"), "SBZLCODE", Value(r, "SBZL")).FirstOrDefault();
+                    return new milera.common.jkpz_cxspxxReponse.T_RESPONSESPXX
+                    {
+                        SPHM = Value(r, "KKJYLSH"), TaxpayerId = Value(nsr, "NSRSBH"), NSRMC = Value(nsr, "NSRMC"), NSRSWJGDM = Value(nsr, "ZGSWJG"), NSRSWJGMC = Value(nsr, "ZGSWJG_MC"),
+                        SSSQ_Q = Value(r, "SSQQ"), SSSQ_Z = Value(r, "SSQZ"), JKSJ = Value(r, "KKSJ"), SJJE = Number(r, "KKJE"), ZSXMDM = Value(item, "ZSXMBM"), ZSXMMC = Value(item, "ZSXMMC"),
+                        YHZH = Value(r, "YHZH"), WSPZH = Value(r, "KKJYLSH"), ZSSWJGDM = Value(nsr, "ZGSWJG"), ZSSWJGMC = Value(nsr, "ZGSWJG_MC")
+                    };
+                }).ToArray();
+            return new Answer().Add("SPXX_" + Value(nsr, "NSRSBH") + ".xml", response);
+        }
+
         /// <summary>SB04: each file named is void when it stands declared and is not paid.</summary>
         private Answer Void(DataRow nsr, string xml)
         {

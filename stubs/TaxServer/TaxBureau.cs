@@ -108,7 +108,8 @@ namespace TaxServer
             switch (serviceId)
             {
                 case "TY01": return BasicInfo(nsr);
-                case "SB01": return Assessment(nsr, parts[0].Text);
+                case "SB01": return Assessment(nsr, parts[0].Text, false);
+                case "GZ01": return Assessment(nsr, parts[0].Text, true);
                 case "SB07": return AssessmentSB07(nsr, parts[0].Text);
                 case "TY11": return TaxpayerQuery(parts[0].Text);
                 case "TY03": return ChangePassword(parts[0].Text);
@@ -116,6 +117,7 @@ namespace TaxServer
                 case "GZ02": return Declare(serviceId, nsr, parts);
                 case "FZ04": return new Answer();
                 case "SB03": return Deduct(nsr, parts[0].Text);
+                case "JK01": return Receipts(nsr, parts[0].Text);
                 case "SB04": return Void(nsr, parts[0].Text);
                 case "SB05":
                 case "GZ03": return Feedback(nsr, parts[0].Text);
@@ -270,11 +272,21 @@ namespace TaxServer
             return DateTime.ParseExact(yyyyMM.Substring(0, 6), "yyyyMM", null);
         }
 
-        private Answer Assessment(DataRow nsr, string xml)
+        /// <summary>SB01: the items due in the month asked for. GZ01: the items of that kind for the period to correct.</summary>
+        private Answer Assessment(DataRow nsr, string xml, bool correction)
         {
-            milera.common.nsrhdxxCxRequest.T_REQUEST request = Read<milera.common.nsrhdxxCxRequest.T_REQUEST>(xml);
-            DateTime month = Month(request.TaxPeriod), period;
-            List<DataRow> items = Due(Value(nsr, "NSRSBH"), month, out period);
+            DateTime month;
+            string sbzl = null;
+            if (correction)
+            {
+                milera.common.GZ01hdxxCxRequest.T_REQUEST request = Read<milera.common.GZ01hdxxCxRequest.T_REQUEST>(xml);
+                month = Month(request.SSSQZ).AddMonths(1);
+                sbzl = request.SBZLCODE;
+            }
+            else
+                month = Month(Read<milera.common.nsrhdxxCxRequest.T_REQUEST>(xml).TaxPeriod);
+            DateTime period;
+            List<DataRow> items = Due(Value(nsr, "NSRSBH"), month, out period).Where(r => sbzl == null || Value(r, "SBZLCODE") == sbzl).ToList();
             milera.common.taxMLslHdxxcxResponse.T_HDXX hdxx = new milera.common.taxMLslHdxxcxResponse.T_HDXX
             {
                 TaxpayerId = Value(nsr, "NSRSBH"),
