@@ -13,6 +13,7 @@ using System.Web.Security;
 using ElvaBex.Common;
 using milera.common;
 using milera.common.tiripPackage;
+using System.Xml.Linq;
 using Newtonsoft.Json.Linq;
 
 namespace TaxServer
@@ -77,11 +78,11 @@ namespace TaxServer
             DataRow user = records.Find("YH", "YHBH", request.YHBH ?? "").FirstOrDefault();
             if (user == null || user["PASSWORD"].ToString() != request.PASSWORD)
                 return Refuse(state, "10000001", "用户名或密码错误");
-            System.Xml.Linq.XElement yhxx = new System.Xml.Linq.XElement("YHXXALL",
-                new System.Xml.Linq.XElement("YHBH", user["YHBH"]), new System.Xml.Linq.XElement("YHMC", user["YHMC"]),
-                new System.Xml.Linq.XElement("YHZ", user["YHZ"]), new System.Xml.Linq.XElement("TOKENID", Guid.NewGuid().ToString("N")));
+            XElement yhxx = new XElement("YHXXALL",
+                new XElement("YHBH", user["YHBH"]), new XElement("YHMC", user["YHMC"]),
+                new XElement("YHZ", user["YHZ"]), new XElement("TOKENID", Guid.NewGuid().ToString("N")));
             foreach (DataRow bd in records.Find("BD", "YHBH", request.YHBH))
-                yhxx.Add(new System.Xml.Linq.XElement("NSRXX", new[] { "NSRSBH", "NSRMC", "SWJGMC", "BDSJ", "DQR", "SHXYDM" }.Select(c => new System.Xml.Linq.XElement(c, bd[c]))));
+                yhxx.Add(new XElement("NSRXX", new[] { "NSRSBH", "NSRMC", "SWJGMC", "BDSJ", "DQR", "SHXYDM" }.Select(c => new XElement(c, bd[c]))));
             return yhxx.ToString();
         }
 

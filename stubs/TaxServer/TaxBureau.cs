@@ -8,8 +8,6 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using System.Text.RegularExpressions;
-using System.Xml.Linq;
 using Ionic.Zip;
 using milera.common;
 using milera.common.tiripPackage;
