@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using belbelix.BLL;
-using belbelix.Common;
 using belbelix.Model;
 using milera.common;
 using System.Web;
@@ -16,11 +15,8 @@ using belbelix.DBUtility;
 using System.Data.SQLite;
 using System.Resources;
 using DevComponents.DotNetBar.Controls;
-using CWBB;
-using WebKitBrowser;
 using milera.infoquery;
 using milera.CWBBImport;
-using milera.common.AIS;
 
 namespace milera.declare
 {
@@ -591,9 +587,9 @@ namespace milera.declare
             axCell1.SaveEdit();
             if (advTreeSheet.SelectedNode != null)
             {
-                // The tree node TagString holds the target sheet index, and int.Parse throws if it
+                // The tree node Tag holds the target sheet index, and int.Parse throws if it
                 // is not numeric.
-                int sheet = int.Parse(advTreeSheet.SelectedNode.TagString);
+                int sheet = int.Parse(advTreeSheet.SelectedNode.Tag.ToString());
                 int row = axCell1.GetCurrentRow();
                 int col = axCell1.GetCurrentCol();
                 int tablesheet = axCell1.GetCurSheet();
