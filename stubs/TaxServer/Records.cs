@@ -11,7 +11,8 @@ namespace TaxServer
     /// The data file. Tables and their columns (a row may carry more columns; they are kept):
     /// NSR taxpayers (NSRSBH, SBMM declaration password, registration fields as the bureau sends them, KHYH/KHYHMC/KHZH the
     /// bank account and YE its balance for deductions); HDXM assessed items (NSRSBH, SBZLCODE, SBZLMC, ZSXMBM, ZSXMMC,
-    /// ZSXMPY, NSQX period in months, SBQX deadline day, HDFS); SB declarations received, with their deduction (KK*) and
+    /// ZSXMPY, NSQX period in months, SBQX deadline day, HDFS), with their assessed details (HDWS: CODE, NAME, VALUE) and
+    /// taxable items (HDPM: SMMC, PMBM, PMMC, SL rate...); SB declarations received, with their deduction (KK*) and
     /// void (ZF*) state; BSRY the taxpayers' real-name tax staff; CS settings (CXMM the query password); YH portal users; BD their bound taxpayers; APP the portal's
     /// app list; YY the app accounts of the portal; RZ the usage log.
     /// </summary>
@@ -21,6 +22,8 @@ namespace TaxServer
         {
             new[] { "NSR", "NSRSBH", "SBMM", "NSRMC", "FRXM", "ZCDZ", "YYDZ", "DHHM", "YB", "TSYHLX", "HZQYNSR", "SHXYDM", "SSHY", "DJLX", "NSLX", "ZGSWJG", "ZGSWJG_MC", "NSRZT", "ZGY", "KHYHZL", "KHYH", "KHYHMC", "KHZH", "YE", "LOGINTOKEN" },
             new[] { "HDXM", "NSRSBH", "SBZLCODE", "SBZLMC", "ZSXMBM", "ZSXMMC", "ZSXMPY", "NSQX", "SBQX", "HDFS" },
+            new[] { "HDWS", "NSRSBH", "SBZLCODE", "CODE", "NAME", "VALUE" },
+            new[] { "HDPM", "NSRSBH", "SBZLCODE", "SWJG_DM", "SMMC", "PMBM", "PMMC", "SL", "ZSL", "SLLX" },
             new[] { "SB", "NSRSBH", "FWLX", "SBZL", "SSQQ", "SSQZ", "SBWJ", "JYLSH", "JMM", "SBFSSJ", "SBCLSJ", "SBSE", "SBCS", "FKDM", "FKXX",
                 "KKJYLSH", "KKZT", "KKJE", "KKSJ", "KKXX", "YHDM", "YHZH", "ZFJYLSH", "ZFZT", "ZFSJ", "ZFXX" },
             new[] { "BSRY", "gxruuid", "nsrsbh", "djxh", "xm", "gxrlxmc", "sfzjlxmc", "sfzjhm", "yddh", "gddh", "rzyxqq", "rzyxqz", "sjlymc", "rzztmc", "shztmc", "shbtgyy" },

@@ -206,7 +206,7 @@ namespace TaxServer
         private static double Number(DataRow row, string column)
         {
             double value;
-            return double.TryParse(Value(row, column), out value) ? value : 0;
+            return double.TryParse(Value(row, column), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value) ? value : 0;
         }
 
         #region 纳税人信息 TY01, TY11; 核定信息 SB01, SB07; 申报密码 TY03
@@ -299,7 +299,15 @@ namespace TaxServer
                     ZSXMPY = Value(r, "ZSXMPY"),
                     ZSXMMC = Value(r, "ZSXMMC"),
                     SBQX = Deadline(r, month),
-                    HDFS = Value(r, "HDFS")
+                    HDFS = Value(r, "HDFS"),
+                    WSXXS = records.Find("HDWS", "NSRSBH", Value(r, "NSRSBH"), "SBZLCODE", Value(r, "SBZLCODE"))
+                        .Select(w => new milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLWSXX { CODE = Value(w, "CODE"), NAME = Value(w, "NAME"), VALUE = Value(w, "VALUE") }).ToArray(),
+                    ZSPMS = records.Find("HDPM", "NSRSBH", Value(r, "NSRSBH"), "SBZLCODE", Value(r, "SBZLCODE"))
+                        .Select(p => new milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLZSPM
+                        {
+                            SWJG_DM = Value(p, "SWJG_DM"), SMMC = Value(p, "SMMC"), PMBM = Value(p, "PMBM"), PMMC = Value(p, "PMMC"),
+                            SL = Number(p, "SL"), ZSL = Number(p, "ZSL"), SLLX = Value(p, "SLLX")
+                        }).ToArray()
                 }).ToArray()
             };
             return new Answer().Add("HDXX_" + Value(nsr, "NSRSBH") + ".xml", hdxx);
