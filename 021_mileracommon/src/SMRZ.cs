@@ -4,14 +4,18 @@ using Newtonsoft.Json;
 namespace milera.common
 {
     /// <summary>
-    /// 实名办税服务的客户端：法人实名认证状态、办税人员的查询与删除。服务地址为设置 SMRZUrl，
-    /// 每次请求带上 NSRSBH，返回的 code 为 "000" 时成功，否则 msg 为原因。
+    /// 实名办税服务的客户端：法人实名认证状态、办税人员的查询、增改、删除与提交认证。服务地址为设置
+    /// SMRZUrl，未设置时为网络设置中的服务器（GlobalValue.NetWorkURL）下的 /smrz/；每次请求以 JSON POST，
+    /// 带上 NSRSBH，返回的 code 为 "000" 时成功，否则 msg 为原因。
     /// </summary>
     public static class SMRZ
     {
         public static string NSRSBH = string.Empty;
 
-        private static readonly string BaseUrl = GlobalValue.Setting("SMRZUrl", "http://127.0.0.1:8000/smrz/");
+        private static string BaseUrl
+        {
+            get { return GlobalValue.Setting("SMRZUrl", GlobalValue.NetWorkURL + "/smrz/"); }
+        }
 
         private static JavaScriptObject Send(string method, JavaScriptObject data)
         {
@@ -46,6 +50,25 @@ namespace milera.common
             JavaScriptObject data = new JavaScriptObject();
             data["gxruuid"] = gxruuid;
             return Send("delete", data);
+        }
+
+        /// <summary>
+        /// 增加办税人员（user 无 gxruuid）或修改（带 gxruuid）：code、msg
+        /// </summary>
+        public static JavaScriptObject SaveUser(JavaScriptObject user)
+        {
+            return Send("save", user);
+        }
+
+        /// <summary>
+        /// 提交办税人员的实名认证：code、msg
+        /// </summary>
+        public static JavaScriptObject SubmitUser(string gxruuid, string yddh)
+        {
+            JavaScriptObject data = new JavaScriptObject();
+            data["gxruuid"] = gxruuid;
+            data["yddh"] = yddh;
+            return Send("rz", data);
         }
     }
 

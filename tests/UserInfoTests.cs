@@ -1,0 +1,255 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Reflection;
+using System.Windows.Forms;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using milera.userinfo;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The enterprise information window that the main window opens from 企业信息 (FrmNSRXXNew), on a
+    /// taxpayer database whose registration (NSRXX, NSRXXGS, GSKHYH) and assessment (HDXX) are stored as the
+    /// download stores them, and the assessed item it opens (FrmGSHDXX).
+    /// </summary>
+    [Collection("WinForms")]
+    public class UserInfoTests : IDisposable
+    {
+        private const string Nsrsbh = "91430100USER0012";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "userinfo-" + Guid.NewGuid().ToString("N"));
+
+        public UserInfoTests()
+        {
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
+                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.NSRMC = "长沙测试商贸有限公司";
+            GlobalValue.SHXYDM = Nsrsbh;
+            GlobalValue.RenvaNex = renvaNex;
+            // The real-name list is asked for on a closed port of this machine: it fails and is logged.
+            GlobalValue.NetWorkURL = "http://127.0.0.1:9";
+        }
+
+        public void Dispose()
+        {
+            if (smrz != null)
+                smrz.Close();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            string log = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+            if (Directory.Exists(log))
+                Directory.Delete(log, true);
+        }
+
+        private HttpListener smrz;
+
+        /// <summary>
+        /// The tax bureau's real-name service on this machine: each request is kept (path and JSON body) and
+        /// answered with the JSON text that answer gives for its path.
+        /// </summary>
+        private List<string> RealNameService(Func<string, string> answer)
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            List<string> requests = new List<string>();
+            smrz = new HttpListener();
+            smrz.Prefixes.Add(string.Format("http://127.0.0.1:{0}/smrz/", port));
+            smrz.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext context = smrz.GetContext();
+                        string path = context.Request.Url.AbsolutePath, body;
+                        using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                            body = reader.ReadToEnd();
+                        lock (requests)
+                            requests.Add(path + " " + body);
+                        byte[] reply = Encoding.UTF8.GetBytes(answer(path));
+                        context.Response.OutputStream.Write(reply, 0, reply.Length);
+                        context.Response.Close();
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }) { IsBackground = true }.Start();
+            GlobalValue.NetWorkURL = "http://127.0.0.1:" + port;
+            return requests;
+        }
+
+        private static string User(string uuid, string xm, string lx, string sfzjhm, string sjly, string rzzt, string shzt)
+        {
+            return string.Format("{{\"djxh\":\"10114301000000000001\",\"gxruuid\":\"{0}\",\"xm\":\"{1}\",\"gxrlxmc\":\"{2}\",\"sfzjlxmc\":\"居民身份证\",\"sfzjhm\":\"{3}\",\"rzyxqq\":\"2024-01-01\",\"rzyxqz\":\"2026-12-31\",\"yddh\":\"13800000000\",\"gddh\":\"\",\"sjlymc\":\"{4}\",\"rzztmc\":\"{5}\",\"shztmc\":\"{6}\",\"shbtgyy\":\"\"}}",
+                uuid, xm, lx, sfzjhm, sjly, rzzt, shzt);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        [Fact]
+        public void TaxpayerInformationAndAnAssessedItemAreShown()
+        {
+            new NSRXXBLL().Add(new NSRXX
+            {
+                NSRSBH = Nsrsbh, NSRMC = "长沙测试商贸有限公司", SHXYDM = Nsrsbh, FDDBRMC = "张三", SWJGKSMC = "长沙市税务局第一税务所",
+                KJZDZZDM = "102", KJZDZZMC = "小企业会计准则", KJZDZZYXQQ = "20240101", KJZDZZYXQZ = "20991231"
+            });
+            new NSRXXGSBLL().Add(new NSRXXGS { NSRSBH = Nsrsbh, SSHY = "5191", SSHY_MC = "批发业", NSRZT = "03", ZGY = " 李税管 " });
+            new GSKHYHBLL().Add(new GSKHYH { NSRSBH = Nsrsbh, KHYHZL = "102", KHYHZLMC = "中国工商银行", KHYH = "102551000011", KHYHMC = "工商银行长沙分行", KHZH = "1901000000000001" }, null);
+            T_HDXXSBZL item = new T_HDXXSBZL
+            {
+                SBZLCODE = "10102", SBZLMC = "增值税纳税申报表（小规模纳税人适用）", HDFS = "1", SBQX = "2024-04-15",
+                ZSXMMC = "增值税", ZSXMBM = "10101", ZSXMPY = "zzs",
+                WSXXS = new[] { new T_HDXXSBZLWSXX { CODE = "NSRLX", NAME = "纳税人类型(小规模)", VALUE = "小规模纳税人|按季申报" } },
+                ZSPMS = new[] { new T_HDXXSBZLZSPM { SMMC = "增值税", PMMC = "商业", SWJG_DM = "14301000000", SL = 0.03, SLLX = "01" } }
+            };
+            T_HDXX hdxx = new T_HDXX { SSSQ = "202403", QSSJ = "20240101", JZSJ = "20991231", SBZL = new[] { item } };
+            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(hdxx) });
+
+            Dictionary<string, string> detail = null;
+            using (FrmNSRXXNew frm = new FrmNSRXXNew())
+            {
+                frm.Show();
+                Assert.Equal("长沙测试商贸有限公司", Field<Control>(frm, "lb_TNSRMC").Text);
+                Assert.Equal("张三", Field<Control>(frm, "lb_TFRXM").Text);
+                Assert.Equal("小企业会计准则", Field<Control>(frm, "lb_TKJZDZZMC").Text);
+                Assert.Equal("2024年01月01日至2099年12月31日", Field<Control>(frm, "lb_TKJZDYXQ").Text);
+                Assert.Equal("长沙市税务局第一税务所", Field<Control>(frm, "lb_TSSSWJG").Text);
+                Assert.Equal("5191(批发业)", Field<Control>(frm, "lb_THY").Text);
+                Assert.Equal("03(正常)", Field<Control>(frm, "lb_TNSRZT").Text);
+                Assert.Equal("李税管", Field<Control>(frm, "lblZGY").Text);
+                DataGridView banks = Field<DataGridView>(frm, "dgv_YHQYXX");
+                Assert.Equal("中国工商银行", banks.Rows[0].Cells["col_QYYHZL"].Value);
+                Assert.Equal("1901000000000001", banks.Rows[0].Cells["col_QYZH"].Value);
+
+                DataGridView items = Field<DataGridView>(frm, "dataGridViewX2");
+                Assert.Equal(1, items.Rows.Count);
+                Assert.Equal("增值税纳税申报表（小规模纳税人适用）", items.Rows[0].Cells["col_SBZLMC"].Value);
+                Assert.Equal("季报", items.Rows[0].Cells["col_HDFS"].Value);
+
+                // 详情 opens the item modally; the sheet is read while it is open.
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    timer.Tick += delegate
+                    {
+                        FrmGSHDXX shown = Application.OpenForms.OfType<FrmGSHDXX>().FirstOrDefault();
+                        if (shown == null || detail != null)
+                            return;
+                        AxCell cell = Field<AxCell>(shown, "cellHdxxGS");
+                        detail = new Dictionary<string, string>
+                        {
+                            { "title", cell.GetCellString(1, 1, 0) }, { "sheet", cell.GetSheetLabel(0) },
+                            { "nsrsbh", cell.GetCellString(3, 3, 0) }, { "hdfs", cell.GetCellString(12, 6, 0) },
+                            { "wsxx", cell.GetCellString(1, 9, 0) }, { "wsxxValue", cell.GetCellString(7, 9, 0) },
+                            { "tip", cell.GetCellTip(7, 9, 0) }, { "pmmc", cell.GetCellString(2, 16, 0) }, { "sllx", cell.GetCellString(12, 16, 0) }
+                        };
+                        shown.Close();
+                    };
+                    timer.Start();
+                    items.CurrentCell = items.Rows[0].Cells["col_ShowFrom"];
+                    typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(items, new object[] { new DataGridViewCellEventArgs(items.CurrentCell.ColumnIndex, 0) });
+                }
+            }
+
+            Assert.NotNull(detail);
+            Assert.Equal("增值税纳税申报表（小规模纳税人适用）（10102）核定信息", detail["title"]);
+            Assert.Equal("增值税纳税申报表（小规模纳税人适用）核定信息", detail["sheet"]);
+            Assert.Equal(Nsrsbh, detail["nsrsbh"]);
+            Assert.Equal("季报", detail["hdfs"]);
+            Assert.Equal("纳税人类型(小规模)", detail["wsxx"]);
+            Assert.Equal("小规模纳税人,按季申报", detail["wsxxValue"]);
+            Assert.Equal("小规模", detail["tip"]);
+            // No taxed items: that block is removed and the levy items move up under the untaxed ones.
+            Assert.Equal("商业", detail["pmmc"]);
+            Assert.Equal("比例税率", detail["sllx"]);
+        }
+
+
+        [Fact]
+        public void RealNameStaffListComesFromTheServiceAndAStaffMemberIsDeleted()
+        {
+            bool deleted = false;
+            List<string> requests = RealNameService(path =>
+            {
+                if (path.EndsWith("/delete"))
+                {
+                    deleted = true;
+                    return "{\"code\":\"000\",\"msg\":\"\"}";
+                }
+                List<string> users = new List<string>
+                {
+                    User("U1", "张三", "法人代表", "430102198001011234", "核心征管", "已认证", "审核通过"),
+                    User("U3", "王五", "办税人", "430102199001015678", "电子税务局", "认证失效", "审核通过")
+                };
+                if (!deleted)
+                    users.Add(User("U2", "李四", "办税人", "430102199202023456", "电子税务局", "未认证", "未审核"));
+                return "{\"code\":\"000\",\"msg\":\"\",\"dataList\":[" + string.Join(",", users) + "]}";
+            });
+            List<string> answered = new List<string>();
+            using (FrmNSRXXNew frm = new FrmNSRXXNew())
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                // The confirmation is answered with its first button (Yes), the message after it is closed.
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != frm && f.Visible).ToList())
+                    {
+                        List<Button> buttons = form.Controls.OfType<Button>().ToList();
+                        answered.Add(buttons.Count > 1 ? "confirm" : "message");
+                        if (buttons.Count > 1)
+                            buttons[0].PerformClick();
+                        else
+                            form.Close();
+                    }
+                };
+                timer.Start();
+                frm.Show();
+                DataGridView staff = Field<DataGridView>(frm, "dataGridView1");
+                WaitFor(() => staff.Rows.Count == 2);
+                Assert.Equal("李四", staff.Rows[1].Cells["col_sm_xm"].Value.ToString());
+                Assert.Equal("43010********3456", staff.Rows[1].Cells["col_sm_zjhm"].Value);
+                Assert.Equal("2024-01-01至2026-12-31", staff.Rows[1].Cells["col_sm_yxq"].Value);
+
+                typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(staff,
+                    new object[] { new DataGridViewCellMouseEventArgs(1, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Field<Button>(frm, "btn_smrz_del").PerformClick();
+                WaitFor(() => staff.Rows.Count == 1);
+            }
+            Assert.Contains("/smrz/list {\"nsrsbh\":\"" + Nsrsbh + "\"}", requests);
+            Assert.Contains("/smrz/delete {\"gxruuid\":\"U2\",\"nsrsbh\":\"" + Nsrsbh + "\"}", requests);
+            Assert.Equal(new[] { "confirm", "message" }, answered);
+        }
+
+        private static void WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(done());
+        }
+    }
+}
