@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -7,16 +9,16 @@ using System.Windows.Forms;
 using belbelix.BLL;
 using belbelix.DBUtility;
 using belbelix.Model;
-using DevComponents.DotNetBar.Controls;
+using DevComponents.DotNetBar;
 using milera.common;
-using milera.common.tiripPackage;
+using milera.userinfo;
 using Xunit;
 
 namespace Tax.Tests
 {
     /// <summary>
     /// The client against the tax bureau stand-in (stubs/TaxServer) on a free port of this machine, pointed at by the
-    /// network settings (wlsz_gs.xml) as a user sets them: the client's own AcceptService packs, sends and reads.
+    /// network settings (wlsz_gs.xml) as a user sets them: the client's screens send through AcceptService.
     /// </summary>
     [Collection("WinForms")]
     public class TaxServerTests : IDisposable
@@ -54,41 +56,56 @@ namespace Tax.Tests
             Directory.Delete(dir, true);
         }
 
-        /// <summary>The download dialog's password check (TY01), as its button runs it.</summary>
-        private static bool CheckPassword(string sbmm, out string msg)
+        /// <summary>
+        /// The download dialog's password check (TY01) as its button runs it; with keep, the dialog then closes with OK
+        /// and stores what it downloads. A message box it shows is closed and its caption kept in shown.
+        /// </summary>
+        private static bool Download(string sbmm, bool keep, out string msg, List<string> shown = null)
         {
-            using (DeclarationPasswordForm form = new DeclarationPasswordForm())
+            using (FrmDownloadNSRXXNew form = new FrmDownloadNSRXXNew())
+            using (Timer timer = CloseMessages(form, shown ?? new List<string>()))
             {
                 form.Show();
                 form.Controls.Find("textSBMM", true)[0].Text = sbmm;
                 string code;
-                return form.DownloadNSRXX(out msg, out code);
+                bool ok = form.DownloadNSRXX(out msg, out code);
+                if (ok && keep)
+                {
+                    form.DialogResult = DialogResult.OK;
+                    form.Close();
+                }
+                return ok;
             }
         }
 
-        private static subPackageType[] Send(string request)
+        private static Timer CloseMessages(Form owner, List<string> shown)
         {
-            subPackageType[] reply = null;
-            returnStateType state = new returnStateType();
-            Assert.True(AcceptService.AnalyticalMessageInMemory(AcceptService.Accept(request, 0), ref reply, ref state), state.returnMessage);
-            return reply;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f != owner && f.Visible && f.Modal).ToList())
+                {
+                    shown.Add(form.Text);
+                    form.Close();
+                }
+            };
+            timer.Start();
+            return timer;
         }
 
         [Fact]
-        public void TaxpayerInformationComesBackAndIsSaved()
+        public void TaxpayerInformationIsDownloadedAndSaved()
         {
             string msg;
-            Assert.True(CheckPassword(Sbmm, out msg), msg);
+            List<string> shown = new List<string>();
+            Assert.True(Download(Sbmm, true, out msg, shown), msg);
+            Assert.Empty(shown);
 
-            subPackageType[] basic = Send(AcceptService.BuildTaxpayerBasicInfoMessage(Nsrsbh, Sbmm));
-            milera.common.taxMLslJbxxcxResponse.T_JBXX jbxx = (milera.common.taxMLslJbxxcxResponse.T_JBXX)XmlHelper.ReadXMLString(new milera.common.taxMLslJbxxcxResponse.T_JBXX(), basic[0].content);
-            Assert.Equal("样例涂料有限公司", jbxx.GeneralInfo.TaxpayerName);
-            Assert.Equal("6200000000000000001", jbxx.CompanyInfo.BankAccounts[0].AccountNumber);
-
+            NSRXX nsrxx = new NSRXXBLL().GetModel(Nsrsbh);
+            Assert.Equal("样例涂料有限公司", nsrxx.NSRMC);
+            Assert.Equal(Sbmm, nsrxx.SBMM);
+            Assert.Equal("样例市税务局第一税务所", nsrxx.SWJGKSMC);
             // The assessment is kept as it came (HDXX.HDXXXML) and read back by GlobalValue.GetHDXX.
-            subPackageType[] assessment = Send(AcceptService.BuildTaxpayerAssessmentMessage(Nsrsbh, Sbmm));
-            HDXXBLL bll = new HDXXBLL();
-            bll.Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = assessment[0].content, GXSJ = DateTime.Today.ToString("yyyyMMdd") });
             milera.common.taxMLslHdxxcxResponse.T_HDXX hdxx = GlobalValue.GetHDXX();
             DateTime period = DateTime.Today.AddMonths(-1);
             Assert.Equal(period.ToString("yyyyMM"), hdxx.SSSQ);
@@ -99,22 +116,22 @@ namespace Tax.Tests
         [Fact]
         public void ChangedPasswordIsKeptAndTheOldOneRefused()
         {
-            // As FrmModifyDeclarePWD_New sends it: the request under the old password.
-            milera.common.nsraqxxSzRequest.T_AQSZS1 change = new milera.common.nsraqxxSzRequest.T_AQSZS1
+            List<string> shown = new List<string>();
+            using (FrmModifyDeclarePWD_New form = new FrmModifyDeclarePWD_New())
+            using (Timer timer = CloseMessages(form, shown))
             {
-                AQSZ = new[] { new milera.common.nsraqxxSzRequest.SafetySetting { NSRSBH = Nsrsbh, JMTZ = "01",
-                    MMXX = new milera.common.nsraqxxSzRequest.PasswordChange { OLDPASS = Sbmm, NEWPASS = "87654321" } } }
-            };
-            string dcytMM = AcceptService.GetDcytMM(Sbmm);
-            subPackageType[] content = AcceptService.GetSubPackageInMemory(GlobalValue.TempFileName, XmlHelper.CreateXMLString(change), dcytMM);
-            subPackageType[] reply = Send(AcceptService.StructureMessage(GlobalValue.TY03, Nsrsbh, Sbmm, dcytMM, content, false, ""));
-            milera.common.nsraqxxSzResponse.T_XGJGS result = (milera.common.nsraqxxSzResponse.T_XGJGS)XmlHelper.ReadXMLString(new milera.common.nsraqxxSzResponse.T_XGJGS(), reply[0].content);
-            Assert.Equal("0", result.XGJG[0].GSCG);
+                form.Show();
+                form.Controls.Find("textBoxYSBMM", true)[0].Text = Sbmm;
+                form.Controls.Find("textBoxXSBMM", true)[0].Text = "87654321";
+                form.Controls.Find("textBoxZCSRMM", true)[0].Text = "87654321";
+                ((ButtonX)form.Controls.Find("btOK", true)[0]).PerformClick();
+                Assert.Equal("87654321", GlobalValue.SBMM);
+            }
 
             string msg;
-            Assert.False(CheckPassword(Sbmm, out msg));
+            Assert.False(Download(Sbmm, false, out msg));
             Assert.Contains("密码错误", msg);
-            Assert.True(CheckPassword("87654321", out msg), msg);
+            Assert.True(Download("87654321", false, out msg), msg);
         }
     }
 }
