@@ -126,6 +126,8 @@ namespace TaxServer
             {
                 case "/RenvaNex.php":
                     return query.Contains("mod=getCilentIp") ? clientIp : Apps(query);
+                case "/appcate.php":
+                    return AppTypes();
                 case "/service/getIpInfo.php":
                     return new JObject { { "code", 0 }, { "data", new JObject { { "ip", clientIp }, { "country", "" }, { "region", "" }, { "city", "" } } } }.ToString();
                 case "/uc/app/login":
@@ -188,6 +190,18 @@ namespace TaxServer
             lock (records)
                 return new JArray(records["APP"].Rows.Cast<DataRow>().Where(r => types == null || types.Contains(r["Type"].ToString()))
                     .OrderBy(r => int.Parse("0" + r["SeqOrder"])).Select(Json)).ToString();
+        }
+
+        /// <summary>The kinds of app, each with the number of apps of its kind.</summary>
+        private string AppTypes()
+        {
+            lock (records)
+                return new JArray(records["APPTYPE"].Rows.Cast<DataRow>().OrderBy(r => int.Parse("0" + r["SeqOrder"])).Select(r =>
+                {
+                    JObject type = Json(r);
+                    type["AppCount"] = records.Find("APP", "Type", r["AppTypeCode"].ToString()).Length.ToString();
+                    return type;
+                })).ToString();
         }
 
         /// <summary>uc/app/login: the app account (YY) whose password's MD5 was sent gets a token.</summary>

@@ -9,12 +9,13 @@ namespace TaxServer
 {
     /// <summary>
     /// The data file. Tables and their columns (a row may carry more columns; they are kept):
-    /// NSR taxpayers (NSRSBH, SBMM declaration password, registration fields as the bureau sends them, KHYH/KHYHMC/KHZH the
-    /// bank account and YE its balance for deductions); HDXM assessed items (NSRSBH, SBZLCODE, SBZLMC, ZSXMBM, ZSXMMC,
-    /// ZSXMPY, NSQX period in months, SBQX deadline day, HDFS), with their assessed details (HDWS: CODE, NAME, VALUE) and
-    /// taxable items (HDPM: SMMC, PMBM, PMMC, SL rate...); SB declarations received, with their deduction (KK*) and
-    /// void (ZF*) state; BSRY the taxpayers' real-name tax staff; CS settings (CXMM the query password); YH portal users; BD their bound taxpayers; APP the portal's
-    /// app list; YY the app accounts of the portal; RZ the usage log.
+    /// NSR taxpayers (NSRSBH, SBMM declaration password, registration fields as the bureau sends them, KHYH/KHYHMC/KHZH
+    /// the bank account and YE its balance for deductions); HDXM assessed items (NSRSBH, SBZLCODE, SBZLMC, ZSXMBM,
+    /// ZSXMMC, ZSXMPY, NSQX period in months, SBQX deadline day, HDFS), with their assessed details (HDWS: CODE, NAME,
+    /// VALUE) and taxable items (HDPM: SMMC, PMBM, PMMC, SL rate...); SB declarations received, with their deduction
+    /// (KK*) and void (ZF*) state; BSRY the taxpayers' real-name tax staff; CS settings (CXMM the query password);
+    /// YH portal users; BD their bound taxpayers; APP the portal's app list and APPTYPE its kinds; YY the app accounts
+    /// of the portal; RZ the usage log.
     /// </summary>
     public class Records
     {
@@ -31,6 +32,7 @@ namespace TaxServer
             new[] { "YH", "YHBH", "PASSWORD", "YHMC", "YHZ" },
             new[] { "BD", "id", "YHBH", "NSRSBH", "NSRMC", "SWJGMC", "BDSJ", "DQR", "SHXYDM", "DLSJ" },
             new[] { "APP", "Appid", "Appname", "Englishname", "Type", "Appclass", "SeqOrder" },
+            new[] { "APPTYPE", "AppTypeCode", "AppTypeName", "SeqOrder" },
             new[] { "YY", "name", "password" },
             new[] { "RZ", "userId", "pageTitle", "ruleCode", "browseDate", "ip", "region" },
         };
