@@ -24,6 +24,10 @@ using milera.infoquery;
 using milera.setting;
 using milera.system;
 using milera.userinfo;
+// The progress forms this window keeps open while switching taxpayers: in this process that is
+// milera.common's FrmProgressLoad, which the declaration screens show.
+using FrmProgress = milera.common.FrmProgressLoad;
+using FrmProgressNew = milera.common.FrmProgressLoad;
 
 namespace milera
 {
