@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using belbelix.BLL;
 using belbelix.Model;
 using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
 using milera.common.taxMLslJbxxcxResponse;
 using milera.common.tiripPackage;
 
@@ -143,14 +144,48 @@ namespace milera.userinfo
                     return "下载的核定信息内容有误，核定信息内容为空！";
                 HDXXBLL bll = new HDXXBLL();
                 HDXX model = bll.GetModel(nsrsbh, 0) ?? new HDXX { NSRSBH = nsrsbh, SZFL = 0 };
+                // 当月首次下载: no assessment yet, or the one kept was downloaded in an earlier month.
+                bool firstOfMonth = model.GXSJ == null || !model.GXSJ.StartsWith(DateTime.Today.ToString("yyyyMM"));
                 model.HDXXXML = sub.content;
                 model.GXSJ = DateTime.Today.ToString("yyyyMMdd");
                 if (bll.Exists(nsrsbh, 0))
                     bll.Update(model);
                 else
                     bll.Add(model);
+                if (firstOfMonth)
+                    CreateReports(nsrsbh, XmlHelper.ReadXMLString(new T_HDXX(), sub.content) as T_HDXX);
             }
             return "";
+        }
+
+        /// <summary>
+        /// 当月首次下载核定信息时自动创建报表 (066 UserGXSZ: setting SOLMEREN4000AutoReport of the taxpayer, on when
+        /// not set): a declaration not filled in yet (BBZT 11) of each assessed kind for the assessment's period,
+        /// unless it stands already. The period is the month SSSQ; the enterprise income tax annual kinds (QYSDSNB)
+        /// take the year before, or SSSQ's year when SSSQ is December, as the declaration manager lists them.
+        /// </summary>
+        private static void CreateReports(string nsrsbh, T_HDXX hdxx)
+        {
+            MyRegedit setting = new MyRegedit().ReadOne("SOLMEREN4000AutoReport", nsrsbh);
+            if ((!string.IsNullOrEmpty(setting.RegeditValue) && !Convert.ToBoolean(setting.RegeditValue))
+                || hdxx == null || hdxx.SBZL == null || string.IsNullOrEmpty(hdxx.SSSQ))
+                return;
+            DateTime month = DateTime.ParseExact(hdxx.SSSQ + "01", "yyyyMMdd", null);
+            DateTime year = new DateTime(month.Month == 12 ? month.Year : month.Year - 1, 1, 1);
+            SBXXBLL sbxxBLL = new SBXXBLL();
+            foreach (T_HDXXSBZL sbzl in hdxx.SBZL)
+            {
+                bool annual = GlobalValue.QYSDSNB.Contains(sbzl.SBZLCODE);
+                DateTime start = annual ? year : month;
+                SBXX sbxx = new SBXX
+                {
+                    NSRSBH = nsrsbh, DLZH = GlobalValue.UserName, SZ = sbzl.ZSXMMC, SBZLCODE = sbzl.SBZLCODE, SBZLMC = sbzl.SBZLMC,
+                    SSQLX = annual ? 3 : 1, SSQQ = start.ToString("yyyy年MM月dd日"), SSQZ = start.AddMonths(annual ? 12 : 1).AddDays(-1).ToString("yyyy年MM月dd日"),
+                    BBZT = "11", SBJSZT = ""
+                };
+                if (sbxxBLL.GetModel(sbxx) == null)
+                    sbxxBLL.Add(sbxx);
+            }
         }
     }
 }

@@ -71,6 +71,14 @@ namespace belbelix.BLL
             return Query(sql);
         }
 
+        /// <summary>
+        /// Adds the declaration; its new SBXXID is written back to the model and returned.
+        /// </summary>
+        public int Add(SBXX model, SQLiteTransaction tran = null)
+        {
+            return Insert(model, tran);
+        }
+
         public void Update(SBXX model, SQLiteTransaction tran = null)
         {
             UpdateColumns(model, tran);
