@@ -3,10 +3,13 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using belbelix.BLL;
 using belbelix.Model;
+using ElvaBex.Common;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using milera;
@@ -233,6 +236,62 @@ namespace Tax.Tests
             StartAndClick("系统管理");
 
             Assert.Equal("FrmSysManage", shown[2]);
+        }
+
+        // The company start of the tax bureau stand-in's sample taxpayer, with the stand-in on a free port that the
+        // network settings point at, and the download dialog answered with its declaration password.
+        private void StartWithServer()
+        {
+            string records = Path.Combine(renvaNex, "taxserver.xml");
+            Directory.CreateDirectory(Path.Combine(renvaNex, "dll"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            System.Data.DataSet network = WLSZHelper.GetDataSet(renvaNex);
+            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
+            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
+            answers[typeof(FrmDownloadNSRXXNew)] = form =>
+            {
+                Find<TextBoxX>(form, "textSBMM").Text = "12345678";
+                Find<ButtonX>(form, "btRegister").PerformClick();
+            };
+            using (new TaxServer.Server(port, records))
+                Start("/e:91110000SAMPLE0001;样例涂料有限公司", "/u:zhangsan", "/p:pwd001");
+        }
+
+        [Fact]
+        public void FirstDownloadOfTheMonth_CreatesTheAssessedDeclarations()
+        {
+            StartWithServer();
+
+            // The stand-in assesses 10312 monthly for the month before; the declaration manager lists it by default.
+            DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+            SBXX sbxx = new SBXXBLL().GetModelList(" SBZLCODE='10312'").Single();
+            Assert.Equal(new[] { "91110000SAMPLE0001", "消费税", "消费税（涂料）申报表", month.ToString("yyyy年MM月dd日"), month.AddMonths(1).AddDays(-1).ToString("yyyy年MM月dd日"), "11" },
+                new[] { sbxx.NSRSBH, sbxx.SZ, sbxx.SBZLMC, sbxx.SSQQ, sbxx.SSQZ, sbxx.BBZT });
+            Assert.Equal(1, sbxx.SSQLX);
+            Assert.Contains(Facade.LoadTableDataDefault(GlobalValue.GetHDXX()).Tables[0].Rows.Cast<System.Data.DataRow>(), r => r["SBXXID"].ToString() == sbxx.SBXXID.ToString());
+            Assert.Equal("91110000SAMPLE0001", mainNSRSBH);
+        }
+
+        [Fact]
+        public void AutoReportSettingOff_DownloadCreatesNoDeclaration()
+        {
+            MyRegedit setting = new MyRegedit { RegeditCode = "SOLMEREN4000AutoReport", RegeditValue = "False", UserId = "91110000SAMPLE0001" };
+            setting.Insert(setting);
+            try
+            {
+                StartWithServer();
+            }
+            finally
+            {
+                setting.Delete("SOLMEREN4000AutoReport", "91110000SAMPLE0001");
+            }
+
+            Assert.NotNull(GlobalValue.GetHDXXSBZL("10312"));
+            Assert.Empty(new SBXXBLL().GetModelList(""));
         }
 
         [Fact]
