@@ -214,28 +214,18 @@ namespace Tax.Tests
         }
 
         [Fact]
-        public void DeclareButton_WritesFilingPages_OpensDeclarations()
+        public void MenuButtons_OpenTheirScreens()
         {
             StartAndClick("申报缴税");
-
             Assert.Equal("FrmReportManage_New", shown[2]);
             Assert.True(Directory.GetFiles(Path.Combine(renvaNex, "sbjs")).Length >= 13);
-        }
 
-        [Fact]
-        public void QueryButton_OpensResultQuery()
-        {
-            StartAndClick("信息查询");
-
-            Assert.Equal("FrmProcessResultQuery_New", shown[2]);
-        }
-
-        [Fact]
-        public void SystemButton_OpensSystemManagement()
-        {
-            StartAndClick("系统管理");
-
-            Assert.Equal("FrmSysManage", shown[2]);
+            foreach (var button in new[] { new[] { "企业信息", "FrmNSRXXNew" }, new[] { "信息查询", "FrmProcessResultQuery_New" }, new[] { "系统管理", "FrmSysManage" } })
+            {
+                shown.Clear();
+                StartAndClick(button[0]);
+                Assert.Equal(button[1], shown.Last());
+            }
         }
 
         // The company start of the tax bureau stand-in's sample taxpayer, with the stand-in on a free port that the

@@ -219,7 +219,13 @@ namespace DevComponents.DotNetBar
         public ePersonalizedMenus PersonalizedMenus { get; set; }
         public ePopupAnimation PopupAnimation { get; set; }
         public ShapeDescriptor Shape { get; set; }
-        public Command Command { get; set; }
+        private Command command;
+        /// <summary>An item bound to a command takes the command's state; nothing disables a command here, so the item is enabled.</summary>
+        public Command Command
+        {
+            get { return command; }
+            set { command = value; if (value != null) Enabled = true; }
+        }
         public object CommandParameter { get; set; }
 
         internal override void RaiseClick()
