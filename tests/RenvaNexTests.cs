@@ -5,27 +5,23 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using ElvaBex.BLL;
 using ElvaBex.Common;
 using ElvaBex.Model;
 using milera.common;
-using milera.common.tiripPackage;
 using RenvaNex;
 using Xunit;
 
 namespace Tax.Tests
 {
     /// <summary>
-    /// The launcher (004 RenvaNex) as its start command runs it: Login against a portal on this
-    /// machine, then the main window's apps, taxpayers, settings, message box and the start of the
-    /// e-filing client. The portal here answers the AM01 service (SOAP, tirip package) and the app
-    /// list (HTTP) for one account.
+    /// The launcher (004 RenvaNex) as its start command runs it: Login against the portal stand-in
+    /// (stubs/TaxServer, on a free port of this machine with a copy of its sample records), then the
+    /// main window's apps, taxpayers, settings, message box and the start of the e-filing client.
     /// </summary>
     [Collection("WinForms")]
     public class RenvaNexTests
@@ -33,7 +29,7 @@ namespace Tax.Tests
         private const string Yhbh = "1000001";
         private const string Password = "123456";
         private static readonly string Dir = Path.Combine(Path.GetTempPath(), "renvanex-" + Guid.NewGuid().ToString("N"));
-        private static Portal portal;
+        private static TaxServer.Server portal;
         private static bool loggedIn;
 
         public RenvaNexTests()
@@ -41,11 +37,17 @@ namespace Tax.Tests
             if (portal == null)
             {
                 Facade.FileSavePath = Dir;
-                portal = new Portal();
-                Facade.AppResonseURL = portal.Url;
-                DataSet ds = WLSZHelper.GetDataSet(Dir);
-                ds.Tables[0].Rows[0]["FWQDK"] = portal.Port.ToString();
                 Directory.CreateDirectory(Path.Combine(Dir, "dll"));
+                string records = Path.Combine(Dir, "taxserver.xml");
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                int port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                portal = new TaxServer.Server(port, records);
+                Facade.AppResonseURL = "http://127.0.0.1:" + port;
+                DataSet ds = WLSZHelper.GetDataSet(Dir);
+                ds.Tables[0].Rows[0]["FWQDK"] = port.ToString();
                 ds.WriteXml(WLSZHelper.GetFilePath(Dir));
             }
             if (!loggedIn)
@@ -86,7 +88,7 @@ namespace Tax.Tests
             Assert.Equal(DialogResult.OK, LogIn(Yhbh, Password));
             Assert.Equal(Yhbh, SOLMERENGlobalValue.UID);
             Assert.Equal("张三", SOLMERENGlobalValue.UNAME);
-            Assert.Equal("TOKEN1", SOLMERENGlobalValue.tokenid);
+            Assert.NotEmpty(SOLMERENGlobalValue.tokenid);
             SOLMERENUserDB saved = new SOLMERENUserDB().ReadOne(Convert.ToInt32(Yhbh));
             Assert.Equal("张三", saved.uname);
             Assert.Equal(Password, Facade.DecodeBase64("UTF-8", saved.password));
@@ -109,8 +111,8 @@ namespace Tax.Tests
             main.OpenSelectNSRXX();
             NewUserControl page = (NewUserControl)main.pageSlider_Main.SelectedPage.Controls[0];
             List<NSRXX> listed = (List<NSRXX>)Find<DataGridViewX>(page, "dg_NSRXX").DataSource;
-            Assert.Equal(new[] { "91110000TEST0001", "91110000TEST0002" }, listed.Select(x => x.Nsrsbh));
-            Assert.Equal("测试一公司", listed[0].Nsrmc);
+            Assert.Equal(new[] { "91110000SAMPLE0001" }, listed.Select(x => x.Nsrsbh));
+            Assert.Equal("样例涂料有限公司", listed[0].Nsrmc);
         }
 
         [Fact]
@@ -199,73 +201,6 @@ namespace Tax.Tests
             finally
             {
                 BindNSRXX.SOLMEREN4000Path = path;
-            }
-        }
-
-        /// <summary>
-        /// The vendor portal for one account: AM01 over SOAP (tirip package, zip + DES + Base64 with
-        /// the launcher's server password) and the app list over HTTP.
-        /// </summary>
-        private class Portal
-        {
-            private readonly HttpListener listener = new HttpListener();
-            public readonly int Port;
-            public string Url { get { return "http://127.0.0.1:" + Port; } }
-
-            public Portal()
-            {
-                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-                free.Start();
-                Port = ((IPEndPoint)free.LocalEndpoint).Port;
-                free.Stop();
-                listener.Prefixes.Add(Url + "/");
-                listener.Start();
-                new Thread(Serve) { IsBackground = true }.Start();
-            }
-
-            private void Serve()
-            {
-                while (true)
-                {
-                    HttpListenerContext context = listener.GetContext();
-                    string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                    string reply = context.Request.Url.AbsolutePath.EndsWith("RenvaNex.php")
-                        ? "[{\"Appid\":\"100017\",\"Appname\":\"应用管理\",\"Englishname\":\"yingyongguanli\",\"Type\":\"system\",\"Appclass\":\"URL\",\"SeqOrder\":1}]"
-                        : Soap(body);
-                    byte[] bytes = Encoding.UTF8.GetBytes(reply);
-                    context.Response.ContentType = reply.StartsWith("[") ? "application/json" : "text/xml; charset=utf-8";
-                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    context.Response.Close();
-                }
-            }
-
-            private static string Soap(string body)
-            {
-                XmlDocument doc = new XmlDocument();
-                doc.LoadXml(body);
-                tiripPackageType request = (tiripPackageType)XmlHelper.ReadXMLString(new tiripPackageType(), doc.GetElementsByTagName("tiripPkgStr", "http://alletro.service/")[0].InnerText);
-                byte[] zip = Crypt.DecryptDES(Convert.FromBase64String(request.businessContent[0].content), Facade.serverpassword);
-                string xml = Encoding.GetEncoding("GBK").GetString(ZipUtil.Extract(zip).ToArray());
-                ElvaBex.Common.AM01Request.T_REQUEST am01 = (ElvaBex.Common.AM01Request.T_REQUEST)XmlHelper.ReadXMLString(new ElvaBex.Common.AM01Request.T_REQUEST(), xml);
-
-                tiripPackageType reply = new tiripPackageType { identity = request.identity, contentControl = request.contentControl, returnState = new returnStateType() };
-                if (am01.YHBH == Yhbh && am01.PASSWORD == Password)
-                {
-                    reply.returnState.returnCode = "00000000";
-                    reply.returnState.returnMessage = "成功";
-                    string yhxx = "<YHXXALL><YHBH>1000001</YHBH><YHMC>张三</YHMC><YHZ>企业用户</YHZ><TOKENID>TOKEN1</TOKENID>"
-                        + "<NSRXX><NSRSBH>91110000TEST0001</NSRSBH><NSRMC>测试一公司</NSRMC><SWJGMC>测试税务局</SWJGMC><BDSJ>2024-01-01</BDSJ><DQR>2030-12-31</DQR></NSRXX>"
-                        + "<NSRXX><NSRSBH>91110000TEST0002</NSRSBH><NSRMC>测试二公司</NSRMC></NSRXX></YHXXALL>";
-                    reply.businessContent = new[] { new subPackageType { id = "1", content = Crypt.EncryptDES(ZipUtil.ZipStringToBytes("1.xml", yhxx), Facade.serverpassword) } };
-                }
-                else
-                {
-                    reply.returnState.returnCode = "10000001";
-                    reply.returnState.returnMessage = "密码错误";
-                }
-                return "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
-                    + "<processResponse xmlns=\"http://alletro.service/\"><tiripPkgStr>" + System.Security.SecurityElement.Escape(XmlHelper.CreateXMLString(reply)) + "</tiripPkgStr></processResponse>"
-                    + "</soap:Body></soap:Envelope>";
             }
         }
     }
