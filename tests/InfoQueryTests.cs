@@ -101,7 +101,7 @@ namespace Tax.Tests
                 Field<DateTimePicker>(sbcx, "dtpSSQZ").Value = new DateTime(2024, 6, 30);
                 Field<Button>(sbcx, "btnQuery").PerformClick();
 
-                DataGridView grid = Field<DataGridView>(sbcx, "dgvSBXX");
+                DataGridView grid = Field<DataGridView>(sbcx, "dgvList");
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("2024年01月01日", grid.Rows[0].Cells["col_SSQQ"].Value);
                 Assert.Equal("申报成功", grid.Rows[0].Cells["col_ZT"].Value);

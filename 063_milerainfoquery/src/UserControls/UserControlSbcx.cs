@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using belbelix.BLL;
 using belbelix.Model;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using milera.common;
 
 namespace milera.infoquery.UserControls
@@ -17,7 +16,7 @@ namespace milera.infoquery.UserControls
     /// 保存在本地的申报、作废与扣款反馈（SBCL、SBZF、KKCL，FrmProcessResultTwo_New）；"获取处理结果"先向税务
     /// 机关查询该申报的反馈（FeedbackResult）并保存，再显示。
     /// </summary>
-    public class UserControlSbcx : UserControl
+    public class UserControlSbcx : UserControlSsqcx
     {
         /// <summary>
         /// 状态名称：有申报状态（SBJSZT）时按它，否则按报表状态（BBZT）。
@@ -34,42 +33,35 @@ namespace milera.infoquery.UserControls
 
         private readonly SBXXBLL sbxxBLL = new SBXXBLL();
 
-        private PanelEx panelTop;
-        private LabelX labelQ;
-        private LabelX labelZ;
-        private DateTimePicker dtpSSQQ;
-        private DateTimePicker dtpSSQZ;
-        private ButtonX btnQuery;
-        private ButtonX btnResult;
         private ButtonX btnFetch;
-        private DataGridViewX dgvSBXX;
 
         public UserControlSbcx()
+            : base("本地申报查询", "查看处理结果", "col_SBZLCODE", "申报种类代码", "col_SBZLMC", "申报种类名称", "col_SSQQ", "所属期起", "col_SSQZ", "所属期止",
+                "col_SBSE", "应纳税额", "col_SBFSSJ", "申报时间", "col_ZT", "状态")
         {
-            InitializeComponent();
-            // The default range is January to the current month of this year.
-            dtpSSQQ.Value = new DateTime(DateTime.Today.Year, 1, 1);
-            dtpSSQZ.Value = DateTime.Today;
+            this.btnFetch = new ButtonX();
+            this.btnFetch.Text = "获取处理结果";
+            this.btnFetch.Location = new Point(660, 9);
+            this.btnFetch.Size = new Size(110, 28);
+            this.btnFetch.Click += new EventHandler(this.btnFetch_Click);
+            this.panelTop.Controls.Add(this.btnFetch);
             Query();
         }
 
         /// <summary>
         /// 查询所属期在所选月份之间的申报，新的在前。
         /// </summary>
-        public void Query()
+        protected override void Fill(DateTime ssqq, DateTime ssqz)
         {
-            DateTime ssqq = new DateTime(dtpSSQQ.Value.Year, dtpSSQQ.Value.Month, 1);
-            DateTime ssqz = new DateTime(dtpSSQZ.Value.Year, dtpSSQZ.Value.Month, 1).AddMonths(1).AddDays(-1);
             List<SBXX> list = sbxxBLL.GetModelList("NSRSBH=@NSRSBH and SSQQ>=@SSQQ and SSQZ<=@SSQZ order by SSQQ desc,SBZLCODE",
                 new SQLiteParameter("@NSRSBH", GlobalValue.NSRSBH),
                 new SQLiteParameter("@SSQQ", ssqq.ToString("yyyy年MM月dd日")),
                 new SQLiteParameter("@SSQZ", ssqz.ToString("yyyy年MM月dd日")));
-            dgvSBXX.Rows.Clear();
             foreach (SBXX sbxx in list)
             {
-                int index = dgvSBXX.Rows.Add(sbxx.SBZLCODE, sbxx.SBZLMC, sbxx.SSQQ, sbxx.SSQZ,
+                int index = dgvList.Rows.Add(sbxx.SBZLCODE, sbxx.SBZLMC, sbxx.SSQQ, sbxx.SSQZ,
                     sbxx.SBSE.ToString("F2"), sbxx.SBFSSJ, ZTMC(sbxx));
-                dgvSBXX.Rows[index].Tag = sbxx.SBXXID;
+                dgvList.Rows[index].Tag = sbxx.SBXXID;
             }
         }
 
@@ -83,22 +75,22 @@ namespace milera.infoquery.UserControls
 
         private SBXX SelectedSBXX()
         {
-            if (dgvSBXX.CurrentRow == null || dgvSBXX.CurrentRow.Tag == null)
+            if (dgvList.CurrentRow == null || dgvList.CurrentRow.Tag == null)
             {
                 MsgHelper.ShowWarning("请先选择一条申报信息！");
                 return null;
             }
-            return sbxxBLL.GetModel((int)dgvSBXX.CurrentRow.Tag);
+            return sbxxBLL.GetModel((int)dgvList.CurrentRow.Tag);
         }
 
         /// <summary>
-        /// 显示所选申报在本地保存的处理结果；没有时返回 false。
+        /// 显示所选申报在本地保存的处理结果。
         /// </summary>
-        public bool ShowResult()
+        public override void ShowResult()
         {
             SBXX sbxx = SelectedSBXX();
             if (sbxx == null)
-                return false;
+                return;
             SQLiteParameter id = new SQLiteParameter("@SBXXID", sbxx.SBXXID);
             DataTable sbcl = new SBCLBLL().GetList("SBXXID=@SBXXID order by FID", id).Tables[0];
             DataTable sbzf = new SBZFBLL().GetList("SBXXID=@SBXXID order by FID", id).Tables[0];
@@ -106,7 +98,7 @@ namespace milera.infoquery.UserControls
             if (sbcl.Rows.Count == 0 && sbzf.Rows.Count == 0 && kkcl.Rows.Count == 0)
             {
                 MsgHelper.ShowInfo("本地没有该申报的处理结果，请获取处理结果！");
-                return false;
+                return;
             }
             // The replies keep the period as in their file names (yyyyMMdd); the result window reads
             // the declaration's period, and the serial number and print password that the receipt
@@ -130,7 +122,6 @@ namespace milera.infoquery.UserControls
             frm.sbxxid = sbxx.SBXXID.ToString();
             frm.Currentid = sbcl.Rows.Count > 0 ? 0 : (sbzf.Rows.Count > 0 ? 1 : 2);
             frm.ShowDialog(this.ParentForm);
-            return true;
         }
 
         /// <summary>
@@ -160,23 +151,11 @@ namespace milera.infoquery.UserControls
                 MsgHelper.ShowInfo(tsxx);
             int sbxxid = sbxx.SBXXID;
             Query();
-            foreach (DataGridViewRow row in dgvSBXX.Rows)
+            foreach (DataGridViewRow row in dgvList.Rows)
             {
                 if ((int)row.Tag == sbxxid)
-                    dgvSBXX.CurrentCell = row.Cells[0];
+                    dgvList.CurrentCell = row.Cells[0];
             }
-            ShowResult();
-        }
-
-        private void btnQuery_Click(object sender, EventArgs e)
-        {
-            LogHelper.WriteOperationLog(btnQuery.Text, "本地申报查询");
-            Query();
-        }
-
-        private void btnResult_Click(object sender, EventArgs e)
-        {
-            LogHelper.WriteOperationLog(btnResult.Text, "本地申报查询");
             ShowResult();
         }
 
@@ -184,87 +163,6 @@ namespace milera.infoquery.UserControls
         {
             LogHelper.WriteOperationLog(btnFetch.Text, "本地申报查询");
             FetchResult();
-        }
-
-        private void dgvSBXX_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0)
-                ShowResult();
-        }
-
-        private void InitializeComponent()
-        {
-            this.panelTop = new PanelEx();
-            this.labelQ = new LabelX();
-            this.labelZ = new LabelX();
-            this.dtpSSQQ = new DateTimePicker();
-            this.dtpSSQZ = new DateTimePicker();
-            this.btnQuery = new ButtonX();
-            this.btnResult = new ButtonX();
-            this.btnFetch = new ButtonX();
-            this.dgvSBXX = new DataGridViewX();
-            this.panelTop.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dgvSBXX)).BeginInit();
-            this.SuspendLayout();
-            this.labelQ.Text = "所属期起";
-            this.labelQ.Location = new Point(20, 12);
-            this.labelQ.Size = new Size(60, 23);
-            this.dtpSSQQ.Format = DateTimePickerFormat.Custom;
-            this.dtpSSQQ.CustomFormat = "yyyy年MM月";
-            this.dtpSSQQ.Location = new Point(85, 12);
-            this.dtpSSQQ.Size = new Size(110, 21);
-            this.labelZ.Text = "所属期止";
-            this.labelZ.Location = new Point(215, 12);
-            this.labelZ.Size = new Size(60, 23);
-            this.dtpSSQZ.Format = DateTimePickerFormat.Custom;
-            this.dtpSSQZ.CustomFormat = "yyyy年MM月";
-            this.dtpSSQZ.Location = new Point(280, 12);
-            this.dtpSSQZ.Size = new Size(110, 21);
-            this.btnQuery.Text = "查询";
-            this.btnQuery.Location = new Point(420, 9);
-            this.btnQuery.Size = new Size(90, 28);
-            this.btnQuery.Click += new EventHandler(this.btnQuery_Click);
-            this.btnResult.Text = "查看处理结果";
-            this.btnResult.Location = new Point(530, 9);
-            this.btnResult.Size = new Size(110, 28);
-            this.btnResult.Click += new EventHandler(this.btnResult_Click);
-            this.btnFetch.Text = "获取处理结果";
-            this.btnFetch.Location = new Point(660, 9);
-            this.btnFetch.Size = new Size(110, 28);
-            this.btnFetch.Click += new EventHandler(this.btnFetch_Click);
-            this.panelTop.Controls.Add(this.labelQ);
-            this.panelTop.Controls.Add(this.dtpSSQQ);
-            this.panelTop.Controls.Add(this.labelZ);
-            this.panelTop.Controls.Add(this.dtpSSQZ);
-            this.panelTop.Controls.Add(this.btnQuery);
-            this.panelTop.Controls.Add(this.btnResult);
-            this.panelTop.Controls.Add(this.btnFetch);
-            this.panelTop.Dock = DockStyle.Top;
-            this.panelTop.Size = new Size(1024, 46);
-            this.dgvSBXX.AllowUserToAddRows = false;
-            this.dgvSBXX.AllowUserToDeleteRows = false;
-            this.dgvSBXX.ReadOnly = true;
-            this.dgvSBXX.MultiSelect = false;
-            this.dgvSBXX.RowHeadersVisible = false;
-            this.dgvSBXX.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dgvSBXX.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            this.dgvSBXX.BackgroundColor = Color.White;
-            this.dgvSBXX.Dock = DockStyle.Fill;
-            this.dgvSBXX.Columns.Add("col_SBZLCODE", "申报种类代码");
-            this.dgvSBXX.Columns.Add("col_SBZLMC", "申报种类名称");
-            this.dgvSBXX.Columns.Add("col_SSQQ", "所属期起");
-            this.dgvSBXX.Columns.Add("col_SSQZ", "所属期止");
-            this.dgvSBXX.Columns.Add("col_SBSE", "应纳税额");
-            this.dgvSBXX.Columns.Add("col_SBFSSJ", "申报时间");
-            this.dgvSBXX.Columns.Add("col_ZT", "状态");
-            this.dgvSBXX.CellDoubleClick += new DataGridViewCellEventHandler(this.dgvSBXX_CellDoubleClick);
-            this.Controls.Add(this.dgvSBXX);
-            this.Controls.Add(this.panelTop);
-            this.Name = "UserControlSbcx";
-            this.Size = new Size(1024, 635);
-            this.panelTop.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dgvSBXX)).EndInit();
-            this.ResumeLayout(false);
         }
     }
 }
