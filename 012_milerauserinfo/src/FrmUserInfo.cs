@@ -85,14 +85,22 @@ namespace milera.userinfo
             user["sfzjhm"] = txtSFZJHM.Text.Trim();
             user["yddh"] = txtYDDH.Text.Trim();
             user["gddh"] = txtGDDH.Text.Trim();
+            Send(this, () => SMRZ.SaveUser(user), "保存成功！");
+        }
+
+        /// <summary>
+        /// 向实名办税服务发送（send）：成功（code 000）时提示 done 并以 OK 关闭 form，否则提示服务给出的原因。
+        /// </summary>
+        internal static void Send(Form form, Func<JavaScriptObject> send, string done)
+        {
             try
             {
                 SMRZ.NSRSBH = GlobalValue.NSRSBH;
-                JavaScriptObject res = SMRZ.SaveUser(user);
+                JavaScriptObject res = send();
                 if (res["code"].ToString() == "000")
                 {
-                    MsgHelper.ShowInfo("保存成功！");
-                    this.DialogResult = DialogResult.OK;
+                    MsgHelper.ShowInfo(done);
+                    form.DialogResult = DialogResult.OK;
                 }
                 else
                 {

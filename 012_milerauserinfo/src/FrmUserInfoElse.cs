@@ -51,25 +51,7 @@ namespace milera.userinfo
                 MsgHelper.ShowWarning("请填写移动电话！");
                 return;
             }
-            try
-            {
-                SMRZ.NSRSBH = GlobalValue.NSRSBH;
-                JavaScriptObject res = SMRZ.SubmitUser(User["gxruuid"].ToString(), txtYDDH.Text.Trim());
-                if (res["code"].ToString() == "000")
-                {
-                    MsgHelper.ShowInfo("提交成功！");
-                    this.DialogResult = DialogResult.OK;
-                }
-                else
-                {
-                    MsgHelper.ShowError(res["msg"].ToString());
-                }
-            }
-            catch (Exception ex)
-            {
-                LogHelper.WriteLog(ex);
-                MsgHelper.ShowError(ex.Message);
-            }
+            FrmUserInfo.Send(this, () => SMRZ.SubmitUser(User["gxruuid"].ToString(), txtYDDH.Text.Trim()), "提交成功！");
         }
 
         private void btCancel_Click(object sender, EventArgs e)
