@@ -1,5 +1,3 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace milera.declare
@@ -7,7 +5,7 @@ namespace milera.declare
     /// <summary>
     /// 电子业务报告
     /// </summary>
-    public class Frm_YBJC : DevComponents.DotNetBar.Metro.MetroForm
+    public class Frm_YBJC : milera.common.FrmTSXX
     {
         /// <summary>
         /// 报告类别
@@ -15,62 +13,10 @@ namespace milera.declare
         public readonly int Type;
 
         public Frm_YBJC(int type)
+            : base("一表集成数据请在报表编辑窗口中获取。", MessageBoxButtons.OK)
         {
-            InitializeComponent();
+            this.Text = "SOLMEREN4000电子申报缴税系统-一表集成";
             Type = type;
         }
-
-        private void InitializeComponent()
-        {
-            this.txtMsg = new System.Windows.Forms.TextBox();
-            this.panelButtons = new System.Windows.Forms.FlowLayoutPanel();
-            this.btnOK = new DevComponents.DotNetBar.ButtonX();
-            this.panelButtons.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // txtMsg
-            // 
-            this.txtMsg.BackColor = System.Drawing.Color.White;
-            this.txtMsg.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtMsg.Multiline = true;
-            this.txtMsg.Name = "txtMsg";
-            this.txtMsg.ReadOnly = true;
-            this.txtMsg.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtMsg.Text = "一表集成数据请在报表编辑窗口中获取。";
-            // 
-            // panelButtons
-            // 
-            this.panelButtons.Controls.Add(this.btnOK);
-            this.panelButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelButtons.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
-            this.panelButtons.Name = "panelButtons";
-            this.panelButtons.Size = new System.Drawing.Size(460, 36);
-            // 
-            // btnOK
-            // 
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnOK.Name = "btnOK";
-            this.btnOK.Size = new System.Drawing.Size(80, 26);
-            this.btnOK.Text = "确定";
-            // 
-            // Frm_YBJC
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(460, 240);
-            this.Controls.Add(this.txtMsg);
-            this.Controls.Add(this.panelButtons);
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "Frm_YBJC";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "SOLMEREN4000电子申报缴税系统-一表集成";
-            this.panelButtons.ResumeLayout(false);
-            this.ResumeLayout(false);
-        }
-
-        private System.Windows.Forms.TextBox txtMsg;
-        private System.Windows.Forms.FlowLayoutPanel panelButtons;
-        private DevComponents.DotNetBar.ButtonX btnOK;
     }
 }
