@@ -500,7 +500,7 @@ namespace milera.declare
                 common.Crypt.DecryptDES(common.SysConstant.BMHDCW))),
                 common.GlobalValue.HDXXSBZL.HDFS == "1" ? "2" : "0"
                 );
-                string html = GetXmlData("https://etax.hunan.chinatax.gov.cn/ybjc/intf/getInvoiceReport.do",
+                string html = GetXmlData(YBJCBaseUrl + "ybjc/intf/getInvoiceReport.do",
                        data);
                 XmlDocument root = new XmlDocument();
                 root.XmlResolver = null;
@@ -576,7 +576,7 @@ namespace milera.declare
                 string arg = string.Format("?tUserId={0}&tUserKey={1}",
                     "YOUR_YBJC_USER_ID",
                     common.Crypt.DecryptDES(common.SysConstant.BMYW));
-                string html = milera.common.Http.Get("https://etax.hunan.chinatax.gov.cn/ybjc/web/getToken.do" + arg);
+                string html = milera.common.Http.Get(YBJCBaseUrl + "ybjc/web/getToken.do" + arg);
                 XmlDocument root = new XmlDocument();
                 root.XmlResolver = null;
                 root.LoadXml(html);
@@ -595,6 +595,8 @@ namespace milera.declare
                 axCell1.SetCellDouble(col, row, sheet, d);
             }
         }
+        /// <summary>一表集成服务的地址（设置 YBJCBaseUrl）</summary>
+        private static readonly string YBJCBaseUrl = milera.common.GlobalValue.Setting("YBJCBaseUrl", "http://127.0.0.1:8000/");
         public string GetXmlData(string url, string data)
         {
             WebRequest request = WebRequest.Create(url);

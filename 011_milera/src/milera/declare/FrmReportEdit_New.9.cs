@@ -254,7 +254,7 @@ namespace milera.declare
                 string token = GetToken();
                 var param = HttpUtility.UrlEncode(Crypt.YBJC_EncryptDES(milera.common.GlobalValue.NSRSBH, Crypt.DecryptDES(EncryptionAlgorithmConstant.KEY), Crypt.DecryptDES(EncryptionAlgorithmConstant.IV)));
                 string data = string.Format("tUserId={0}&token={1}&sbh={2}&queryType={3}", "YOUR_YBJC_USER_ID", token, param, (GlobalValue.HDXXSBZL.HDFS == "1" ? "2" : "0"));
-                string htmlSource = GetXmlData("https://etax.hunan.chinatax.gov.cn/ybjc/intf/getSmallInvoiceReport.do", data);
+                string htmlSource = GetXmlData(YBJCBaseUrl + "ybjc/intf/getSmallInvoiceReport.do", data);
                 XmlDocument xd = new XmlDocument();
                 xd.LoadXml(htmlSource);
                 var nodes = xd.DocumentElement.SelectSingleNode("//data");
