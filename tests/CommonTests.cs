@@ -8,9 +8,9 @@ using Xunit;
 namespace Tax.Tests
 {
     /// <summary>
-    /// milera.common's message channel as the screens use it: AcceptService packs a declaration
-    /// (zip, DES with the dynamic declaration password, Base64) into a TIRIP envelope and reads a
-    /// reply back; LogHelper keeps the run log per taxpayer.
+    /// milera.common's message channel as the screens use it: a TIRIP package (zip, DES with the dynamic
+    /// declaration password, Base64) read with another password; LogHelper keeps the run log per taxpayer.
+    /// (The round trip with the right password runs through the tax bureau stand-in in TaxServerTests.)
     /// </summary>
     public class CommonTests : IDisposable
     {
@@ -48,22 +48,6 @@ namespace Tax.Tests
         }
 
         [Fact]
-        public void DeclarationMessageReadsBackToTheSameContent()
-        {
-            string content = Declaration();
-            tiripPackageType reply = (tiripPackageType)XmlHelper.ReadXMLString(new tiripPackageType(), Pack(content, "12345678"));
-            Assert.DoesNotContain(Nsrsbh, reply.businessContent[0].content);
-
-            // The service answers in the same envelope, with its return state.
-            reply.returnState = new returnStateType();
-            reply.returnState.returnCode = "00000000";
-            subPackageType[] subs = null;
-            returnStateType state = new returnStateType();
-            Assert.True(AcceptService.AnalyticalMessageInMemory(XmlHelper.CreateXMLString(reply), ref subs, ref state));
-            Assert.Equal(content, subs[0].content);
-        }
-
-        [Fact]
         public void WrongDeclarationPasswordDoesNotUnpackAndIsLogged()
         {
             tiripPackageType package = (tiripPackageType)XmlHelper.ReadXMLString(new tiripPackageType(), Pack(Declaration(), "12345678"));
@@ -72,16 +56,8 @@ namespace Tax.Tests
 
             Assert.Null(subs[0]);
             Assert.Contains("发生异常", LogHelper.ReadLog(DateTime.Now.ToString("yyyyMMdd")));
-        }
-
-        [Fact]
-        public void RunLogIsWrittenUnderTheTaxpayersFolder()
-        {
-            LogHelper.WriteLog("common log line");
-
-            string file = Path.Combine(logDir, "log" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
-            Assert.True(File.Exists(file));
-            Assert.Contains("common log line", File.ReadAllText(file));
+            // The run log is kept under the taxpayer's folder.
+            Assert.True(File.Exists(Path.Combine(logDir, "log" + DateTime.Now.ToString("yyyyMMdd") + ".txt")));
         }
     }
 }

@@ -231,7 +231,7 @@ namespace Tax.Tests
         }
 
         [Fact]
-        public void Editor_EmptyRequiredCell_FailsValidationListsTheErrorAndIsNotSaved()
+        public void Editor_EmptyRequiredCell_FailsValidationListsTheErrorAndIsNotSaved_ManagerDeleteRemovesTheDeclaration()
         {
             OpenManager();
             FrmReportEdit_New editor = OpenReport();
@@ -244,18 +244,11 @@ namespace Tax.Tests
             Assert.Contains("企业从业人数不能为空", error.Text);
             Assert.Equal("0|2|23", error.TagString);
             Assert.Equal("0", new SBXXBLL().GetModel(sbxxid).BBZT);
+            Assert.Single(new SBBYZXXBLL().GetModelList(" SBXXID = " + sbxxid));
             Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + sbxxid));
-        }
 
-        [Fact]
-        public void Manager_DeleteRemovesTheDeclaration()
-        {
-            OpenManager();
-            FrmReportEdit_New editor = OpenReport();
-            EnterFigures(Field<AxCell>(editor, "axCell1"), false);
-            Save(editor);
+            // Deleted from the manager, the declaration goes with the validation errors it kept.
             Run(() => editor.Close());
-
             PageCalls("ClientAction", "delete", sbxxid.ToString());
 
             Assert.Contains("删除成功！", messages);

@@ -188,6 +188,7 @@ namespace Tax.Tests
 
             string html = File.ReadAllText(Path.Combine(renvaNex, "ReportPrint", "html", "sbjg.html"));
             Assert.Contains("<td>申报成功</td>", html);
+            Assert.Contains("border-collapse", html);
             Assert.True(File.Exists(Path.Combine(renvaNex, "ReportPrint", "print", "sbjg.pdf")));
             Assert.Equal(new[] { "System.Windows.Forms.CommonDialog+DialogForm" }, shown);
         }

@@ -11,7 +11,7 @@ namespace Tax.Tests
     /// <summary>
     /// Printing a page from the browser (the CefBrowser bridge's ReportPrint and PrintView): the HTML
     /// pages and the PDF made from them land under RenvaNex\ReportPrint, and printing reaches the
-    /// printer without an error message.
+    /// printer without an error message. (One page printed from the online query runs in InfoQueryTests.)
     /// </summary>
     [Collection("WinForms")]
     public class PrintTests : IDisposable
@@ -59,21 +59,6 @@ namespace Tax.Tests
         private string ReportPrintFile(string dir, string name)
         {
             return Path.Combine(renvaNex, "ReportPrint", dir, name);
-        }
-
-        [Fact]
-        public void ReportPrint_OnePage_WritesHtmlAndPdfAndPrints()
-        {
-            Run(() => new SOLMERENPrint(renvaNex).ReportPrint("sbjg:210:297", "print.css", new Dictionary<string, string> { { "sbjg", Page } }));
-
-            string html = File.ReadAllText(ReportPrintFile("html", "sbjg.html"));
-            Assert.Contains(Page, html);
-            Assert.Contains("border-collapse", html);
-            using (PdfDocument pdf = PdfDocument.Open(ReportPrintFile("print", "sbjg.pdf")))
-            {
-                Assert.Equal(1, pdf.NumberOfPages);
-            }
-            Assert.Equal(new[] { PrintDialogForm }, shown);
         }
 
         [Fact]

@@ -128,23 +128,9 @@ namespace Tax.Tests
         }
 
         [Fact]
-        public void Agent_SavesAndLinksTaxpayers_OpensMainWindowForThePickedOne()
+        public void Agent_SavesAndLinksTaxpayers_OpensMainWindowForThePickedOne_SwitchTaxpayerFollowsThePickedOne()
         {
-            answers[typeof(FrmXZDLNSRNew)] = Pick(1);
-            Start(Agent, "/u:agent01", "/p:pwd002");
-
-            Assert.Equal(new[] { "91430100TEST0001", "91430100TEST0002" },
-                new DLNSRXXBLL().GetModelListByDLZH("agent01").Select(m => m.NSRSBH).OrderBy(s => s));
-            Assert.Equal("示例商贸有限公司", new NSRXXBLL().GetModel("91430100TEST0002").NSRMC);
-            Assert.Equal("pwd002", User("agent01", "91430100TEST0001").DLMM);
-            Assert.Equal("Y", User("agent01", "91430100TEST0002").DLZT);
-            Assert.Equal(new[] { "FrmXZDLNSRNew", "FrmMain_New" }, shown);
-            Assert.Equal("91430100TEST0002", mainNSRSBH);
-        }
-
-        [Fact]
-        public void SwitchTaxpayer_MainWindowFollowsThePickedOne()
-        {
+            string started = null;
             answers[typeof(FrmXZDLNSRNew)] = form =>
             {
                 // The start picks the first taxpayer, the switch the second.
@@ -152,13 +138,20 @@ namespace Tax.Tests
             };
             answers[typeof(FrmMain_New)] = form =>
             {
+                started = Find<TextBoxX>(form, "lbl_NSSBH").Text;
                 Click((FrmMain_New)form, "切换纳税人");
                 mainNSRSBH = Find<TextBoxX>(form, "lbl_NSSBH").Text;
                 form.Dispose();
             };
             Start(Agent, "/u:agent01", "/p:pwd002");
 
+            Assert.Equal(new[] { "91430100TEST0001", "91430100TEST0002" },
+                new DLNSRXXBLL().GetModelListByDLZH("agent01").Select(m => m.NSRSBH).OrderBy(s => s));
+            Assert.Equal("示例商贸有限公司", new NSRXXBLL().GetModel("91430100TEST0002").NSRMC);
+            Assert.Equal("pwd002", User("agent01", "91430100TEST0002").DLMM);
             Assert.Equal(new[] { "FrmXZDLNSRNew", "FrmMain_New", "FrmXZDLNSRNew" }, shown);
+            Assert.Equal("91430100TEST0001", started);
+            Assert.Equal("Y", User("agent01", started).DLZT);
             Assert.Equal("91430100TEST0002", GlobalValue.NSRSBH);
             Assert.Equal("示例商贸有限公司", GlobalValue.NSRMC);
             Assert.Equal("91430100TEST0002", mainNSRSBH);

@@ -1,11 +1,14 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using SOLMEREN.Tools;
 using Xunit;
 
 namespace Tax.Tests
 {
+    /// <summary>
+    /// SOLMEREN.Tools' backup file: a restore refuses a file changed since the backup. (Backup and restore
+    /// themselves run through 数据备份与恢复 in BackupTests.)
+    /// </summary>
     public class ToolsTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "tools-" + Guid.NewGuid().ToString("N"));
@@ -30,23 +33,6 @@ namespace Tax.Tests
             string bak = Path.Combine(dir, "data.bak");
             bk.Run(bak);
             return bak;
-        }
-
-        [Fact]
-        public void BackupThenRestoreGivesTheFileBack()
-        {
-            string bak = BackUp("Data.db", "税务数据");
-            File.Delete(Path.Combine(dir, "Data.db"));
-
-            Restore restore = new Restore(Path.Combine(dir, "restore_temp"), bak);
-            List<string> restored = new List<string>();
-            restore.OnFile += f => restored.Add(f);
-            restore.Run();
-
-            Assert.Single(restored);
-            string[] parts = Path.GetFileNameWithoutExtension(restored[0]).Split(new string[] { "__" }, StringSplitOptions.None);
-            Assert.Equal("Data.db", parts[parts.Length - 3]);
-            Assert.Equal("税务数据", File.ReadAllText(restored[0]));
         }
 
         [Fact]
