@@ -101,7 +101,7 @@ namespace Tax.Tests
                 Field<DateTimePicker>(sbcx, "dtpSSQZ").Value = new DateTime(2024, 6, 30);
                 Field<Button>(sbcx, "btnQuery").PerformClick();
 
-                DataGridView grid = Field<DataGridView>(sbcx, "dgvSBXX");
+                DataGridView grid = Field<DataGridView>(sbcx, "dgvList");
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("2024年01月01日", grid.Rows[0].Cells["col_SSQQ"].Value);
                 Assert.Equal("申报成功", grid.Rows[0].Cells["col_ZT"].Value);
@@ -188,6 +188,7 @@ namespace Tax.Tests
 
             string html = File.ReadAllText(Path.Combine(renvaNex, "ReportPrint", "html", "sbjg.html"));
             Assert.Contains("<td>申报成功</td>", html);
+            Assert.Contains("border-collapse", html);
             Assert.True(File.Exists(Path.Combine(renvaNex, "ReportPrint", "print", "sbjg.pdf")));
             Assert.Equal(new[] { "System.Windows.Forms.CommonDialog+DialogForm" }, shown);
         }
