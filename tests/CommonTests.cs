@@ -8,9 +8,9 @@ using Xunit;
 namespace Tax.Tests
 {
     /// <summary>
-    /// milera.common's message channel as the screens use it: a TIRIP package (zip, DES with the dynamic
-    /// declaration password, Base64) read with another password; LogHelper keeps the run log per taxpayer.
-    /// (The round trip with the right password runs through the tax bureau stand-in in TaxServerTests.)
+    /// milera.common's message channel as the screens use it: AcceptService packs a declaration
+    /// (zip, DES with the dynamic declaration password, Base64) into a TIRIP envelope and reads a
+    /// reply back; LogHelper keeps the run log per taxpayer.
     /// </summary>
     public class CommonTests : IDisposable
     {
@@ -45,6 +45,22 @@ namespace Tax.Tests
             string dcytMM = AcceptService.GetDcytMM(sbmm);
             subPackageType[] subs = AcceptService.GetSubPackageInMemory(GlobalValue.TempFileName, content, dcytMM);
             return AcceptService.StructureMessage(GlobalValue.TY01, Nsrsbh, sbmm, dcytMM, subs, false, "");
+        }
+
+        [Fact]
+        public void DeclarationMessageReadsBackToTheSameContent()
+        {
+            string content = Declaration();
+            tiripPackageType reply = (tiripPackageType)XmlHelper.ReadXMLString(new tiripPackageType(), Pack(content, "12345678"));
+            Assert.DoesNotContain(Nsrsbh, reply.businessContent[0].content);
+
+            // The service answers in the same envelope, with its return state.
+            reply.returnState = new returnStateType();
+            reply.returnState.returnCode = "00000000";
+            subPackageType[] subs = null;
+            returnStateType state = new returnStateType();
+            Assert.True(AcceptService.AnalyticalMessageInMemory(XmlHelper.CreateXMLString(reply), ref subs, ref state));
+            Assert.Equal(content, subs[0].content);
         }
 
         [Fact]
