@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
@@ -22,13 +22,17 @@ namespace Tax.Tests
     /// <summary>
     /// The enterprise information window that the main window opens from 企业信息 (FrmNSRXXNew), on a
     /// taxpayer database whose registration (NSRXX, NSRXXGS, GSKHYH) and assessment (HDXX) are stored as the
-    /// download stores them, and the assessed item it opens (FrmGSHDXX).
+    /// download stores them, and the assessed item it opens (FrmGSHDXX); its real-name staff come from the tax bureau
+    /// stand-in (stubs/TaxServer) on a free port of this machine, with a copy of its sample records, pointed at by the
+    /// network settings.
     /// </summary>
     [Collection("WinForms")]
     public class UserInfoTests : IDisposable
     {
-        private const string Nsrsbh = "91430100USER0012";
+        private const string Nsrsbh = "91110000SAMPLE0001";
         private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "userinfo-" + Guid.NewGuid().ToString("N"));
+        private readonly string records;
+        private readonly TaxServer.Server server;
 
         public UserInfoTests()
         {
@@ -39,66 +43,36 @@ namespace Tax.Tests
             GlobalValue.NSRMC = "长沙测试商贸有限公司";
             GlobalValue.SHXYDM = Nsrsbh;
             GlobalValue.RenvaNex = renvaNex;
-            // The real-name list is asked for on a closed port of this machine: it fails and is logged.
-            GlobalValue.NetWorkURL = "http://127.0.0.1:9";
+
+            // Besides the sample's legal representative (certified), a staff member the screen may delete and one
+            // whose certification has lapsed.
+            records = Path.Combine(renvaNex, "taxserver.xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+            TaxServer.Records staff = new TaxServer.Records(records);
+            staff.Add("BSRY", "gxruuid", "2", "nsrsbh", Nsrsbh, "xm", "赵六", "gxrlxmc", "办税人", "sfzjlxmc", "居民身份证", "sfzjhm", "110000199202023456",
+                "rzyxqq", "2024-01-01", "rzyxqz", "2026-12-31", "sjlymc", "电子税务局", "rzztmc", "未认证", "shztmc", "未审核");
+            staff.Add("BSRY", "gxruuid", "3", "nsrsbh", Nsrsbh, "xm", "钱七", "gxrlxmc", "办税人", "sfzjhm", "110000199001015678",
+                "sjlymc", "电子税务局", "rzztmc", "认证失效", "shztmc", "审核通过");
+            staff.Save();
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            server = new TaxServer.Server(port, records);
+            DataSet network = WLSZHelper.GetDataSet(renvaNex);
+            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
+            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
+            GlobalValue.SetNetWorkURL();
         }
 
         public void Dispose()
         {
-            if (smrz != null)
-                smrz.Close();
+            server.Dispose();
             System.Data.SQLite.SQLiteConnection.ClearAllPools();
             Directory.Delete(renvaNex, true);
             string log = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
             if (Directory.Exists(log))
                 Directory.Delete(log, true);
-        }
-
-        private HttpListener smrz;
-
-        /// <summary>
-        /// The tax bureau's real-name service on this machine: each request is kept (path and JSON body) and
-        /// answered with the JSON text that answer gives for its path.
-        /// </summary>
-        private List<string> RealNameService(Func<string, string> answer)
-        {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            List<string> requests = new List<string>();
-            smrz = new HttpListener();
-            smrz.Prefixes.Add(string.Format("http://127.0.0.1:{0}/smrz/", port));
-            smrz.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        HttpListenerContext context = smrz.GetContext();
-                        string path = context.Request.Url.AbsolutePath, body;
-                        using (StreamReader reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-                            body = reader.ReadToEnd();
-                        lock (requests)
-                            requests.Add(path + " " + body);
-                        byte[] reply = Encoding.UTF8.GetBytes(answer(path));
-                        context.Response.OutputStream.Write(reply, 0, reply.Length);
-                        context.Response.Close();
-                    }
-                }
-                catch (Exception)
-                {
-                }
-            }) { IsBackground = true }.Start();
-            GlobalValue.NetWorkURL = "http://127.0.0.1:" + port;
-            return requests;
-        }
-
-        private static string User(string uuid, string xm, string lx, string sfzjhm, string sjly, string rzzt, string shzt)
-        {
-            return string.Format("{{\"djxh\":\"10114301000000000001\",\"gxruuid\":\"{0}\",\"xm\":\"{1}\",\"gxrlxmc\":\"{2}\",\"sfzjlxmc\":\"居民身份证\",\"sfzjhm\":\"{3}\",\"rzyxqq\":\"2024-01-01\",\"rzyxqz\":\"2026-12-31\",\"yddh\":\"13800000000\",\"gddh\":\"\",\"sjlymc\":\"{4}\",\"rzztmc\":\"{5}\",\"shztmc\":\"{6}\",\"shbtgyy\":\"\"}}",
-                uuid, xm, lx, sfzjhm, sjly, rzzt, shzt);
         }
 
         private static T Field<T>(object owner, string name)
@@ -185,27 +159,9 @@ namespace Tax.Tests
             Assert.Equal("比例税率", detail["sllx"]);
         }
 
-
         [Fact]
         public void RealNameStaffListComesFromTheServiceAndAStaffMemberIsDeleted()
         {
-            bool deleted = false;
-            List<string> requests = RealNameService(path =>
-            {
-                if (path.EndsWith("/delete"))
-                {
-                    deleted = true;
-                    return "{\"code\":\"000\",\"msg\":\"\"}";
-                }
-                List<string> users = new List<string>
-                {
-                    User("U1", "张三", "法人代表", "430102198001011234", "核心征管", "已认证", "审核通过"),
-                    User("U3", "王五", "办税人", "430102199001015678", "电子税务局", "认证失效", "审核通过")
-                };
-                if (!deleted)
-                    users.Add(User("U2", "李四", "办税人", "430102199202023456", "电子税务局", "未认证", "未审核"));
-                return "{\"code\":\"000\",\"msg\":\"\",\"dataList\":[" + string.Join(",", users) + "]}";
-            });
             List<string> answered = new List<string>();
             using (FrmNSRXXNew frm = new FrmNSRXXNew())
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
@@ -227,8 +183,8 @@ namespace Tax.Tests
                 frm.Show();
                 DataGridView staff = Field<DataGridView>(frm, "dataGridView1");
                 WaitFor(() => staff.Rows.Count == 2);
-                Assert.Equal("李四", staff.Rows[1].Cells["col_sm_xm"].Value.ToString());
-                Assert.Equal("43010********3456", staff.Rows[1].Cells["col_sm_zjhm"].Value);
+                Assert.Equal("赵六", staff.Rows[1].Cells["col_sm_xm"].Value.ToString());
+                Assert.Equal("11000********3456", staff.Rows[1].Cells["col_sm_zjhm"].Value);
                 Assert.Equal("2024-01-01至2026-12-31", staff.Rows[1].Cells["col_sm_yxq"].Value);
 
                 typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(staff,
@@ -236,8 +192,7 @@ namespace Tax.Tests
                 Field<Button>(frm, "btn_smrz_del").PerformClick();
                 WaitFor(() => staff.Rows.Count == 1);
             }
-            Assert.Contains("/smrz/list {\"nsrsbh\":\"" + Nsrsbh + "\"}", requests);
-            Assert.Contains("/smrz/delete {\"gxruuid\":\"U2\",\"nsrsbh\":\"" + Nsrsbh + "\"}", requests);
+            Assert.Equal(new[] { "1", "3" }, new TaxServer.Records(records).Find("BSRY", "nsrsbh", Nsrsbh).Select(r => r["gxruuid"].ToString()));
             Assert.Equal(new[] { "confirm", "message" }, answered);
         }
 
