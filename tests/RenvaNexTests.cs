@@ -97,8 +97,20 @@ namespace Tax.Tests
         [Fact]
         public void MainWindowListsTheAppsAndTheBoundTaxpayers()
         {
+            // Shown as the program shows it: its load logs in and fills the apps. Its warning that the
+            // message helper (helperservice.exe, not here) can't be started is closed.
             ZZMainForm main = ZZMainForm.GetInstance();
-            main.LogIn();
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        form.Close();
+                };
+                timer.Start();
+                main.Show();
+            }
+            main.Hide();
             List<string> apps = main.itemPanel_Button.Items.Cast<BaseItem>().Select(b => b.Text).ToList();
             Assert.Contains("我的首页", apps);
             Assert.Contains("电子申报", apps);

@@ -213,7 +213,8 @@ namespace RenvaNex
                 NotifyIcon.Visible = true;
                 int style = 0x00080000;// cs_dropshadow  
                 int preStyle = GetWindowLong(new HandleRef(this, this.Handle), -16); //  gwl_style  
-                SetWindowLong(new HandleRef(this, this.Handle), new IntPtr(-16), preStyle | style);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) // user32 has no SetWindowLong under Mono
+                    SetWindowLong(new HandleRef(this, this.Handle), new IntPtr(-16), preStyle | style);
                 LogIn();//登录
                 #region 设置皮肤
                 ChangeButtonItemImage("wodeshouye", "");
