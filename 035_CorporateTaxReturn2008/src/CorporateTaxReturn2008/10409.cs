@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008
+namespace belbelix._10409
 {
     using System;
     using System.CodeDom.Compiler;
@@ -28,7 +28,7 @@ namespace CorporateTaxReturn2008
         private double otherFeesField;
 
         [XmlElement("rrje")]
-        public double BorrowedAmount
+        public double rrje
         {
             get
             {
@@ -41,7 +41,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("rcje")]
-        public double LentAmount
+        public double rcje
         {
             get
             {
@@ -54,7 +54,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("yjlxzc")]
-        public double InterestExpense
+        public double yjlxzc
         {
             get
             {
@@ -67,7 +67,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("yjlxsr")]
-        public double InterestIncome
+        public double yjlxsr
         {
             get
             {
@@ -80,7 +80,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("dbf")]
-        public double OtherFees
+        public double dbf
         {
             get
             {
@@ -106,7 +106,7 @@ namespace CorporateTaxReturn2008
         private double otherFeesField;
 
         [XmlElement("rcje")]
-        public double LentAmount
+        public double rcje
         {
             get
             {
@@ -119,7 +119,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("yjlxsr")]
-        public double InterestIncome
+        public double yjlxsr
         {
             get
             {
@@ -132,7 +132,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("dbf")]
-        public double OtherFees
+        public double dbf
         {
             get
             {
@@ -157,7 +157,7 @@ namespace CorporateTaxReturn2008
         private double otherFeesField;
 
         [XmlElement("rrje")]
-        public double BorrowedAmount
+        public double rrje
         {
             get
             {
@@ -170,7 +170,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("yjlxzc")]
-        public double InterestExpense
+        public double yjlxzc
         {
             get
             {
@@ -183,7 +183,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("dbf")]
-        public double OtherFees
+        public double dbf
         {
             get
             {
@@ -238,7 +238,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("qyjbxx")]
-        public EnterpriseBasicInfo BasicInfo
+        public EnterpriseBasicInfo qyjbxx
         {
             get
             {
@@ -251,7 +251,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("btzWgqyxx")]
-        public RelatedEnterpriseInfo RelatedEnterprises
+        public RelatedEnterpriseInfo btzWgqyxx
         {
             get
             {
@@ -268,7 +268,7 @@ namespace CorporateTaxReturn2008
         /// wrapper. Null and empty arrays both produce no qygfxx elements.
         /// </summary>
         [XmlElement("qygfxx")]
-        public EquityInterestInfo[] EquityInterests
+        public EquityInterestInfo[] qygfxx
         {
             get
             {
@@ -281,7 +281,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("btzqySfzFdslgj")]
-        public string PolicyEligibilityStatus
+        public string btzqySfzFdslgj
         {
             get
             {
@@ -294,7 +294,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("btzqyNdlrsfBgy500w")]
-        public string AnnualProfitThresholdFlag
+        public string btzqyNdlrsfBgy500w
         {
             get
             {
@@ -307,7 +307,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("btzqyNdqysdsSfxx")]
-        public TaxPaymentInfo TaxPayment
+        public TaxPaymentInfo btzqyNdqysdsSfxx
         {
             get
             {
@@ -324,7 +324,7 @@ namespace CorporateTaxReturn2008
         /// btzqyQbgdxx element, and null or empty writes none.
         /// </summary>
         [XmlElement("btzqyQbgdxx")]
-        public ShareholderInfo[] ShareholdingRecords
+        public ShareholderInfo[] btzqyQbgdxx
         {
             get
             {
@@ -337,7 +337,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("btzqyNdsyb")]
-        public IncomeStatementInfo IncomeStatement
+        public IncomeStatementInfo btzqyNdsyb
         {
             get
             {
@@ -350,7 +350,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("btzqyNdzcfzb")]
-        public BalanceSheetInfo BalanceSheet
+        public BalanceSheetInfo btzqyNdzcfzb
         {
             get
             {
@@ -363,7 +363,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("cbtzqyFdgxqk")]
-        public AffiliateEquityInfo AffiliateEquityStatus
+        public AffiliateEquityInfo cbtzqyFdgxqk
         {
             get
             {
@@ -405,7 +405,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("qymc")]
-        public string EnterpriseName
+        public string qymc
         {
             get
             {
@@ -418,7 +418,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("nsrsbh")]
-        public string TaxpayerId
+        public string nsrsbh
         {
             get
             {
@@ -431,7 +431,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("czdz")]
-        public string Address
+        public string czdz
         {
             get
             {
@@ -444,7 +444,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("fddbr")]
-        public string LegalRepresentative
+        public string fddbr
         {
             get
             {
@@ -457,7 +457,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("zyjrdz")]
-        public string BusinessAddress
+        public string zyjrdz
         {
             get
             {
@@ -473,7 +473,7 @@ namespace CorporateTaxReturn2008
         /// This date is a free-form string and is not checked when written or read.
         /// </summary>
         [XmlElement("clsj")]
-        public string EstablishmentDate
+        public string clsj
         {
             get
             {
@@ -486,7 +486,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("fddbrJzdz")]
-        public string LegalRepAddress
+        public string fddbrJzdz
         {
             get
             {
@@ -499,7 +499,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("jzbwhbDm")]
-        public string CurrencyCode
+        public string jzbwhbDm
         {
             get
             {
@@ -512,7 +512,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("zyywfw")]
-        public string BusinessScope
+        public string zyywfw
         {
             get
             {
@@ -529,7 +529,7 @@ namespace CorporateTaxReturn2008
         /// it.
         /// </summary>
         [XmlElement("drmbhl")]
-        public double ExchangeRate
+        public double drmbhl
         {
             get
             {
@@ -542,7 +542,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("nsndqz")]
-        public DateRange TaxYearPeriod
+        public DateRange nsndqz
         {
             get
             {
@@ -567,7 +567,7 @@ namespace CorporateTaxReturn2008
         private double ratioField;
 
         [XmlElement("bndyfpgxe")]
-        public double CurrentYearAllocatedEquity
+        public double bndyfpgxe
         {
             get
             {
@@ -580,7 +580,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("bndsjfpgxe")]
-        public double CurrentYearActualEquity
+        public double bndsjfpgxe
         {
             get
             {
@@ -593,7 +593,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("bl")]
-        public double Ratio
+        public double bl
         {
             get
             {
@@ -626,7 +626,7 @@ namespace CorporateTaxReturn2008
         private double equityRatioField;
 
         [XmlElement("gdmc")]
-        public string ShareholderName
+        public string gdmc
         {
             get
             {
@@ -639,7 +639,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("gjdqDm")]
-        public string CountryCode
+        public string gjdqDm
         {
             get
             {
@@ -652,7 +652,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("gjdqMc")]
-        public string CountryName
+        public string gjdqMc
         {
             get
             {
@@ -665,7 +665,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("nsrsbh")]
-        public string TaxpayerId
+        public string nsrsbh
         {
             get
             {
@@ -678,7 +678,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("cgzl")]
-        public string InvestmentType
+        public string cgzl
         {
             get
             {
@@ -691,7 +691,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("qzsj")]
-        public DateRange Period
+        public DateRange qzsj
         {
             get
             {
@@ -704,7 +704,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("zqbgfbl")]
-        public double EquityRatio
+        public double zqbgfbl
         {
             get
             {
@@ -744,7 +744,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("sjjnsds")]
-        public double ActualAnnualIncomeTax
+        public double sjjnsds
         {
             get
             {
@@ -770,7 +770,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("sjsfbl")]
-        public double ActualTaxRate
+        public double sjsfbl
         {
             get
             {
@@ -783,7 +783,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("fdsdsl")]
-        public double TaxReduction
+        public double fdsdsl
         {
             get
             {
@@ -820,7 +820,7 @@ namespace CorporateTaxReturn2008
         private double annualNetProfitField;
 
         [XmlElement("srze")]
-        public double TotalRevenue
+        public double srze
         {
             get
             {
@@ -833,7 +833,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("cb")]
-        public double CostOfSales
+        public double cb
         {
             get
             {
@@ -846,7 +846,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("mlr")]
-        public double GrossProfit
+        public double mlr
         {
             get
             {
@@ -859,7 +859,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("gxhlsr")]
-        public double EquityIncomeRevenue
+        public double gxhlsr
         {
             get
             {
@@ -872,7 +872,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("lxsr")]
-        public double InterestRevenue
+        public double lxsr
         {
             get
             {
@@ -885,7 +885,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("zjtxqsyfsr")]
-        public double RoyaltyRevenue
+        public double zjtxqsyfsr
         {
             get
             {
@@ -898,7 +898,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("cczrsyss")]
-        public double PropertyTransferRevenue
+        public double cczrsyss
         {
             get
             {
@@ -911,7 +911,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("qtsr")]
-        public double OtherRevenue
+        public double qtsr
         {
             get
             {
@@ -924,7 +924,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("kjbczc")]
-        public double DeductibleExpenses
+        public double kjbczc
         {
             get
             {
@@ -937,7 +937,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("zjtxqsyzzc")]
-        public double RoyaltyCost
+        public double zjtxqsyzzc
         {
             get
             {
@@ -950,7 +950,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("lxzc")]
-        public double InterestCost
+        public double lxzc
         {
             get
             {
@@ -967,7 +967,7 @@ namespace CorporateTaxReturn2008
         /// TaxCreditDetail. Each type owns its own element names, so these two do not conflict.
         /// </summary>
         [XmlElement("zj")]
-        public double Dividends
+        public double zj
         {
             get
             {
@@ -980,7 +980,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("sj")]
-        public double TaxesAndSurcharges
+        public double sj
         {
             get
             {
@@ -993,7 +993,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("qtkc")]
-        public double OtherDeductions
+        public double qtkc
         {
             get
             {
@@ -1006,7 +1006,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("ndlrze")]
-        public double AnnualNetProfit
+        public double ndlrze
         {
             get
             {
@@ -1038,7 +1038,7 @@ namespace CorporateTaxReturn2008
         private double contributionRatioField;
 
         [XmlElement("zgfl")]
-        public double HoldingRatio
+        public double zgfl
         {
             get
             {
@@ -1051,7 +1051,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("zgfqzsj")]
-        public DateRange HoldingPeriod
+        public DateRange zgfqzsj
         {
             get
             {
@@ -1064,7 +1064,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("cyBtzwgqyGfzl")]
-        public string EquityType
+        public string cyBtzwgqyGfzl
         {
             get
             {
@@ -1077,7 +1077,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("cyBtzwgqyGfQzsj")]
-        public DateRange EquityPeriod
+        public DateRange cyBtzwgqyGfQzsj
         {
             get
             {
@@ -1090,7 +1090,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("cyBtzwgqyGfsl")]
-        public double EquityCount
+        public double cyBtzwgqyGfsl
         {
             get
             {
@@ -1103,7 +1103,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("cyBtzwgqyCgbl")]
-        public double ContributionRatio
+        public double cyBtzwgqyCgbl
         {
             get
             {
@@ -1129,7 +1129,7 @@ namespace CorporateTaxReturn2008
         private string legalRepresentativeField;
 
         [XmlElement("qymc")]
-        public string EnterpriseName
+        public string qymc
         {
             get
             {
@@ -1142,7 +1142,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("nsrsbh")]
-        public string TaxpayerId
+        public string nsrsbh
         {
             get
             {
@@ -1155,7 +1155,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("czdz")]
-        public string Address
+        public string czdz
         {
             get
             {
@@ -1168,7 +1168,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("fddbr")]
-        public string LegalRepresentative
+        public string fddbr
         {
             get
             {
@@ -1248,7 +1248,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("gxhl")]
-        public TaxCreditDetail EquityIncome
+        public TaxCreditDetail gxhl
         {
             get
             {
@@ -1261,7 +1261,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("lx")]
-        public TaxCreditDetail Interest
+        public TaxCreditDetail lx
         {
             get
             {
@@ -1274,7 +1274,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("zj")]
-        public TaxCreditDetail Dividend
+        public TaxCreditDetail zj
         {
             get
             {
@@ -1287,7 +1287,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("txqsyf")]
-        public TaxCreditDetail Royalty
+        public TaxCreditDetail txqsyf
         {
             get
             {
@@ -1300,7 +1300,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("txqsyfSbf")]
-        public TaxCreditDetail RoyaltyWithholding
+        public TaxCreditDetail txqsyfSbf
         {
             get
             {
@@ -1313,7 +1313,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("txqsyfJssyf")]
-        public TaxCreditDetail RoyaltyReceived
+        public TaxCreditDetail txqsyfJssyf
         {
             get
             {
@@ -1326,7 +1326,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("cczrzc")]
-        public TaxCreditDetail PropertyTransferIncome
+        public TaxCreditDetail cczrzc
         {
             get
             {
@@ -1339,7 +1339,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("yj")]
-        public TaxCreditDetail Commission
+        public TaxCreditDetail yj
         {
             get
             {
@@ -1352,7 +1352,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("sjf")]
-        public TaxCreditDetail DesignFee
+        public TaxCreditDetail sjf
         {
             get
             {
@@ -1365,7 +1365,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("zxf")]
-        public TaxCreditDetail ConsultingFee
+        public TaxCreditDetail zxf
         {
             get
             {
@@ -1378,7 +1378,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("pxf")]
-        public TaxCreditDetail TrainingFee
+        public TaxCreditDetail pxf
         {
             get
             {
@@ -1391,7 +1391,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("glfwf")]
-        public TaxCreditDetail ManagementServiceFee
+        public TaxCreditDetail glfwf
         {
             get
             {
@@ -1404,7 +1404,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("cbgck")]
-        public TaxCreditDetail ContractOperatingIncome
+        public TaxCreditDetail cbgck
         {
             get
             {
@@ -1417,7 +1417,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("jzazk")]
-        public TaxCreditDetail ConstructionIncome
+        public TaxCreditDetail jzazk
         {
             get
             {
@@ -1430,7 +1430,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("wtyck")]
-        public TaxCreditDetail EntrustedWorkFee
+        public TaxCreditDetail wtyck
         {
             get
             {
@@ -1443,7 +1443,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("rzjcf")]
-        public TaxCreditDetail FinanceLeaseIncome
+        public TaxCreditDetail rzjcf
         {
             get
             {
@@ -1456,7 +1456,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("sctzf")]
-        public TaxCreditDetail MarketingFee
+        public TaxCreditDetail sctzf
         {
             get
             {
@@ -1469,7 +1469,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("shfwf")]
-        public TaxCreditDetail ServiceFee
+        public TaxCreditDetail shfwf
         {
             get
             {
@@ -1482,7 +1482,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("qt")]
-        public TaxCreditDetail OtherIncome
+        public TaxCreditDetail qt
         {
             get
             {
@@ -1500,7 +1500,7 @@ namespace CorporateTaxReturn2008
         /// null entry inside the array is also skipped.
         /// </summary>
         [XmlElement("qzQtxm")]
-        public OtherItem[] OtherItems
+        public OtherItem[] qzQtxm
         {
             get
             {
@@ -1513,7 +1513,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("hj")]
-        public TaxCreditDetail Total
+        public TaxCreditDetail hj
         {
             get
             {
@@ -1543,7 +1543,7 @@ namespace CorporateTaxReturn2008
         private string withholdingPolicyFlagField;
 
         [XmlElement("bndxjwZfkxje")]
-        public double CurrentYearOverseasTaxCredit
+        public double bndxjwZfkxje
         {
             get
             {
@@ -1556,7 +1556,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("xjwglqyZfkxje")]
-        public double ManagedEnterpriseTaxCredit
+        public double xjwglqyZfkxje
         {
             get
             {
@@ -1569,7 +1569,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("yjkqysdsje")]
-        public double AdvancePaidIncomeTax
+        public double yjkqysdsje
         {
             get
             {
@@ -1582,7 +1582,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("sfxsssxdyh")]
-        public string WithholdingPolicyFlag
+        public string sfxsssxdyh
         {
             get
             {
@@ -1610,7 +1610,7 @@ namespace CorporateTaxReturn2008
         private TaxCreditDetail detailField;
 
         [XmlElement("xmmc")]
-        public string ItemName
+        public string xmmc
         {
             get
             {
@@ -1623,7 +1623,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("fb9Blxx")]
-        public TaxCreditDetail Detail
+        public TaxCreditDetail fb9Blxx
         {
             get
             {
@@ -1664,7 +1664,7 @@ namespace CorporateTaxReturn2008
         private double totalLiabilitiesField;
 
         [XmlElement("xj")]
-        public double Cash
+        public double xj
         {
             get
             {
@@ -1677,7 +1677,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("yszk")]
-        public double AccountsReceivable
+        public double yszk
         {
             get
             {
@@ -1690,7 +1690,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("ch")]
-        public double Inventory
+        public double ch
         {
             get
             {
@@ -1703,7 +1703,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("qtldzc")]
-        public double OtherCurrentAssets
+        public double qtldzc
         {
             get
             {
@@ -1716,7 +1716,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("xgdhqtGlfdk")]
-        public double RelatedPartyLoans
+        public double xgdhqtGlfdk
         {
             get
             {
@@ -1729,7 +1729,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("dfsjgtz")]
-        public double LongTermEquityInvestment
+        public double dfsjgtz
         {
             get
             {
@@ -1742,7 +1742,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("qttz")]
-        public double OtherInvestments
+        public double qttz
         {
             get
             {
@@ -1755,7 +1755,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("jzwjqtKzjcc")]
-        public double BuildingsAndOtherFixedAssets
+        public double jzwjqtKzjcc
         {
             get
             {
@@ -1768,7 +1768,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("td")]
-        public double LandUseRights
+        public double td
         {
             get
             {
@@ -1781,7 +1781,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("wxzc")]
-        public double IntangibleAssets
+        public double wxzc
         {
             get
             {
@@ -1794,7 +1794,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("qtcc")]
-        public double OtherLongTermAssets
+        public double qtcc
         {
             get
             {
@@ -1807,7 +1807,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("zzc")]
-        public double TotalAssets
+        public double zzc
         {
             get
             {
@@ -1820,7 +1820,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("yfzk")]
-        public double AccountsPayable
+        public double yfzk
         {
             get
             {
@@ -1833,7 +1833,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("qtldfz")]
-        public double OtherCurrentLiabilities
+        public double qtldfz
         {
             get
             {
@@ -1846,7 +1846,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("gdhqtglfdk")]
-        public double RelatedPartyBorrowings
+        public double gdhqtglfdk
         {
             get
             {
@@ -1859,7 +1859,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("qtfz")]
-        public double OtherLiabilities
+        public double qtfz
         {
             get
             {
@@ -1872,7 +1872,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("gb")]
-        public double Equity
+        public double gb
         {
             get
             {
@@ -1885,7 +1885,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("wfplr")]
-        public double UndistributedProfit
+        public double wfplr
         {
             get
             {
@@ -1898,7 +1898,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("zfz")]
-        public double TotalLiabilities
+        public double zfz
         {
             get
             {
@@ -1927,7 +1927,7 @@ namespace CorporateTaxReturn2008
         private string endDateField;
 
         [XmlElement("rqQ")]
-        public string StartDate
+        public string rqQ
         {
             get
             {
@@ -1940,7 +1940,7 @@ namespace CorporateTaxReturn2008
         }
 
         [XmlElement("rqZ")]
-        public string EndDate
+        public string rqZ
         {
             get
             {

@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -23,7 +23,7 @@ namespace CorporateTaxReturn2008 {
         private double domesticRelatedReceivablesField;
         
         [System.Xml.Serialization.XmlElementAttribute("lwzc")]
-        public double TotalReceivables {
+        public double lwzc {
             get {
                 return this.totalReceivablesField;
             }
@@ -33,7 +33,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwlwzc")]
-        public double OverseasReceivables {
+        public double jwlwzc {
             get {
                 return this.overseasReceivablesField;
             }
@@ -43,7 +43,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwfglLwzc")]
-        public double OverseasNonRelatedReceivables {
+        public double jwfglLwzc {
             get {
                 return this.overseasNonRelatedReceivablesField;
             }
@@ -53,7 +53,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwglLwzc")]
-        public double OverseasRelatedReceivables {
+        public double jwglLwzc {
             get {
                 return this.overseasRelatedReceivablesField;
             }
@@ -63,7 +63,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jnlwzc")]
-        public double DomesticReceivables {
+        public double jnlwzc {
             get {
                 return this.domesticReceivablesField;
             }
@@ -73,7 +73,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jnfglLwzc")]
-        public double DomesticNonRelatedReceivables {
+        public double jnfglLwzc {
             get {
                 return this.domesticNonRelatedReceivablesField;
             }
@@ -83,7 +83,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jnglLwzc")]
-        public double DomesticRelatedReceivables {
+        public double jnglLwzc {
             get {
                 return this.domesticRelatedReceivablesField;
             }

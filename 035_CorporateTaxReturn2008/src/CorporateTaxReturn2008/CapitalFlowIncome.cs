@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -23,7 +23,7 @@ namespace CorporateTaxReturn2008 {
         private double domesticRelatedIncomeField;
         
         [System.Xml.Serialization.XmlElementAttribute("lwsr")]
-        public double TotalIncome {
+        public double lwsr {
             get {
                 return this.totalIncomeField;
             }
@@ -33,7 +33,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwlwsr")]
-        public double OverseasIncome {
+        public double jwlwsr {
             get {
                 return this.overseasIncomeField;
             }
@@ -43,7 +43,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwfglLwsr")]
-        public double OverseasNonRelatedIncome {
+        public double jwfglLwsr {
             get {
                 return this.overseasNonRelatedIncomeField;
             }
@@ -53,7 +53,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwglLwsr")]
-        public double OverseasRelatedIncome {
+        public double jwglLwsr {
             get {
                 return this.overseasRelatedIncomeField;
             }
@@ -63,7 +63,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jnlwsr")]
-        public double DomesticIncome {
+        public double jnlwsr {
             get {
                 return this.domesticIncomeField;
             }
@@ -73,7 +73,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jnfglLwsr")]
-        public double DomesticNonRelatedIncome {
+        public double jnfglLwsr {
             get {
                 return this.domesticNonRelatedIncomeField;
             }
@@ -83,7 +83,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jnglLwsr")]
-        public double DomesticRelatedIncome {
+        public double jnglLwsr {
             get {
                 return this.domesticRelatedIncomeField;
             }

@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -18,7 +18,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lwsrxx")]
-        public CapitalFlowIncome IncomeDetails {
+        public CapitalFlowIncome lwsrxx {
             get {
                 return this.incomeDetailsField;
             }
@@ -28,7 +28,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lwzcxx")]
-        public CapitalFlowAssets AssetDetails {
+        public CapitalFlowAssets lwzcxx {
             get {
                 return this.assetDetailsField;
             }

@@ -8,7 +8,7 @@ using belbelix.Model;
 using belbelix.BLL;
 using milera.common;
 
-namespace CorporateTaxReturn2008
+namespace belbelix._10409
 {
     /// <summary>
     /// 年度关联业务往来报告表配置

@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -18,7 +18,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sr")]
-        public ItemReceiptAmounts Receipts {
+        public ItemReceiptAmounts sr {
             get {
                 return this.receiptsField;
             }
@@ -28,7 +28,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cr")]
-        public ItemPaymentAmounts Payments {
+        public ItemPaymentAmounts cr {
             get {
                 return this.paymentsField;
             }

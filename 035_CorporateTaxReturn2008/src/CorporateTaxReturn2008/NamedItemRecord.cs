@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -20,7 +20,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("xmmc")]
-        public string ItemName {
+        public string xmmc {
             get {
                 return this.itemNameField;
             }
@@ -30,7 +30,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sr")]
-        public ItemReceiptAmounts Receipts {
+        public ItemReceiptAmounts sr {
             get {
                 return this.receiptsField;
             }
@@ -40,7 +40,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cr")]
-        public ItemPaymentAmounts Payments {
+        public ItemPaymentAmounts cr {
             get {
                 return this.paymentsField;
             }

@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -33,7 +33,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zlq")]
-        public ItemRecord PatentRights {
+        public ItemRecord zlq {
             get {
                 return this.patentRightsField;
             }
@@ -43,7 +43,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fzljs")]
-        public ItemRecord NonPatentTechnology {
+        public ItemRecord fzljs {
             get {
                 return this.nonPatentTechnologyField;
             }
@@ -53,7 +53,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sbq")]
-        public ItemRecord TrademarkRights {
+        public ItemRecord sbq {
             get {
                 return this.trademarkRightsField;
             }
@@ -63,7 +63,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zzq")]
-        public ItemRecord CopyrightRights {
+        public ItemRecord zzq {
             get {
                 return this.copyrightRightsField;
             }
@@ -73,7 +73,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public ItemRecord OtherRights {
+        public ItemRecord qt {
             get {
                 return this.otherRightsField;
             }
@@ -83,7 +83,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qzqtxm")]
-        public NamedItemRecord OtherItems {
+        public NamedItemRecord qzqtxm {
             get {
                 return this.otherItemsField;
             }
@@ -93,7 +93,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public ItemRecord Total {
+        public ItemRecord hj {
             get {
                 return this.totalField;
             }

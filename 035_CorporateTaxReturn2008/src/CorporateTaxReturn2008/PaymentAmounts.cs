@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -19,7 +19,7 @@ namespace CorporateTaxReturn2008 {
         private double domesticNonRelatedTransactionAmountField;
         
         [System.Xml.Serialization.XmlElementAttribute("jyzje")]
-        public double TransactionAmount {
+        public double jyzje {
             get {
                 return this.transactionAmountField;
             }
@@ -29,7 +29,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwGljyje")]
-        public double OverseasRelatedTransactionAmount {
+        public double jwGljyje {
             get {
                 return this.overseasRelatedTransactionAmountField;
             }
@@ -39,7 +39,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwFgljyje")]
-        public double OverseasNonRelatedTransactionAmount {
+        public double jwFgljyje {
             get {
                 return this.overseasNonRelatedTransactionAmountField;
             }
@@ -49,7 +49,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jnGljyje")]
-        public double DomesticRelatedTransactionAmount {
+        public double jnGljyje {
             get {
                 return this.domesticRelatedTransactionAmountField;
             }
@@ -59,7 +59,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jnFgljyje")]
-        public double DomesticNonRelatedTransactionAmount {
+        public double jnFgljyje {
             get {
                 return this.domesticNonRelatedTransactionAmountField;
             }

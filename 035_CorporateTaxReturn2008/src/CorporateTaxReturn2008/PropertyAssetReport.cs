@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -21,7 +21,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("syq")]
-        public TransactionItems UsageRights {
+        public TransactionItems syq {
             get {
                 return this.usageRightsField;
             }
@@ -31,7 +31,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("suoyq")]
-        public TransactionItems OwnershipRights {
+        public TransactionItems suoyq {
             get {
                 return this.ownershipRightsField;
             }
@@ -41,7 +41,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zj")]
-        public TransactionRecord Total {
+        public TransactionRecord zj {
             get {
                 return this.totalField;
             }

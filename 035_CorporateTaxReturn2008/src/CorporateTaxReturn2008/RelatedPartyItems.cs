@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -33,7 +33,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtrrhj")]
-        public RelatedPartyBorrowingDetail OtherLoansInTotal {
+        public RelatedPartyBorrowingDetail qtrrhj {
             get {
                 return this.otherLoansInTotalField;
             }
@@ -43,7 +43,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtrchj")]
-        public RelatedPartyLendingDetail OtherLoansOutTotal {
+        public RelatedPartyLendingDetail qtrchj {
             get {
                 return this.otherLoansOutTotalField;
             }
@@ -53,7 +53,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public RelatedPartyTotals Total {
+        public RelatedPartyTotals hj {
             get {
                 return this.totalField;
             }

@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -23,7 +23,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tzbl")]
-        public double InvestmentRatio {
+        public double tzbl {
             get {
                 return this.investmentRatioField;
             }
@@ -33,7 +33,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwglf")]
-        public RelatedPartyItems OverseasRelatedParties {
+        public RelatedPartyItems jwglf {
             get {
                 return this.overseasRelatedPartiesField;
             }
@@ -43,7 +43,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jnglf")]
-        public RelatedPartyItems DomesticRelatedParties {
+        public RelatedPartyItems jnglf {
             get {
                 return this.domesticRelatedPartiesField;
             }
@@ -53,7 +53,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zj")]
-        public RelatedPartyTotals Total {
+        public RelatedPartyTotals zj {
             get {
                 return this.totalField;
             }

@@ -1,20 +1,20 @@
 using System;
 using System.Collections.Generic;
 using belbelix.Model;
-using CorporateTaxReturn2008._001;
+using belbelix._10409._001;
 using milera.common;
-using CorporateTaxReturn2008._002;
-using CorporateTaxReturn2008._003;
-using CorporateTaxReturn2008._004;
-using CorporateTaxReturn2008._005;
-using CorporateTaxReturn2008._006;
-using CorporateTaxReturn2008._007;
-using CorporateTaxReturn2008._008;
-using CorporateTaxReturn2008._009;
-using CorporateTaxReturn2008._010;
-using CorporateTaxReturn2008._011;
+using belbelix._10409._002;
+using belbelix._10409._003;
+using belbelix._10409._004;
+using belbelix._10409._005;
+using belbelix._10409._006;
+using belbelix._10409._007;
+using belbelix._10409._008;
+using belbelix._10409._009;
+using belbelix._10409._010;
+using belbelix._10409._011;
 
-namespace CorporateTaxReturn2008
+namespace belbelix._10409
 {
     public partial class ReportOperation : ReportOperationBase
     {

@@ -4,7 +4,7 @@ using DevComponents.DotNetBar;
 using milera.common;
 using belbelix.Model;
 
-namespace CorporateTaxReturn2008
+namespace belbelix._10409
 {
     public partial class ReportOperation:milera.common.ReportOperationBase
     {

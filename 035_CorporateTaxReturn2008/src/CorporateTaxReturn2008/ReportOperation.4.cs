@@ -3,7 +3,7 @@ using belbelix.BLL;
 using belbelix.Model;
 using AxCELL50Lib;
 
-namespace CorporateTaxReturn2008
+namespace belbelix._10409
 {
     /// <summary>
     /// 供报表导入导出使用的类

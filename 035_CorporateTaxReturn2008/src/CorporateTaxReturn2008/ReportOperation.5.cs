@@ -2,10 +2,9 @@ using System;
 using AxCELL50Lib;
 using System.Windows.Forms;
 using milera.common;
-using belbelix.Model._10409;
 
 
-namespace CorporateTaxReturn2008
+namespace belbelix._10409
 {
     /// <summary>
     /// 报表导入导出类

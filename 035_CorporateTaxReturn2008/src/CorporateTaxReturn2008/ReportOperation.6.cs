@@ -3,22 +3,14 @@ using System.Xml.Schema;
 using AxCELL50Lib;
 
 using DevComponents.DotNetBar;
-using milera.model;
-using milera.util;
 using milera.common;
 
-using sb0901_20090717Request;//基本信息表_个体工商户（查账征收）
-using sb104Request;//应纳税所得额计算表（个体工商户查账征收）（E表）
-using sb105Request;//个体工商户生产经营所得和企事业单位承包经营、承租经营所得弥补以前年度亏损明细表（E表）
-using CorporateTaxReportRequest;
-using belbelix.DAL;
 using System.Data.SqlClient;
 using System.Data.SQLite;
 using belbelix.common;
 
-using milera.configxml;
 
-namespace CorporateTaxReturn2008
+namespace belbelix._10409
 {
     public partial class ReportOperation : ReportOperationBase
     {

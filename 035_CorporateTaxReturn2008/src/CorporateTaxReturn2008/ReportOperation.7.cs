@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace CorporateTaxReturn2008
+namespace belbelix._10409
 {
     public partial class ReportOperation
     {
@@ -28,8 +28,8 @@ namespace CorporateTaxReturn2008
                     blxx.InterestRate = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jwglf.dqrz[i].lv;//利率
 
                     DateRange rqfw = new DateRange();
-                    rqfw.StartDate = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jwglf.dqrz[i].rzqzsj.rqQ;//融资起止时间开始日期
-                    rqfw.EndDate = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jwglf.dqrz[i].rzqzsj.rqZ;//融资起止时间结束日期
+                    rqfw.rqQ = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jwglf.dqrz[i].rzqzsj.rqQ;//融资起止时间开始日期
+                    rqfw.rqZ = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jwglf.dqrz[i].rzqzsj.rqZ;//融资起止时间结束日期
 
                     blxx.FinancingPeriod = rqfw;
                     blxx.AccruedInterestExpense = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jwglf.dqrz[i].yjlxzc;//应计利息支出
@@ -101,8 +101,8 @@ namespace CorporateTaxReturn2008
                     blxx.InterestRate = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jnglf.dqrz[i].lv;//利率
 
                     DateRange rqfw = new DateRange();
-                    rqfw.StartDate = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jnglf.dqrz[i].rzqzsj.rqQ;//融资起止时间开始日期
-                    rqfw.EndDate = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jnglf.dqrz[i].rzqzsj.rqZ;//融资起止时间结束日期
+                    rqfw.rqQ = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jnglf.dqrz[i].rzqzsj.rqQ;//融资起止时间开始日期
+                    rqfw.rqZ = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jnglf.dqrz[i].rzqzsj.rqZ;//融资起止时间结束日期
 
                     blxx.FinancingPeriod = rqfw;
                     blxx.AccruedInterestExpense = t_taxMl08.sbbQysds2008NdGlywwlbgbFb7.body.jnglf.dqrz[i].yjlxzc;//应计利息支出
@@ -164,36 +164,36 @@ namespace CorporateTaxReturn2008
                     // The basic company data is read from the document-level qyjbxx and not from
                     // the current investee. Every TaxReturnForm therefore carries the same name,
                     // taxpayer id, representative and address.
-                    qyjbxx.EnterpriseName = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.qyjbxx.qymc; //企业名称
-                    qyjbxx.TaxpayerId = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.qyjbxx.nsrsbh;//纳税人识别号
-                    qyjbxx.LegalRepresentative = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.qyjbxx.fddbr;//法定代表人
-                    qyjbxx.Address = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.qyjbxx.czdz;//住所地
+                    qyjbxx.qymc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.qyjbxx.qymc; //企业名称
+                    qyjbxx.nsrsbh = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.qyjbxx.nsrsbh;//纳税人识别号
+                    qyjbxx.fddbr = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.qyjbxx.fddbr;//法定代表人
+                    qyjbxx.czdz = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.qyjbxx.czdz;//住所地
 
-                    blxx.BasicInfo = qyjbxx;
+                    blxx.qyjbxx = qyjbxx;
 
                     RelatedEnterpriseInfo btzWgqyxx = new RelatedEnterpriseInfo();
-                    btzWgqyxx.EnterpriseName = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qymc;//企业名称
-                    btzWgqyxx.TaxpayerId = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.nsrsbh; //纳税人识别号
-                    btzWgqyxx.Address = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.czdz;//住所地
-                    btzWgqyxx.LegalRepresentative = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.fddbr;//法定代表人
-                    btzWgqyxx.BusinessAddress = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.zyjrdz;//主要经营地
-                    btzWgqyxx.EstablishmentDate = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.clsj;//成立时间
-                    btzWgqyxx.LegalRepAddress = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.fddbrJzdz;//法定代表人居住地址
-                    btzWgqyxx.CurrencyCode = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.jzbwhbDm; //记账本位币代码
+                    btzWgqyxx.qymc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qymc;//企业名称
+                    btzWgqyxx.nsrsbh = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.nsrsbh; //纳税人识别号
+                    btzWgqyxx.czdz = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.czdz;//住所地
+                    btzWgqyxx.fddbr = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.fddbr;//法定代表人
+                    btzWgqyxx.zyjrdz = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.zyjrdz;//主要经营地
+                    btzWgqyxx.clsj = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.clsj;//成立时间
+                    btzWgqyxx.fddbrJzdz = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.fddbrJzdz;//法定代表人居住地址
+                    btzWgqyxx.jzbwhbDm = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.jzbwhbDm; //记账本位币代码
 
                     // A new DateRange is created for each investee, so the forms never share a
                     // period object.
                     DateRange rqfw = new DateRange();
-                    rqfw.StartDate = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.nsndqz.rqQ; //纳税年度起止日期开始日期
-                    rqfw.EndDate = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.nsndqz.rqZ; //纳税年度起止日期结束日期
-                    btzWgqyxx.TaxYearPeriod = rqfw;
+                    rqfw.rqQ = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.nsndqz.rqQ; //纳税年度起止日期开始日期
+                    rqfw.rqZ = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.nsndqz.rqZ; //纳税年度起止日期结束日期
+                    btzWgqyxx.nsndqz = rqfw;
 
-                    btzWgqyxx.BusinessScope = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.zyywfw;//主要业务范围
+                    btzWgqyxx.zyywfw = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.zyywfw;//主要业务范围
                     // The exchange rate is copied as reported and is not applied to any amount
                     // here.
-                    btzWgqyxx.ExchangeRate = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.drmbhl;//汇率
-                    // After this, blxx.RelatedEnterprises holds a reference to btzWgqyxx.
-                    blxx.RelatedEnterprises = btzWgqyxx;
+                    btzWgqyxx.drmbhl = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.drmbhl;//汇率
+                    // After this, blxx.btzWgqyxx holds a reference to btzWgqyxx.
+                    blxx.btzWgqyxx = btzWgqyxx;
 
                     //境外被投资企业股份信息
                     if (t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx != null && t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx.Length > 0)
@@ -206,43 +206,43 @@ namespace CorporateTaxReturn2008
                             EquityInterestInfo gfxx = new EquityInterestInfo();
                             // Holding ratio, equity count and contribution ratio are copied as
                             // given. Nothing here checks their range or that they add up.
-                            gfxx.HoldingRatio = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].zgfl;
+                            gfxx.zgfl = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].zgfl;
                             DateRange zgfqzsj = new DateRange();
                             // The holding period and the period of the held equity are two
                             // separate ranges. Each has its own start and end date.
-                            zgfqzsj.StartDate = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].zgfqzsj.rqQ;
-                            zgfqzsj.EndDate = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].zgfqzsj.rqZ;
-                            gfxx.HoldingPeriod = zgfqzsj;
-                            gfxx.EquityType = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].cyBtzwgqyGfzl;
+                            zgfqzsj.rqQ = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].zgfqzsj.rqQ;
+                            zgfqzsj.rqZ = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].zgfqzsj.rqZ;
+                            gfxx.zgfqzsj = zgfqzsj;
+                            gfxx.cyBtzwgqyGfzl = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].cyBtzwgqyGfzl;
 
                             DateRange cyBtzwgqyGfQzsj = new DateRange();
-                            cyBtzwgqyGfQzsj.StartDate = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].cyBtzwgqyGfQzsj.rqQ;
-                            cyBtzwgqyGfQzsj.EndDate = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].cyBtzwgqyGfQzsj.rqZ;
+                            cyBtzwgqyGfQzsj.rqQ = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].cyBtzwgqyGfQzsj.rqQ;
+                            cyBtzwgqyGfQzsj.rqZ = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].cyBtzwgqyGfQzsj.rqZ;
 
-                            gfxx.EquityPeriod = cyBtzwgqyGfQzsj;
-                            gfxx.EquityCount = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].cyBtzwgqyGfsl;
-                            gfxx.ContributionRatio = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].cyBtzwgqyCgbl;
+                            gfxx.cyBtzwgqyGfQzsj = cyBtzwgqyGfQzsj;
+                            gfxx.cyBtzwgqyGfsl = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].cyBtzwgqyGfsl;
+                            gfxx.cyBtzwgqyCgbl = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzWgqyxx.qygfxx[j].cyBtzwgqyCgbl;
                             qygfxx.Add(gfxx);
                         }
                         EquityInterestInfo[] srr = new EquityInterestInfo[qygfxx.Count];
                         qygfxx.CopyTo(srr, 0);
-                        blxx.EquityInterests = srr;
+                        blxx.qygfxx = srr;
                     }
 
                     // These two flags are copied straight from the current investee entry with no
                     // conversion.
-                    blxx.PolicyEligibilityStatus = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqySfzFdslgj;
-                    blxx.AnnualProfitThresholdFlag = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdlrsfBgy500w;//年度利润是否不高于500万元
+                    blxx.btzqySfzFdslgj = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqySfzFdslgj;
+                    blxx.btzqyNdlrsfBgy500w = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdlrsfBgy500w;//年度利润是否不高于500万元
 
                     // The tax payment figures are copied as reported. The effective tax rate in
                     // sjsfbl is not recalculated from the tax paid and the profit.
                     TaxPaymentInfo btzqyNdqysdsSfxx = new TaxPaymentInfo();
                     btzqyNdqysdsSfxx.ynssde = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdqysdsSfxx.ynssde;
-                    btzqyNdqysdsSfxx.ActualAnnualIncomeTax = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdqysdsSfxx.sjjnsds;//境外被投资企业年度已实际缴纳的所得税税额
+                    btzqyNdqysdsSfxx.sjjnsds = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdqysdsSfxx.sjjnsds;//境外被投资企业年度已实际缴纳的所得税税额
                     btzqyNdqysdsSfxx.shlre = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdqysdsSfxx.shlre;
-                    btzqyNdqysdsSfxx.ActualTaxRate = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdqysdsSfxx.sjsfbl;//实际上的税负比率
-                    btzqyNdqysdsSfxx.TaxReduction = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdqysdsSfxx.fdsdsl;
-                    blxx.TaxPayment = btzqyNdqysdsSfxx;
+                    btzqyNdqysdsSfxx.sjsfbl = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdqysdsSfxx.sjsfbl;//实际上的税负比率
+                    btzqyNdqysdsSfxx.fdsdsl = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdqysdsSfxx.fdsdsl;
+                    blxx.btzqyNdqysdsSfxx = btzqyNdqysdsSfxx;
 
                     //被投资境外企业股东信息
                     if (t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx != null && t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx.Length > 0)
@@ -251,80 +251,80 @@ namespace CorporateTaxReturn2008
                         for (int j = 0; j < t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx.Length; j++)
                         {
                             ShareholderInfo gdxx = new ShareholderInfo();
-                            gdxx.ShareholderName = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].gdmc;//股东名称
-                            gdxx.CountryCode = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].gjdqDm;//国家（地区）代码
-                            gdxx.CountryName = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].gjdqMc;//国家（地区）名称
-                            gdxx.TaxpayerId = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].nsrsbh;//纳税人识别号
-                            gdxx.InvestmentType = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].cgzl;//持股种类
+                            gdxx.gdmc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].gdmc;//股东名称
+                            gdxx.gjdqDm = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].gjdqDm;//国家（地区）代码
+                            gdxx.gjdqMc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].gjdqMc;//国家（地区）名称
+                            gdxx.nsrsbh = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].nsrsbh;//纳税人识别号
+                            gdxx.cgzl = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].cgzl;//持股种类
                             // Each shareholder gets its own date range, filled from qzsj.
                             DateRange qzsj = new DateRange();
-                            qzsj.StartDate = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].qzsj.rqQ;//开始日期
-                            qzsj.EndDate = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].qzsj.rqZ;//结束日期
-                            gdxx.Period = qzsj;
+                            qzsj.rqQ = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].qzsj.rqQ;//开始日期
+                            qzsj.rqZ = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].qzsj.rqZ;//结束日期
+                            gdxx.qzsj = qzsj;
 
-                            gdxx.EquityRatio = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].zqbgfbl;//占全部股份比率
+                            gdxx.zqbgfbl = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyQbgdxx[j].zqbgfbl;//占全部股份比率
                             btzqyQbgdxx.Add(gdxx);
                         }
                         ShareholderInfo[] srr = new ShareholderInfo[btzqyQbgdxx.Count];
                         btzqyQbgdxx.CopyTo(srr, 0);
-                        blxx.ShareholdingRecords = srr;
+                        blxx.btzqyQbgdxx = srr;
                     }
 
                     // The income statement lines are copied one to one. Gross profit and total
                     // annual profit are not derived from the revenue and cost lines, so any
                     // inconsistency in the source is kept.
                     IncomeStatementInfo btzqyNdsyb = new IncomeStatementInfo();
-                    btzqyNdsyb.TotalRevenue = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.srze;//收入总额
-                    btzqyNdsyb.CostOfSales = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.cb;//成本
-                    btzqyNdsyb.GrossProfit = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.mlr;//毛利润
-                    btzqyNdsyb.EquityIncomeRevenue = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.gxhlsr;//股息红利所得
-                    btzqyNdsyb.InterestRevenue = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.lxsr;//利息所得
-                    btzqyNdsyb.RoyaltyRevenue = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.zjtxqsyfsr;
-                    btzqyNdsyb.PropertyTransferRevenue = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.cczrsyss;
-                    btzqyNdsyb.OtherRevenue = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.qtsr;//其他收入
-                    btzqyNdsyb.DeductibleExpenses = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.kjbczc;
-                    btzqyNdsyb.RoyaltyCost = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.zjtxqsyzzc;
-                    btzqyNdsyb.InterestCost = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.lxzc;//利息支出
-                    btzqyNdsyb.Dividends = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.zj;
-                    btzqyNdsyb.TaxesAndSurcharges = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.sj;
-                    btzqyNdsyb.OtherDeductions = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.qtkc;//其他扣除
-                    btzqyNdsyb.AnnualNetProfit = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.ndlrze;//年度利润总额
-                    blxx.IncomeStatement = btzqyNdsyb;
+                    btzqyNdsyb.srze = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.srze;//收入总额
+                    btzqyNdsyb.cb = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.cb;//成本
+                    btzqyNdsyb.mlr = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.mlr;//毛利润
+                    btzqyNdsyb.gxhlsr = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.gxhlsr;//股息红利所得
+                    btzqyNdsyb.lxsr = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.lxsr;//利息所得
+                    btzqyNdsyb.zjtxqsyfsr = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.zjtxqsyfsr;
+                    btzqyNdsyb.cczrsyss = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.cczrsyss;
+                    btzqyNdsyb.qtsr = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.qtsr;//其他收入
+                    btzqyNdsyb.kjbczc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.kjbczc;
+                    btzqyNdsyb.zjtxqsyzzc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.zjtxqsyzzc;
+                    btzqyNdsyb.lxzc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.lxzc;//利息支出
+                    btzqyNdsyb.zj = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.zj;
+                    btzqyNdsyb.sj = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.sj;
+                    btzqyNdsyb.qtkc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.qtkc;//其他扣除
+                    btzqyNdsyb.ndlrze = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdsyb.ndlrze;//年度利润总额
+                    blxx.btzqyNdsyb = btzqyNdsyb;
 
                     // The balance sheet is copied as reported. Total assets and total liabilities
                     // are not recomputed from the individual asset and liability lines.
                     BalanceSheetInfo btzqyNdzcfzb = new BalanceSheetInfo();
-                    btzqyNdzcfzb.Cash = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.xj;//现金
-                    btzqyNdzcfzb.AccountsReceivable = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.yszk;//应收账款
-                    btzqyNdzcfzb.Inventory = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.ch;//存货
-                    btzqyNdzcfzb.OtherCurrentAssets = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.qtldzc;//其他流动资产
+                    btzqyNdzcfzb.xj = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.xj;//现金
+                    btzqyNdzcfzb.yszk = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.yszk;//应收账款
+                    btzqyNdzcfzb.ch = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.ch;//存货
+                    btzqyNdzcfzb.qtldzc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.qtldzc;//其他流动资产
                     // RelatedPartyLoans comes from xgdhqtGlfdk on the asset side, and
                     // RelatedPartyBorrowings below comes from gdhqtglfdk on the liability side.
                     // Keep the two source fields apart.
-                    btzqyNdzcfzb.RelatedPartyLoans = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.xgdhqtGlfdk;//相关股东或其他关联方的借款
-                    btzqyNdzcfzb.LongTermEquityInvestment = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.dfsjgtz;
-                    btzqyNdzcfzb.OtherInvestments = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.qttz;//其他投资
-                    btzqyNdzcfzb.BuildingsAndOtherFixedAssets = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.jzwjqtKzjcc;
-                    btzqyNdzcfzb.IntangibleAssets = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.wxzc;//无形资产
-                    btzqyNdzcfzb.OtherLongTermAssets = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.qtcc;
-                    btzqyNdzcfzb.TotalAssets = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.zzc;//总资产
-                    btzqyNdzcfzb.AccountsPayable = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.yfzk;//应付账款
-                    btzqyNdzcfzb.OtherCurrentLiabilities = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.qtldfz;//其他流动负债
-                    btzqyNdzcfzb.RelatedPartyBorrowings = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.gdhqtglfdk;//股东或其他关联方的借款
-                    btzqyNdzcfzb.OtherLiabilities = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.qtfz;//其他负债
-                    btzqyNdzcfzb.Equity = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.gb;//股本
-                    btzqyNdzcfzb.UndistributedProfit = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.wfplr;//未分配利润
-                    btzqyNdzcfzb.TotalLiabilities = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.zfz;//总负债
-                    blxx.BalanceSheet = btzqyNdzcfzb;
+                    btzqyNdzcfzb.xgdhqtGlfdk = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.xgdhqtGlfdk;//相关股东或其他关联方的借款
+                    btzqyNdzcfzb.dfsjgtz = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.dfsjgtz;
+                    btzqyNdzcfzb.qttz = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.qttz;//其他投资
+                    btzqyNdzcfzb.jzwjqtKzjcc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.jzwjqtKzjcc;
+                    btzqyNdzcfzb.wxzc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.wxzc;//无形资产
+                    btzqyNdzcfzb.qtcc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.qtcc;
+                    btzqyNdzcfzb.zzc = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.zzc;//总资产
+                    btzqyNdzcfzb.yfzk = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.yfzk;//应付账款
+                    btzqyNdzcfzb.qtldfz = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.qtldfz;//其他流动负债
+                    btzqyNdzcfzb.gdhqtglfdk = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.gdhqtglfdk;//股东或其他关联方的借款
+                    btzqyNdzcfzb.qtfz = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.qtfz;//其他负债
+                    btzqyNdzcfzb.gb = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.gb;//股本
+                    btzqyNdzcfzb.wfplr = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.wfplr;//未分配利润
+                    btzqyNdzcfzb.zfz = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].btzqyNdzcfzb.zfz;//总负债
+                    blxx.btzqyNdzcfzb = btzqyNdzcfzb;
 
                     //分得股息情况
                     AffiliateEquityInfo cbtzqyFdgxqk = new AffiliateEquityInfo();
                     // The dividend section is rebuilt for each investee from that investee's own
                     // cbtzqyFdgxqk.
-                    cbtzqyFdgxqk.CurrentYearAllocatedEquity = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].cbtzqyFdgxqk.bndyfpgxe;
-                    cbtzqyFdgxqk.CurrentYearActualEquity = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].cbtzqyFdgxqk.bndsjfpgxe;
-                    cbtzqyFdgxqk.CurrentYearActualEquity = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].cbtzqyFdgxqk.bndsjfpgxe;
-                    blxx.AffiliateEquityStatus = cbtzqyFdgxqk;
+                    cbtzqyFdgxqk.bndyfpgxe = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].cbtzqyFdgxqk.bndyfpgxe;
+                    cbtzqyFdgxqk.bndsjfpgxe = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].cbtzqyFdgxqk.bndsjfpgxe;
+                    cbtzqyFdgxqk.bndsjfpgxe = t_taxMl09.sbbQysds2008NdGlywwlbgbFb8.body.btzqyMxxx[i].cbtzqyFdgxqk.bndsjfpgxe;
+                    blxx.cbtzqyFdgxqk = cbtzqyFdgxqk;
 
                     // An investee is added even when its optional stake and shareholder lists were
                     // empty.

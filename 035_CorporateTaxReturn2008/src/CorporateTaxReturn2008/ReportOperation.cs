@@ -10,7 +10,7 @@ using belbelix.Model;
 using milera.common;
 using System.Data.SQLite;
 
-namespace CorporateTaxReturn2008
+namespace belbelix._10409
 {
     public partial class ReportOperation : ReportOperationBase
     {

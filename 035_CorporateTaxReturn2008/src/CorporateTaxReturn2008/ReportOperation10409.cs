@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008
+namespace belbelix._10409
 {
     using System;
     using System.Collections.Generic;
@@ -6,16 +6,16 @@ namespace CorporateTaxReturn2008
     using System.IO;
     using System.Text;
     using System.Xml;
-    using CorporateTaxReturn2008._001;
-    using CorporateTaxReturn2008._002;
-    using CorporateTaxReturn2008._003;
-    using CorporateTaxReturn2008._004;
-    using CorporateTaxReturn2008._005;
-    using CorporateTaxReturn2008._006;
-    using CorporateTaxReturn2008._007;
-    using CorporateTaxReturn2008._008;
-    using CorporateTaxReturn2008._009;
-    using CorporateTaxReturn2008._010;
+    using belbelix._10409._001;
+    using belbelix._10409._002;
+    using belbelix._10409._003;
+    using belbelix._10409._004;
+    using belbelix._10409._005;
+    using belbelix._10409._006;
+    using belbelix._10409._007;
+    using belbelix._10409._008;
+    using belbelix._10409._009;
+    using belbelix._10409._010;
     using belbelix.Model;
     using milera.common;
 
@@ -225,8 +225,8 @@ namespace CorporateTaxReturn2008
                 for (int j = 0; j < strArray.Length; j++)
                 {
                     RelationshipType glgxlx = new RelationshipType();
-                    glgxlx.RelationshipCode = strArray2[j];
-                    glgxlx.RelationshipName = strArray[j];
+                    glgxlx.glgxlxDm = strArray2[j];
+                    glgxlx.glgxlxMc = strArray[j];
                     list2.Add(glgxlx);
                 }
                 // The array is sized from the name count, which equals list2.Count, so CopyTo fits

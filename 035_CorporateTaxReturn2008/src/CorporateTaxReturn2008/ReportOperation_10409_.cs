@@ -1,15 +1,15 @@
 //引用报表类  
 using milera.common;
 using belbelix.Model;
-using CorporateTaxReturn2008._007;
-namespace CorporateTaxReturn2008
+using belbelix._10409._007;
+namespace belbelix._10409
 {
     public partial class ReportOperation : ReportOperationBase
     {
         /// <summary>
         /// 关联业务往来报告表附表六（使用权、所有权）
         /// </summary>
-        public void CopyFb6Sections(CorporateTaxReturn2008._007.RelatedPartyBlock6Xml t_taxMl07, ref RelatedPartyReportRequest glywwl)
+        public void CopyFb6Sections(belbelix._10409._007.RelatedPartyBlock6Xml t_taxMl07, ref RelatedPartyReportRequest glywwl)
         {
             #region  fb6
             // Imported entries map to destination rows by array position only, not by any key.

@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -33,7 +33,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fwjzw")]
-        public TransactionRecord BuildingsAndStructures {
+        public TransactionRecord fwjzw {
             get {
                 return this.buildingsAndStructuresField;
             }
@@ -43,7 +43,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fjhclcjqtsb")]
-        public TransactionRecord NonCurrentEquipment {
+        public TransactionRecord fjhclcjqtsb {
             get {
                 return this.nonCurrentEquipmentField;
             }
@@ -53,7 +53,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("yscjyhdxggj")]
-        public TransactionRecord SpecialAssets {
+        public TransactionRecord yscjyhdxggj {
             get {
                 return this.specialAssetsField;
             }
@@ -63,7 +63,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fjhclcwysgj")]
-        public TransactionRecord NonCurrentIntangibleAssets {
+        public TransactionRecord fjhclcwysgj {
             get {
                 return this.nonCurrentIntangibleAssetsField;
             }
@@ -73,7 +73,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dzsb")]
-        public TransactionRecord ElectronicEquipment {
+        public TransactionRecord dzsb {
             get {
                 return this.electronicEquipmentField;
             }
@@ -83,7 +83,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public TransactionRecord OtherAssets {
+        public TransactionRecord qt {
             get {
                 return this.otherAssetsField;
             }
@@ -93,7 +93,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public TransactionRecord Total {
+        public TransactionRecord hj {
             get {
                 return this.totalField;
             }

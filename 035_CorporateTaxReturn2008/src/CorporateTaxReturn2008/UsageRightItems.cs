@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -36,7 +36,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tdsyq")]
-        public ItemRecord LandUseRights {
+        public ItemRecord tdsyq {
             get {
                 return this.landUseRightsField;
             }
@@ -46,7 +46,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zlq")]
-        public ItemRecord PatentRights {
+        public ItemRecord zlq {
             get {
                 return this.patentRightsField;
             }
@@ -56,7 +56,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fzljs")]
-        public ItemRecord NonPatentTechnology {
+        public ItemRecord fzljs {
             get {
                 return this.nonPatentTechnologyField;
             }
@@ -66,7 +66,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sbq")]
-        public ItemRecord TrademarkRights {
+        public ItemRecord sbq {
             get {
                 return this.trademarkRightsField;
             }
@@ -76,7 +76,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zzq")]
-        public ItemRecord CopyrightRights {
+        public ItemRecord zzq {
             get {
                 return this.copyrightRightsField;
             }
@@ -86,7 +86,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public ItemRecord OtherRights {
+        public ItemRecord qt {
             get {
                 return this.otherRightsField;
             }
@@ -96,7 +96,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qzqtxm")]
-        public NamedItemRecord OtherItems {
+        public NamedItemRecord qzqtxm {
             get {
                 return this.otherItemsField;
             }
@@ -106,7 +106,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public ItemRecord Total {
+        public ItemRecord hj {
             get {
                 return this.totalField;
             }

@@ -1,4 +1,4 @@
-namespace CorporateTaxReturn2008 {
+namespace belbelix._10409 {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -15,7 +15,7 @@ namespace CorporateTaxReturn2008 {
         private OverseasRelatedInfo overseasRelatedExpenseField;
         
         [System.Xml.Serialization.XmlElementAttribute("zlwjy")]
-        public CapitalFlowReport Documentation {
+        public CapitalFlowReport zlwjy {
             get {
                 return this.documentationField;
             }
@@ -25,7 +25,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwlwsrJydxjjy")]
-        public OverseasRelatedInfo OverseasRelatedIncome {
+        public OverseasRelatedInfo jwlwsrJydxjjy {
             get {
                 return this.overseasRelatedIncomeField;
             }
@@ -35,7 +35,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwlwzcJydxjjy")]
-        public OverseasRelatedInfo OverseasRelatedExpense {
+        public OverseasRelatedInfo jwlwzcJydxjjy {
             get {
                 return this.overseasRelatedExpenseField;
             }
@@ -62,7 +62,7 @@ namespace CorporateTaxReturn2008 {
         private OverseasUnrelatedEntry[] overseasUnrelatedEntriesField;
         
         [System.Xml.Serialization.XmlElementAttribute("jwglxx")]
-        public OverseasRelatedEntry[] OverseasRelatedEntries {
+        public OverseasRelatedEntry[] jwglxx {
             get {
                 return this.overseasRelatedEntriesField;
             }
@@ -72,7 +72,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwfglxx")]
-        public OverseasUnrelatedEntry[] OverseasUnrelatedEntries {
+        public OverseasUnrelatedEntry[] jwfglxx {
             get {
                 return this.overseasUnrelatedEntriesField;
             }
@@ -102,7 +102,7 @@ namespace CorporateTaxReturn2008 {
         private string remarksField;
         
         [System.Xml.Serialization.XmlElementAttribute("jwglfmc")]
-        public string EntityName {
+        public string jwglfmc {
             get {
                 return this.entityNameField;
             }
@@ -112,7 +112,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gjdqDm")]
-        public string CountryCode {
+        public string gjdqDm {
             get {
                 return this.countryCodeField;
             }
@@ -122,7 +122,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gjdqMc")]
-        public string CountryName {
+        public string gjdqMc {
             get {
                 return this.countryNameField;
             }
@@ -132,7 +132,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jyje")]
-        public double TransactionAmount {
+        public double jyje {
             get {
                 return this.transactionAmountField;
             }
@@ -142,7 +142,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("djff")]
-        public string SettlementMethod {
+        public string djff {
             get {
                 return this.settlementMethodField;
             }
@@ -152,7 +152,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("beizhu")]
-        public string Remarks {
+        public string beizhu {
             get {
                 return this.remarksField;
             }
@@ -180,7 +180,7 @@ namespace CorporateTaxReturn2008 {
         private string remarksField;
         
         [System.Xml.Serialization.XmlElementAttribute("jwglfmc")]
-        public string EntityName {
+        public string jwglfmc {
             get {
                 return this.entityNameField;
             }
@@ -190,7 +190,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gjdqDm")]
-        public string CountryCode {
+        public string gjdqDm {
             get {
                 return this.countryCodeField;
             }
@@ -200,7 +200,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gjdqMc")]
-        public string CountryName {
+        public string gjdqMc {
             get {
                 return this.countryNameField;
             }
@@ -210,7 +210,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jyje")]
-        public double TransactionAmount {
+        public double jyje {
             get {
                 return this.transactionAmountField;
             }
@@ -220,7 +220,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("beizhu")]
-        public string Remarks {
+        public string beizhu {
             get {
                 return this.remarksField;
             }
@@ -242,7 +242,7 @@ namespace CorporateTaxReturn2008 {
         private double unrelatedSalesField;
         
         [System.Xml.Serialization.XmlElementAttribute("glje")]
-        public double RelatedSales {
+        public double glje {
             get {
                 return this.relatedSalesField;
             }
@@ -252,7 +252,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fglje")]
-        public double UnrelatedSales {
+        public double fglje {
             get {
                 return this.unrelatedSalesField;
             }
@@ -274,7 +274,7 @@ namespace CorporateTaxReturn2008 {
         private SalesIncomeItem otherTradeMethodsField;
         
         [System.Xml.Serialization.XmlElementAttribute("lljg")]
-        public SalesIncomeItem DirectSales {
+        public SalesIncomeItem lljg {
             get {
                 return this.directSalesField;
             }
@@ -284,7 +284,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtmyfs")]
-        public SalesIncomeItem OtherTradeMethods {
+        public SalesIncomeItem qtmyfs {
             get {
                 return this.otherTradeMethodsField;
             }
@@ -320,7 +320,7 @@ namespace CorporateTaxReturn2008 {
         private double relatedSalesField;
         
         [System.Xml.Serialization.XmlElementAttribute("xsze")]
-        public double SalesAmount {
+        public double xsze {
             get {
                 return this.salesAmountField;
             }
@@ -330,7 +330,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ckxs")]
-        public double ExportRatio {
+        public double ckxs {
             get {
                 return this.exportRatioField;
             }
@@ -340,7 +340,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fglck")]
-        public double UnrelatedExport {
+        public double fglck {
             get {
                 return this.unrelatedExportField;
             }
@@ -350,7 +350,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("glck")]
-        public double RelatedExport {
+        public double glck {
             get {
                 return this.relatedExportField;
             }
@@ -360,7 +360,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gnxs")]
-        public double DomesticSales {
+        public double gnxs {
             get {
                 return this.domesticSalesField;
             }
@@ -370,7 +370,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fglxs")]
-        public double UnrelatedSales {
+        public double fglxs {
             get {
                 return this.unrelatedSalesField;
             }
@@ -380,7 +380,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("glxs")]
-        public double RelatedSales {
+        public double glxs {
             get {
                 return this.relatedSalesField;
             }
@@ -412,7 +412,7 @@ namespace CorporateTaxReturn2008 {
         private double relatedPurchasesField;
         
         [System.Xml.Serialization.XmlElementAttribute("grze")]
-        public double PurchaseAmount {
+        public double grze {
             get {
                 return this.purchaseAmountField;
             }
@@ -422,7 +422,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jkgr")]
-        public double ImportPurchases {
+        public double jkgr {
             get {
                 return this.importPurchasesField;
             }
@@ -432,7 +432,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fgljk")]
-        public double UnrelatedImport {
+        public double fgljk {
             get {
                 return this.unrelatedImportField;
             }
@@ -442,7 +442,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljk")]
-        public double RelatedImport {
+        public double gljk {
             get {
                 return this.relatedImportField;
             }
@@ -452,7 +452,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gngr")]
-        public double DomesticPurchases {
+        public double gngr {
             get {
                 return this.domesticPurchasesField;
             }
@@ -462,7 +462,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fglgr")]
-        public double UnrelatedPurchases {
+        public double fglgr {
             get {
                 return this.unrelatedPurchasesField;
             }
@@ -472,7 +472,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("glgr")]
-        public double RelatedPurchases {
+        public double glgr {
             get {
                 return this.relatedPurchasesField;
             }
@@ -494,7 +494,7 @@ namespace CorporateTaxReturn2008 {
         private SalesRatioDetail salesRecordField;
         
         [System.Xml.Serialization.XmlElementAttribute("clspgr")]
-        public PurchaseDetail PurchaseRecord {
+        public PurchaseDetail clspgr {
             get {
                 return this.purchaseRecordField;
             }
@@ -504,7 +504,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("spclxs")]
-        public SalesRatioDetail SalesRecord {
+        public SalesRatioDetail spclxs {
             get {
                 return this.salesRecordField;
             }
@@ -534,7 +534,7 @@ namespace CorporateTaxReturn2008 {
         private OverseasRelatedInfo overseasPurchaseTransactionsField;
         
         [System.Xml.Serialization.XmlElementAttribute("zgx")]
-        public RelatedTransactionDetail RelatedTransactions {
+        public RelatedTransactionDetail zgx {
             get {
                 return this.relatedTransactionsField;
             }
@@ -544,7 +544,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ckmyxssr")]
-        public SalesIncomeSummary ExportSalesSummary {
+        public SalesIncomeSummary ckmyxssr {
             get {
                 return this.exportSalesSummaryField;
             }
@@ -554,7 +554,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwxsdxjy")]
-        public OverseasRelatedInfo OverseasSalesTransactions {
+        public OverseasRelatedInfo jwxsdxjy {
             get {
                 return this.overseasSalesTransactionsField;
             }
@@ -564,7 +564,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwcgdxjy")]
-        public OverseasRelatedInfo OverseasPurchaseTransactions {
+        public OverseasRelatedInfo jwcgdxjy {
             get {
                 return this.overseasPurchaseTransactionsField;
             }
@@ -600,7 +600,7 @@ namespace CorporateTaxReturn2008 {
         private double domesticRelatedRatio2Field;
         
         [System.Xml.Serialization.XmlElementAttribute("jyzje")]
-        public double TotalTransactionAmount {
+        public double jyzje {
             get {
                 return this.totalTransactionAmountField;
             }
@@ -610,7 +610,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljyje")]
-        public double RelatedTransactionAmount {
+        public double gljyje {
             get {
                 return this.relatedTransactionAmountField;
             }
@@ -620,7 +620,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwgljyje")]
-        public double OverseasRelatedAmount {
+        public double jwgljyje {
             get {
                 return this.overseasRelatedAmountField;
             }
@@ -630,7 +630,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwgljybl2")]
-        public double OverseasRelatedRatio2 {
+        public double jwgljybl2 {
             get {
                 return this.overseasRelatedRatio2Field;
             }
@@ -640,7 +640,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jngljyje")]
-        public double DomesticRelatedAmount {
+        public double jngljyje {
             get {
                 return this.domesticRelatedAmountField;
             }
@@ -650,7 +650,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jngljybl2")]
-        public double DomesticRelatedRatio2 {
+        public double jngljybl2 {
             get {
                 return this.domesticRelatedRatio2Field;
             }
@@ -678,7 +678,7 @@ namespace CorporateTaxReturn2008 {
         private double domesticRelatedRatio2Field;
         
         [System.Xml.Serialization.XmlElementAttribute("gljyje")]
-        public double RelatedAmount {
+        public double gljyje {
             get {
                 return this.relatedAmountField;
             }
@@ -688,7 +688,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwgljyje")]
-        public double OverseasRelatedAmount {
+        public double jwgljyje {
             get {
                 return this.overseasRelatedAmountField;
             }
@@ -698,7 +698,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwgljybl2")]
-        public double OverseasRelatedRatio2 {
+        public double jwgljybl2 {
             get {
                 return this.overseasRelatedRatio2Field;
             }
@@ -708,7 +708,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jngljyje")]
-        public double DomesticRelatedAmount {
+        public double jngljyje {
             get {
                 return this.domesticRelatedAmountField;
             }
@@ -718,7 +718,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jngljybl2")]
-        public double DomesticRelatedRatio2 {
+        public double jngljybl2 {
             get {
                 return this.domesticRelatedRatio2Field;
             }
@@ -733,7 +733,7 @@ namespace CorporateTaxReturn2008 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="sbbQysds2008NdGlywwlbgbFb2Blxx", Namespace="http://www.chinatax.gov.cn/dataspec/")]
-    public class TransactionDetail {
+    public class T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx {
         
         private double totalAmountField;
         
@@ -754,7 +754,7 @@ namespace CorporateTaxReturn2008 {
         private double domesticRelatedRatio2Field;
         
         [System.Xml.Serialization.XmlElementAttribute("jyzje")]
-        public double TotalAmount {
+        public double jyzje {
             get {
                 return this.totalAmountField;
             }
@@ -764,7 +764,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljyje")]
-        public double RelatedAmount {
+        public double gljyje {
             get {
                 return this.relatedAmountField;
             }
@@ -774,7 +774,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljybl")]
-        public double RelatedRatio {
+        public double gljybl {
             get {
                 return this.relatedRatioField;
             }
@@ -784,7 +784,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwgljyje")]
-        public double OverseasRelatedAmount {
+        public double jwgljyje {
             get {
                 return this.overseasRelatedAmountField;
             }
@@ -794,7 +794,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwgljybl1")]
-        public double OverseasRelatedRatio1 {
+        public double jwgljybl1 {
             get {
                 return this.overseasRelatedRatio1Field;
             }
@@ -804,7 +804,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwgljybl2")]
-        public double OverseasRelatedRatio2 {
+        public double jwgljybl2 {
             get {
                 return this.overseasRelatedRatio2Field;
             }
@@ -814,7 +814,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jngljyje")]
-        public double DomesticRelatedAmount {
+        public double jngljyje {
             get {
                 return this.domesticRelatedAmountField;
             }
@@ -824,7 +824,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jngljybl1")]
-        public double DomesticRelatedRatio1 {
+        public double jngljybl1 {
             get {
                 return this.domesticRelatedRatio1Field;
             }
@@ -834,7 +834,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jngljybl2")]
-        public double DomesticRelatedRatio2 {
+        public double jngljybl2 {
             get {
                 return this.domesticRelatedRatio2Field;
             }
@@ -858,7 +858,7 @@ namespace CorporateTaxReturn2008 {
         private string costSharingAgreementField;
         
         [System.Xml.Serialization.XmlElementAttribute("bndSfzbtqzl")]
-        public string PreparedDocumentation {
+        public string bndSfzbtqzl {
             get {
                 return this.preparedDocumentationField;
             }
@@ -868,7 +868,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bndMczbtqzl")]
-        public string DocumentationTitle {
+        public string bndMczbtqzl {
             get {
                 return this.documentationTitleField;
             }
@@ -878,7 +878,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bndSfqdcbftxy")]
-        public string CostSharingAgreement {
+        public string bndSfqdcbftxy {
             get {
                 return this.costSharingAgreementField;
             }
@@ -897,32 +897,32 @@ namespace CorporateTaxReturn2008 {
         
         private DocumentationStatus statusField;
         
-        private TransactionDetail procurementTransactionsField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx procurementTransactionsField;
         
-        private TransactionDetail salesTransactionsField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx salesTransactionsField;
         
-        private TransactionDetail serviceIncomeField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx serviceIncomeField;
         
-        private TransactionDetail serviceExpenseField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx serviceExpenseField;
         
-        private TransactionDetail intangibleIncomeField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx intangibleIncomeField;
         
-        private TransactionDetail intangibleTransferField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx intangibleTransferField;
         
-        private TransactionDetail fixedAssetIncomeField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx fixedAssetIncomeField;
         
-        private TransactionDetail fixedAssetTransferField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx fixedAssetTransferField;
         
         private FinancingTransactionDetail financingInterestIncomeField;
         
         private FinancingTransactionDetail financingInterestExpenseField;
         
-        private TransactionDetail otherTransactionsField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx otherTransactionsField;
         
         private TotalTransactionSummary totalField;
         
         [System.Xml.Serialization.XmlElementAttribute("szxx")]
-        public DocumentationStatus Status {
+        public DocumentationStatus szxx {
             get {
                 return this.statusField;
             }
@@ -932,7 +932,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("clspgr")]
-        public TransactionDetail ProcurementTransactions {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx clspgr {
             get {
                 return this.procurementTransactionsField;
             }
@@ -942,7 +942,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("spclxs")]
-        public TransactionDetail SalesTransactions {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx spclxs {
             get {
                 return this.salesTransactionsField;
             }
@@ -952,7 +952,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lwsr")]
-        public TransactionDetail ServiceIncome {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx lwsr {
             get {
                 return this.serviceIncomeField;
             }
@@ -962,7 +962,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lwzc")]
-        public TransactionDetail ServiceExpense {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx lwzc {
             get {
                 return this.serviceExpenseField;
             }
@@ -972,7 +972,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("srwxzc")]
-        public TransactionDetail IntangibleIncome {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx srwxzc {
             get {
                 return this.intangibleIncomeField;
             }
@@ -982,7 +982,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("crwxzc")]
-        public TransactionDetail IntangibleTransfer {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx crwxzc {
             get {
                 return this.intangibleTransferField;
             }
@@ -992,7 +992,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("srgdzc")]
-        public TransactionDetail FixedAssetIncome {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx srgdzc {
             get {
                 return this.fixedAssetIncomeField;
             }
@@ -1002,7 +1002,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("crgdzc")]
-        public TransactionDetail FixedAssetTransfer {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx crgdzc {
             get {
                 return this.fixedAssetTransferField;
             }
@@ -1012,7 +1012,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("rzyjlxsr")]
-        public FinancingTransactionDetail FinancingInterestIncome {
+        public FinancingTransactionDetail rzyjlxsr {
             get {
                 return this.financingInterestIncomeField;
             }
@@ -1022,7 +1022,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("rzyjlxzc")]
-        public FinancingTransactionDetail FinancingInterestExpense {
+        public FinancingTransactionDetail rzyjlxzc {
             get {
                 return this.financingInterestExpenseField;
             }
@@ -1032,7 +1032,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public TransactionDetail OtherTransactions {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx qt {
             get {
                 return this.otherTransactionsField;
             }
@@ -1042,7 +1042,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public TotalTransactionSummary Total {
+        public TotalTransactionSummary hj {
             get {
                 return this.totalField;
             }
@@ -1052,19 +1052,19 @@ namespace CorporateTaxReturn2008 {
         }
         public RelatedPartyAttachment2() {
             this.statusField = new DocumentationStatus();
-            this.procurementTransactionsField = new TransactionDetail();
-            this.salesTransactionsField = new TransactionDetail();
-            this.serviceIncomeField = new TransactionDetail();
-            this.serviceExpenseField = new TransactionDetail();
-            this.intangibleIncomeField = new TransactionDetail();
-            this.intangibleTransferField = new TransactionDetail();
-            this.fixedAssetIncomeField = new TransactionDetail();
-            this.fixedAssetTransferField = new TransactionDetail();
+            this.procurementTransactionsField = new T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx();
+            this.salesTransactionsField = new T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx();
+            this.serviceIncomeField = new T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx();
+            this.serviceExpenseField = new T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx();
+            this.intangibleIncomeField = new T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx();
+            this.intangibleTransferField = new T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx();
+            this.fixedAssetIncomeField = new T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx();
+            this.fixedAssetTransferField = new T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx();
             this.financingInterestIncomeField = new FinancingTransactionDetail();
             this.financingInterestExpenseField = new FinancingTransactionDetail();
-            this.otherTransactionsField = new TransactionDetail();
+            this.otherTransactionsField = new T_taxMLSbbQysds2008NdGlywwlbgbFb2BodyMxxx();
             this.totalField = new TotalTransactionSummary();
-            this.Status = new DocumentationStatus();
+            this.szxx = new DocumentationStatus();
         }
     }
     
@@ -1080,7 +1080,7 @@ namespace CorporateTaxReturn2008 {
         private string relationshipCodeField;
         
         [System.Xml.Serialization.XmlElementAttribute("glgxlxMc")]
-        public string RelationshipName {
+        public string glgxlxMc {
             get {
                 return this.relationshipNameField;
             }
@@ -1090,7 +1090,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("glgxlxDm")]
-        public string RelationshipCode {
+        public string glgxlxDm {
             get {
                 return this.relationshipCodeField;
             }
@@ -1222,7 +1222,7 @@ namespace CorporateTaxReturn2008 {
         private string acceptanceDateField;
         
         [System.Xml.Serialization.XmlElementAttribute("ssnd")]
-        public string TaxYear {
+        public string ssnd {
             get {
                 return this.taxYearField;
             }
@@ -1232,7 +1232,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("nsrmc")]
-        public string TaxpayerName {
+        public string nsrmc {
             get {
                 return this.taxpayerNameField;
             }
@@ -1242,7 +1242,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("nsrsbh")]
-        public string TaxpayerId {
+        public string nsrsbh {
             get {
                 return this.taxpayerIdField;
             }
@@ -1252,7 +1252,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fddbr")]
-        public string LegalRepresentative {
+        public string fddbr {
             get {
                 return this.legalRepresentativeField;
             }
@@ -1262,7 +1262,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lxdh")]
-        public string ContactPhone {
+        public string lxdh {
             get {
                 return this.contactPhoneField;
             }
@@ -1272,7 +1272,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sbrq")]
-        public string DeclarationDate {
+        public string sbrq {
             get {
                 return this.declarationDateField;
             }
@@ -1282,7 +1282,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgswjgMc")]
-        public string TaxAuthorityName {
+        public string zgswjgMc {
             get {
                 return this.taxAuthorityNameField;
             }
@@ -1292,7 +1292,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgswjgDm")]
-        public string TaxAuthorityCode {
+        public string zgswjgDm {
             get {
                 return this.taxAuthorityCodeField;
             }
@@ -1302,7 +1302,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("slswryDm")]
-        public string AcceptingOfficerCode {
+        public string slswryDm {
             get {
                 return this.acceptingOfficerCodeField;
             }
@@ -1312,7 +1312,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("swlxdh")]
-        public string TaxOfficePhone {
+        public string swlxdh {
             get {
                 return this.taxOfficePhoneField;
             }
@@ -1322,7 +1322,7 @@ namespace CorporateTaxReturn2008 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("slrq")]
-        public string AcceptanceDate {
+        public string slrq {
             get {
                 return this.acceptanceDateField;
             }

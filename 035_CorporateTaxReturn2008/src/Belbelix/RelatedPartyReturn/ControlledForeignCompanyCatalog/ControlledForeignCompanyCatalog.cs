@@ -1,4 +1,4 @@
-namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
+namespace belbelix._10409._011 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
@@ -6,7 +6,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute("T_taxML", Namespace="http://www.chinatax.gov.cn/dataspec/")]
     [System.Xml.Serialization.XmlRootAttribute("taxML", Namespace="http://www.chinatax.gov.cn/dataspec/", IsNullable=false)]
-    public class TaxDocument {
+    public class T_taxML {
         
         private IncomeTaxReturn sbbQysdsSkwgqyBgField;
         
@@ -16,12 +16,12 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         
         private T_taxMLCnName cnNameField;
         
-        public TaxDocument() {
+        public T_taxML() {
             this.sbbQysdsSkwgqyBgField = new IncomeTaxReturn();
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sbbQysdsSkwgqyBg")]
-        public IncomeTaxReturn Return {
+        public IncomeTaxReturn sbbQysdsSkwgqyBg {
             get {
                 return this.sbbQysdsSkwgqyBgField;
             }
@@ -70,15 +70,15 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         
         private ReturnHeader headField;
         
-        private CorporateTaxSection[] bodyField;
+        private T_taxMLSbbQysdsSkwgqyBgSkwgqyBodyJh[] bodyField;
         
         public IncomeTaxReturn() {
             this.headField = new ReturnHeader();
-            this.bodyField = new CorporateTaxSection[0];
+            this.bodyField = new T_taxMLSbbQysdsSkwgqyBgSkwgqyBodyJh[0];
         }
         
         [System.Xml.Serialization.XmlElementAttribute("head")]
-        public ReturnHeader Header {
+        public ReturnHeader head {
             get {
                 return this.headField;
             }
@@ -89,7 +89,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         
         [System.Xml.Serialization.XmlArrayAttribute("body")]
         [System.Xml.Serialization.XmlArrayItemAttribute("skwgqyBodyJh", IsNullable=false)]
-        public CorporateTaxSection[] Sections {
+        public T_taxMLSbbQysdsSkwgqyBgSkwgqyBodyJh[] body {
             get {
                 return this.bodyField;
             }
@@ -145,7 +145,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         
         private string rqZField;
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string FirstValue {
+        public string rqQ {
             get {
                 return this.rqQField;
             }
@@ -154,7 +154,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string SecondValue {
+        public string rqZ {
             get {
                 return this.rqZField;
             }
@@ -183,7 +183,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         
         private string bgrqField;
         [System.Xml.Serialization.XmlElementAttribute("sbrq")]
-        public string FilingDate {
+        public string sbrq {
             get {
                 return this.sbrqField;
             }
@@ -192,7 +192,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("tbrq")]
-        public string FormDate {
+        public string tbrq {
             get {
                 return this.tbrqField;
             }
@@ -201,7 +201,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("slrDm")]
-        public string AcceptorCode {
+        public string slrDm {
             get {
                 return this.slrDmField;
             }
@@ -210,7 +210,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("slrLxdh")]
-        public string AcceptorPhone {
+        public string slrLxdh {
             get {
                 return this.slrLxdhField;
             }
@@ -219,7 +219,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("slrq")]
-        public string AcceptanceDate {
+        public string slrq {
             get {
                 return this.slrqField;
             }
@@ -228,7 +228,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("bgrq")]
-        public string ChangeDate {
+        public string bgrq {
             get {
                 return this.bgrqField;
             }
@@ -243,25 +243,25 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.chinatax.gov.cn/dataspec/")]
-    public class CorporateTaxSection {
+    public class T_taxMLSbbQysdsSkwgqyBgSkwgqyBodyJh {
         
         private CorporateTaxBasicInfo skwgqyxxField;
         
-        private ReducedEquityInvestment[] zgjmgdcgxxField;
+        private T_taxMLSbbQysdsSkwgqyBgSkwgqyBodyJhZgjmgdcgxx[] zgjmgdcgxxField;
         
         private RelatedPartyStatus lwsyqkField;
         
         private CorporateProfitDistribution skwgqylrfpField;
         
-        public CorporateTaxSection() {
+        public T_taxMLSbbQysdsSkwgqyBgSkwgqyBodyJh() {
             this.skwgqyxxField = new CorporateTaxBasicInfo();
-            this.zgjmgdcgxxField = new ReducedEquityInvestment[0];
+            this.zgjmgdcgxxField = new T_taxMLSbbQysdsSkwgqyBgSkwgqyBodyJhZgjmgdcgxx[0];
             this.lwsyqkField = new RelatedPartyStatus();
             this.skwgqylrfpField = new CorporateProfitDistribution();
         }
         
         [System.Xml.Serialization.XmlElementAttribute("skwgqyxx")]
-        public CorporateTaxBasicInfo BasicInfo {
+        public CorporateTaxBasicInfo skwgqyxx {
             get {
                 return this.skwgqyxxField;
             }
@@ -271,7 +271,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgjmgdcgxx")]
-        public ReducedEquityInvestment[] ReducedEquityInvestments {
+        public T_taxMLSbbQysdsSkwgqyBgSkwgqyBodyJhZgjmgdcgxx[] zgjmgdcgxx {
             get {
                 return this.zgjmgdcgxxField;
             }
@@ -281,7 +281,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lwsyqk")]
-        public RelatedPartyStatus RelatedPartyStatus {
+        public RelatedPartyStatus lwsyqk {
             get {
                 return this.lwsyqkField;
             }
@@ -291,7 +291,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("skwgqylrfp")]
-        public CorporateProfitDistribution ProfitDistribution {
+        public CorporateProfitDistribution skwgqylrfp {
             get {
                 return this.skwgqylrfpField;
             }
@@ -330,7 +330,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         
         private string skWgqyGctjField;
         [System.Xml.Serialization.XmlElementAttribute("skNsrmc")]
-        public string TaxpayerName {
+        public string skNsrmc {
             get {
                 return this.skNsrmcField;
             }
@@ -339,7 +339,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skNsrsbh")]
-        public string TaxpayerId {
+        public string skNsrsbh {
             get {
                 return this.skNsrsbhField;
             }
@@ -348,7 +348,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skZcdz")]
-        public string RegisteredAddress {
+        public string skZcdz {
             get {
                 return this.skZcdzField;
             }
@@ -357,7 +357,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skFddbrmc")]
-        public string LegalRepresentativeName {
+        public string skFddbrmc {
             get {
                 return this.skFddbrmcField;
             }
@@ -366,7 +366,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skClsj")]
-        public string EstablishmentDate {
+        public string skClsj {
             get {
                 return this.skClsjField;
             }
@@ -375,7 +375,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skNsndQ")]
-        public string TaxYearStart {
+        public string skNsndQ {
             get {
                 return this.skNsndQField;
             }
@@ -384,7 +384,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skNsndZ")]
-        public string TaxYearEnd {
+        public string skNsndZ {
             get {
                 return this.skNsndZField;
             }
@@ -393,7 +393,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skJzbwbDm")]
-        public string ReportingOfficeCode {
+        public string skJzbwbDm {
             get {
                 return this.skJzbwbDmField;
             }
@@ -402,7 +402,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skZhrmbhl")]
-        public double ConversionRate {
+        public double skZhrmbhl {
             get {
                 return this.skZhrmbhlField;
             }
@@ -411,7 +411,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skZyywfw")]
-        public string MainBusinessScope {
+        public string skZyywfw {
             get {
                 return this.skZyywfwField;
             }
@@ -420,7 +420,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skWgqyGctj")]
-        public string ForeignEnterpriseCondition {
+        public string skWgqyGctj {
             get {
                 return this.skWgqyGctjField;
             }
@@ -435,7 +435,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.chinatax.gov.cn/dataspec/")]
-    public class ReducedEquityInvestment {
+    public class T_taxMLSbbQysdsSkwgqyBgSkwgqyBodyJhZgjmgdcgxx {
         
         private string skgdMcField;
         
@@ -467,7 +467,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         
         private string skgdJjcgSjzField;
         [System.Xml.Serialization.XmlElementAttribute("skgdMc")]
-        public string InvesteeName {
+        public string skgdMc {
             get {
                 return this.skgdMcField;
             }
@@ -476,7 +476,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skgdCgSl")]
-        public long HeldQuantity {
+        public long skgdCgSl {
             get {
                 return this.skgdCgSlField;
             }
@@ -485,7 +485,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skgdCgBl")]
-        public double HeldRatio {
+        public double skgdCgBl {
             get {
                 return this.skgdCgBlField;
             }
@@ -494,7 +494,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skgdZjcgSl")]
-        public long DirectHeldQuantity {
+        public long skgdZjcgSl {
             get {
                 return this.skgdZjcgSlField;
             }
@@ -504,7 +504,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DirectHeldQuantitySpecified {
+        public bool skgdZjcgSlSpecified {
             get {
                 return this.skgdZjcgSlFieldSpecified;
             }
@@ -513,7 +513,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skgdZjcgBl")]
-        public double DirectHeldRatio {
+        public double skgdZjcgBl {
             get {
                 return this.skgdZjcgBlField;
             }
@@ -523,7 +523,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool DirectHeldRatioSpecified {
+        public bool skgdZjcgBlSpecified {
             get {
                 return this.skgdZjcgBlFieldSpecified;
             }
@@ -532,7 +532,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skgdZjcgSjq")]
-        public string DirectStartDate {
+        public string skgdZjcgSjq {
             get {
                 return this.skgdZjcgSjqField;
             }
@@ -541,7 +541,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skgdZjcgSjz")]
-        public string DirectEndDate {
+        public string skgdZjcgSjz {
             get {
                 return this.skgdZjcgSjzField;
             }
@@ -550,7 +550,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skgdJjcgSl")]
-        public long IndirectHeldQuantity {
+        public long skgdJjcgSl {
             get {
                 return this.skgdJjcgSlField;
             }
@@ -560,7 +560,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IndirectHeldQuantitySpecified {
+        public bool skgdJjcgSlSpecified {
             get {
                 return this.skgdJjcgSlFieldSpecified;
             }
@@ -569,7 +569,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skgdJjcgBl")]
-        public double IndirectHeldRatio {
+        public double skgdJjcgBl {
             get {
                 return this.skgdJjcgBlField;
             }
@@ -579,7 +579,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool IndirectHeldRatioSpecified {
+        public bool skgdJjcgBlSpecified {
             get {
                 return this.skgdJjcgBlFieldSpecified;
             }
@@ -588,7 +588,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skgdJjcgSjq")]
-        public string IndirectStartDate {
+        public string skgdJjcgSjq {
             get {
                 return this.skgdJjcgSjqField;
             }
@@ -597,7 +597,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skgdJjcgSjz")]
-        public string IndirectEndDate {
+        public string skgdJjcgSjz {
             get {
                 return this.skgdJjcgSjzField;
             }
@@ -622,7 +622,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         
         private string skZyqdjjjyhdBzField;
         [System.Xml.Serialization.XmlElementAttribute("skFdslgjBz")]
-        public string NonIndependentFlag {
+        public string skFdslgjBz {
             get {
                 return this.skFdslgjBzField;
             }
@@ -631,7 +631,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skSjsf")]
-        public double EffectiveTaxBurden {
+        public double skSjsf {
             get {
                 return this.skSjsfField;
             }
@@ -640,7 +640,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skNdlrBgywbwBz")]
-        public string AnnualProfitChangeFlag {
+        public string skNdlrBgywbwBz {
             get {
                 return this.skNdlrBgywbwBzField;
             }
@@ -649,7 +649,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skZyqdjjjyhdBz")]
-        public string KeyEconomicActivityFlag {
+        public string skZyqdjjjyhdBz {
             get {
                 return this.skZyqdjjjyhdBzField;
             }
@@ -692,7 +692,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
         
         private string bzField;
         [System.Xml.Serialization.XmlElementAttribute("skKfplrZe")]
-        public double DistributableProfit {
+        public double skKfplrZe {
             get {
                 return this.skKfplrZeField;
             }
@@ -701,7 +701,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skKfplrKdmwgse")]
-        public double DistributableProfitTaxCredit {
+        public double skKfplrKdmwgse {
             get {
                 return this.skKfplrKdmwgseField;
             }
@@ -710,7 +710,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skYqndystFpe")]
-        public double PriorYearDistributed {
+        public double skYqndystFpe {
             get {
                 return this.skYqndystFpeField;
             }
@@ -719,7 +719,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skYqndystKdmwgse")]
-        public double PriorYearTaxCredit {
+        public double skYqndystKdmwgse {
             get {
                 return this.skYqndystKdmwgseField;
             }
@@ -728,7 +728,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skBndcefpSe")]
-        public double CurrentYearDistributionTax {
+        public double skBndcefpSe {
             get {
                 return this.skBndcefpSeField;
             }
@@ -737,7 +737,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skBndcefpKdmwgse")]
-        public double CurrentYearDistributionCredit {
+        public double skBndcefpKdmwgse {
             get {
                 return this.skBndcefpKdmwgseField;
             }
@@ -746,7 +746,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skWfplre")]
-        public double UndistributedProfit {
+        public double skWfplre {
             get {
                 return this.skWfplreField;
             }
@@ -755,7 +755,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skWfplreKdmwgse")]
-        public double UndistributedProfitCredit {
+        public double skWfplreKdmwgse {
             get {
                 return this.skWfplreKdmwgseField;
             }
@@ -764,7 +764,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skStfpgbgrGx")]
-        public double ShareholderDistribution {
+        public double skStfpgbgrGx {
             get {
                 return this.skStfpgbgrGxField;
             }
@@ -773,7 +773,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skStfpgbgrKdmwgse")]
-        public double ShareholderDistributionCredit {
+        public double skStfpgbgrKdmwgse {
             get {
                 return this.skStfpgbgrKdmwgseField;
             }
@@ -782,7 +782,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skStfpqtgdGx")]
-        public double OtherShareholderDistribution {
+        public double skStfpqtgdGx {
             get {
                 return this.skStfpqtgdGxField;
             }
@@ -791,7 +791,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("skStfpqtgdKdmwgse")]
-        public double OtherShareholderDistributionCredit {
+        public double skStfpqtgdKdmwgse {
             get {
                 return this.skStfpqtgdKdmwgseField;
             }
@@ -800,7 +800,7 @@ namespace Belbelix.RelatedPartyReturn.ControlledForeignCompanyCatalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("bz")]
-        public string Remarks {
+        public string bz {
             get {
                 return this.bzField;
             }

@@ -1,4 +1,4 @@
-namespace Belbelix.RelatedPartyReturn.Form7Catalog
+namespace belbelix._10409._008
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]

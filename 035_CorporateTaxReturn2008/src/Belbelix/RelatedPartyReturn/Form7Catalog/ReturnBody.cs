@@ -1,4 +1,4 @@
-namespace Belbelix.RelatedPartyReturn.Form7Catalog
+namespace belbelix._10409._008
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -27,7 +27,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tzbl")]
-        public object InvestmentRatio
+        public object tzbl
         {
             get
             {
@@ -41,7 +41,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jwglf")]
-        public ReturnOverseasRelated OverseasRelated
+        public ReturnOverseasRelated jwglf
         {
             get
             {
@@ -55,7 +55,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jnglf")]
-        public ReturnDomesticRelated DomesticRelated
+        public ReturnDomesticRelated jnglf
         {
             get
             {
@@ -69,7 +69,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zj")]
-        public ReturnTotal Total
+        public ReturnTotal zj
         {
             get
             {

@@ -1,4 +1,4 @@
-namespace Belbelix.RelatedPartyReturn.Form7Catalog
+namespace belbelix._10409._008
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -6,7 +6,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "")]
-    public partial class ReturnDomesticLoanItem
+    public partial class T_taxMLSbbQysds2008NdGlywwlbgbFb7BodyJnglfDqrz
     {
 
         private string relatedPartyNameField;
@@ -37,14 +37,14 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         private double guaranteeValueField;
 
-        public ReturnDomesticLoanItem()
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb7BodyJnglfDqrz()
         {
             this.loanPeriodField = new ReturnDomesticLoanPeriod();
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("glfmc")]
-        public string RelatedPartyName
+        public string glfmc
         {
             get
             {
@@ -58,7 +58,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("gjdqDm")]
-        public string CountryCode
+        public string gjdqDm
         {
             get
             {
@@ -72,7 +72,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("gjdqMc")]
-        public string CountryName
+        public string gjdqMc
         {
             get
             {
@@ -86,7 +86,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bzDm")]
-        public string CurrencyCode
+        public string bzDm
         {
             get
             {
@@ -100,7 +100,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bzMc")]
-        public string CurrencyName
+        public string bzMc
         {
             get
             {
@@ -114,7 +114,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rrje")]
-        public double BorrowedAmount
+        public double rrje
         {
             get
             {
@@ -128,7 +128,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rcje")]
-        public double LentAmount
+        public double rcje
         {
             get
             {
@@ -142,7 +142,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("lv")]
-        public double InterestRate
+        public double lv
         {
             get
             {
@@ -156,7 +156,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rzqzsj")]
-        public ReturnDomesticLoanPeriod LoanPeriod
+        public ReturnDomesticLoanPeriod rzqzsj
         {
             get
             {
@@ -170,7 +170,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yjlxzc")]
-        public double AccruedInterestPayable
+        public double yjlxzc
         {
             get
             {
@@ -184,7 +184,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yjlxsr")]
-        public double AccruedInterestReceivable
+        public double yjlxsr
         {
             get
             {
@@ -198,7 +198,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dbfmc")]
-        public string GuarantorName
+        public string dbfmc
         {
             get
             {
@@ -212,7 +212,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dbf")]
-        public double GuaranteeAmount
+        public double dbf
         {
             get
             {
@@ -226,7 +226,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dbfv")]
-        public double GuaranteeValue
+        public double dbfv
         {
             get
             {

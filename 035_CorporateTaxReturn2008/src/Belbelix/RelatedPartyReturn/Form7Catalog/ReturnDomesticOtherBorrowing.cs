@@ -1,4 +1,4 @@
-namespace Belbelix.RelatedPartyReturn.Form7Catalog
+namespace belbelix._10409._008
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -17,7 +17,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rrje")]
-        public double BorrowedAmount
+        public double rrje
         {
             get
             {
@@ -31,7 +31,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yjlxzc")]
-        public double AccruedInterestPayable
+        public double yjlxzc
         {
             get
             {
@@ -45,7 +45,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dbf")]
-        public double GuaranteeAmount
+        public double dbf
         {
             get
             {

@@ -1,4 +1,4 @@
-namespace Belbelix.RelatedPartyReturn.Form7Catalog
+namespace belbelix._10409._008
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -9,7 +9,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
     public partial class ReturnDomesticRelated
     {
 
-        private ReturnDomesticLoanItem[] loanItemsField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb7BodyJnglfDqrz[] loanItemsField;
 
         private ReturnDomesticOtherBorrowing otherBorrowingField;
 
@@ -26,7 +26,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dqrz")]
-        public ReturnDomesticLoanItem[] LoanItems
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb7BodyJnglfDqrz[] dqrz
         {
             get
             {
@@ -40,7 +40,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtrrhj")]
-        public ReturnDomesticOtherBorrowing OtherBorrowing
+        public ReturnDomesticOtherBorrowing qtrrhj
         {
             get
             {
@@ -54,7 +54,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtrchj")]
-        public ReturnDomesticOtherLending OtherLending
+        public ReturnDomesticOtherLending qtrchj
         {
             get
             {
@@ -68,7 +68,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public ReturnDomesticSubtotal Subtotal
+        public ReturnDomesticSubtotal hj
         {
             get
             {

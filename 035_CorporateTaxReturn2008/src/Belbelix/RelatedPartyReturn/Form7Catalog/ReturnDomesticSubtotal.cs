@@ -1,4 +1,4 @@
-namespace Belbelix.RelatedPartyReturn.Form7Catalog
+namespace belbelix._10409._008
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -21,7 +21,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rrje")]
-        public double BorrowedAmount
+        public double rrje
         {
             get
             {
@@ -35,7 +35,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rcje")]
-        public double LentAmount
+        public double rcje
         {
             get
             {
@@ -49,7 +49,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yjlxzc")]
-        public double AccruedInterestPayable
+        public double yjlxzc
         {
             get
             {
@@ -63,7 +63,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yjlxsr")]
-        public double AccruedInterestReceivable
+        public double yjlxsr
         {
             get
             {
@@ -77,7 +77,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dbf")]
-        public double GuaranteeAmount
+        public double dbf
         {
             get
             {

@@ -1,4 +1,4 @@
-namespace Belbelix.RelatedPartyReturn.Form7Catalog
+namespace belbelix._10409._008
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -9,7 +9,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
     public partial class ReturnOverseasRelated
     {
 
-        private ReturnOverseasLoanItem[] loanItemsField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb7BodyJwglfDqrz[] loanItemsField;
 
         private ReturnOverseasOtherBorrowing otherBorrowingField;
 
@@ -26,7 +26,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dqrz")]
-        public ReturnOverseasLoanItem[] LoanItems
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb7BodyJwglfDqrz[] dqrz
         {
             get
             {
@@ -40,7 +40,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtrrhj")]
-        public ReturnOverseasOtherBorrowing OtherBorrowing
+        public ReturnOverseasOtherBorrowing qtrrhj
         {
             get
             {
@@ -54,7 +54,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtrchj")]
-        public ReturnOverseasOtherLending OtherLending
+        public ReturnOverseasOtherLending qtrchj
         {
             get
             {
@@ -68,7 +68,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public ReturnOverseasSubtotal Subtotal
+        public ReturnOverseasSubtotal hj
         {
             get
             {

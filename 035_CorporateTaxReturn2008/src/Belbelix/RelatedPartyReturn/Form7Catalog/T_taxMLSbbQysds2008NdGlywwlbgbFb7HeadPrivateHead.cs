@@ -1,4 +1,4 @@
-namespace Belbelix.RelatedPartyReturn.Form7Catalog
+namespace belbelix._10409._008
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -15,7 +15,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fddbr")]
-        public string LegalRepresentative
+        public string fddbr
         {
             get
             {
@@ -29,7 +29,7 @@ namespace Belbelix.RelatedPartyReturn.Form7Catalog
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jbr")]
-        public string Handler
+        public string jbr
         {
             get
             {

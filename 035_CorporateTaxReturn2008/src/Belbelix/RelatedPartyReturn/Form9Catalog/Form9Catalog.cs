@@ -1,4 +1,4 @@
-namespace Belbelix.RelatedPartyReturn.Form9Catalog {
+namespace belbelix._10409._010 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
@@ -11,7 +11,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
         
         private string rqZField;
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string FirstValue {
+        public string rqQ {
             get {
                 return this.rqQField;
             }
@@ -20,7 +20,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string SecondValue {
+        public string rqZ {
             get {
                 return this.rqZField;
             }
@@ -43,7 +43,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
         
         private string jbrField;
         [System.Xml.Serialization.XmlElementAttribute("fddbr")]
-        public string LegalRepresentative {
+        public string fddbr {
             get {
                 return this.fddbrField;
             }
@@ -52,7 +52,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("jbr")]
-        public string Handler {
+        public string jbr {
             get {
                 return this.jbrField;
             }
@@ -69,7 +69,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="")]
     public class ReturnBody {
         
-        private ReturnBodyItem[] mxxxField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb9BodyMxxx[] mxxxField;
         
         private ReturnBodyTotal hjField;
         
@@ -78,7 +78,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("mxxx")]
-        public ReturnBodyItem[] Items {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb9BodyMxxx[] mxxx {
             get {
                 return this.mxxxField;
             }
@@ -87,7 +87,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public ReturnBodyTotal Summary {
+        public ReturnBodyTotal hj {
             get {
                 return this.hjField;
             }
@@ -102,7 +102,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="")]
-    public class ReturnBodyItem {
+    public class T_taxMLSbbQysds2008NdGlywwlbgbFb9BodyMxxx {
         
         private string xmmcField;
         
@@ -114,7 +114,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
         
         private string sfxsssxdyhField;
         [System.Xml.Serialization.XmlElementAttribute("xmmc")]
-        public string ProjectName {
+        public string xmmc {
             get {
                 return this.xmmcField;
             }
@@ -123,7 +123,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("bndxjwZfkxje")]
-        public double CurrentYearReducedAmount {
+        public double bndxjwZfkxje {
             get {
                 return this.bndxjwZfkxjeField;
             }
@@ -132,7 +132,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("xjwglqyZfkxje")]
-        public double PriorYearReducedAmount {
+        public double xjwglqyZfkxje {
             get {
                 return this.xjwglqyZfkxjeField;
             }
@@ -141,7 +141,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("yjkqysdsje")]
-        public double TaxPayableAmount {
+        public double yjkqysdsje {
             get {
                 return this.yjkqysdsjeField;
             }
@@ -150,7 +150,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("sfxsssxdyh")]
-        public string TaxPreferenceFlag {
+        public string sfxsssxdyh {
             get {
                 return this.sfxsssxdyhField;
             }
@@ -173,7 +173,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
         
         private double yjkqysdsjeField;
         [System.Xml.Serialization.XmlElementAttribute("bndxjwZfkxje")]
-        public double CurrentYearReducedTotal {
+        public double bndxjwZfkxje {
             get {
                 return this.bndxjwZfkxjeField;
             }
@@ -182,7 +182,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("xjwglqyZfkxje")]
-        public double PriorYearReducedTotal {
+        public double xjwglqyZfkxje {
             get {
                 return this.xjwglqyZfkxjeField;
             }
@@ -191,7 +191,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute("yjkqysdsje")]
-        public double TaxPayableTotal {
+        public double yjkqysdsje {
             get {
                 return this.yjkqysdsjeField;
             }

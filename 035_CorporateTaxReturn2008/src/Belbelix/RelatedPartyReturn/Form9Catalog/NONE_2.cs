@@ -1,4 +1,4 @@
-namespace Belbelix.RelatedPartyReturn.Form9Catalog
+namespace belbelix._10409._010
 {
     using System.Xml.Serialization;
 
@@ -22,7 +22,7 @@ namespace Belbelix.RelatedPartyReturn.Form9Catalog
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sbbQysds2008NdGlywwlbgbFb9")]
-        public ReturnDocument Document {
+        public ReturnDocument sbbQysds2008NdGlywwlbgbFb9 {
             get {
                 return this.sbbQysds2008NdGlywwlbgbFb9Field;
             }

@@ -15,7 +15,7 @@ namespace belbelix._10409._009
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string Start
+        public string rqQ
         {
             get
             {
@@ -29,7 +29,7 @@ namespace belbelix._10409._009
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string End
+        public string rqZ
         {
             get
             {

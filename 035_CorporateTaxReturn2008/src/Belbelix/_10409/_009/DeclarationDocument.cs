@@ -21,7 +21,7 @@ namespace belbelix._10409._009
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("head")]
-        public DeclarationHead Head
+        public DeclarationHead head
         {
             get
             {
@@ -35,7 +35,7 @@ namespace belbelix._10409._009
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("body")]
-        public ReturnBodyPart Body
+        public ReturnBodyPart body
         {
             get
             {

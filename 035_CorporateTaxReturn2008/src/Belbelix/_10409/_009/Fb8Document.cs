@@ -24,7 +24,7 @@ namespace belbelix._10409._009
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sbbQysds2008NdGlywwlbgbFb8")]
-        public DeclarationDocument Declaration
+        public DeclarationDocument sbbQysds2008NdGlywwlbgbFb8
         {
             get
             {
@@ -52,7 +52,7 @@ namespace belbelix._10409._009
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute("name")]
-        public T_taxMLName Name
+        public T_taxMLName name
         {
             get
             {

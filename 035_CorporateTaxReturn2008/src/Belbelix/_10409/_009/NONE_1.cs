@@ -11,14 +11,14 @@ namespace belbelix._10409._009
         
         private CompanyBasicInfo qyjbxxField;
         
-        private RelatedEnterpriseDetail[] btzqyMxxxField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxx[] btzqyMxxxField;
         
         public ReturnBodyPart() {
             this.qyjbxxField = new CompanyBasicInfo();
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qyjbxx")]
-        public CompanyBasicInfo CompanyInfo {
+        public CompanyBasicInfo qyjbxx {
             get {
                 return this.qyjbxxField;
             }
@@ -28,7 +28,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("btzqyMxxx")]
-        public RelatedEnterpriseDetail[] RelatedEnterpriseDetails {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxx[] btzqyMxxx {
             get {
                 return this.btzqyMxxxField;
             }
@@ -54,7 +54,7 @@ namespace belbelix._10409._009
         private string fddbrField;
         
         [System.Xml.Serialization.XmlElementAttribute("qymc")]
-        public string CompanyName {
+        public string qymc {
             get {
                 return this.qymcField;
             }
@@ -64,7 +64,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("nsrsbh")]
-        public string TaxpayerId {
+        public string nsrsbh {
             get {
                 return this.nsrsbhField;
             }
@@ -74,7 +74,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("czdz")]
-        public string Address {
+        public string czdz {
             get {
                 return this.czdzField;
             }
@@ -84,7 +84,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fddbr")]
-        public string LegalRepresentative {
+        public string fddbr {
             get {
                 return this.fddbrField;
             }
@@ -99,7 +99,7 @@ namespace belbelix._10409._009
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="")]
-    public class RelatedEnterpriseDetail {
+    public class T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxx {
         
         private ForeignEnterpriseInfo btzWgqyxxField;
         
@@ -109,7 +109,7 @@ namespace belbelix._10409._009
         
         private TaxPaymentDetail btzqyNdqysdsSfxxField;
         
-        private RelatedShareholder[] btzqyQbgdxxField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxxBtzqyQbgdxx[] btzqyQbgdxxField;
         
         private IncomeStatement btzqyNdsybField;
         
@@ -117,7 +117,7 @@ namespace belbelix._10409._009
         
         private RelatedInvestmentStatus cbtzqyFdgxqkField;
         
-        public RelatedEnterpriseDetail() {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxx() {
             this.btzWgqyxxField = new ForeignEnterpriseInfo();
             this.btzqyNdqysdsSfxxField = new TaxPaymentDetail();
             this.btzqyNdsybField = new IncomeStatement();
@@ -126,7 +126,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("btzWgqyxx")]
-        public ForeignEnterpriseInfo ForeignEnterprise {
+        public ForeignEnterpriseInfo btzWgqyxx {
             get {
                 return this.btzWgqyxxField;
             }
@@ -136,7 +136,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("btzqySfzFdslgj")]
-        public string ShareholderTaxBasis {
+        public string btzqySfzFdslgj {
             get {
                 return this.btzqySfzFdslgjField;
             }
@@ -146,7 +146,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("btzqyNdlrsfBgy500w")]
-        public string AnnualEmployeeCount {
+        public string btzqyNdlrsfBgy500w {
             get {
                 return this.btzqyNdlrsfBgy500wField;
             }
@@ -156,7 +156,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("btzqyNdqysdsSfxx")]
-        public TaxPaymentDetail AnnualTaxPayment {
+        public TaxPaymentDetail btzqyNdqysdsSfxx {
             get {
                 return this.btzqyNdqysdsSfxxField;
             }
@@ -166,7 +166,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("btzqyQbgdxx")]
-        public RelatedShareholder[] RelatedShareholders {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxxBtzqyQbgdxx[] btzqyQbgdxx {
             get {
                 return this.btzqyQbgdxxField;
             }
@@ -176,7 +176,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("btzqyNdsyb")]
-        public IncomeStatement AnnualIncomeStatement {
+        public IncomeStatement btzqyNdsyb {
             get {
                 return this.btzqyNdsybField;
             }
@@ -186,7 +186,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("btzqyNdzcfzb")]
-        public BalanceSheet AnnualBalanceSheet {
+        public BalanceSheet btzqyNdzcfzb {
             get {
                 return this.btzqyNdzcfzbField;
             }
@@ -196,7 +196,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cbtzqyFdgxqk")]
-        public RelatedInvestmentStatus RelatedInvestment {
+        public RelatedInvestmentStatus cbtzqyFdgxqk {
             get {
                 return this.cbtzqyFdgxqkField;
             }
@@ -235,14 +235,14 @@ namespace belbelix._10409._009
         
         private TaxYearPeriod nsndqzField;
         
-        private ShareholderInfo[] qygfxxField;
+        private T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxxBtzWgqyxxQygfxx[] qygfxxField;
         
         public ForeignEnterpriseInfo() {
             this.nsndqzField = new TaxYearPeriod();
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qymc")]
-        public string CompanyName {
+        public string qymc {
             get {
                 return this.qymcField;
             }
@@ -252,7 +252,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("nsrsbh")]
-        public string TaxpayerId {
+        public string nsrsbh {
             get {
                 return this.nsrsbhField;
             }
@@ -262,7 +262,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("czdz")]
-        public string Address {
+        public string czdz {
             get {
                 return this.zddzField;
             }
@@ -272,7 +272,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fddbr")]
-        public string LegalRepresentative {
+        public string fddbr {
             get {
                 return this.fddbrField;
             }
@@ -282,7 +282,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zyjrdz")]
-        public string BusinessAddress {
+        public string zyjrdz {
             get {
                 return this.zyjrdzField;
             }
@@ -292,7 +292,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("clsj")]
-        public string EstablishedDate {
+        public string clsj {
             get {
                 return this.clsjField;
             }
@@ -302,7 +302,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fddbrJzdz")]
-        public string LegalRepresentativeAddress {
+        public string fddbrJzdz {
             get {
                 return this.fddbrJzdzField;
             }
@@ -312,7 +312,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jzbwhbDm")]
-        public string BookkeepingCurrencyCode {
+        public string jzbwhbDm {
             get {
                 return this.jzbwhbDmField;
             }
@@ -322,7 +322,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zyywfw")]
-        public string MainBusinessScope {
+        public string zyywfw {
             get {
                 return this.zyywfwField;
             }
@@ -332,7 +332,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("drmbhl")]
-        public double ExchangeRate {
+        public double drmbhl {
             get {
                 return this.drmbhlField;
             }
@@ -342,7 +342,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("nsndqz")]
-        public TaxYearPeriod TaxYear {
+        public TaxYearPeriod nsndqz {
             get {
                 return this.nsndqzField;
             }
@@ -352,7 +352,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qygfxx")]
-        public ShareholderInfo[] Shareholders {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxxBtzWgqyxxQygfxx[] qygfxx {
             get {
                 return this.qygfxxField;
             }
@@ -374,7 +374,7 @@ namespace belbelix._10409._009
         private string rqZField;
         
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string PeriodStart {
+        public string rqQ {
             get {
                 return this.rqQField;
             }
@@ -384,7 +384,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string PeriodEnd {
+        public string rqZ {
             get {
                 return this.rqZField;
             }
@@ -399,7 +399,7 @@ namespace belbelix._10409._009
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="")]
-    public class ShareholderInfo {
+    public class T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxxBtzWgqyxxQygfxx {
         
         private long zgflField;
         
@@ -413,13 +413,13 @@ namespace belbelix._10409._009
         
         private double cyBtzwgqyCgblField;
         
-        public ShareholderInfo() {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxxBtzWgqyxxQygfxx() {
             this.zgfqzsjField = new ShareholdingStartPeriod();
             this.cyBtzwgqyGfQzsjField = new ParticipantPeriod();
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgfl")]
-        public long ShareholdingRatio {
+        public long zgfl {
             get {
                 return this.zgflField;
             }
@@ -429,7 +429,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgfqzsj")]
-        public ShareholdingStartPeriod ShareholdingPeriod {
+        public ShareholdingStartPeriod zgfqzsj {
             get {
                 return this.zgfqzsjField;
             }
@@ -439,7 +439,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cyBtzwgqyGfzl")]
-        public string ParticipatingShareType {
+        public string cyBtzwgqyGfzl {
             get {
                 return this.cyBtzwgqyGfzlField;
             }
@@ -449,7 +449,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cyBtzwgqyGfQzsj")]
-        public ParticipantPeriod ParticipatingPeriod {
+        public ParticipantPeriod cyBtzwgqyGfQzsj {
             get {
                 return this.cyBtzwgqyGfQzsjField;
             }
@@ -459,7 +459,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cyBtzwgqyGfsl")]
-        public long ParticipatingShareCount {
+        public long cyBtzwgqyGfsl {
             get {
                 return this.cyBtzwgqyGfslField;
             }
@@ -469,7 +469,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cyBtzwgqyCgbl")]
-        public double ParticipatingShareRatio {
+        public double cyBtzwgqyCgbl {
             get {
                 return this.cyBtzwgqyCgblField;
             }
@@ -491,7 +491,7 @@ namespace belbelix._10409._009
         private string rqZField;
         
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string PeriodStart {
+        public string rqQ {
             get {
                 return this.rqQField;
             }
@@ -501,7 +501,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string PeriodEnd {
+        public string rqZ {
             get {
                 return this.rqZField;
             }
@@ -523,7 +523,7 @@ namespace belbelix._10409._009
         private string rqZField;
         
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string PeriodStart {
+        public string rqQ {
             get {
                 return this.rqQField;
             }
@@ -533,7 +533,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string PeriodEnd {
+        public string rqZ {
             get {
                 return this.rqZField;
             }
@@ -570,7 +570,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sjjnsds")]
-        public double PaidIncomeTax {
+        public double sjjnsds {
             get {
                 return this.sjjnsdsField;
             }
@@ -589,7 +589,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sjsfbl")]
-        public double ActualTaxRate {
+        public double sjsfbl {
             get {
                 return this.sjsfblField;
             }
@@ -599,7 +599,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fdsdsl")]
-        public double StatutoryTaxRate {
+        public double fdsdsl {
             get {
                 return this.fdsdslField;
             }
@@ -614,7 +614,7 @@ namespace belbelix._10409._009
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="")]
-    public class RelatedShareholder {
+    public class T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxxBtzqyQbgdxx {
         
         private string gdmcField;
         
@@ -630,12 +630,12 @@ namespace belbelix._10409._009
         
         private double zqbgfblField;
         
-        public RelatedShareholder() {
+        public T_taxMLSbbQysds2008NdGlywwlbgbFb8BodyBtzqyMxxxBtzqyQbgdxx() {
             this.qzsjField = new ShareholderPeriodRange();
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gdmc")]
-        public string ShareholderName {
+        public string gdmc {
             get {
                 return this.gdmcField;
             }
@@ -645,7 +645,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gjdqDm")]
-        public string CountryCode {
+        public string gjdqDm {
             get {
                 return this.gjdqDmField;
             }
@@ -655,7 +655,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gjdqMc")]
-        public string CountryName {
+        public string gjdqMc {
             get {
                 return this.gjdqMcField;
             }
@@ -665,7 +665,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("nsrsbh")]
-        public string TaxpayerId {
+        public string nsrsbh {
             get {
                 return this.nsrsbhField;
             }
@@ -675,7 +675,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cgzl")]
-        public string ShareType {
+        public string cgzl {
             get {
                 return this.cgzlField;
             }
@@ -685,7 +685,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qzsj")]
-        public ShareholderPeriodRange ShareholderPeriod {
+        public ShareholderPeriodRange qzsj {
             get {
                 return this.qzsjField;
             }
@@ -695,7 +695,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zqbgfbl")]
-        public double EquityRatio {
+        public double zqbgfbl {
             get {
                 return this.zqbgfblField;
             }
@@ -717,7 +717,7 @@ namespace belbelix._10409._009
         private string rqZField;
         
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string PeriodStart {
+        public string rqQ {
             get {
                 return this.rqQField;
             }
@@ -727,7 +727,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string PeriodEnd {
+        public string rqZ {
             get {
                 return this.rqZField;
             }
@@ -775,7 +775,7 @@ namespace belbelix._10409._009
         private double ndlrzeField;
         
         [System.Xml.Serialization.XmlElementAttribute("srze")]
-        public double TotalRevenue {
+        public double srze {
             get {
                 return this.srzeField;
             }
@@ -785,7 +785,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cb")]
-        public double CostOfSales {
+        public double cb {
             get {
                 return this.cbField;
             }
@@ -795,7 +795,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("mlr")]
-        public double GrossProfit {
+        public double mlr {
             get {
                 return this.mlrField;
             }
@@ -805,7 +805,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gxhlsr")]
-        public double RelatedIncome {
+        public double gxhlsr {
             get {
                 return this.gxhlsrField;
             }
@@ -815,7 +815,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lxsr")]
-        public double InterestIncome {
+        public double lxsr {
             get {
                 return this.lxsrField;
             }
@@ -825,7 +825,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zjtxqsyfsr")]
-        public double AssetImpairmentReversal {
+        public double zjtxqsyfsr {
             get {
                 return this.zjtxqsyfsrField;
             }
@@ -835,7 +835,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cczrsyss")]
-        public double DisposalGains {
+        public double cczrsyss {
             get {
                 return this.cczrsyssField;
             }
@@ -845,7 +845,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtsr")]
-        public double OtherIncome {
+        public double qtsr {
             get {
                 return this.qtsrField;
             }
@@ -855,7 +855,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("kjbczc")]
-        public double AccountingDeductions {
+        public double kjbczc {
             get {
                 return this.kjbczcField;
             }
@@ -865,7 +865,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zjtxqsyzzc")]
-        public double ImpairmentLosses {
+        public double zjtxqsyzzc {
             get {
                 return this.zjtxqsyzzcField;
             }
@@ -875,7 +875,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double InterestExpense {
+        public double lxzc {
             get {
                 return this.lxzcField;
             }
@@ -885,7 +885,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zj")]
-        public double Depreciation {
+        public double zj {
             get {
                 return this.zjField;
             }
@@ -895,7 +895,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sj")]
-        public double Amortization {
+        public double sj {
             get {
                 return this.sjField;
             }
@@ -905,7 +905,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtkc")]
-        public double OtherDeductions {
+        public double qtkc {
             get {
                 return this.qtkcField;
             }
@@ -915,7 +915,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ndlrze")]
-        public double AnnualProfitTotal {
+        public double ndlrze {
             get {
                 return this.ndlrzeField;
             }
@@ -971,7 +971,7 @@ namespace belbelix._10409._009
         private double zfzField;
         
         [System.Xml.Serialization.XmlElementAttribute("xj")]
-        public double CashOnHand {
+        public double xj {
             get {
                 return this.xjField;
             }
@@ -981,7 +981,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("yszk")]
-        public double AccountsReceivable {
+        public double yszk {
             get {
                 return this.yszkField;
             }
@@ -991,7 +991,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ch")]
-        public double Inventory {
+        public double ch {
             get {
                 return this.chField;
             }
@@ -1001,7 +1001,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtldzc")]
-        public double OtherCurrentAssets {
+        public double qtldzc {
             get {
                 return this.qtldzcField;
             }
@@ -1011,7 +1011,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("xgdhqtGlfdk")]
-        public double RelatedLoansReceivable {
+        public double xgdhqtGlfdk {
             get {
                 return this.xgdhqtGlfdkField;
             }
@@ -1021,7 +1021,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dfsjgtz")]
-        public double LongTermInvestments {
+        public double dfsjgtz {
             get {
                 return this.dfsjgtzField;
             }
@@ -1031,7 +1031,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qttz")]
-        public double OtherInvestments {
+        public double qttz {
             get {
                 return this.qttzField;
             }
@@ -1041,7 +1041,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jzwjqtKzjcc")]
-        public double FixedAssets {
+        public double jzwjqtKzjcc {
             get {
                 return this.jzwjqtKzjccField;
             }
@@ -1051,7 +1051,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("td")]
-        public double Land {
+        public double td {
             get {
                 return this.tdField;
             }
@@ -1061,7 +1061,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wxzc")]
-        public double IntangibleAssets {
+        public double wxzc {
             get {
                 return this.wxzcField;
             }
@@ -1071,7 +1071,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtcc")]
-        public double OtherNonCurrentAssets {
+        public double qtcc {
             get {
                 return this.qtccField;
             }
@@ -1081,7 +1081,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zzc")]
-        public double TotalAssets {
+        public double zzc {
             get {
                 return this.zzcField;
             }
@@ -1091,7 +1091,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("yfzk")]
-        public double AccountsPayable {
+        public double yfzk {
             get {
                 return this.yfzkField;
             }
@@ -1101,7 +1101,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtldfz")]
-        public double OtherCurrentLiabilities {
+        public double qtldfz {
             get {
                 return this.qtldfzField;
             }
@@ -1111,7 +1111,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gdhqtglfdk")]
-        public double RelatedLoansPayable {
+        public double gdhqtglfdk {
             get {
                 return this.gdhqtglfdkField;
             }
@@ -1121,7 +1121,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtfz")]
-        public double OtherLiabilities {
+        public double qtfz {
             get {
                 return this.qtfzField;
             }
@@ -1131,7 +1131,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gb")]
-        public double ShareCapital {
+        public double gb {
             get {
                 return this.gbField;
             }
@@ -1141,7 +1141,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wfplr")]
-        public double UndistributedProfit {
+        public double wfplr {
             get {
                 return this.wfplrField;
             }
@@ -1151,7 +1151,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zfz")]
-        public double TotalLiabilities {
+        public double zfz {
             get {
                 return this.zfzField;
             }
@@ -1175,7 +1175,7 @@ namespace belbelix._10409._009
         private double blField;
         
         [System.Xml.Serialization.XmlElementAttribute("bndyfpgxe")]
-        public double CurrentYearRelatedAllocation {
+        public double bndyfpgxe {
             get {
                 return this.bndyfpgxeField;
             }
@@ -1185,7 +1185,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bndsjfpgxe")]
-        public double CurrentYearActualAllocation {
+        public double bndsjfpgxe {
             get {
                 return this.bndsjfpgxeField;
             }
@@ -1195,7 +1195,7 @@ namespace belbelix._10409._009
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bl")]
-        public double Ratio {
+        public double bl {
             get {
                 return this.blField;
             }

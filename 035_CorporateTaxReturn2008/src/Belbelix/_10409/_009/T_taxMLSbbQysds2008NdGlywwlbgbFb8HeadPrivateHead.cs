@@ -15,7 +15,7 @@ namespace belbelix._10409._009
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fddbr")]
-        public string LegalRepresentative
+        public string fddbr
         {
             get
             {
@@ -29,7 +29,7 @@ namespace belbelix._10409._009
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jbr")]
-        public string Handler
+        public string jbr
         {
             get
             {
