@@ -50,11 +50,12 @@ namespace belbelix._10409
             }
             this.SetWriteDate();
 
-            //关联业务类型配置，确定后写入纳税人配置文件的 Init10409
-            if (SelType == null || SelType.IsDisposed)
+            //关联业务类型配置：窗体加载时读入纳税人配置文件的 Init10409，确定后写回
+            if (SelType != null)
             {
-                SelType = new FrmSelRefType();
+                SelType.Dispose();
             }
+            SelType = new FrmSelRefType();
             SelType.ShowDialog();
             config = new ConfigHelper(string.Format("{0}.xml", GlobalValue.NSRSBH));
             ShowSheetsByRefType(config.GetValue("Init10409"));

@@ -1,0 +1,260 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The plug-in of form 10409 (annual related-party transactions report, 2008) as 011's report editor drives it:
+    /// a ReportOperationContext over an AxCell in a form, the template from the plug-in's resource, the declaration
+    /// (SBXX) in the taxpayer database made the program's way, and the setup dialog FrmSelRefType answered as a user
+    /// does, its answers kept in the taxpayer's config file.
+    /// </summary>
+    public class Plugin10409Tests : IDisposable
+    {
+        private const string Nsrsbh = "91110000PLUG0409";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10409-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+        private readonly string configFile = Path.Combine(Application.StartupPath, Nsrsbh + ".xml");
+        private readonly List<Form> forms = new List<Form>();
+
+        public Plugin10409Tests()
+        {
+            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.NSRMC = "测试关联有限公司";
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            GlobalValue.ClientCheck = "1";
+            ReportOperationBase.ReportOpenType = "1";
+            File.Delete(configFile);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in forms)
+                f.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            File.Delete(configFile);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        private static int NewDeclaration()
+        {
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values('{0}','10409','企业年度关联业务往来报告表','2025年01月01日','2025年12月31日',3,'11','','')", Nsrsbh));
+            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+        }
+
+        private AxCell NewCell()
+        {
+            Form form = new Form();
+            AxCell cell = new AxCell();
+            cell.Dock = DockStyle.Fill;
+            form.Controls.Add(cell);
+            form.Show();
+            forms.Add(form);
+            return cell;
+        }
+
+        /// <summary>
+        /// As FrmReportEdit_New opens a declaration with no saved workbook; the setup dialog that the plug-in shows is
+        /// answered by clicking the named boxes and then 确定 (or 取消 when ok is false).
+        /// </summary>
+        private ReportOperationContext Open(int id, AxCell cell, bool ok, params string[] boxes)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "FrmSelRefType" && f.Visible);
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (string box in boxes)
+                    onClick.Invoke(dialog.Controls[box], new object[] { EventArgs.Empty });
+                ((Button)dialog.Controls[ok ? "btnOk" : "btnCancel"]).PerformClick();
+            };
+            timer.Start();
+            SBXX sbxx = new SBXXBLL().GetModel(id);
+            ReportOperationContext context = new ReportOperationContext("10409");
+            ResourceManager rm = new ResourceManager("belbelix._10409.Resource", Assembly.Load("belbelix.10409"));
+            context.SSQ_Q = sbxx.SSQQ;
+            context.SSQ_Z = sbxx.SSQZ;
+            context.Cell = cell;
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10409")));
+            Assert.True(context.InitReportData(id.ToString(), true));
+            timer.Dispose();
+            return context;
+        }
+
+        private static bool[] Shown(AxCell cell)
+        {
+            return Enumerable.Range(0, cell.GetTotalSheets()).Select(cell.IsSheetVisible).ToArray();
+        }
+
+        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
+        private static void Type(AxCell cell, int col, int row, int sheet, string text)
+        {
+            cell.SetCurSheet(sheet);
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
+            editor.Text = string.Empty;
+            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
+                KeyEventArgs e = new KeyEventArgs(key);
+                onKeyDown.Invoke(editor, new object[] { e });
+                if (!e.SuppressKeyPress)
+                    editor.AppendText(c.ToString());
+            }
+            cell.SaveEdit();
+        }
+
+        private static IList<SBBYZXX> Validate(ReportOperationContext context)
+        {
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            context.ValidateData(ref valst);
+            return valst;
+        }
+
+        private static string[] Stored(int id)
+        {
+            return new SBXMLBLL().GetModelList(" SBXXID = " + id).Select(x => x.FileName).OrderBy(x => x).ToArray();
+        }
+
+        [Fact]
+        public void ReportIsSetUpValidatedSavedReopenedAndFiled()
+        {
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            // Related parties: yes; payments abroad: no. The hidden investment question keeps its yes.
+            ReportOperationContext context = Open(id, cell, true, "chk1Y", "chkZFN");
+
+            Assert.Equal("2025", cell.GetCellString(7, 14, 0));
+            Assert.Equal(Nsrsbh, cell.GetCellString(5, 17, 0));
+            Assert.Equal(new[] { true, true, true, true, true, true, true, true, true, false, true }, Shown(cell));
+            Assert.Contains("<add key=\"Init10409\" value=\"Y,Y,N\" />", File.ReadAllText(configFile));
+
+            // 表一: a related party without its relation type; 表二, 表七 and 表八 filled in.
+            Type(cell, 1, 4, 1, "HK Parent Ltd");
+            cell.SetDroplistCellKey(3, 4, 1, "344");
+            Type(cell, 2, 7, 2, "1000000");
+            Type(cell, 3, 7, 2, "400000");
+            Type(cell, 3, 7, 7, "HK Parent Ltd");
+            cell.SetDroplistCellKey(5, 7, 7, "840");
+            Type(cell, 6, 7, 7, "50000");
+            Type(cell, 9, 7, 7, "2025-01-01");
+            Type(cell, 11, 7, 7, "2025-12-31");
+            Type(cell, 10, 9, 8, "2010-05-01");
+            Type(cell, 2, 7, 8, "Overseas Sub Ltd");
+
+            IList<SBBYZXX> valst = Validate(context);
+            SBBYZXX error = Assert.Single(valst);
+            Assert.Equal("表一第4行：关联关系类型不能为空。", error.ErrorContent);
+            Assert.Equal(1, error.SheetInx);
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal("0", new SBXXBLL().GetModel(id).BBZT);
+            Assert.Single(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+            Assert.Empty(Stored(id));
+
+            Type(cell, 6, 4, 1, "A");
+            Assert.Empty(Validate(context));
+            Assert.True(context.SaveData(id.ToString()));
+            SBXX saved = new SBXXBLL().GetModel(id);
+            Assert.Equal("12", saved.BBZT);
+            Assert.Equal("1", saved.CELLVERSION);
+            Assert.Empty(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+            // One file a shown table; 表九 is hidden and the controlled-foreign-company sheet has no report.
+            Assert.Equal(new[] { "10409_001", "10409_002", "10409_003", "10409_004", "10409_005", "10409_006", "10409_007", "10409_008", "10409_009" }, Stored(id));
+
+            AxCell reopened = NewCell();
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            Assert.Equal("HK Parent Ltd", reopened.GetCellString(1, 4, 1));
+            Assert.Equal(400000, reopened.GetCellDouble(3, 7, 2));
+            Assert.False(reopened.IsSheetVisible(9));
+
+            // The filing file joins the stored tables into one request.
+            ReportJZSB jzsb = Assert.Single(context.SaveReportFilesBySBZL(id.ToString()).Reports);
+            Assert.Equal("QysdsGlqyNd_20250101_20251231_" + Nsrsbh + ".zip", jzsb.ZipName);
+            XDocument xml = XDocument.Load(jzsb.XMLPath);
+            Func<string, XElement> element = name => xml.Descendants().First(x => x.Name.LocalName == name);
+            Assert.Equal("企业年度关联业务往来报告表", xml.Root.Attribute("cnName").Value);
+            Assert.Equal("测试关联有限公司", element("fm").Elements().First(x => x.Name.LocalName == "nsrmc").Value);
+            Assert.Equal("A", element("glgxlx").Elements().First(x => x.Name.LocalName == "glgxlxDm").Value);
+            Assert.Equal("400000", element("clspgr").Elements().First(x => x.Name.LocalName == "gljyje").Value);
+            Assert.Equal("50000", element("dqrz").Elements().First(x => x.Name.LocalName == "rrje").Value);
+            Assert.Equal("Overseas Sub Ltd", element("btzWgqyxx").Elements().First(x => x.Name.LocalName == "qymc").Value);
+            Assert.True(File.Exists(jzsb.CRCPath));
+        }
+
+        [Fact]
+        public void SetupAnswersDecideTheTablesShownCheckedAndSaved()
+        {
+            // Cancelled with no answers kept: every table is shown.
+            AxCell cell = NewCell();
+            Open(NewDeclaration(), cell, false);
+            Assert.True(Shown(cell).All(x => x));
+            Assert.False(File.Exists(configFile));
+
+            // No related parties: only the cover; the empty tables are neither checked nor filed.
+            int id = NewDeclaration();
+            cell = NewCell();
+            ReportOperationContext context = Open(id, cell, true, "chk1N");
+            Assert.Equal(new[] { true, false, false, false, false, false, false, false, false, false, false }, Shown(cell));
+            Assert.Empty(Validate(context));
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal(new[] { "10409_001" }, Stored(id));
+
+            // Opened again, the dialog starts from the kept no; after a yes with payments abroad the hidden investment
+            // answer stays no, so 表八 and the controlled-foreign-company sheet are not shown.
+            cell = NewCell();
+            Open(NewDeclaration(), cell, true, "chk1Y", "chkZFY");
+            Assert.Contains("value=\"Y,N,Y\"", File.ReadAllText(configFile));
+            Assert.Equal(new[] { true, true, true, true, true, true, true, true, false, true, false }, Shown(cell));
+        }
+
+        [Fact]
+        public void DatesAndHoldingKindsThatTheFilesNeedAreChecked()
+        {
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell, true, "chk1Y", "chkZFN");
+            Type(cell, 3, 8, 7, "SG Finance Pte");
+            Type(cell, 9, 8, 7, "2025-02-30");
+            cell.SetDroplistCellKey(5, 16, 8, "01");
+            Type(cell, 1, 27, 8, "Holder");
+
+            Assert.Equal(new[]
+            {
+                "表七第8行：融资起始时间应为日期。",
+                "表七第8行：融资终止时间应为日期。",
+                "表八：被投资外国企业的成立时间应为日期。",
+                "表八第16行：总股份量起始时间应为日期。",
+                "表八第16行：总股份量终止时间应为日期。",
+                "表八第16行：持股起始时间应为日期。",
+                "表八第16行：持股终止时间应为日期。",
+                "表八第27行：股东的持股种类不能为空。",
+                "表八第27行：股东持股起始时间应为日期。",
+                "表八第27行：股东持股终止时间应为日期。",
+            }, Validate(context).Select(v => v.ErrorContent).ToArray());
+        }
+    }
+}
