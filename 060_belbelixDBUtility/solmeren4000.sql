@@ -404,6 +404,16 @@ CREATE TABLE DM_GJ (
     gj_jc TEXT,
     XYBZ TEXT
 );
+-- Countries (regions) by their numeric code; the non-resident returns (10407, 10408) offer those in use (XYBZ 'Y')
+-- in their drop-list of the resident country.
+INSERT INTO DM_GJ (gj_dm, gj_mc, gj_jc, XYBZ) VALUES
+    ('344', '中华人民共和国香港特别行政区', '中国香港', 'Y'),
+    ('392', '日本国', '日本', 'Y'),
+    ('410', '大韩民国', '韩国', 'Y'),
+    ('702', '新加坡共和国', '新加坡', 'Y'),
+    ('276', '德意志联邦共和国', '德国', 'Y'),
+    ('826', '大不列颠及北爱尔兰联合王国', '英国', 'Y'),
+    ('840', '美利坚合众国', '美国', 'Y');
 
 CREATE TABLE DM_HY (
     hydl_dm TEXT,

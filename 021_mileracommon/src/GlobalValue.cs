@@ -210,7 +210,7 @@ namespace milera.common
 
         #region 申报种类
         /// <summary>企业所得税年报</summary>
-        public static string QYSDSNB = Setting("QYSDSNB", "10409,10422,10423,10424,caltavo");
+        public static string QYSDSNB = Setting("QYSDSNB", "10407,10408,10409,10422,10423,10424,caltavo");
         /// <summary>财务报表</summary>
         public static string XBCWBB = Setting("XBCWBB", "19801,19802,19803,19804,19806,19809,19810,19811,19812,19817,19820,19823,19827,19840");
         /// <summary>不缴税的申报种类（SQL in 列表）</summary>
@@ -226,7 +226,7 @@ namespace milera.common
         /// <summary>地税申报种类</summary>
         public static string DSsbzl = Setting("DSsbzl", string.Empty);
         /// <summary>表格版本："申报种类-版本|..."，默认为随程序发布的表格模板的版本</summary>
-        public static string CellVersion = Setting("CellVersion", "10424-1");
+        public static string CellVersion = Setting("CellVersion", "10424-1|10407-1|10408-1");
         /// <summary>各月申报期限，分号分隔，一月在前</summary>
         public static string sbqx = Setting("sbqx", "1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日");
 

@@ -477,15 +477,16 @@ namespace belbelix._10407
             sbxx.DLZH = GlobalValue.UserName;
             AxCELL50Lib.AxCell cell = (AxCELL50Lib.AxCell)Cell;
             sbxx.SheetZT = SheetZT;
-            //本次应补（退）税（费）额
-            sbxx.SBSE = Convert.ToDecimal(Math.Round(GetCellDouble(7, 30, 0), 2));
+            //本次应补（退）税（费）额：第23行的依法申报金额，GetXmlBySheet 写作 bnYbtsdse 的同一单元格
+            sbxx.SBSE = Convert.ToDecimal(Math.Round(GetCellDouble(5, 30, 0), 2));
+            SetWriteDate();
 
             // The whole workbook is stored as a Base64 string, so the return can be reopened later
             // with every cell intact.
             sbxx.SBBWJ = cell.SaveToBase64Str();
             // ValidateList belongs to the base class, not to the list filled by ValidateData here.
             // The state records whether check messages were still present at save time.
-            sbxx.BBZT = ((ValidateList.Count > 0) ? EnumReportState.报表保存成功仍有校验信息存在 : EnumReportState.报表保存成功).ToString();
+            sbxx.BBZT = ((int)((ValidateList.Count > 0) ? EnumReportState.TX : EnumReportState.DSH)).ToString();
             sbxx.TBSJ = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             LogHelper.WriteLog(string.Format("{0}：保存申报信息数据，可补退税额：{1}，报表状态：{2}，填表时间：{3}。", SBZL, sbxx.SBSE, sbxx.BBZT, sbxx.TBSJ));
             #endregion
@@ -718,7 +719,7 @@ namespace belbelix._10407
                     try
                     {
                         //声明B--TaxML实体
-                        belbelix.Form10407.RevenueCostSchedule.T_taxML tyeTaxML = new belbelix.Form10407.RevenueCostSchedule.T_taxML();
+                        belbelix._10407._002.T_taxML tyeTaxML = new belbelix._10407._002.T_taxML();
 
                         //赋值纳税人识别号和名称
                         tyeTaxML.sbbFjmQysdsNdAFb1.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
@@ -748,10 +749,10 @@ namespace belbelix._10407
                         tyeTaxML.sbbFjmQysdsNdAFb1.body.qtywsr.zzje = GetCellDouble(4, 9, 1);
                         tyeTaxML.sbbFjmQysdsNdAFb1.body.qtywsr.yfsbje = GetCellDouble(5, 9, 1);
                         //其他业务收入明细表
-                        belbelix.Form10407.RevenueCostSchedule.T_taxMLSbbFjmQysdsNdAFb1BodyQtywsrMx[] sbbFjmQysdsNdAFb1BodyQtywsrMx = new belbelix.Form10407.RevenueCostSchedule.T_taxMLSbbFjmQysdsNdAFb1BodyQtywsrMx[2];
+                        belbelix._10407._002.T_taxMLSbbFjmQysdsNdAFb1BodyQtywsrMx[] sbbFjmQysdsNdAFb1BodyQtywsrMx = new belbelix._10407._002.T_taxMLSbbFjmQysdsNdAFb1BodyQtywsrMx[2];
                         for (int i = 0; i < sbbFjmQysdsNdAFb1BodyQtywsrMx.Length; i++)
                         {
-                            belbelix.Form10407.RevenueCostSchedule.T_taxMLSbbFjmQysdsNdAFb1BodyQtywsrMx item = new belbelix.Form10407.RevenueCostSchedule.T_taxMLSbbFjmQysdsNdAFb1BodyQtywsrMx();
+                            belbelix._10407._002.T_taxMLSbbFjmQysdsNdAFb1BodyQtywsrMx item = new belbelix._10407._002.T_taxMLSbbFjmQysdsNdAFb1BodyQtywsrMx();
                             item.qtywsrMc = _cell.GetCellString(3, 10 + i, 1);//[其他业务收入名称]
                             item.qtywsrJe.zzje = GetCellDouble(4, 10 + i, 1);//[账载金额]
                             item.qtywsrJe.yfsbje = GetCellDouble(5, 10 + i, 1);//[依法申报金额]
@@ -957,6 +958,22 @@ namespace belbelix._10407
             if (xmlCreated)
                 sbxmlModel.SBXMLData = XmlHelper.ReadXMLtoBase64(strFilePath, true);
             return sbxmlModel;
+        }
+
+        /// <summary>
+        /// 获取报表版本号：主表隐藏单元格 (9,36)，编辑器保存前与 GlobalValue.CellVersion 比对。
+        /// </summary>
+        public override bool ValCellVersion(ref string _cellversion, ref string _sbxxcode)
+        {
+            AxCELL50Lib.AxCell cell = (AxCELL50Lib.AxCell)Cell;
+            bool found = false;
+            if (!cell.GetCellString(9, 36, 0).Equals(""))
+            {
+                _cellversion = cell.GetCellString(9, 36, 0);
+                found = true;
+            }
+            _sbxxcode = SBZL;
+            return found;
         }
 
         /// <summary>

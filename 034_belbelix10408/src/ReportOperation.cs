@@ -83,11 +83,13 @@ namespace belbelix._10408 {
             // This is the same cell (column 6, row 49) that GetXmlBySheet writes as ybtSdse, so
             // the saved amount and the XML agree.
             SBXX.SBSE = (decimal)(double)(base.GetCellDouble(6, 49, 0));
+            // 填表日期 (7,51) 须在组装 XML 之前写入，GetXmlBySheet 解析该单元格。
+            SetWriteDate();
             SBXX.SBBWJ = cell.SaveToBase64Str();
 
             // The status comes from base.ValidateList as it stands at save time. ValidateData is
             // not run again here.
-            SBXX.BBZT = (base.ValidateList.Count > 0 ? EnumReportState.等待保存.ToString() : EnumReportState.保存成功.ToString());
+            SBXX.BBZT = ((int)(base.ValidateList.Count > 0 ? EnumReportState.TX : EnumReportState.DSH)).ToString();
             SBXX.TBSJ = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             LogHelper.WriteLog(string.Format("{0}：保存申报信息数据，可补退税额：{1}，报表状态：{2}，填表时间：{3}。",
                             base.SBZL, SBXX.SBSE, SBXX.BBZT, SBXX.TBSJ));
@@ -320,6 +322,22 @@ namespace belbelix._10408 {
             if ((writebase64))
                 sbxml.SBXMLData = XmlHelper.ReadXMLtoBase64(xmlPath, true);
             return sbxml;
+        }
+
+        /// <summary>
+        /// 获取报表版本号：隐藏单元格 (8,55)，编辑器保存前与 GlobalValue.CellVersion 比对。
+        /// </summary>
+        public override bool ValCellVersion(ref string _cellversion, ref string _sbxxcode)
+        {
+            AxCell cell = (AxCell)(this.Cell);
+            bool found = false;
+            if (!cell.GetCellString(8, 55, 0).Equals(""))
+            {
+                _cellversion = cell.GetCellString(8, 55, 0);
+                found = true;
+            }
+            _sbxxcode = base.SBZL;
+            return found;
         }
 
         /// <summary>
