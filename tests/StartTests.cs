@@ -255,6 +255,7 @@ namespace Tax.Tests
             Assert.Equal(new[] { "91110000SAMPLE0001", "消费税", "消费税（涂料）申报表", month.ToString("yyyy年MM月dd日"), month.AddMonths(1).AddDays(-1).ToString("yyyy年MM月dd日"), "11" },
                 new[] { sbxx.NSRSBH, sbxx.SZ, sbxx.SBZLMC, sbxx.SSQQ, sbxx.SSQZ, sbxx.BBZT });
             Assert.Equal(1, sbxx.SSQLX);
+            Assert.Equal(new[] { "", "", "" }, new[] { sbxx.SheetZT, sbxx.SBLSH, sbxx.DYMM }); // the editor reads them as text
             Assert.Contains(Facade.LoadTableDataDefault(GlobalValue.GetHDXX()).Tables[0].Rows.Cast<System.Data.DataRow>(), r => r["SBXXID"].ToString() == sbxx.SBXXID.ToString());
             Assert.Equal("91110000SAMPLE0001", mainNSRSBH);
         }

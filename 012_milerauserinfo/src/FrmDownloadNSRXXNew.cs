@@ -186,6 +186,8 @@ namespace milera.userinfo
                 if (sbxxBLL.GetModel(sbxx) == null)
                     sbxxBLL.Add(sbxx);
             }
+            // The editor reads the text columns (SheetZT, SBLSH, DYMM...) of the new declarations as empty, not absent.
+            sbxxBLL.InitState(nsrsbh);
         }
     }
 }
