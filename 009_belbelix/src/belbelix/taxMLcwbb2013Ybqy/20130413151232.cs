@@ -4,6 +4,29 @@ namespace belbelix.taxMLcwbb2013Ybqy {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
+    public class cwbbYbqyBody {
+        
+        private ReportEntries ybqyCwbbxxField;
+
+        public cwbbYbqyBody() {
+            this.ybqyCwbbxxField = new ReportEntries();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("YbqyCwbbxx")]
+        public ReportEntries Entries {
+            get {
+                return this.ybqyCwbbxxField;
+            }
+            set {
+                this.ybqyCwbbxxField = value;
+            }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute("cwbbYbqyxx", Namespace="http://www.chinatax.gov.cn/dataspec/")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
     public class ReportEntries {

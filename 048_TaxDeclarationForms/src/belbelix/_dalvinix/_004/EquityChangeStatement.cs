@@ -8,7 +8,7 @@ namespace belbelix._dalvinix._004
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.chinatax.gov.cn/dataspec/")]
     [System.Xml.Serialization.XmlRootAttribute("T_taxMLSbbCwbb2013BxySyzqybdbMxxx", Namespace = "http://www.chinatax.gov.cn/dataspec/")]
-    public class EquityChangeStatement
+    public class PriorEquityChangeItem
     {
         
         private string cwbb_fblc_dmField;
@@ -86,7 +86,7 @@ namespace belbelix._dalvinix._004
         private bool snje_syzqyhjFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute("cwbb_fblc_dm")]
-        public string ReportClassCode
+        public string cwbb_fblc_dm
         {
             get
             {
@@ -99,7 +99,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bnje_sszb")]
-        public double CurrentYearTotal
+        public double bnje_sszb
         {
             get
             {
@@ -112,7 +112,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearTotalSpecified
+        public bool bnje_sszbSpecified
         {
             get
             {
@@ -125,7 +125,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bnje_zbgj")]
-        public double CurrentYearCapitalSurplus
+        public double bnje_zbgj
         {
             get
             {
@@ -138,7 +138,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearCapitalSurplusSpecified
+        public bool bnje_zbgjSpecified
         {
             get
             {
@@ -151,7 +151,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bnje_kcg")]
-        public double CurrentYearTreasuryStock
+        public double bnje_kcg
         {
             get
             {
@@ -164,7 +164,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearTreasuryStockSpecified
+        public bool bnje_kcgSpecified
         {
             get
             {
@@ -177,7 +177,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bnje_yygj")]
-        public double CurrentYearSurplusReserve
+        public double bnje_yygj
         {
             get
             {
@@ -190,7 +190,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearSurplusReserveSpecified
+        public bool bnje_yygjSpecified
         {
             get
             {
@@ -203,7 +203,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bnje_ybfxzb")]
-        public double CurrentYearRiskReserve
+        public double bnje_ybfxzb
         {
             get
             {
@@ -216,7 +216,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearRiskReserveSpecified
+        public bool bnje_ybfxzbSpecified
         {
             get
             {
@@ -229,7 +229,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bnje_wfplr")]
-        public double CurrentYearUndistributedProfit
+        public double bnje_wfplr
         {
             get
             {
@@ -242,7 +242,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearUndistributedProfitSpecified
+        public bool bnje_wfplrSpecified
         {
             get
             {
@@ -255,7 +255,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bnje_qt")]
-        public double CurrentYearOther
+        public double bnje_qt
         {
             get
             {
@@ -268,7 +268,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearOtherSpecified
+        public bool bnje_qtSpecified
         {
             get
             {
@@ -281,7 +281,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bnje_ssgdqy")]
-        public double CurrentYearPaidInCapital
+        public double bnje_ssgdqy
         {
             get
             {
@@ -294,7 +294,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearPaidInCapitalSpecified
+        public bool bnje_ssgdqySpecified
         {
             get
             {
@@ -307,7 +307,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bnje_syzqyhj")]
-        public double CurrentYearEquitySubtotal
+        public double bnje_syzqyhj
         {
             get
             {
@@ -320,7 +320,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearEquitySubtotalSpecified
+        public bool bnje_syzqyhjSpecified
         {
             get
             {
@@ -358,7 +358,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("snje_zbgj")]
-        public double PriorYearCapitalSurplus
+        public double snje_zbgj
         {
             get
             {
@@ -371,7 +371,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearCapitalSurplusSpecified
+        public bool snje_zbgjSpecified
         {
             get
             {
@@ -384,7 +384,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("snje_kcg")]
-        public double PriorYearTreasuryStock
+        public double snje_kcg
         {
             get
             {
@@ -397,7 +397,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearTreasuryStockSpecified
+        public bool snje_kcgSpecified
         {
             get
             {
@@ -410,7 +410,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("snje_yygj")]
-        public double PriorYearSurplusReserve
+        public double snje_yygj
         {
             get
             {
@@ -423,7 +423,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearSurplusReserveSpecified
+        public bool snje_yygjSpecified
         {
             get
             {
@@ -436,7 +436,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("snje_ybfxzb")]
-        public double PriorYearRiskReserve
+        public double snje_ybfxzb
         {
             get
             {
@@ -449,7 +449,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearRiskReserveSpecified
+        public bool snje_ybfxzbSpecified
         {
             get
             {
@@ -512,7 +512,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("snje_ssgdqy")]
-        public double PriorYearPaidInCapital
+        public double snje_ssgdqy
         {
             get
             {
@@ -525,7 +525,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearPaidInCapitalSpecified
+        public bool snje_ssgdqySpecified
         {
             get
             {
@@ -538,7 +538,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlElementAttribute("snje_syzqyhj")]
-        public double PriorYearEquitySubtotal
+        public double snje_syzqyhj
         {
             get
             {
@@ -551,7 +551,7 @@ namespace belbelix._dalvinix._004
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearEquitySubtotalSpecified
+        public bool snje_syzqyhjSpecified
         {
             get
             {

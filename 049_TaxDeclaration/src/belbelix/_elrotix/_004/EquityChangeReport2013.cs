@@ -6,7 +6,7 @@ namespace belbelix._elrotix._004 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.chinatax.gov.cn/dataspec/")]
-    public class EquityChangeReport2013 {
+    public class T_taxMLSbbCwbb2013ZqySyzqybdbMxxx {
         
         private string cwbb_fblc_dmField;
         
@@ -84,7 +84,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("cwbb_fblc_dm")]
-        public string ReportCategoryCode {
+        public string cwbb_fblc_dm {
             get {
                 return this.cwbb_fblc_dmField;
             }
@@ -95,7 +95,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bnje_sszb")]
-        public double CurrentYearPaidInCapital {
+        public double bnje_sszb {
             get {
                 return this.bnje_sszbField;
             }
@@ -106,7 +106,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearPaidInCapitalSpecified {
+        public bool bnje_sszbSpecified {
             get {
                 return this.bnje_sszbFieldSpecified;
             }
@@ -117,7 +117,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bnje_zbgj")]
-        public double CurrentYearCapitalReserve {
+        public double bnje_zbgj {
             get {
                 return this.bnje_zbgjField;
             }
@@ -128,7 +128,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearCapitalReserveSpecified {
+        public bool bnje_zbgjSpecified {
             get {
                 return this.bnje_zbgjFieldSpecified;
             }
@@ -139,7 +139,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bnje_kcg")]
-        public double CurrentYearTreasuryStock {
+        public double bnje_kcg {
             get {
                 return this.bnje_kcgField;
             }
@@ -150,7 +150,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearTreasuryStockSpecified {
+        public bool bnje_kcgSpecified {
             get {
                 return this.bnje_kcgFieldSpecified;
             }
@@ -161,7 +161,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bnje_yygj")]
-        public double CurrentYearSurplusReserve {
+        public double bnje_yygj {
             get {
                 return this.bnje_yygjField;
             }
@@ -172,7 +172,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearSurplusReserveSpecified {
+        public bool bnje_yygjSpecified {
             get {
                 return this.bnje_yygjFieldSpecified;
             }
@@ -183,7 +183,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bnje_ybfxzb")]
-        public double CurrentYearGeneralRiskReserve {
+        public double bnje_ybfxzb {
             get {
                 return this.bnje_ybfxzbField;
             }
@@ -194,7 +194,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearGeneralRiskReserveSpecified {
+        public bool bnje_ybfxzbSpecified {
             get {
                 return this.bnje_ybfxzbFieldSpecified;
             }
@@ -205,7 +205,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bnje_wfplr")]
-        public double CurrentYearUndistributedProfit {
+        public double bnje_wfplr {
             get {
                 return this.bnje_wfplrField;
             }
@@ -216,7 +216,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearUndistributedProfitSpecified {
+        public bool bnje_wfplrSpecified {
             get {
                 return this.bnje_wfplrFieldSpecified;
             }
@@ -227,7 +227,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bnje_qt")]
-        public double CurrentYearOtherEquity {
+        public double bnje_qt {
             get {
                 return this.bnje_qtField;
             }
@@ -238,7 +238,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearOtherEquitySpecified {
+        public bool bnje_qtSpecified {
             get {
                 return this.bnje_qtFieldSpecified;
             }
@@ -249,7 +249,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bnje_ssgdqy")]
-        public double CurrentYearMinorityShareholders {
+        public double bnje_ssgdqy {
             get {
                 return this.bnje_ssgdqyField;
             }
@@ -260,7 +260,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearMinorityShareholdersSpecified {
+        public bool bnje_ssgdqySpecified {
             get {
                 return this.bnje_ssgdqyFieldSpecified;
             }
@@ -271,7 +271,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bnje_syzqyhj")]
-        public double CurrentYearTotalEquity {
+        public double bnje_syzqyhj {
             get {
                 return this.bnje_syzqyhjField;
             }
@@ -282,7 +282,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool CurrentYearTotalEquitySpecified {
+        public bool bnje_syzqyhjSpecified {
             get {
                 return this.bnje_syzqyhjFieldSpecified;
             }
@@ -314,7 +314,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("snje_zbgj")]
-        public double PriorYearCapitalReserve {
+        public double snje_zbgj {
             get {
                 return this.snje_zbgjField;
             }
@@ -325,7 +325,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearCapitalReserveSpecified {
+        public bool snje_zbgjSpecified {
             get {
                 return this.snje_zbgjFieldSpecified;
             }
@@ -336,7 +336,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("snje_kcg")]
-        public double PriorYearTreasuryStock {
+        public double snje_kcg {
             get {
                 return this.snje_kcgField;
             }
@@ -347,7 +347,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearTreasuryStockSpecified {
+        public bool snje_kcgSpecified {
             get {
                 return this.snje_kcgFieldSpecified;
             }
@@ -358,7 +358,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("snje_yygj")]
-        public double PriorYearSurplusReserve {
+        public double snje_yygj {
             get {
                 return this.snje_yygjField;
             }
@@ -369,7 +369,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearSurplusReserveSpecified {
+        public bool snje_yygjSpecified {
             get {
                 return this.snje_yygjFieldSpecified;
             }
@@ -380,7 +380,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("snje_ybfxzb")]
-        public double PriorYearGeneralRiskReserve {
+        public double snje_ybfxzb {
             get {
                 return this.snje_ybfxzbField;
             }
@@ -391,7 +391,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearGeneralRiskReserveSpecified {
+        public bool snje_ybfxzbSpecified {
             get {
                 return this.snje_ybfxzbFieldSpecified;
             }
@@ -444,7 +444,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("snje_ssgdqy")]
-        public double PriorYearMinorityShareholders {
+        public double snje_ssgdqy {
             get {
                 return this.snje_ssgdqyField;
             }
@@ -455,7 +455,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearMinorityShareholdersSpecified {
+        public bool snje_ssgdqySpecified {
             get {
                 return this.snje_ssgdqyFieldSpecified;
             }
@@ -466,7 +466,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("snje_syzqyhj")]
-        public double PriorYearTotalEquity {
+        public double snje_syzqyhj {
             get {
                 return this.snje_syzqyhjField;
             }
@@ -477,7 +477,7 @@ namespace belbelix._elrotix._004 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool PriorYearTotalEquitySpecified {
+        public bool snje_syzqyhjSpecified {
             get {
                 return this.snje_syzqyhjFieldSpecified;
             }
