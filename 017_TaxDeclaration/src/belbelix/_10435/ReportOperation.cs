@@ -31,6 +31,9 @@ namespace belbelix._10435
 
         private const string A200000Sheet = "A200000中华人民共和国企业所得税月季度预缴纳税申报表A类";
 
+        // 编辑器交给的表格（基类以 object 保存）
+        private new AxCell Cell { get { return (AxCell)base.Cell; } }
+
         #endregion
 
         #region 001表

@@ -10,7 +10,7 @@ namespace belbelix._10435._001 {
     [System.Xml.Serialization.XmlRootAttribute("taxML", Namespace="http://www.chinatax.gov.cn/dataspec/", IsNullable=false)]
     public class T_taxML {
         
-        private ReturnForm sbbQysds2018A200000Field;
+        private T_taxMLSbbQysds2018A200000 sbbQysds2018A200000Field;
         
         private T_taxMLVersion versionField;
         
@@ -20,7 +20,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sbbQysds2018A200000")]
-        public ReturnForm sbbQysds2018A200000 {
+        public T_taxMLSbbQysds2018A200000 sbbQysds2018A200000 {
             get {
                 return this.sbbQysds2018A200000Field;
             }
@@ -69,7 +69,7 @@ namespace belbelix._10435._001 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace = "http://www.chinatax.gov.cn/dataspec/")]
-    public class ReturnForm {
+    public class T_taxMLSbbQysds2018A200000 {
         
         private T_taxMLSbbQysds2018A200000Head headField;
         
@@ -145,7 +145,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string StartDate {
+        public string rqQ {
             get {
                 return this.rqQField;
             }
@@ -156,7 +156,7 @@ namespace belbelix._10435._001 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string EndDate {
+        public string rqZ {
             get {
                 return this.rqZField;
             }

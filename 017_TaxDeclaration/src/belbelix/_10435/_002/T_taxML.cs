@@ -124,41 +124,6 @@ namespace belbelix._10435._002 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute("rqfw", Namespace="http://www.chinatax.gov.cn/dataspec/")]
-    public class DateRange {
-        
-        private string rqQField;
-        
-        private string rqZField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string StartDate {
-            get {
-                return this.rqQField;
-            }
-            set {
-                this.rqQField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string EndDate {
-            get {
-                return this.rqZField;
-            }
-            set {
-                this.rqZField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("solmeren_tools", "1.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace = "http://www.chinatax.gov.cn/dataspec/")]
     public class T_taxMLSbbQysds2018A201010Body {
         
