@@ -16,7 +16,7 @@ namespace TaxServer
 {
     /// <summary>
     /// One TIRIP package in, one out. The identity password (RSA) is the taxpayer's declaration password (TY11: the
-    /// query password of the records); the sub-packages are zipped, DES-encrypted with the dynamic password MM of the
+    /// query password of the records; XW01: the client's own); the sub-packages are zipped, DES-encrypted with the dynamic password MM of the
     /// router session (RSA) and Base64-encoded, and the answer goes back the same way under the same session.
     /// </summary>
     public partial class TaxBureau
@@ -80,7 +80,7 @@ namespace TaxServer
                 DataRow nsr = records.Taxpayer(Session(request, "SENDER"));
                 if (nsr == null)
                     answer = Answer.Refuse("10000001", "纳税人" + Session(request, "SENDER") + "不存在，请核对纳税人识别号");
-                else if (password != (serviceId == "TY11" ? records.Setting("CXMM") : nsr["SBMM"].ToString()))
+                else if (password != (serviceId == "TY11" ? records.Setting("CXMM") : serviceId == "XW01" ? ClientPassword : nsr["SBMM"].ToString()))
                     answer = Answer.Refuse("10000002", "申报密码错误，请重新输入");
                 else
                 {
@@ -119,6 +119,7 @@ namespace TaxServer
                 case "SB04": return Void(nsr, parts[0].Text);
                 case "SB05":
                 case "GZ03": return Feedback(nsr, parts[0].Text);
+                case "XW01": return SmallProfitCheck(nsr, parts[0].Text);
                 default: return Answer.Refuse("10000004", "不支持的服务：" + serviceId);
             }
         }

@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Resources;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The plug-in of form 10435 (corporate income tax prepayment return A) as 011's report editor drives it: a
+    /// ReportOperationContext over an AxCell in a form, the template from the plug-in's resource, the assessment
+    /// (HDXX) and the declaration (SBXX) in the taxpayer database made the program's way. Its validation asks the
+    /// tax bureau stand-in (stubs/TaxServer, a copy of the sample records on a free port) for the small-profit status.
+    /// </summary>
+    [Collection("WinForms")]
+    public class Plugin10435Tests : IDisposable
+    {
+        private const string Nsrsbh = "91110000SAMPLE0001";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10435-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+        private readonly string records;
+        private readonly TaxServer.Server server;
+        private readonly List<Form> forms = new List<Form>();
+
+        public Plugin10435Tests()
+        {
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
+                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.SHXYDM = Nsrsbh;
+            GlobalValue.NSRMC = "样例涂料有限公司";
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            GlobalValue.ClientCheck = "1";
+
+            records = Path.Combine(renvaNex, "taxserver.xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            server = new TaxServer.Server(port, records);
+            DataSet network = WLSZHelper.GetDataSet(renvaNex);
+            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
+            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
+            GlobalValue.SetNetWorkURL();
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in forms)
+                f.Dispose();
+            server.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        /// <summary>The assessment as the download stores it: the sample's 10435 item with the given details.</summary>
+        private static void Assess(params string[] details)
+        {
+            List<T_HDXXSBZLWSXX> wsxx = new List<T_HDXXSBZLWSXX>();
+            for (int i = 0; i + 1 < details.Length; i += 2)
+                wsxx.Add(new T_HDXXSBZLWSXX { CODE = details[i], VALUE = details[i + 1] });
+            T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "10435", SBZLMC = "企业所得税月（季）度预缴纳税申报表（A类）", WSXXS = wsxx.ToArray() };
+            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+        }
+
+        private static int NewDeclaration(string ssqq, string ssqz)
+        {
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','10435','企业所得税月（季）度预缴纳税申报表（A类）','{1}','{2}',1,'11','')", Nsrsbh, ssqq, ssqz));
+            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+        }
+
+        private AxCell NewCell()
+        {
+            Form form = new Form();
+            AxCell cell = new AxCell();
+            cell.Dock = DockStyle.Fill;
+            form.Controls.Add(cell);
+            form.Show();
+            forms.Add(form);
+            return cell;
+        }
+
+        /// <summary>As FrmReportEdit_New opens a declaration to file with no saved workbook.</summary>
+        private static ReportOperationContext Open(int id, AxCell cell)
+        {
+            SBXX sbxx = new SBXXBLL().GetModel(id);
+            GlobalValue.SBXX = sbxx;
+            ReportOperationBase.ReportOpenType = "1";
+            GlobalValue.HDXXSBZL = GlobalValue.GetHDXXSBZL(sbxx.SBZLCODE);
+            ReportOperationContext context = new ReportOperationContext("10435");
+            ResourceManager rm = new ResourceManager("belbelix._10435.Resource", Assembly.Load("belbelix.10435"));
+            context.SSQ_Q = sbxx.SSQQ;
+            context.SSQ_Z = sbxx.SSQZ;
+            context.Cell = cell;
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10435")));
+            Assert.True(context.InitReportData(id.ToString(), true));
+            return context;
+        }
+
+        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
+        private static void Type(AxCell cell, int col, int row, string text)
+        {
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1}) does not open for typing", col, row));
+            editor.Text = string.Empty;
+            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
+                KeyEventArgs e = new KeyEventArgs(key);
+                onKeyDown.Invoke(editor, new object[] { e });
+                if (!e.SuppressKeyPress)
+                    editor.AppendText(c.ToString());
+            }
+            cell.SaveEdit();
+        }
+
+        /// <summary>Ticks the "no" boxes of the filing information (高新技术企业, 科技型中小企业, 技术入股递延纳税事项).</summary>
+        private static void TickFilingInformation(AxCell cell)
+        {
+            cell.SetCellDouble(4, 34, 0, 1);
+            cell.SetCellDouble(12, 34, 0, 1);
+            cell.SetCellDouble(4, 35, 0, 1);
+        }
+
+        [Fact]
+        public void FiledFiguresAreValidatedSavedAndReopened()
+        {
+            Assess("HDXXZTBZ", "0", "YJFS", "1", "QYLX", "0", "BQYJ", "5000", "MBYQNDKS", "20000", "SFXWQYBZ", "N");
+            int id = NewDeclaration("2024年11月01日", "2024年11月30日");
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+
+            // The form takes the period, the taxpayer, the assessed prepayment mode, enterprise type, prepaid tax and loss.
+            Assert.Equal("2024年11月01日 至 2024年11月30日", cell.GetCellString(3, 3, 0));
+            Assert.Equal(Nsrsbh, cell.GetCellString(3, 4, 0));
+            Assert.Equal(1, cell.GetCellDouble(2, 6, 0));
+            Assert.Equal(1, cell.GetCellDouble(2, 7, 0));
+            Assert.Equal(5000, cell.GetCellDouble(12, 22, 0));
+            Assert.True(cell.GetCellInput(12, 22, 0) >= 5);
+            Assert.False(cell.IsSheetVisible(4));
+
+            TickFilingInformation(cell);
+            Type(cell, 12, 10, "500000");
+            Type(cell, 12, 11, "300000");
+            Type(cell, 12, 12, "100000");
+            Type(cell, 12, 14, "-100");
+            // Line 9 = 3 + 4 - 5 - 6 - 7 - 8 with the loss of 20000 made up; line 15 = 25% of it less the 5000 prepaid.
+            Assert.Equal(20000, cell.GetCellDouble(12, 17, 0));
+            Assert.Equal(80100, cell.GetCellDouble(12, 18, 0));
+            Assert.Equal(15025, cell.GetCellDouble(12, 24, 0));
+
+            // Negative non-taxable income: validation fails, and the save keeps the error and no XML.
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.False(context.ValidateData(ref valst));
+            SBBYZXX error = Assert.Single(valst);
+            Assert.Equal("第5行“减：不征税收入”【-100】不能小于0。", error.ErrorContent);
+            Assert.Equal(12, error.Col);
+            Assert.Equal(14, error.Row);
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal("0", new SBXXBLL().GetModel(id).BBZT);
+            Assert.Single(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+            Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + id));
+
+            // Mended, it passes, the bureau agreeing with the small-profit status, and is saved with its sheet files.
+            Type(cell, 12, 14, "0");
+            Assert.Equal(15000, cell.GetCellDouble(12, 24, 0));
+            valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+
+            SBXX saved = new SBXXBLL().GetModel(id);
+            Assert.Equal("12", saved.BBZT);
+            Assert.Equal(15000m, saved.SBSE);
+            Assert.Equal("1", saved.CELLVERSION);
+            Assert.Empty(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+            Assert.Equal(new[] { "10435_001", "10435_002", "10435_003", "10435_004" },
+                new SBXMLBLL().GetModelList(" SBXXID = " + id).Select(x => x.FileName).OrderBy(n => n).ToArray());
+
+            // Reopened as the editor does with a saved workbook, the figures are back.
+            AxCell reopened = NewCell();
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            Assert.Equal(500000, reopened.GetCellDouble(12, 10, 0));
+            Assert.Equal(15000, reopened.GetCellDouble(12, 24, 0));
+
+            // The filing file is built from the stored sheet files and carries the same figures.
+            ReportJZSB jzsb = context.SaveReportFilesBySBZL(id.ToString());
+            Assert.Equal("20241101_20241130_" + Nsrsbh + "_企业所得税月（季）度预缴纳税申报表（A类，2018年版）.zip", jzsb.ZipName);
+            XDocument xml = XDocument.Load(jzsb.XMLPath);
+            Func<string, string> element = name => xml.Descendants().First(x => x.Name.LocalName == name).Value;
+            Assert.Equal("500000", element("yysrLj"));
+            Assert.Equal("80000", element("sjlreLj"));
+            Assert.Equal("15000", element("ybtsdseLj"));
+            Assert.Equal("1", element("yjfs"));
+            Assert.Equal(Nsrsbh, element("nsrsbh"));
+        }
+    }
+}
