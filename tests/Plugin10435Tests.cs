@@ -15,6 +15,8 @@ using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
+using milera.declare;
+using milera.userinfo;
 using Xunit;
 
 namespace Tax.Tests
@@ -32,7 +34,7 @@ namespace Tax.Tests
         private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10435-" + Guid.NewGuid().ToString("N"));
         private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
         private readonly string records;
-        private readonly TaxServer.Server server;
+        private TaxServer.Server server;
         private readonly List<Form> forms = new List<Form>();
 
         public Plugin10435Tests()
@@ -50,6 +52,14 @@ namespace Tax.Tests
 
             records = Path.Combine(renvaNex, "taxserver.xml");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+        }
+
+        /// <summary>The stand-in on a free port, keeping the sample taxpayer's small-profit status (SFXWQYBZ) as given.</summary>
+        private void Serve(string smallProfit)
+        {
+            TaxServer.Records kept = new TaxServer.Records(records);
+            kept.Find("HDWS", "NSRSBH", Nsrsbh, "SBZLCODE", "10435", "CODE", "SFXWQYBZ").Single()["VALUE"] = smallProfit;
+            kept.Save();
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             int port = ((IPEndPoint)free.LocalEndpoint).Port;
@@ -65,7 +75,8 @@ namespace Tax.Tests
         {
             foreach (Form f in forms)
                 f.Dispose();
-            server.Dispose();
+            if (server != null)
+                server.Dispose();
             System.Data.SQLite.SQLiteConnection.ClearAllPools();
             Directory.Delete(renvaNex, true);
             if (Directory.Exists(logDir))
@@ -82,9 +93,9 @@ namespace Tax.Tests
             new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
         }
 
-        private static int NewDeclaration(string ssqq, string ssqz)
+        private static int NewDeclaration(string ssqq, string ssqz, int ssqlx = 1)
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','10435','企业所得税月（季）度预缴纳税申报表（A类）','{1}','{2}',1,'11','')", Nsrsbh, ssqq, ssqz));
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','10435','企业所得税月（季）度预缴纳税申报表（A类）','{1}','{2}',{3},'11','')", Nsrsbh, ssqq, ssqz, ssqlx));
             return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
         }
 
@@ -135,6 +146,34 @@ namespace Tax.Tests
             cell.SaveEdit();
         }
 
+        /// <summary>
+        /// Runs the action while every modal window it opens is answered with a click on the named button (closed when
+        /// it has none); what each showed (a message box's text, else its button texts) is kept.
+        /// </summary>
+        private static List<string> Answering(string button, Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    {
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        shown.Add(text != null ? (string)text.GetValue(form) : string.Join("|", form.Controls.Find("btnCancel", true).Concat(form.Controls.Find("btnOK", true)).Select(b => b.Text)));
+                        Control[] found = form.Controls.Find(button, true);
+                        if (found.Length > 0)
+                            ((Button)found[0]).PerformClick();
+                        else
+                            form.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
         /// <summary>Ticks the "no" boxes of the filing information (高新技术企业, 科技型中小企业, 技术入股递延纳税事项).</summary>
         private static void TickFilingInformation(AxCell cell)
         {
@@ -146,6 +185,7 @@ namespace Tax.Tests
         [Fact]
         public void FiledFiguresAreValidatedSavedAndReopened()
         {
+            Serve("N");
             Assess("HDXXZTBZ", "0", "YJFS", "1", "QYLX", "0", "BQYJ", "5000", "MBYQNDKS", "20000", "SFXWQYBZ", "N");
             int id = NewDeclaration("2024年11月01日", "2024年11月30日");
             AxCell cell = NewCell();
@@ -213,6 +253,124 @@ namespace Tax.Tests
             Assert.Equal("15000", element("ybtsdseLj"));
             Assert.Equal("1", element("yjfs"));
             Assert.Equal(Nsrsbh, element("nsrsbh"));
+        }
+
+        [Fact]
+        public void TheDownloadCreatesTheMonthsDeclarationAndTheEditorOpensIt()
+        {
+            Serve("N");
+            List<string> shown = Answering("btnOK", () =>
+            {
+                using (FrmDownloadNSRXXNew form = new FrmDownloadNSRXXNew())
+                {
+                    form.Show();
+                    form.Controls.Find("textSBMM", true)[0].Text = "12345678";
+                    string msg, code;
+                    Assert.True(form.DownloadNSRXX(out msg, out code), msg);
+                    form.DialogResult = DialogResult.OK;
+                    form.Close();
+                }
+                SBXX sbxx = Assert.Single(new SBXXBLL().GetModelList(" SBZLCODE = '10435'"));
+                Assert.Equal(DateTime.Today.AddMonths(-1).ToString("yyyy年MM月01日"), sbxx.SSQQ);
+                using (FrmReportEdit_New editor = new FrmReportEdit_New())
+                {
+                    editor.DeclarationId = sbxx.SBXXID;
+                    editor.LoadDate(true, sbxx.SSQQ, sbxx.SSQZ);
+                    Assert.False(editor.IsCloseWindow);
+                    // The assessed prepayment mode, enterprise type, prepaid tax and loss of the sample records.
+                    AxCell cell = (AxCell)editor.Controls.Find("axCell1", true)[0];
+                    Assert.Equal(1, cell.GetCellDouble(2, 6, 0));
+                    Assert.Equal(1, cell.GetCellDouble(2, 7, 0));
+                    Assert.Equal(5000, cell.GetCellDouble(12, 22, 0));
+                    Assert.Equal(20000, cell.GetCellDouble(13, 17, 0));
+                }
+            });
+            Assert.Empty(shown);
+        }
+
+        [Fact]
+        public void TheBureausSmallProfitStatusStopsTheReturnOrLetsTheFilerGoOn()
+        {
+            // The bureau keeps the sample as a small-profit enterprise; the monthly return declares none.
+            Serve("Y");
+            Assess("HDXXZTBZ", "0", "YJFS", "1", "QYLX", "0");
+            int id = NewDeclaration("2024年11月01日", "2024年11月30日");
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            TickFilingInformation(cell);
+            Type(cell, 12, 12, "100000");
+
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            List<string> shown = Answering("btnCancel", () => Assert.False(context.ValidateData(ref valst)));
+            Assert.Equal(new[] { "终止申报|继续申报" }, shown);
+            Assert.Equal("校验小微状态失败：税务机关登记的信息显示本企业为小型微利企业，“小型微利企业”选择“否”将不能享受小型微利企业所得税优惠。",
+                Assert.Single(valst).ErrorContent);
+
+            valst = new List<SBBYZXX>();
+            shown = Answering("btnOK", () => Assert.True(context.ValidateData(ref valst)));
+            Assert.Single(shown);
+            Assert.Empty(valst);
+        }
+
+        [Fact]
+        public void AQuarterAsksForHeadcountAndAssetsAndGivesTheSmallProfitRelief()
+        {
+            Serve("Y");
+            Assess("HDXXZTBZ", "0", "YJFS", "1", "QYLX", "0");
+            int id = NewDeclaration("2024年10月01日", "2024年12月31日", 2);
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            TickFilingInformation(cell);
+            Type(cell, 12, 12, "100000");
+
+            // The quarter's headcount and assets open, filled from the assessment (none here: 0) and not restricted.
+            Assert.True(cell.GetCellInput(3, 37, 0) < 5);
+            Assert.Equal(1, cell.GetCellDouble(4, 39, 0));
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.False(context.ValidateData(ref valst));
+            Assert.Equal(new[] { "“季初从业人数”必须大于0。", "“季末从业人数”必须大于0。", "“季初资产总额”必须大于0。", "“季末资产总额”必须大于0。" },
+                valst.Select(v => v.ErrorContent).ToArray());
+
+            // 15 people and 150 (ten thousand yuan) of assets on average: when the cursor moves on, the enterprise is
+            // ticked as small-profit and 20% of the profit up to 1,000,000 is relieved on A201030 line 1.
+            Type(cell, 3, 37, "10");
+            Type(cell, 9, 37, "20");
+            Type(cell, 3, 38, "100");
+            Type(cell, 9, 38, "200");
+            cell.MoveToCell(12, 10);
+            Assert.Equal(1, cell.GetCellDouble(9, 39, 0));
+            Assert.Equal(20000, cell.GetCellDouble(9, 5, 3));
+            Assert.Equal(20000, cell.GetCellDouble(12, 21, 0));
+            Assert.Equal(5000, cell.GetCellDouble(12, 24, 0));
+            valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+        }
+
+        [Fact]
+        public void TheOtherPrepaymentMethodSavesTheTaxTheBureauSet()
+        {
+            // 按照税务机关确定的其他方法预缴: line 15 is typed, and the sheet file names the mode.
+            Serve("N");
+            Assess("HDXXZTBZ", "0", "YJFS", "3", "QYLX", "0");
+            int id = NewDeclaration("2024年11月01日", "2024年11月30日");
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            Assert.Equal(1, cell.GetCellDouble(9, 6, 0));
+            Assert.True(cell.GetCellInput(12, 10, 0) >= 5);
+            Assert.False(cell.IsSheetVisible(1));
+            TickFilingInformation(cell);
+            Type(cell, 12, 24, "3000");
+
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal(3000m, new SBXXBLL().GetModel(id).SBSE);
+            SBXML main = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == "10435_001");
+            XDocument xml = XDocument.Parse(System.Text.Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(main.SBXMLData)));
+            Func<string, string> element = name => xml.Descendants().First(x => x.Name.LocalName == name).Value;
+            Assert.Equal("3", element("yjfs"));
+            Assert.Equal("1", element("qylx"));
+            Assert.Equal("3000", element("ybtsdseLj"));
         }
     }
 }

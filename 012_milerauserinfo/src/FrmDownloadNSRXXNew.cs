@@ -186,6 +186,8 @@ namespace milera.userinfo
                 if (sbxxBLL.GetModel(sbxx) == null)
                     sbxxBLL.Add(sbxx);
             }
+            // 新建的申报信息与申报缴税刷新后的一样：状态、文件等列为空文本（报表编辑读 SheetZT）
+            sbxxBLL.InitState(nsrsbh);
         }
     }
 }

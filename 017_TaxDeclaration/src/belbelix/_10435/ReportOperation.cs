@@ -557,7 +557,7 @@ namespace belbelix._10435
                     yjfs = "1";
                 else if (GetCellDouble("D6") == 1)
                     yjfs = "2";
-                else if (GetCellDouble("F6") == 1)
+                else if (GetCellDouble("I6") == 1)
                     yjfs = "3";
                 taxML.sbbQysds2018A200000.head.privateHead.yjfs = yjfs;
                 string qylx = "";
@@ -565,7 +565,7 @@ namespace belbelix._10435
                     qylx = "1";
                 else if (GetCellDouble("D7") == 1)
                     qylx = "2";
-                else if (GetCellDouble("F7") == 1)
+                else if (GetCellDouble("I7") == 1)
                     qylx = "3";
                 taxML.sbbQysds2018A200000.head.privateHead.qylx = qylx;
 
