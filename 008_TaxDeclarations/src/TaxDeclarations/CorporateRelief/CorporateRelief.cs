@@ -6,9 +6,6 @@ namespace TaxDeclarations.CorporateRelief
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
     [System.Xml.Serialization.XmlRootAttribute("taxML", Namespace="http://www.chinatax.gov.cn/dataspec/", IsNullable=false)]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AnnualDeclarationDocument))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AnnualFilingDocument))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CorporateReliefInfoDocument))]
     public abstract class taxDoc {
         
         private string bbhField;

@@ -301,11 +301,11 @@ namespace Belbelix.Returns.Forms {
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="qysdsczzsyjdsbywbw", Namespace="http://www.chinatax.gov.cn/dataspec/")]
     public class IncomeTaxFilingDocument : taxDoc {
         
-        private PrepaymentReturnData qysdsyjdyjnssbbalField;
+        private PrepaymentReturnBody qysdsyjdyjnssbbalField;
         
         private BranchAllocationReport qysdsyjdsbczzs_qysdshznsfzjgsdsfpsbbField;
         
-        public PrepaymentReturnData qysdsyjdyjnssbbal {
+        public PrepaymentReturnBody qysdsyjdyjnssbbal {
             get {
                 return this.qysdsyjdyjnssbbalField;
             }

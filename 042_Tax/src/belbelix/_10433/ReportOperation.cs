@@ -1261,8 +1261,9 @@ namespace belbelix._10433
         }
 
         /// <summary>
-        /// Sets each target property from the source property of the same name. Target properties
-        /// without one are left as they are and logged to the console.
+        /// Sets each target property from the source property named as the target's XML element (its
+        /// own name when it has none). Target properties without one are left as they are and logged
+        /// to the console.
         /// </summary>
         void Copy(object source, object tag)
         {
@@ -1272,7 +1273,8 @@ namespace belbelix._10433
 
             foreach (var tTagProp in tTagProps)
             {
-                var souProp = tSouce.GetProperty(tTagProp.Name);
+                var element = (System.Xml.Serialization.XmlElementAttribute)Attribute.GetCustomAttribute(tTagProp, typeof(System.Xml.Serialization.XmlElementAttribute));
+                var souProp = tSouce.GetProperty(element != null && !string.IsNullOrEmpty(element.ElementName) ? element.ElementName : tTagProp.Name);
                 if (souProp != null)
                 {
                     CopyValue(source, souProp, tag, tTagProp);
