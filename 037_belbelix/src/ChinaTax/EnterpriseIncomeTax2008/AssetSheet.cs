@@ -1,4 +1,4 @@
-namespace ChinaTax.EnterpriseIncomeTax2008 {
+namespace belbelix._10421_HSQJ {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
     [System.SerializableAttribute()]
@@ -36,7 +36,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         private double mainBusinessAssetsField;
 
         [System.Xml.Serialization.XmlElementAttribute("zcze")]
-        public double TotalAssets {
+        public double zcze {
             get {
                 return this.totalAssetsField;
             }
@@ -46,7 +46,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bcjf")]
-        public double CompensationFund {
+        public double bcjf {
             get {
                 return this.compensationFundField;
             }
@@ -56,7 +56,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("sjsjzc")]
-        public double ActualCash {
+        public double sjsjzc {
             get {
                 return this.actualCashField;
             }
@@ -66,7 +66,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bczk")]
-        public double CompensationPayment {
+        public double bczk {
             get {
                 return this.compensationPaymentField;
             }
@@ -76,7 +76,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zkzc")]
-        public double DiscountedAssets {
+        public double zkzc {
             get {
                 return this.discountedAssetsField;
             }
@@ -86,7 +86,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("syzc")]
-        public double OperatingAssets {
+        public double syzc {
             get {
                 return this.operatingAssetsField;
             }
@@ -96,7 +96,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("jyzc")]
-        public double TradingAssets {
+        public double jyzc {
             get {
                 return this.tradingAssetsField;
             }
@@ -106,7 +106,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("dfsdwbz")]
-        public double DueFromRelatedParties {
+        public double dfsdwbz {
             get {
                 return this.dueFromRelatedPartiesField;
             }
@@ -116,7 +116,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("jzzcjj")]
-        public double AssetImpairmentLoss {
+        public double jzzcjj {
             get {
                 return this.assetImpairmentLossField;
             }
@@ -126,7 +126,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtzc")]
-        public double OtherFinancialAssets {
+        public double qtzc {
             get {
                 return this.otherFinancialAssetsField;
             }
@@ -136,7 +136,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bzkczcze")]
-        public double HedgeAssetTotal {
+        public double bzkczcze {
             get {
                 return this.hedgeAssetTotalField;
             }
@@ -146,7 +146,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ssgdByxkcZcxmje")]
-        public double ShareholderLoanAssets {
+        public double ssgdByxkcZcxmje {
             get {
                 return this.shareholderLoanAssetsField;
             }
@@ -156,7 +156,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("aftblJsZcxmje")]
-        public double RecoverableAssets {
+        public double aftblJsZcxmje {
             get {
                 return this.recoverableAssetsField;
             }
@@ -166,7 +166,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zykcZcze")]
-        public double MainBusinessAssets {
+        public double zykcZcze {
             get {
                 return this.mainBusinessAssetsField;
             }

@@ -1,4 +1,4 @@
-namespace ChinaTax.EnterpriseIncomeTax2008
+namespace belbelix._10421_HSQJ
 {
     using System.Xml.Serialization;
     
@@ -250,7 +250,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         private string rqZField;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string StartDate {
+        public string rqQ {
             get {
                 return this.rqQField;
             }
@@ -260,7 +260,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string EndDate {
+        public string rqZ {
             get {
                 return this.rqZField;
             }
@@ -337,7 +337,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sxysHj")]
-        public double BranchSubtotal {
+        public double sxysHj {
             get {
                 return this.sxysHjField;
             }
@@ -382,7 +382,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         private double fzjgFtsdseField;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgNsrsbh")]
-        public string HeadTaxpayerId {
+        public string zjgNsrsbh {
             get {
                 return this.zjgNsrsbhField;
             }
@@ -392,7 +392,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgMc")]
-        public string HeadName {
+        public string zjgMc {
             get {
                 return this.zjgMcField;
             }
@@ -402,7 +402,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgYnsdse")]
-        public double HeadPayableTax {
+        public double zjgYnsdse {
             get {
                 return this.zjgYnsdseField;
             }
@@ -412,7 +412,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgFtsdse")]
-        public double HeadAllocatedTax {
+        public double zjgFtsdse {
             get {
                 return this.zjgFtsdseField;
             }
@@ -422,7 +422,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zyFpsdse")]
-        public double CentralAllocatedTax {
+        public double zyFpsdse {
             get {
                 return this.zyFpsdseField;
             }
@@ -432,7 +432,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fzjgFtsdse")]
-        public double BranchAllocatedTax {
+        public double fzjgFtsdse {
             get {
                 return this.fzjgFtsdseField;
             }
@@ -458,7 +458,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgxx")]
-        public HeadOfficeAllocationInfo HeadInfo {
+        public HeadOfficeAllocationInfo zjgxx {
             get {
                 return this.zjgxxField;
             }
@@ -469,7 +469,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fzjgxx")]
-        public BranchAllocationItem[] BranchInfos {
+        public BranchAllocationItem[] fzjgxx {
             get {
                 return this.fzjgxxField;
             }
@@ -494,7 +494,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         private string sbrqField;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sbfsDm")]
-        public string FilingMethodCode {
+        public string sbfsDm {
             get {
                 return this.sbfsDmField;
             }
@@ -504,7 +504,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zsxmDm")]
-        public string TaxItemCode {
+        public string zsxmDm {
             get {
                 return this.zsxmDmField;
             }
@@ -514,7 +514,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("pzzlDm")]
-        public string VoucherTypeCode {
+        public string pzzlDm {
             get {
                 return this.pzzlDmField;
             }
@@ -524,7 +524,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("lsbBz")]
-        public string HistoryFlag {
+        public string lsbBz {
             get {
                 return this.lsbBzField;
             }
@@ -534,7 +534,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sbrq")]
-        public string FilingDate {
+        public string sbrq {
             get {
                 return this.sbrqField;
             }
@@ -556,7 +556,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         private string qylxField;
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("hzsbms")]
-        public string ConsolidatedFilings {
+        public string hzsbms {
             get {
                 return this.hzsbmsField;
             }
@@ -566,7 +566,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008
         }
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qylx")]
-        public string EnterpriseType {
+        public string qylx {
             get {
                 return this.qylxField;
             }

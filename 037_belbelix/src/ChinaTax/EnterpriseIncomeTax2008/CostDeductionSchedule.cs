@@ -1,4 +1,4 @@
-namespace ChinaTax.EnterpriseIncomeTax2008 {
+namespace belbelix._10421_HSQJ {
     using System.Xml.Serialization;
     
     
@@ -112,7 +112,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yycb")]
-        public double OperatingCost {
+        public double yycb {
             get {
                 return this.operatingCostField;
             }
@@ -123,7 +123,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yhywcb")]
-        public double BankBusinessCost {
+        public double yhywcb {
             get {
                 return this.bankBusinessCostField;
             }
@@ -134,7 +134,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yhlxzc")]
-        public double BankInterestExpense {
+        public double yhlxzc {
             get {
                 return this.bankInterestExpenseField;
             }
@@ -145,7 +145,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tycf")]
-        public double FundsAppropriated {
+        public double tycf {
             get {
                 return this.fundsAppropriatedField;
             }
@@ -156,7 +156,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xzyyhjk")]
-        public double OtherPaymentsRecovered {
+        public double xzyyhjk {
             get {
                 return this.otherPaymentsRecoveredField;
             }
@@ -167,7 +167,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("crzj")]
-        public double TransferredCapital {
+        public double crzj {
             get {
                 return this.transferredCapitalField;
             }
@@ -178,7 +178,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xsck")]
-        public double SalesCost {
+        public double xsck {
             get {
                 return this.salesCostField;
             }
@@ -189,7 +189,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("mchgjrzc")]
-        public double ResaleAgreementAssets {
+        public double mchgjrzc {
             get {
                 return this.resaleAgreementAssetsField;
             }
@@ -200,7 +200,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fxzq")]
-        public double IssuedBonds {
+        public double fxzq {
             get {
                 return this.issuedBondsField;
             }
@@ -211,7 +211,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYhlx")]
-        public double OtherBankInterest {
+        public double qtYhlx {
             get {
                 return this.otherBankInterestField;
             }
@@ -222,7 +222,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yhsxfYjzc")]
-        public double BankFeeCommissionExpense {
+        public double yhsxfYjzc {
             get {
                 return this.bankFeeCommissionExpenseField;
             }
@@ -233,7 +233,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ssfzc")]
-        public double TaxesAndSurcharges {
+        public double ssfzc {
             get {
                 return this.taxesAndSurchargesField;
             }
@@ -244,7 +244,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yjzc")]
-        public double CommissionExpense {
+        public double yjzc {
             get {
                 return this.commissionExpenseField;
             }
@@ -255,7 +255,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYhsxfyj")]
-        public double OtherBankFeeCommission {
+        public double qtYhsxfyj {
             get {
                 return this.otherBankFeeCommissionField;
             }
@@ -266,7 +266,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ywglfYh")]
-        public double BusinessManagementFeeBank {
+        public double ywglfYh {
             get {
                 return this.businessManagementFeeBankField;
             }
@@ -277,7 +277,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtywcbYh")]
-        public double OtherBusinessCostBank {
+        public double qtywcbYh {
             get {
                 return this.otherBusinessCostBankField;
             }
@@ -288,7 +288,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bxywzc")]
-        public double InsuranceBusinessExpense {
+        public double bxywzc {
             get {
                 return this.insuranceBusinessExpenseField;
             }
@@ -299,7 +299,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ywzcBx")]
-        public double BusinessExpenseInsurance {
+        public double ywzcBx {
             get {
                 return this.businessExpenseInsuranceField;
             }
@@ -310,7 +310,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tbj")]
-        public double SurrenderValue {
+        public double tbj {
             get {
                 return this.surrenderValueField;
             }
@@ -321,7 +321,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("pfzc")]
-        public double ReinsurancePremiumExpense {
+        public double pfzc {
             get {
                 return this.reinsurancePremiumExpenseField;
             }
@@ -332,7 +332,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jThpfzc")]
-        public double ReinsuranceRecoveryExpense {
+        public double jThpfzc {
             get {
                 return this.reinsuranceRecoveryExpenseField;
             }
@@ -343,7 +343,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tqbxZrzbj")]
-        public double ExtractedInsuranceReserve {
+        public double tqbxZrzbj {
             get {
                 return this.extractedInsuranceReserveField;
             }
@@ -354,7 +354,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jThbxZrzbj")]
-        public double RecoveredInsuranceReserve {
+        public double jThbxZrzbj {
             get {
                 return this.recoveredInsuranceReserveField;
             }
@@ -365,7 +365,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bdhlzc")]
-        public double ExchangeLossExpense {
+        public double bdhlzc {
             get {
                 return this.exchangeLossExpenseField;
             }
@@ -376,7 +376,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fbfy")]
-        public double ReinsuranceCededExpense {
+        public double fbfy {
             get {
                 return this.reinsuranceCededExpenseField;
             }
@@ -387,7 +387,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sxfyjzc")]
-        public double HandlingFeeCommissionExpense {
+        public double sxfyjzc {
             get {
                 return this.handlingFeeCommissionExpenseField;
             }
@@ -398,7 +398,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ywglfBx")]
-        public double InsuranceManagementFee {
+        public double ywglfBx {
             get {
                 return this.insuranceManagementFeeField;
             }
@@ -409,7 +409,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jThfbfy")]
-        public double RecoveredReinsuranceExpense {
+        public double jThfbfy {
             get {
                 return this.recoveredReinsuranceExpenseField;
             }
@@ -420,7 +420,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtBx")]
-        public double OtherInsuranceCost {
+        public double qtBx {
             get {
                 return this.otherInsuranceCostField;
             }
@@ -431,7 +431,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtywcbBx")]
-        public double OtherBusinessCostInsurance {
+        public double qtywcbBx {
             get {
                 return this.otherBusinessCostInsuranceField;
             }
@@ -442,7 +442,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zqywzc")]
-        public double SecuritiesBusinessExpense {
+        public double zqywzc {
             get {
                 return this.securitiesBusinessExpenseField;
             }
@@ -453,7 +453,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zqsxfzc")]
-        public double SecuritiesFeeExpense {
+        public double zqsxfzc {
             get {
                 return this.securitiesFeeExpenseField;
             }
@@ -464,7 +464,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zqjjywzc")]
-        public double SecuritiesFundBusinessExpense {
+        public double zqjjywzc {
             get {
                 return this.securitiesFundBusinessExpenseField;
             }
@@ -475,7 +475,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yj")]
-        public double BrokerageCommission {
+        public double yj {
             get {
                 return this.brokerageCommissionField;
             }
@@ -486,7 +486,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtZq")]
-        public double OtherSecuritiesCost {
+        public double qtZq {
             get {
                 return this.otherSecuritiesCostField;
             }
@@ -497,7 +497,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ywglfZq")]
-        public double SecuritiesManagementFee {
+        public double ywglfZq {
             get {
                 return this.securitiesManagementFeeField;
             }
@@ -508,7 +508,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtywcbZq")]
-        public double OtherBusinessCostSecurities {
+        public double qtywcbZq {
             get {
                 return this.otherBusinessCostSecuritiesField;
             }
@@ -519,7 +519,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtjryezc")]
-        public double OtherFinancialBalanceExpense {
+        public double qtjryezc {
             get {
                 return this.otherFinancialBalanceExpenseField;
             }
@@ -530,7 +530,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ywzcQtjr")]
-        public double OtherFinancialBusinessExpense {
+        public double ywzcQtjr {
             get {
                 return this.otherFinancialBusinessExpenseField;
             }
@@ -541,7 +541,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtywcbQtjr")]
-        public double OtherBusinessCostFinancial {
+        public double qtywcbQtjr {
             get {
                 return this.otherBusinessCostFinancialField;
             }
@@ -552,7 +552,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("stxsYqrcb")]
-        public double EquityIncomeCost {
+        public double stxsYqrcb {
             get {
                 return this.equityIncomeCostField;
             }
@@ -563,7 +563,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fhbxzcJhcb")]
-        public double SettledPlannedCost {
+        public double fhbxzcJhcb {
             get {
                 return this.settledPlannedCostField;
             }
@@ -574,7 +574,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("hwzclwStxscb")]
-        public double GoodsServiceSalesCost {
+        public double hwzclwStxscb {
             get {
                 return this.goodsServiceSalesCostField;
             }
@@ -585,7 +585,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtStxscb")]
-        public double OtherSalesCost {
+        public double qtStxscb {
             get {
                 return this.otherSalesCostField;
             }
@@ -596,7 +596,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yywzc")]
-        public double OperatingExpense {
+        public double yywzc {
             get {
                 return this.operatingExpenseField;
             }
@@ -607,7 +607,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("gdzcpk")]
-        public double FixedAssetDisposalLoss {
+        public double gdzcpk {
             get {
                 return this.fixedAssetDisposalLossField;
             }
@@ -618,7 +618,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("czgdzcJss")]
-        public double DisposedFixedAssets {
+        public double czgdzcJss {
             get {
                 return this.disposedFixedAssetsField;
             }
@@ -629,7 +629,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fhbxzcJyss")]
-        public double IntangibleAssetsAmortization {
+        public double fhbxzcJyss {
             get {
                 return this.intangibleAssetsAmortizationField;
             }
@@ -640,7 +640,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("cswxzcss")]
-        public double LongTermInvestmentImpairment {
+        public double cswxzcss {
             get {
                 return this.longTermInvestmentImpairmentField;
             }
@@ -651,7 +651,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYyw")]
-        public double OtherNonOperatingExpense {
+        public double qtYyw {
             get {
                 return this.otherNonOperatingExpenseField;
             }

@@ -1,4 +1,4 @@
-namespace ChinaTax.EnterpriseIncomeTax2008 {
+namespace belbelix._10421_HSQJ {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
     [System.SerializableAttribute()]
@@ -58,7 +58,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         private double otherAssetField;
 
         [System.Xml.Serialization.XmlElementAttribute("bfhSsgdXszkZr")]
-        public double ProfitSharingIncome {
+        public double bfhSsgdXszkZr {
             get {
                 return this.profitSharingIncomeField;
             }
@@ -68,7 +68,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double ForeignSourceIncome {
+        public double waQzfszyzqrSr {
             get {
                 return this.foreignSourceIncomeField;
             }
@@ -78,7 +78,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double TransferGain {
+        public double tscz {
             get {
                 return this.transferGainField;
             }
@@ -88,7 +88,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double GeneralReserveChange {
+        public double ybcz {
             get {
                 return this.generalReserveChangeField;
             }
@@ -98,7 +98,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double ExemptIncomeAdjustment {
+        public double dysyZfbz {
             get {
                 return this.exemptIncomeAdjustmentField;
             }
@@ -108,7 +108,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double OtherIncome {
+        public double qtSr {
             get {
                 return this.otherIncomeField;
             }
@@ -118,7 +118,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double ConstructionInProgress {
+        public double gzxjzc {
             get {
                 return this.constructionInProgressField;
             }
@@ -128,7 +128,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double EmployeeWelfareExpense {
+        public double zgflfzc {
             get {
                 return this.employeeWelfareExpenseField;
             }
@@ -138,7 +138,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double EmployeeEducationExpense {
+        public double zgjyjfzc {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -148,7 +148,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double LaborUnionExpense {
+        public double ghjfzc {
             get {
                 return this.laborUnionExpenseField;
             }
@@ -158,7 +158,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ywzdfzc")]
-        public double OperatingLiability {
+        public double ywzdfzc {
             get {
                 return this.operatingLiabilityField;
             }
@@ -168,7 +168,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("jzzc")]
-        public double NetAssets {
+        public double jzzc {
             get {
                 return this.netAssetsField;
             }
@@ -178,7 +178,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double InterestExpense {
+        public double lxzc {
             get {
                 return this.interestExpenseField;
             }
@@ -188,7 +188,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zfgjj")]
-        public double HousingFundExpense {
+        public double zfgjj {
             get {
                 return this.housingFundExpenseField;
             }
@@ -198,7 +198,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("fjfkbmscwss")]
-        public double DeferredIncomeRecognition {
+        public double fjfkbmscwss {
             get {
                 return this.deferredIncomeRecognitionField;
             }
@@ -208,7 +208,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ssznj")]
-        public double FeesAndCharges {
+        public double ssznj {
             get {
                 return this.feesAndChargesField;
             }
@@ -218,7 +218,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zzzc")]
-        public double ProductionCostDeduction {
+        public double zzzc {
             get {
                 return this.productionCostDeductionField;
             }
@@ -228,7 +228,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double SocialSecurityExpense {
+        public double gljbshbzxjk {
             get {
                 return this.socialSecurityExpenseField;
             }
@@ -238,7 +238,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double SupplementaryPensionInsurance {
+        public double bcylbxBcylbx {
             get {
                 return this.supplementaryPensionInsuranceField;
             }
@@ -248,7 +248,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double ResearchDevelopmentExpense {
+        public double wrzxgCwfy {
             get {
                 return this.researchDevelopmentExpenseField;
             }
@@ -258,7 +258,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qdsrwgzc")]
-        public double NonTaxableIncomeAdjustment {
+        public double qdsrwgzc {
             get {
                 return this.nonTaxableIncomeAdjustmentField;
             }
@@ -268,7 +268,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bzssrfy")]
-        public double SubsidyExpense {
+        public double bzssrfy {
             get {
                 return this.subsidyExpenseField;
             }
@@ -278,7 +278,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double OtherDeduction {
+        public double qtKc {
             get {
                 return this.otherDeductionField;
             }
@@ -288,7 +288,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double CostOfSales {
+        public double ccss {
             get {
                 return this.costOfSalesField;
             }
@@ -298,7 +298,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double OtherAsset {
+        public double qtZc {
             get {
                 return this.otherAssetField;
             }
@@ -358,7 +358,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         private double otherAssetField;
 
         [System.Xml.Serialization.XmlElementAttribute("jsjzsr")]
-        public double ExtraordinaryIncome {
+        public double jsjzsr {
             get {
                 return this.extraordinaryIncomeField;
             }
@@ -368,7 +368,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bfhSsgdXszkZr")]
-        public double ProfitSharingIncome {
+        public double bfhSsgdXszkZr {
             get {
                 return this.profitSharingIncomeField;
             }
@@ -378,7 +378,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double ForeignSourceIncome {
+        public double waQzfszyzqrSr {
             get {
                 return this.foreignSourceIncomeField;
             }
@@ -388,7 +388,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double TransferGain {
+        public double tscz {
             get {
                 return this.transferGainField;
             }
@@ -398,7 +398,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double GeneralReserveChange {
+        public double ybcz {
             get {
                 return this.generalReserveChangeField;
             }
@@ -408,7 +408,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double ExemptIncomeAdjustment {
+        public double dysyZfbz {
             get {
                 return this.exemptIncomeAdjustmentField;
             }
@@ -418,7 +418,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double OtherIncome {
+        public double qtSr {
             get {
                 return this.otherIncomeField;
             }
@@ -428,7 +428,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double ConstructionInProgress {
+        public double gzxjzc {
             get {
                 return this.constructionInProgressField;
             }
@@ -438,7 +438,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double EmployeeWelfareExpense {
+        public double zgflfzc {
             get {
                 return this.employeeWelfareExpenseField;
             }
@@ -448,7 +448,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double EmployeeEducationExpense {
+        public double zgjyjfzc {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -458,7 +458,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double LaborUnionExpense {
+        public double ghjfzc {
             get {
                 return this.laborUnionExpenseField;
             }
@@ -468,7 +468,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ywzdfzc")]
-        public double OperatingLiability {
+        public double ywzdfzc {
             get {
                 return this.operatingLiabilityField;
             }
@@ -478,7 +478,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("jzzc")]
-        public double NetAssets {
+        public double jzzc {
             get {
                 return this.netAssetsField;
             }
@@ -488,7 +488,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double InterestExpense {
+        public double lxzc {
             get {
                 return this.interestExpenseField;
             }
@@ -498,7 +498,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zfgjj")]
-        public double HousingFundExpense {
+        public double zfgjj {
             get {
                 return this.housingFundExpenseField;
             }
@@ -508,7 +508,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double SocialSecurityExpense {
+        public double gljbshbzxjk {
             get {
                 return this.socialSecurityExpenseField;
             }
@@ -518,7 +518,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double SupplementaryPensionInsurance {
+        public double bcylbxBcylbx {
             get {
                 return this.supplementaryPensionInsuranceField;
             }
@@ -528,7 +528,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double ResearchDevelopmentExpense {
+        public double wrzxgCwfy {
             get {
                 return this.researchDevelopmentExpenseField;
             }
@@ -538,7 +538,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double OtherDeduction {
+        public double qtKc {
             get {
                 return this.otherDeductionField;
             }
@@ -548,7 +548,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double CostOfSales {
+        public double ccss {
             get {
                 return this.costOfSalesField;
             }
@@ -558,7 +558,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double OtherAsset {
+        public double qtZc {
             get {
                 return this.otherAssetField;
             }
@@ -668,7 +668,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         private double totalField;
 
         [System.Xml.Serialization.XmlElementAttribute("srltzxm")]
-        public double DividendIncome {
+        public double srltzxm {
             get {
                 return this.dividendIncomeField;
             }
@@ -678,7 +678,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("stxssrTfby")]
-        public double ShareTransferIncome {
+        public double stxssrTfby {
             get {
                 return this.shareTransferIncomeField;
             }
@@ -688,7 +688,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("jsjzsr")]
-        public double ExtraordinaryIncome {
+        public double jsjzsr {
             get {
                 return this.extraordinaryIncomeField;
             }
@@ -698,7 +698,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bfhSsgdXszkZr")]
-        public double ProfitSharingIncome {
+        public double bfhSsgdXszkZr {
             get {
                 return this.profitSharingIncomeField;
             }
@@ -708,7 +708,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double ForeignSourceIncome {
+        public double waQzfszyzqrSr {
             get {
                 return this.foreignSourceIncomeField;
             }
@@ -718,7 +718,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("cyqjTzsy")]
-        public double EquityMethodInvestmentIncome {
+        public double cyqjTzsy {
             get {
                 return this.equityMethodInvestmentIncomeField;
             }
@@ -728,7 +728,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double TransferGain {
+        public double tscz {
             get {
                 return this.transferGainField;
             }
@@ -738,7 +738,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double GeneralReserveChange {
+        public double ybcz {
             get {
                 return this.generalReserveChangeField;
             }
@@ -748,7 +748,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gyjzbdJsyTfbq")]
-        public double FairValueChangeIncome {
+        public double gyjzbdJsyTfbq {
             get {
                 return this.fairValueChangeIncomeField;
             }
@@ -758,7 +758,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double ExemptIncomeAdjustment {
+        public double dysyZfbz {
             get {
                 return this.exemptIncomeAdjustmentField;
             }
@@ -768,7 +768,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("brxkcJwtzss")]
-        public double ConsolidationAdjustment {
+        public double brxkcJwtzss {
             get {
                 return this.consolidationAdjustmentField;
             }
@@ -778,7 +778,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double OtherIncome {
+        public double qtSr {
             get {
                 return this.otherIncomeField;
             }
@@ -788,7 +788,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("kcltzxm")]
-        public double InventoryGain {
+        public double kcltzxm {
             get {
                 return this.inventoryGainField;
             }
@@ -798,7 +798,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double ConstructionInProgress {
+        public double gzxjzc {
             get {
                 return this.constructionInProgressField;
             }
@@ -808,7 +808,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double EmployeeWelfareExpense {
+        public double zgflfzc {
             get {
                 return this.employeeWelfareExpenseField;
             }
@@ -818,7 +818,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double EmployeeEducationExpense {
+        public double zgjyjfzc {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -828,7 +828,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double LaborUnionExpense {
+        public double ghjfzc {
             get {
                 return this.laborUnionExpenseField;
             }
@@ -838,7 +838,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ywzdfzc")]
-        public double OperatingLiability {
+        public double ywzdfzc {
             get {
                 return this.operatingLiabilityField;
             }
@@ -848,7 +848,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ggfYwxcfZcTfbb")]
-        public double AdvertisingExpense {
+        public double ggfYwxcfZcTfbb {
             get {
                 return this.advertisingExpenseField;
             }
@@ -858,7 +858,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("jzzc")]
-        public double NetAssets {
+        public double jzzc {
             get {
                 return this.netAssetsField;
             }
@@ -868,7 +868,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double InterestExpense {
+        public double lxzc {
             get {
                 return this.interestExpenseField;
             }
@@ -878,7 +878,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zfgjj")]
-        public double HousingFundExpense {
+        public double zfgjj {
             get {
                 return this.housingFundExpenseField;
             }
@@ -888,7 +888,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("fjfkbmscwss")]
-        public double DeferredIncomeRecognition {
+        public double fjfkbmscwss {
             get {
                 return this.deferredIncomeRecognitionField;
             }
@@ -898,7 +898,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ssznj")]
-        public double FeesAndCharges {
+        public double ssznj {
             get {
                 return this.feesAndChargesField;
             }
@@ -908,7 +908,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zzzc")]
-        public double ProductionCostDeduction {
+        public double zzzc {
             get {
                 return this.productionCostDeductionField;
             }
@@ -918,7 +918,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double SocialSecurityExpense {
+        public double gljbshbzxjk {
             get {
                 return this.socialSecurityExpenseField;
             }
@@ -928,7 +928,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double SupplementaryPensionInsurance {
+        public double bcylbxBcylbx {
             get {
                 return this.supplementaryPensionInsuranceField;
             }
@@ -938,7 +938,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double ResearchDevelopmentExpense {
+        public double wrzxgCwfy {
             get {
                 return this.researchDevelopmentExpenseField;
             }
@@ -948,7 +948,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qdsrwgzc")]
-        public double NonTaxableIncomeAdjustment {
+        public double qdsrwgzc {
             get {
                 return this.nonTaxableIncomeAdjustmentField;
             }
@@ -958,7 +958,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bzssrfy")]
-        public double SubsidyExpense {
+        public double bzssrfy {
             get {
                 return this.subsidyExpenseField;
             }
@@ -968,7 +968,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double OtherDeduction {
+        public double qtKc {
             get {
                 return this.otherDeductionField;
             }
@@ -978,7 +978,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zcltzxm")]
-        public double AssetDisposalLoss {
+        public double zcltzxm {
             get {
                 return this.assetDisposalLossField;
             }
@@ -988,7 +988,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double CostOfSales {
+        public double ccss {
             get {
                 return this.costOfSalesField;
             }
@@ -998,7 +998,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gdzczjTfbj")]
-        public double FixedAssetDepreciation {
+        public double gdzczjTfbj {
             get {
                 return this.fixedAssetDepreciationField;
             }
@@ -1008,7 +1008,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("scxswZczjTfbj")]
-        public double BiologicalAssetDepreciation {
+        public double scxswZczjTfbj {
             get {
                 return this.biologicalAssetDepreciationField;
             }
@@ -1018,7 +1018,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("cqdtfytxTfbj")]
-        public double LongTermPrepaidAmortization {
+        public double cqdtfytxTfbj {
             get {
                 return this.longTermPrepaidAmortizationField;
             }
@@ -1028,7 +1028,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("wxzctxTfbj")]
-        public double IntangibleAssetAmortization {
+        public double wxzctxTfbj {
             get {
                 return this.intangibleAssetAmortizationField;
             }
@@ -1038,7 +1038,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tzzrCzsdTfbsy")]
-        public double InvestmentLossDeduction {
+        public double tzzrCzsdTfbsy {
             get {
                 return this.investmentLossDeductionField;
             }
@@ -1048,7 +1048,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("yqkttz")]
-        public double BadDebtProvision {
+        public double yqkttz {
             get {
                 return this.badDebtProvisionField;
             }
@@ -1058,7 +1058,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("yqkftz")]
-        public double ReceivablesWriteOff {
+        public double yqkftz {
             get {
                 return this.receivablesWriteOffField;
             }
@@ -1068,7 +1068,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double OtherAsset {
+        public double qtZc {
             get {
                 return this.otherAssetField;
             }
@@ -1078,7 +1078,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zbjtzxmTfbs")]
-        public double ReserveProvision {
+        public double zbjtzxmTfbs {
             get {
                 return this.reserveProvisionField;
             }
@@ -1088,7 +1088,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("fdcqyysSrjsYjlr")]
-        public double ReturnOnEquityAdjustment {
+        public double fdcqyysSrjsYjlr {
             get {
                 return this.returnOnEquityAdjustmentField;
             }
@@ -1098,7 +1098,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tbnstzyssd")]
-        public double NonDeductibleInvestmentLoss {
+        public double tbnstzyssd {
             get {
                 return this.nonDeductibleInvestmentLossField;
             }
@@ -1108,7 +1108,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public double Miscellaneous {
+        public double qt {
             get {
                 return this.miscellaneousField;
             }
@@ -1118,7 +1118,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public double Total {
+        public double hj {
             get {
                 return this.totalField;
             }
@@ -1220,7 +1220,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         private double totalField;
 
         [System.Xml.Serialization.XmlElementAttribute("srltzxm")]
-        public double DividendIncome {
+        public double srltzxm {
             get {
                 return this.dividendIncomeField;
             }
@@ -1230,7 +1230,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double ForeignSourceIncome {
+        public double waQzfszyzqrSr {
             get {
                 return this.foreignSourceIncomeField;
             }
@@ -1240,7 +1240,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("cstzcbTzqrsy")]
-        public double CostMethodInvestmentIncome {
+        public double cstzcbTzqrsy {
             get {
                 return this.costMethodInvestmentIncomeField;
             }
@@ -1250,7 +1250,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("cyqjTzsy")]
-        public double EquityMethodInvestmentIncome {
+        public double cyqjTzsy {
             get {
                 return this.equityMethodInvestmentIncomeField;
             }
@@ -1260,7 +1260,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double TransferGain {
+        public double tscz {
             get {
                 return this.transferGainField;
             }
@@ -1270,7 +1270,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double GeneralReserveChange {
+        public double ybcz {
             get {
                 return this.generalReserveChangeField;
             }
@@ -1280,7 +1280,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gyjzbdJsyTfbq")]
-        public double FairValueChangeIncome {
+        public double gyjzbdJsyTfbq {
             get {
                 return this.fairValueChangeIncomeField;
             }
@@ -1290,7 +1290,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double ExemptIncomeAdjustment {
+        public double dysyZfbz {
             get {
                 return this.exemptIncomeAdjustmentField;
             }
@@ -1300,7 +1300,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("jwyssdTfbl")]
-        public double OverseasTaxableIncome {
+        public double jwyssdTfbl {
             get {
                 return this.overseasTaxableIncomeField;
             }
@@ -1310,7 +1310,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bzssrTfby")]
-        public double SubsidyIncome {
+        public double bzssrTfby {
             get {
                 return this.subsidyIncomeField;
             }
@@ -1320,7 +1320,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("mssrTfbw")]
-        public double FinancialIncome {
+        public double mssrTfbw {
             get {
                 return this.financialIncomeField;
             }
@@ -1330,7 +1330,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("jjsrTfbw")]
-        public double RentalIncome {
+        public double jjsrTfbw {
             get {
                 return this.rentalIncomeField;
             }
@@ -1340,7 +1340,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("jmsxmsdTfbw")]
-        public double TaxExemptProjectIncome {
+        public double jmsxmsdTfbw {
             get {
                 return this.taxExemptProjectIncomeField;
             }
@@ -1350,7 +1350,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("dkynssdeTfbw")]
-        public double LoanInterestIncome {
+        public double dkynssdeTfbw {
             get {
                 return this.loanInterestIncomeField;
             }
@@ -1360,7 +1360,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double OtherIncome {
+        public double qtSr {
             get {
                 return this.otherIncomeField;
             }
@@ -1370,7 +1370,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("kcltzxm")]
-        public double InventoryGain {
+        public double kcltzxm {
             get {
                 return this.inventoryGainField;
             }
@@ -1380,7 +1380,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("stxscbTfbe")]
-        public double TaxOnSalesCost {
+        public double stxscbTfbe {
             get {
                 return this.taxOnSalesCostField;
             }
@@ -1390,7 +1390,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double ConstructionInProgress {
+        public double gzxjzc {
             get {
                 return this.constructionInProgressField;
             }
@@ -1400,7 +1400,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double EmployeeWelfareExpense {
+        public double zgflfzc {
             get {
                 return this.employeeWelfareExpenseField;
             }
@@ -1410,7 +1410,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double EmployeeEducationExpense {
+        public double zgjyjfzc {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -1420,7 +1420,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double LaborUnionExpense {
+        public double ghjfzc {
             get {
                 return this.laborUnionExpenseField;
             }
@@ -1430,7 +1430,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ggfYwxcfZcTfbb")]
-        public double AdvertisingExpense {
+        public double ggfYwxcfZcTfbb {
             get {
                 return this.advertisingExpenseField;
             }
@@ -1440,7 +1440,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double InterestExpense {
+        public double lxzc {
             get {
                 return this.interestExpenseField;
             }
@@ -1450,7 +1450,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double SocialSecurityExpense {
+        public double gljbshbzxjk {
             get {
                 return this.socialSecurityExpenseField;
             }
@@ -1460,7 +1460,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double SupplementaryPensionInsurance {
+        public double bcylbxBcylbx {
             get {
                 return this.supplementaryPensionInsuranceField;
             }
@@ -1470,7 +1470,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double ResearchDevelopmentExpense {
+        public double wrzxgCwfy {
             get {
                 return this.researchDevelopmentExpenseField;
             }
@@ -1480,7 +1480,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("jjkcTfbw")]
-        public double CharitableDonation {
+        public double jjkcTfbw {
             get {
                 return this.charitableDonationField;
             }
@@ -1490,7 +1490,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double OtherDeduction {
+        public double qtKc {
             get {
                 return this.otherDeductionField;
             }
@@ -1500,7 +1500,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zcltzxm")]
-        public double AssetDisposalLoss {
+        public double zcltzxm {
             get {
                 return this.assetDisposalLossField;
             }
@@ -1510,7 +1510,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double CostOfSales {
+        public double ccss {
             get {
                 return this.costOfSalesField;
             }
@@ -1520,7 +1520,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("gdzczjTfbj")]
-        public double FixedAssetDepreciation {
+        public double gdzczjTfbj {
             get {
                 return this.fixedAssetDepreciationField;
             }
@@ -1530,7 +1530,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("scxswZczjTfbj")]
-        public double BiologicalAssetDepreciation {
+        public double scxswZczjTfbj {
             get {
                 return this.biologicalAssetDepreciationField;
             }
@@ -1540,7 +1540,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("cqdtfytxTfbj")]
-        public double LongTermPrepaidAmortization {
+        public double cqdtfytxTfbj {
             get {
                 return this.longTermPrepaidAmortizationField;
             }
@@ -1550,7 +1550,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("wxzctxTfbj")]
-        public double IntangibleAssetAmortization {
+        public double wxzctxTfbj {
             get {
                 return this.intangibleAssetAmortizationField;
             }
@@ -1560,7 +1560,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tzzrCzsdTfbsy")]
-        public double InvestmentLossDeduction {
+        public double tzzrCzsdTfbsy {
             get {
                 return this.investmentLossDeductionField;
             }
@@ -1570,7 +1570,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("yqkttz")]
-        public double BadDebtProvision {
+        public double yqkttz {
             get {
                 return this.badDebtProvisionField;
             }
@@ -1580,7 +1580,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("yqkftz")]
-        public double ReceivablesWriteOff {
+        public double yqkftz {
             get {
                 return this.receivablesWriteOffField;
             }
@@ -1590,7 +1590,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double OtherAsset {
+        public double qtZc {
             get {
                 return this.otherAssetField;
             }
@@ -1600,7 +1600,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zbjtzxmTfbs")]
-        public double ReserveProvision {
+        public double zbjtzxmTfbs {
             get {
                 return this.reserveProvisionField;
             }
@@ -1610,7 +1610,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("fdcqyysSrjsYjlr")]
-        public double ReturnOnEquityAdjustment {
+        public double fdcqyysSrjsYjlr {
             get {
                 return this.returnOnEquityAdjustmentField;
             }
@@ -1620,7 +1620,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public double Miscellaneous {
+        public double qt {
             get {
                 return this.miscellaneousField;
             }
@@ -1630,7 +1630,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public double Total {
+        public double hj {
             get {
                 return this.totalField;
             }
@@ -1663,7 +1663,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zzje")]
-        public ExpenseSheet ExpenseData {
+        public ExpenseSheet zzje {
             get {
                 return this.expenseDataField;
             }
@@ -1673,7 +1673,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("ssje")]
-        public ExemptionSheet ExemptionData {
+        public ExemptionSheet ssje {
             get {
                 return this.exemptionDataField;
             }
@@ -1683,7 +1683,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tzje")]
-        public DeductionSheet DeductionData {
+        public DeductionSheet tzje {
             get {
                 return this.deductionDataField;
             }
@@ -1693,7 +1693,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tjje")]
-        public IncomeSheet IncomeData {
+        public IncomeSheet tjje {
             get {
                 return this.incomeDataField;
             }

@@ -1,4 +1,4 @@
-namespace ChinaTax.EnterpriseIncomeTax2008 {
+namespace belbelix._10421_HSQJ {
     using System.Xml.Serialization;
     
     
@@ -20,7 +20,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zjgYftSdse")]
-        public double HeadOfficeAllocatedTax {
+        public double zjgYftSdse {
             get {
                 return this.headOfficeAllocatedTaxField;
             }
@@ -31,7 +31,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("czjzfpSdse")]
-        public double FiscalAllocationTax {
+        public double czjzfpSdse {
             get {
                 return this.fiscalAllocationTaxField;
             }
@@ -42,7 +42,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fzjgYftSdse")]
-        public double SubsidiaryAllocatedTax {
+        public double fzjgYftSdse {
             get {
                 return this.subsidiaryAllocatedTaxField;
             }
@@ -53,7 +53,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qzZjgDlscjybmYftSdse")]
-        public double OverallAllocatedTax {
+        public double qzZjgDlscjybmYftSdse {
             get {
                 return this.overallAllocatedTaxField;
             }

@@ -1,4 +1,4 @@
-namespace ChinaTax.EnterpriseIncomeTax2008 {
+namespace belbelix._10421_HSQJ {
     using System.Xml.Serialization;
     
     
@@ -68,7 +68,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xsyyCbhj")]
-        public double MainBusinessCostTotal {
+        public double xsyyCbhj {
             get {
                 return this.mainBusinessCostTotalField;
             }
@@ -79,7 +79,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zyywcb")]
-        public double MainBusinessCost {
+        public double zyywcb {
             get {
                 return this.mainBusinessCostField;
             }
@@ -90,7 +90,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xshwcb")]
-        public double SalesGoodsCost {
+        public double xshwcb {
             get {
                 return this.salesGoodsCostField;
             }
@@ -101,7 +101,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tglwcb")]
-        public double ServiceCost {
+        public double tglwcb {
             get {
                 return this.serviceCostField;
             }
@@ -112,7 +112,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rdzcSyqcb")]
-        public double IntangibleAssetsUseCost {
+        public double rdzcSyqcb {
             get {
                 return this.intangibleAssetsUseCostField;
             }
@@ -123,7 +123,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jzhtcb")]
-        public double ContractCost {
+        public double jzhtcb {
             get {
                 return this.contractCostField;
             }
@@ -134,7 +134,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtywcb")]
-        public double OtherBusinessCost {
+        public double qtywcb {
             get {
                 return this.otherBusinessCostField;
             }
@@ -145,7 +145,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("clxscb")]
-        public double LeaseSalesCost {
+        public double clxscb {
             get {
                 return this.leaseSalesCostField;
             }
@@ -156,7 +156,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dgdxfy")]
-        public double PersonalExpense {
+        public double dgdxfy {
             get {
                 return this.personalExpenseField;
             }
@@ -167,7 +167,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bzwczcb")]
-        public double GuaranteeCost {
+        public double bzwczcb {
             get {
                 return this.guaranteeCostField;
             }
@@ -178,7 +178,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYy")]
-        public double OtherOperatingCost {
+        public double qtYy {
             get {
                 return this.otherOperatingCostField;
             }
@@ -189,7 +189,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("stsscb")]
-        public double StockSalesCost {
+        public double stsscb {
             get {
                 return this.stockSalesCostField;
             }
@@ -200,7 +200,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fhbxJystXscb")]
-        public double SettledSalesCost {
+        public double fhbxJystXscb {
             get {
                 return this.settledSalesCostField;
             }
@@ -211,7 +211,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("hwcclwstXscb")]
-        public double ProductDeliveryCost {
+        public double hwcclwstXscb {
             get {
                 return this.productDeliveryCostField;
             }
@@ -222,7 +222,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtstXscb")]
-        public double OtherSettledSalesCost {
+        public double qtstXscb {
             get {
                 return this.otherSettledSalesCostField;
             }
@@ -233,7 +233,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yywzc")]
-        public double OperatingExpense {
+        public double yywzc {
             get {
                 return this.operatingExpenseField;
             }
@@ -244,7 +244,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("gdzcpk")]
-        public double FixedAssetDisposalLoss {
+        public double gdzcpk {
             get {
                 return this.fixedAssetDisposalLossField;
             }
@@ -255,7 +255,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("czGdzcJss")]
-        public double DisposedFixedAssets {
+        public double czGdzcJss {
             get {
                 return this.disposedFixedAssetsField;
             }
@@ -266,7 +266,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("csWxzcss")]
-        public double LongTermInvestmentImpairment {
+        public double csWxzcss {
             get {
                 return this.longTermInvestmentImpairmentField;
             }
@@ -277,7 +277,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zwczss")]
-        public double DebtRestructuringLoss {
+        public double zwczss {
             get {
                 return this.debtRestructuringLossField;
             }
@@ -288,7 +288,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fkzc")]
-        public double PenaltyExpense {
+        public double fkzc {
             get {
                 return this.penaltyExpenseField;
             }
@@ -299,7 +299,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fcss")]
-        public double StatutoryCharge {
+        public double fcss {
             get {
                 return this.statutoryChargeField;
             }
@@ -310,7 +310,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jzzc")]
-        public double DepreciationCost {
+        public double jzzc {
             get {
                 return this.depreciationCostField;
             }
@@ -321,7 +321,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYyw")]
-        public double OtherBusinessOutlay {
+        public double qtYyw {
             get {
                 return this.otherBusinessOutlayField;
             }
@@ -332,7 +332,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qjfy")]
-        public double PeriodExpense {
+        public double qjfy {
             get {
                 return this.periodExpenseField;
             }
@@ -343,7 +343,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xsyyfy")]
-        public double MarketingExpense {
+        public double xsyyfy {
             get {
                 return this.marketingExpenseField;
             }
@@ -354,7 +354,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("glfy")]
-        public double ManagementExpense {
+        public double glfy {
             get {
                 return this.managementExpenseField;
             }
@@ -365,7 +365,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("cwfy")]
-        public double FinancialExpense {
+        public double cwfy {
             get {
                 return this.financialExpenseField;
             }

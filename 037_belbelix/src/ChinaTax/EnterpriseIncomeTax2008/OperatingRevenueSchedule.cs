@@ -1,4 +1,4 @@
-namespace ChinaTax.EnterpriseIncomeTax2008 {
+namespace belbelix._10421_HSQJ {
     using System.Xml.Serialization;
     
     
@@ -64,7 +64,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xsyySrhj")]
-        public double MainRevenueTotal {
+        public double xsyySrhj {
             get {
                 return this.mainRevenueTotalField;
             }
@@ -75,7 +75,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yySrhj")]
-        public double OperatingRevenueTotal {
+        public double yySrhj {
             get {
                 return this.operatingRevenueTotalField;
             }
@@ -86,7 +86,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zyywSr")]
-        public double MainBusinessRevenue {
+        public double zyywSr {
             get {
                 return this.mainBusinessRevenueField;
             }
@@ -97,7 +97,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xshw")]
-        public double GoodsSalesIncome {
+        public double xshw {
             get {
                 return this.goodsSalesIncomeField;
             }
@@ -108,7 +108,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tglw")]
-        public double ServiceRevenue {
+        public double tglw {
             get {
                 return this.serviceRevenueField;
             }
@@ -119,7 +119,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rdzcsyq")]
-        public double IntangibleAssetRevenue {
+        public double rdzcsyq {
             get {
                 return this.intangibleAssetRevenueField;
             }
@@ -130,7 +130,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jzht")]
-        public double ContractRevenue {
+        public double jzht {
             get {
                 return this.contractRevenueField;
             }
@@ -141,7 +141,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtywsr")]
-        public double OtherBusinessRevenue {
+        public double qtywsr {
             get {
                 return this.otherBusinessRevenueField;
             }
@@ -152,7 +152,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("clxssr")]
-        public double LeaseRevenue {
+        public double clxssr {
             get {
                 return this.leaseRevenueField;
             }
@@ -163,7 +163,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dgdxSxfsr")]
-        public double PersonalFeeRevenue {
+        public double dgdxSxfsr {
             get {
                 return this.personalFeeRevenueField;
             }
@@ -174,7 +174,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bzwczsr")]
-        public double GuaranteeRevenue {
+        public double bzwczsr {
             get {
                 return this.guaranteeRevenueField;
             }
@@ -185,7 +185,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYy")]
-        public double OtherOperatingIncome {
+        public double qtYy {
             get {
                 return this.otherOperatingIncomeField;
             }
@@ -196,7 +196,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("stxssr")]
-        public double SalesIncome {
+        public double stxssr {
             get {
                 return this.salesIncomeField;
             }
@@ -207,7 +207,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fhbxjyStxssr")]
-        public double SettledSalesRevenue {
+        public double fhbxjyStxssr {
             get {
                 return this.settledSalesRevenueField;
             }
@@ -218,7 +218,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("hwcclwStXssr")]
-        public double ProductDeliveryRevenue {
+        public double hwcclwStXssr {
             get {
                 return this.productDeliveryRevenueField;
             }
@@ -229,7 +229,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtStXssr")]
-        public double OtherSalesIncome {
+        public double qtStXssr {
             get {
                 return this.otherSalesIncomeField;
             }
@@ -240,7 +240,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yywsr")]
-        public double OperatingIncomeAmount {
+        public double yywsr {
             get {
                 return this.operatingIncomeAmountField;
             }
@@ -251,7 +251,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("gdzcPy")]
-        public double FixedAssetSaleGain {
+        public double gdzcPy {
             get {
                 return this.fixedAssetSaleGainField;
             }
@@ -262,7 +262,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("czGdzcJsy")]
-        public double DisposedAssetsGain {
+        public double czGdzcJsy {
             get {
                 return this.disposedAssetsGainField;
             }
@@ -273,7 +273,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fhbxzcJysy")]
-        public double SettledAssetGain {
+        public double fhbxzcJysy {
             get {
                 return this.settledAssetGainField;
             }
@@ -284,7 +284,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("csWxzcsy")]
-        public double LongTermInvestmentGain {
+        public double csWxzcsy {
             get {
                 return this.longTermInvestmentGainField;
             }
@@ -295,7 +295,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fkJsr")]
-        public double PenaltyGain {
+        public double fkJsr {
             get {
                 return this.penaltyGainField;
             }
@@ -306,7 +306,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zwczsy")]
-        public double DebtRestructuringGain {
+        public double zwczsy {
             get {
                 return this.debtRestructuringGainField;
             }
@@ -317,7 +317,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zfbzsr")]
-        public double GovernmentSubsidyIncome {
+        public double zfbzsr {
             get {
                 return this.governmentSubsidyIncomeField;
             }
@@ -328,7 +328,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jzsr")]
-        public double DepreciationIncome {
+        public double jzsr {
             get {
                 return this.depreciationIncomeField;
             }
@@ -339,7 +339,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYyw")]
-        public double OtherBusinessIncome {
+        public double qtYyw {
             get {
                 return this.otherBusinessIncomeField;
             }

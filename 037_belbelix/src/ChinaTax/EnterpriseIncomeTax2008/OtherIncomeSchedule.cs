@@ -1,4 +1,4 @@
-namespace ChinaTax.EnterpriseIncomeTax2008 {
+namespace belbelix._10421_HSQJ {
     using System.Xml.Serialization;
     
     
@@ -108,7 +108,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yysr")]
-        public double OperatingRevenue {
+        public double yysr {
             get {
                 return this.operatingRevenueField;
             }
@@ -119,7 +119,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yhywsr")]
-        public double BankBusinessRevenue {
+        public double yhywsr {
             get {
                 return this.bankBusinessRevenueField;
             }
@@ -130,7 +130,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yhyLxsr")]
-        public double BankInterestRevenue {
+        public double yhyLxsr {
             get {
                 return this.bankInterestRevenueField;
             }
@@ -141,7 +141,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("cfTy")]
-        public double FiscalInterestSubsidy {
+        public double cfTy {
             get {
                 return this.fiscalInterestSubsidyField;
             }
@@ -152,7 +152,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("cfZyyh")]
-        public double FiscalBankSubsidy {
+        public double cfZyyh {
             get {
                 return this.fiscalBankSubsidyField;
             }
@@ -163,7 +163,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("cczj")]
-        public double DepositSecurity {
+        public double cczj {
             get {
                 return this.depositSecurityField;
             }
@@ -174,7 +174,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ffDkdk")]
-        public double LoanDisbursementIncome {
+        public double ffDkdk {
             get {
                 return this.loanDisbursementIncomeField;
             }
@@ -185,7 +185,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("mrFsJrzc")]
-        public double ResaleFinancialIncome {
+        public double mrFsJrzc {
             get {
                 return this.resaleFinancialIncomeField;
             }
@@ -196,7 +196,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYy")]
-        public double OtherOperatingRevenue {
+        public double qtYy {
             get {
                 return this.otherOperatingRevenueField;
             }
@@ -207,7 +207,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yhySxfjYjsr")]
-        public double BankFeeCommissionIncome {
+        public double yhySxfjYjsr {
             get {
                 return this.bankFeeCommissionIncomeField;
             }
@@ -218,7 +218,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jsQsSxf")]
-        public double SettlementFeeIncome {
+        public double jsQsSxf {
             get {
                 return this.settlementFeeIncomeField;
             }
@@ -229,7 +229,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dlywSxf")]
-        public double AgencyBusinessFee {
+        public double dlywSxf {
             get {
                 return this.agencyBusinessFeeField;
             }
@@ -240,7 +240,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xycnSxfYj")]
-        public double CreditCardFeeIncome {
+        public double xycnSxfYj {
             get {
                 return this.creditCardFeeIncomeField;
             }
@@ -251,7 +251,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yhkSxf")]
-        public double BankCardFee {
+        public double yhkSxf {
             get {
                 return this.bankCardFeeField;
             }
@@ -262,7 +262,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("gwzxf")]
-        public double ConsultingFee {
+        public double gwzxf {
             get {
                 return this.consultingFeeField;
             }
@@ -273,7 +273,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tgqtStywyj")]
-        public double EntrustedOtherCommission {
+        public double tgqtStywyj {
             get {
                 return this.entrustedOtherCommissionField;
             }
@@ -284,7 +284,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYhy")]
-        public double OtherBankIncome {
+        public double qtYhy {
             get {
                 return this.otherBankIncomeField;
             }
@@ -295,7 +295,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYwsrYh")]
-        public double OtherBusinessRevenueBank {
+        public double qtYwsrYh {
             get {
                 return this.otherBusinessRevenueBankField;
             }
@@ -306,7 +306,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bxywsr")]
-        public double InsuranceBusinessRevenue {
+        public double bxywsr {
             get {
                 return this.insuranceBusinessRevenueField;
             }
@@ -317,7 +317,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yzbf")]
-        public double PremiumIncome {
+        public double yzbf {
             get {
                 return this.premiumIncomeField;
             }
@@ -328,7 +328,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bfsr")]
-        public double ReinsuranceIncome {
+        public double bfsr {
             get {
                 return this.reinsuranceIncomeField;
             }
@@ -339,7 +339,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jFcbf")]
-        public double CededPremiumRecovery {
+        public double jFcbf {
             get {
                 return this.cededPremiumRecoveryField;
             }
@@ -350,7 +350,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tqWdqZrzbj")]
-        public double ReserveWithdrawalIncome {
+        public double tqWdqZrzbj {
             get {
                 return this.reserveWithdrawalIncomeField;
             }
@@ -361,7 +361,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYwsrBx")]
-        public double OtherInsuranceRevenue {
+        public double qtYwsrBx {
             get {
                 return this.otherInsuranceRevenueField;
             }
@@ -372,7 +372,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zqYwsr")]
-        public double SecuritiesBusinessRevenue {
+        public double zqYwsr {
             get {
                 return this.securitiesBusinessRevenueField;
             }
@@ -383,7 +383,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sxfYjsr")]
-        public double HandlingFeeRevenue {
+        public double sxfYjsr {
             get {
                 return this.handlingFeeRevenueField;
             }
@@ -394,7 +394,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zqcxYwsr")]
-        public double SecuritiesUnderwritingRevenue {
+        public double zqcxYwsr {
             get {
                 return this.securitiesUnderwritingRevenueField;
             }
@@ -405,7 +405,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zqjjYwsr")]
-        public double FundBusinessRevenue {
+        public double zqjjYwsr {
             get {
                 return this.fundBusinessRevenueField;
             }
@@ -416,7 +416,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("stkhZcglYwsr")]
-        public double StockCustodyRevenue {
+        public double stkhZcglYwsr {
             get {
                 return this.stockCustodyRevenueField;
             }
@@ -427,7 +427,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dldfzqYwsr")]
-        public double BrokerageBondRevenue {
+        public double dldfzqYwsr {
             get {
                 return this.brokerageBondRevenueField;
             }
@@ -438,7 +438,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dlbgzqYwsr")]
-        public double ProxyBondRevenue {
+        public double dlbgzqYwsr {
             get {
                 return this.proxyBondRevenueField;
             }
@@ -449,7 +449,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtSxfyj")]
-        public double OtherFeeCommission {
+        public double qtSxfyj {
             get {
                 return this.otherFeeCommissionField;
             }
@@ -460,7 +460,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("lxjsr")]
-        public double InterestRevenue {
+        public double lxjsr {
             get {
                 return this.interestRevenueField;
             }
@@ -471,7 +471,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYwsrZq")]
-        public double OtherSecuritiesRevenue {
+        public double qtYwsrZq {
             get {
                 return this.otherSecuritiesRevenueField;
             }
@@ -482,7 +482,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtJrywsr")]
-        public double OtherFinancialRevenue {
+        public double qtJrywsr {
             get {
                 return this.otherFinancialRevenueField;
             }
@@ -493,7 +493,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ywsr")]
-        public double BusinessRevenue {
+        public double ywsr {
             get {
                 return this.businessRevenueField;
             }
@@ -504,7 +504,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtYwsrJr")]
-        public double OtherFinanceRevenue {
+        public double qtYwsrJr {
             get {
                 return this.otherFinanceRevenueField;
             }
@@ -515,7 +515,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("stXssr")]
-        public double GoodsSalesRevenue {
+        public double stXssr {
             get {
                 return this.goodsSalesRevenueField;
             }
@@ -526,7 +526,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fhbxZcjh")]
-        public double SettledInsuranceRevenue {
+        public double fhbxZcjh {
             get {
                 return this.settledInsuranceRevenueField;
             }
@@ -537,7 +537,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("hwcclwStxssr")]
-        public double ProductServiceSalesRevenue {
+        public double hwcclwStxssr {
             get {
                 return this.productServiceSalesRevenueField;
             }
@@ -548,7 +548,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtStxssr")]
-        public double OtherSalesRevenue {
+        public double qtStxssr {
             get {
                 return this.otherSalesRevenueField;
             }
@@ -559,7 +559,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yywsr")]
-        public double OperatingReceipts {
+        public double yywsr {
             get {
                 return this.operatingReceiptsField;
             }
@@ -570,7 +570,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("gdzcpy")]
-        public double FixedAssetSaleIncome {
+        public double gdzcpy {
             get {
                 return this.fixedAssetSaleIncomeField;
             }
@@ -581,7 +581,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("czgdzcJsy")]
-        public double DisposedAssetsIncome {
+        public double czgdzcJsy {
             get {
                 return this.disposedAssetsIncomeField;
             }
@@ -592,7 +592,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fhbxzcJysy")]
-        public double SettledAssetIncome {
+        public double fhbxzcJysy {
             get {
                 return this.settledAssetIncomeField;
             }
@@ -603,7 +603,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("csWxzcsy")]
-        public double LongTermInvestmentIncome {
+        public double csWxzcsy {
             get {
                 return this.longTermInvestmentIncomeField;
             }
@@ -614,7 +614,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fkjsr")]
-        public double PenaltyIncome {
+        public double fkjsr {
             get {
                 return this.penaltyIncomeField;
             }
@@ -625,7 +625,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public double OtherIncomeItems {
+        public double qt {
             get {
                 return this.otherIncomeItemsField;
             }

@@ -1,4 +1,4 @@
-namespace ChinaTax.EnterpriseIncomeTax2008 {
+namespace belbelix._10421_HSQJ {
     using System.Xml.Serialization;
     
     
@@ -16,7 +16,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yqndDjsdseBnDje")]
-        public double PriorYearPaidAmount {
+        public double yqndDjsdseBnDje {
             get {
                 return this.priorYearPaidAmountField;
             }
@@ -27,7 +27,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yqndYjwjBnRksdse")]
-        public double PriorYearAdvanceTaxPaid {
+        public double yqndYjwjBnRksdse {
             get {
                 return this.priorYearAdvanceTaxPaidField;
             }

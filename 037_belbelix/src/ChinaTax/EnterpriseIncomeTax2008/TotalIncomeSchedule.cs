@@ -1,4 +1,4 @@
-namespace ChinaTax.EnterpriseIncomeTax2008 {
+namespace belbelix._10421_HSQJ {
     using System.Xml.Serialization;
     
     
@@ -44,7 +44,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("srze")]
-        public double TotalRevenue {
+        public double srze {
             get {
                 return this.totalRevenueField;
             }
@@ -55,7 +55,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("czbzsr")]
-        public double FiscalAppropriationIncome {
+        public double czbzsr {
             get {
                 return this.fiscalAppropriationIncomeField;
             }
@@ -66,7 +66,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sjbzsr")]
-        public double ActualAppropriationIncome {
+        public double sjbzsr {
             get {
                 return this.actualAppropriationIncomeField;
             }
@@ -77,7 +77,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("brzk")]
-        public double AdditionalInflow {
+        public double brzk {
             get {
                 return this.additionalInflowField;
             }
@@ -88,7 +88,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("sysr")]
-        public double UndertakingIncome {
+        public double sysr {
             get {
                 return this.undertakingIncomeField;
             }
@@ -99,7 +99,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jysr")]
-        public double BusinessIncome {
+        public double jysr {
             get {
                 return this.businessIncomeField;
             }
@@ -110,7 +110,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/> 
         [System.Xml.Serialization.XmlElementAttribute("fsdwjk")]
-        public double NonTaxUnitDonation {
+        public double fsdwjk {
             get {
                 return this.nonTaxUnitDonationField;
             }
@@ -121,7 +121,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("tzsy")]
-        public double InvestmentIncome {
+        public double tzsy {
             get {
                 return this.investmentIncomeField;
             }
@@ -132,7 +132,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qtsr")]
-        public double OtherIncome {
+        public double qtsr {
             get {
                 return this.otherIncomeField;
             }
@@ -143,7 +143,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("bzsSrze")]
-        public double StandardTotalRevenue {
+        public double bzsSrze {
             get {
                 return this.standardTotalRevenueField;
             }
@@ -154,7 +154,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("czbk")]
-        public double FiscalSubsidy {
+        public double czbk {
             get {
                 return this.fiscalSubsidyField;
             }
@@ -165,7 +165,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xzSyxsf")]
-        public double UsageFeeIncome {
+        public double xzSyxsf {
             get {
                 return this.usageFeeIncomeField;
             }
@@ -176,7 +176,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zfxjj")]
-        public double GovernmentFundIncome {
+        public double zfxjj {
             get {
                 return this.governmentFundIncomeField;
             }
@@ -187,7 +187,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public double OtherReceipts {
+        public double qt {
             get {
                 return this.otherReceiptsField;
             }
@@ -198,7 +198,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ynsSrze")]
-        public double TaxableTotalRevenue {
+        public double ynsSrze {
             get {
                 return this.taxableTotalRevenueField;
             }
@@ -209,7 +209,7 @@ namespace ChinaTax.EnterpriseIncomeTax2008 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ynsSrzebz")]
-        public double TaxableRevenueSupplement {
+        public double ynsSrzebz {
             get {
                 return this.taxableRevenueSupplementField;
             }
