@@ -5,7 +5,7 @@ using AxCELL50Lib;
 using belbelix.Model;
 using milera.common;
 using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
-namespace belbelix.Reporting
+namespace belbelix._zensanex
 {
     /// <summary>
     /// 报表操作

@@ -884,6 +884,10 @@ namespace belbelix._10421_HSQJ
                 this.tzzrsdssKjysscyField = value;
             }
         }
+        /// <summary>长期股权投资计税基础 and its adjustment, read by the settlement import.</summary>
+        public double cqgqjsjc { get; set; }
+
+        public double qyfhscqgqjsjctzCssy { get; set; }
     }
 
     /// <remarks/>
@@ -1063,5 +1067,9 @@ namespace belbelix._10421_HSQJ
                 this.tzzrsdssKjysscyField = value;
             }
         }
+        /// <summary>长期股权投资计税基础 and its adjustment, read by the settlement import.</summary>
+        public double cqgqjsjc { get; set; }
+
+        public double qyfhscqgqjsjctzCssy { get; set; }
     }
 }

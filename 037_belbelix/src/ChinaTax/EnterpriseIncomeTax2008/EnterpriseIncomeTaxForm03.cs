@@ -1656,10 +1656,10 @@ namespace belbelix._10421_HSQJ {
         private IncomeSheet incomeDataField = new IncomeSheet();
 
         public EnterpriseIncomeTaxForm03() {
-            this.ExpenseData = new ExpenseSheet();
-            this.ExemptionData = new ExemptionSheet();
-            this.DeductionData = new DeductionSheet();
-            this.IncomeData = new IncomeSheet();
+            this.zzje = new ExpenseSheet();
+            this.ssje = new ExemptionSheet();
+            this.tzje = new DeductionSheet();
+            this.tjje = new IncomeSheet();
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zzje")]

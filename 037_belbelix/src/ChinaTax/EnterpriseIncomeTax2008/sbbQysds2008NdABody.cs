@@ -377,6 +377,8 @@ namespace belbelix._10421_HSQJ
 
         public string gjhdqMc { get; set; }
 
+        public string gjhdqDm { get; set; }
+
         public double jwsd { get; set; }
 
         public double jwsdHshssd { get; set; }
@@ -418,6 +420,8 @@ namespace belbelix._10421_HSQJ
     public partial class RegionDetailEntry {
 
         public string gjhdqMc { get; set; }
+
+        public string gjhdqDm { get; set; }
 
         public double jwsd { get; set; }
 

@@ -1,6 +1,3 @@
-using belbelix.Util;
-using milera.model;
-using belbelix.common.BLL;
 using System.Windows.Forms;
 using belbelix._10421_HSQJ;
 using AxCELL50Lib;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data.SQLite;
 using System.Data;
 using System.Windows.Forms;
-using common = milera.common;
 using AxCELL50Lib;
 using belbelix.BLL;
 using belbelix.Model;
@@ -12,6 +11,8 @@ using XmlRecord = belbelix.Model.SBXML;
 
 namespace belbelix._10421
 {
+    using common = milera.common;
+
     public partial class ReportOperation : common.ReportOperationBase
     {
         /// <summary>

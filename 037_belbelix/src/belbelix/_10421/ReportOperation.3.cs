@@ -2334,9 +2334,9 @@ namespace belbelix._10421
                             ml.sbbQysdsNdATzsdmxb.head.publicHead.tbr = cell.GetCellString(3, 23, 15);
                             // 被列报单位	
                             List<_10421_016.InvestmentDetailRow> blxx = new List<_10421_016.InvestmentDetailRow>();
-                            // Investee rows come from the named area "A10403_15_1". If the name is
+                            // Investee rows come from the named area "A10421_15_1". If the name is
                             // missing, the list stays empty and an empty array is stored below.
-                            if (cell.GetAreaVar("A10403_15_1", ref top, ref left, ref bottom, ref right, ref iSheetIndex))
+                            if (cell.GetAreaVar("A10421_15_1", ref top, ref left, ref bottom, ref right, ref iSheetIndex))
                             {
                                 // The loop index is passed as the row coordinate.
                                 for (int i = left; i <= right; i++)

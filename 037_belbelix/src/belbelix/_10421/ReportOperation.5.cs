@@ -1,10 +1,8 @@
 using System;
+using belbelix._10421_HSQJ;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using belbelix.ReportInit.Multi;
 using milera.common;
-using belbelix.Model.slsb;
-using belbelix.BLL.slsb;
 using AxCELL50Lib;
 
 namespace belbelix._10421

@@ -1,4 +1,5 @@
 using System;
+using belbelix._10421_HSQJ;
 using milera.common;
 namespace belbelix._10421
 {

@@ -1,17 +1,12 @@
 using System;
+using belbelix._10421_HSQJ;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using belbelix.Model;
 using belbelix.BLL;
-using belbelix.BLL.BD_SHENBAO;
-using belbelix.BLL.BD_NSSB;
-using belbelix.BLL.BD_CAIWU;
-using belbelix.BLL.WUZIML;
 using milera.common;
 using belbelix.ReportInit;
-using belbelix.ReportInit.Model;
 using belbelix.DBUtility;
-using belbelix.Resources;
 namespace belbelix._10421
 {
     public partial class ReportOperation : ReportOperationBase

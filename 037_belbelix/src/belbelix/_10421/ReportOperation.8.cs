@@ -1,4 +1,5 @@
 using System;
+using belbelix._10421_HSQJ;
 using System.Windows.Forms;
 using AxCELL50Lib;
 using milera.common;

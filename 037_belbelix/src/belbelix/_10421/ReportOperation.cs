@@ -107,9 +107,22 @@ namespace belbelix._10421
             }
         }
 
+        /// <summary>
+        /// An empty cell is an error. The message names the line from column rowNumber of the same row
+        /// and, when boo is set, the column from row colNumber of the same column.
+        /// </summary>
         public void ValidataText(AxCell cell, int col, int row, int sheet, ref IList<ValidationRecord> _valInfoList, int rowNumber, int colNumber, bool boo)
         { 
-
+            if (cell.GetCellString(col, row, sheet).Trim().Length == 0)
+            {
+                ValidationRecord valinfo = new ValidationRecord();
+                valinfo.Col = col;
+                valinfo.Row = row;
+                valinfo.SheetInx = sheet;
+                valinfo.ErrorContent = string.Format("{0}第{1}行{2}不能为空，没有数据请填写0！", cell.GetSheetLabel(sheet), cell.GetCellString(rowNumber, row, sheet).Trim(),
+                    boo ? string.Format("第{0}列", cell.GetCellString(col, colNumber, sheet).Trim()) : string.Empty);
+                _valInfoList.Add(valinfo);
+            }
         }
         public void ValidataCol(AxCell cell, int mincol, int maxcol, int row, int sheet, ref IList<ValidationRecord> _valInfoList, int rowNumber, int colNumber, bool boo)
         {
@@ -118,6 +131,10 @@ namespace belbelix._10421
         {
 
             bool boo1 = true;
+            for (int i = minrow; i <= maxrow; i++)
+            {
+                ValidataText(cell, col, i, sheet, ref _valInfoList, rowNumber, colNumber, boo);
+            }
         }
         public void ValidataColRow(AxCell cell, int mincol, int maxcol, int minrow, int maxrow, int sheet, ref IList<ValidationRecord> _valInfoList, int rowNumber, int colNumber, bool boo)
         {

@@ -1,0 +1,211 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The plug-in of form 10421 (2008 annual corporate income tax return A, with the financial-statement
+    /// sheets) as 011's report editor drives it: a ReportOperationContext over an AxCell, the plug-in's own
+    /// template, the assessment and the declaration in the taxpayer database made the program's way. The
+    /// taxpayer files the small-enterprise statements (19804), whose sheets 062 turns into their taxML.
+    /// </summary>
+    public class Plugin10421Tests : IDisposable
+    {
+        private const string Nsrsbh = "91110000PLUG0421";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10421-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+        private readonly List<Form> forms = new List<Form>();
+
+        public Plugin10421Tests()
+        {
+            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.NSRMC = "测试制造有限公司";
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            GlobalValue.ClientCheck = "1";
+            ReportOperationBase.ReportOpenType = "1";
+            Assess("0", "1", "0");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in forms)
+                f.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        /// <summary>The assessment as the download stores it: 10421 with its enterprise type, accounting kind and levy flag, and the statements 19804.</summary>
+        private static void Assess(string qylx, string hjqylb, string kdqsszybz)
+        {
+            T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "10421", SBZLMC = "企业所得税年度纳税申报表（A类）" };
+            item.WSXXS = new[]
+            {
+                new T_HDXXSBZLWSXX { CODE = "QYLX", VALUE = qylx },
+                new T_HDXXSBZLWSXX { CODE = "HJQYLB", VALUE = hjqylb },
+                new T_HDXXSBZLWSXX { CODE = "KDQSSZYBZ", VALUE = kdqsszybz }
+            };
+            T_HDXX hdxx = new T_HDXX { SBZL = new[] { item, new T_HDXXSBZL { SBZLCODE = "19804", SBZLMC = "小企业会计准则财务报表" } } };
+            SQLiteHelper.ExecuteSql("delete from HDXX");
+            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(hdxx) });
+        }
+
+        private static int NewDeclaration()
+        {
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','10421','企业所得税年度纳税申报表（A类）','2025年01月01日','2025年12月31日',3,'11','')", Nsrsbh));
+            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+        }
+
+        private AxCell NewCell()
+        {
+            Form form = new Form();
+            AxCell cell = new AxCell();
+            cell.Dock = DockStyle.Fill;
+            form.Controls.Add(cell);
+            form.Show();
+            forms.Add(form);
+            return cell;
+        }
+
+        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
+        private ReportOperationContext Open(int id, AxCell cell)
+        {
+            SBXX sbxx = new SBXXBLL().GetModel(id);
+            ReportOperationContext context = new ReportOperationContext("10421");
+            ResourceManager rm = new ResourceManager("belbelix._10421.Resource", Assembly.Load("belbelix.10421"));
+            context.SSQ_Q = sbxx.SSQQ;
+            context.SSQ_Z = sbxx.SSQZ;
+            context.Cell = cell;
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10421")));
+            Assert.True(context.InitReportData(id.ToString(), true));
+            return context;
+        }
+
+        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
+        private static void Type(AxCell cell, int sheet, int col, int row, string text)
+        {
+            cell.SetCurSheet(sheet);
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
+            editor.Text = string.Empty;
+            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
+                KeyEventArgs e = new KeyEventArgs(key);
+                onKeyDown.Invoke(editor, new object[] { e });
+                if (!e.SuppressKeyPress)
+                    editor.AppendText(c.ToString());
+            }
+            cell.SaveEdit();
+        }
+
+        private static XDocument Xml(SBXML record)
+        {
+            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(record.SBXMLData)));
+        }
+
+        private static string Element(XDocument xml, string name)
+        {
+            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
+        }
+
+        /// <summary>The main table's figures of an ordinary enterprise, line 34 (prepaid tax) left empty.</summary>
+        private static void MainFigures(AxCell cell)
+        {
+            Type(cell, 0, 7, 6, "1000000");
+            Type(cell, 0, 7, 7, "600000");
+            Type(cell, 0, 7, 8, "10000");
+            Type(cell, 0, 7, 9, "50000");
+            Type(cell, 0, 7, 10, "80000");
+            Type(cell, 0, 7, 11, "10000");
+            Type(cell, 0, 7, 12, "0");
+            Type(cell, 0, 7, 13, "0");
+            Type(cell, 0, 7, 14, "0");
+            Type(cell, 1, 4, 5, "1000000");
+        }
+
+        [Fact]
+        public void FiledFiguresAreValidatedSavedWithTheStatementsAndReopened()
+        {
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+
+            // The taxpayer and period are filled in; an ordinary enterprise (QYLX 0) keeps the first income
+            // and cost schedules, a 19804 filer the small-enterprise statements, and no head-office sheet.
+            Assert.Equal("测试制造有限公司", cell.GetCellString(2, 3, 0));
+            Assert.Equal(Nsrsbh, cell.GetCellString(2, 4, 0));
+            Assert.Equal("2025年12月31日", cell.GetCellString(6, 2, 0));
+            Assert.Equal(new[] { 1, 4 }.Concat(Enumerable.Range(16, 12)), Enumerable.Range(1, 47).Where(i => cell.IsSheetVisible(i) && (i < 7 || i > 15)));
+
+            MainFigures(cell);
+            Assert.Equal(250000, cell.GetCellDouble(7, 18, 0));
+            Assert.Equal(62500, cell.GetCellDouble(7, 45, 0));
+
+            // Line 34 empty: validation fails with its message, and the save keeps the error and no XML.
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.False(context.ValidateData(ref valst));
+            SBBYZXX error = Assert.Single(valst);
+            Assert.Equal("主表第34行不能为空，没有数据请填写0！", error.ErrorContent);
+            Assert.Equal(new[] { 7, 39, 0 }, new[] { error.Col, error.Row, error.SheetInx });
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal("0", new SBXXBLL().GetModel(id).BBZT);
+            Assert.Single(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+            Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + id));
+
+            // With the prepaid tax and the balance sheet's line 1 filled in, it passes and every sheet shown is stored.
+            Type(cell, 0, 7, 39, "20000");
+            Type(cell, 16, 4, 6, "350000");
+            valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+
+            SBXX saved = new SBXXBLL().GetModel(id);
+            Assert.Equal("12", saved.BBZT);
+            Assert.Equal(42500m, saved.SBSE);
+            Assert.Equal("1", saved.CELLVERSION);
+            Assert.Empty(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+            IList<SBXML> xmls = new SBXMLBLL().GetModelList(" SBXXID = " + id);
+            Assert.Equal(new[] { "10421_001", "10421_002", "10421_005", "10421_008", "10421_009", "10421_010", "10421_011", "10421_012", "10421_013", "10421_014", "10421_015", "10421_016", "19804_001", "19804_002" },
+                xmls.Select(x => x.FileName).OrderBy(x => x, StringComparer.Ordinal).ToArray());
+            XDocument main = Xml(xmls.Single(x => x.FileName == "10421_001"));
+            Assert.Equal("1000000", Element(main, "yysrTfby"));
+            Assert.Equal("42500", Element(main, "bnybtSdse"));
+            Assert.Equal("0", Element(main, "qylx"));
+            XDocument balance = Xml(xmls.Single(x => x.FileName == "19804_001"));
+            Assert.Equal(Nsrsbh, Element(balance, "nsrsbh"));
+            XElement line1 = balance.Descendants().First(x => x.Name.LocalName == "cwbb_fblc_dm" && x.Value == "1").Parent;
+            Assert.Equal("350000", line1.Elements().Single(x => x.Name.LocalName == "qmye").Value);
+
+            // Reopened as the editor does with a saved workbook, the figures are back.
+            AxCell reopened = NewCell();
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            Assert.Equal(1000000, reopened.GetCellDouble(7, 6, 0));
+            Assert.Equal(20000, reopened.GetCellDouble(7, 39, 0));
+            Assert.Equal(42500, reopened.GetCellDouble(7, 45, 0));
+            Assert.Equal(350000, reopened.GetCellDouble(4, 6, 16));
+        }
+    }
+}
