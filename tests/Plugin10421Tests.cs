@@ -207,5 +207,55 @@ namespace Tax.Tests
             Assert.Equal(42500, reopened.GetCellDouble(7, 45, 0));
             Assert.Equal(350000, reopened.GetCellDouble(4, 6, 16));
         }
+
+        [Fact]
+        public void TheFilingFileOfASavedReturnIsImportedAsTheSettlementFile()
+        {
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            MainFigures(cell);
+            Type(cell, 0, 7, 39, "20000");
+            Type(cell, 7, 4, 27, "300000");
+            Type(cell, 7, 6, 27, "12000");
+            Type(cell, 8, 3, 8, "2020");
+            Type(cell, 8, 4, 8, "-5000");
+            Type(cell, 16, 4, 6, "350000");
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+
+            // The filing file built from the stored sheets carries the return and is the file the
+            // settlement import reads (taxML_QYSDS2008ND_<period>_<taxpayer>_V10.xml).
+            ReportJZSB jzsb = context.SaveReportFilesBySBZL(id.ToString());
+            Assert.Equal("QYSDS2013ND_20250101_20251231_" + Nsrsbh + ".zip", jzsb.ZipName);
+            Assert.Equal("taxML_QYSDS2008ND_20250101_20251231_" + Nsrsbh + "_V10.xml", Path.GetFileName(jzsb.XMLPath));
+            Assert.True(File.Exists(jzsb.CRCPath));
+
+            int other = NewDeclaration();
+            AxCell fresh = NewCell();
+            ReportOperationContext second = Open(other, fresh);
+            Assert.True(second.ImportHSQJ(new[] { jzsb.XMLPath }));
+
+            Assert.Equal(1000000, fresh.GetCellDouble(7, 6, 0));
+            Assert.Equal(250000, fresh.GetCellDouble(7, 18, 0));
+            Assert.Equal(20000, fresh.GetCellDouble(7, 39, 0));
+            Assert.Equal(1000000, fresh.GetCellDouble(4, 5, 1));
+            Assert.Equal(300000, fresh.GetCellDouble(4, 27, 7));
+            Assert.Equal(12000, fresh.GetCellDouble(6, 27, 7));
+            Assert.Equal("2020", fresh.GetCellString(3, 8, 8));
+            Assert.Equal(-5000, fresh.GetCellDouble(4, 8, 8));
+            Assert.Equal(DateTime.Today.ToString("yyyy年MM月dd日"), fresh.GetCellString(8, 2, 0));
+            Assert.Equal(0, fresh.GetCurSheet());
+
+            // A file of another taxpayer or year is not taken: nothing changes.
+            int third = NewDeclaration();
+            AxCell untouched = NewCell();
+            ReportOperationContext again = Open(third, untouched);
+            string otherYear = Path.Combine(Path.GetDirectoryName(jzsb.XMLPath), "taxML_QYSDS2008ND_20240101_20241231_" + Nsrsbh + "_V10.xml");
+            File.Copy(jzsb.XMLPath, otherYear);
+            Assert.True(again.ImportHSQJ(new[] { otherYear }));
+            Assert.Equal(0, untouched.GetCellDouble(7, 6, 0));
+        }
     }
 }
