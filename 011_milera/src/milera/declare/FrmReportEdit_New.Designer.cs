@@ -71,6 +71,42 @@ namespace milera.declare
                 }
             }
         }
+
+        /// <summary>
+        /// 导入年报：从汇算清缴的 zip 文件中取出本纳税人本年度的申报表文件（资源 NB_NAME 的文件名），交给报表导入
+        /// </summary>
+        private void btnImportNB_Click(object sender, EventArgs e)
+        {
+            milera.common.LogHelper.WriteOperationLog(btnImportNB.Text, this.Text);
+            FrmImportCWBB_New importfrm = new FrmImportCWBB_New();
+            importfrm.DeclarationType = DeclarationInfo.SBZLMC;
+            importfrm.TaxPeriodStart = DeclarationInfo.SSQQ;
+            importfrm.TaxPeriodEnd = DeclarationInfo.SSQZ;
+            importfrm.CWBB_NAME = NB_Name;
+            importfrm.IsAnnualSettlement = true;
+            if (importfrm.ShowDialog(this) == DialogResult.OK)
+            {
+                var filenames = importfrm.FileNames;
+                importfrm.Dispose();
+                try
+                {
+                    if (this.context.ImportHSQJ(filenames))
+                    {
+                        milera.common.MsgHelper.ShowInfo("导入年报数据成功！");
+                        IsUpdate = true;
+                    }
+                    else
+                    {
+                        milera.common.MsgHelper.ShowInfo("导入年报数据失败！");
+                    }
+                }
+                catch (Exception ex)
+                {
+                    milera.common.LogHelper.WriteLog(ex);
+                    milera.common.MsgHelper.ShowInfo(ex.Message);
+                }
+            }
+        }
     }
 
 
