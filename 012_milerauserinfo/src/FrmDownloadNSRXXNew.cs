@@ -186,6 +186,9 @@ namespace milera.userinfo
                 if (sbxxBLL.GetModel(sbxx) == null)
                     sbxxBLL.Add(sbxx);
             }
+            // The editor reads the state and file columns as text, also when a declaration is opened from
+            // the manager's first listing, before a tree click has run InitState.
+            sbxxBLL.InitState(nsrsbh);
         }
     }
 }
