@@ -209,6 +209,100 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void AHeadOfficeFilesItsShareAndItsBranchesAllocation()
+        {
+            // Accounting kind 1 with levy flag 2: the head office of a group taxed together.
+            Assess("0", "1", "2");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            Assert.True(cell.IsSheetVisible(47));
+            Assert.Equal(1, cell.GetCellDouble(10, 6, 0));
+
+            MainFigures(cell);
+            Type(cell, 0, 7, 39, "20000");
+            Type(cell, 0, 7, 48, "30000");
+            Type(cell, 0, 7, 49, "5000");
+            Type(cell, 0, 7, 50, "7000");
+            Type(cell, 0, 7, 51, "2000");
+            Type(cell, 47, 2, 9, "91110000BRANCH01");
+            Type(cell, 47, 3, 9, "样例涂料有限公司分公司");
+            Type(cell, 47, 9, 9, "7000");
+            Type(cell, 16, 4, 6, "350000");
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+
+            // The head office's tax is its own share, the share the finance office collects and its
+            // own business's share (lines 48, 49 and 51), not line 40.
+            Assert.Equal(37000m, new SBXXBLL().GetModel(id).SBSE);
+            IList<SBXML> xmls = new SBXMLBLL().GetModelList(" SBXXID = " + id);
+            Assert.Equal("30000", Element(Xml(xmls.Single(x => x.FileName == "10421_001")), "zjgYftsdse"));
+            XDocument allocation = Xml(xmls.Single(x => x.FileName == "10421_017"));
+            XElement branch = allocation.Descendants().Single(x => x.Name.LocalName == "fzjgxx");
+            Assert.Equal("91110000BRANCH01", branch.Elements().Single(x => x.Name.LocalName == "fzjgNsrsbh").Value);
+            Assert.Equal("7000", branch.Elements().Single(x => x.Name.LocalName == "fpse").Value);
+        }
+
+        [Fact]
+        public void TheEnterpriseTypeChoosesTheIncomeAndCostSchedules()
+        {
+            // A financial enterprise (QYLX 1) fills the second pair of schedules; the filing file keeps only
+            // that pair.
+            Assess("1", "1", "0");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            Assert.Equal(new[] { 2, 5 }, Enumerable.Range(1, 6).Where(cell.IsSheetVisible));
+
+            MainFigures(cell);
+            Type(cell, 0, 7, 39, "20000");
+            Type(cell, 2, 4, 5, "1000000");
+            Type(cell, 5, 4, 5, "600000");
+            Type(cell, 16, 4, 6, "350000");
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+            string[] names = new SBXMLBLL().GetModelList(" SBXXID = " + id).Select(x => x.FileName).ToArray();
+            Assert.Contains("10421_003", names);
+            Assert.Contains("10421_006", names);
+            Assert.DoesNotContain("10421_002", names);
+            Assert.DoesNotContain("10421_005", names);
+
+            XDocument filing = XDocument.Load(context.SaveReportFilesBySBZL(id.ToString()).XMLPath);
+            Func<string, bool> has = name => filing.Descendants().Any(x => x.Name.LocalName == name);
+            Assert.True(has("sbbQysds2008NdAFb012") && has("sbbQysds2008NdAFb022"));
+            Assert.False(has("sbbQysds2008NdAFb011") || has("sbbQysds2008NdAFb021") || has("sbbQysds2008NdAFb013") || has("sbbQysds2008NdAFb023"));
+            Assert.Equal("1000000", Element(filing, "yysr"));
+        }
+
+        [Fact]
+        public void TheMainTablesSignAndMatchRulesAreChecked()
+        {
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            MainFigures(cell);
+            Type(cell, 0, 7, 39, "0");
+            // A negative loss line, a taxable income below zero and a non-taxable income that the adjustment
+            // schedule does not show are each refused.
+            Type(cell, 0, 7, 29, "-1000");
+            Type(cell, 0, 7, 21, "400000");
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.False(context.ValidateData(ref valst));
+            Assert.Equal(new[] { "主表第24行弥补以前年度亏损必须大于等于零。", "主表第25行应纳税所得额应大于等于0，请调整与其相关的栏次。", "主表16行_不征税收入，不等于纳税调整明细14行_不征税收入！" },
+                valst.Select(v => v.ErrorContent).ToArray());
+
+            Type(cell, 0, 7, 29, "0");
+            Type(cell, 7, 7, 19, "400000");
+            valst = new List<SBBYZXX>();
+            Assert.False(context.ValidateData(ref valst));
+            SBBYZXX error = Assert.Single(valst);
+            Assert.Equal("主表第25行应纳税所得额应大于等于0，请调整与其相关的栏次。", error.ErrorContent);
+            Assert.Equal(-150000, cell.GetCellDouble(7, 30, 0));
+        }
+
+        [Fact]
         public void TheFilingFileOfASavedReturnIsImportedAsTheSettlementFile()
         {
             int id = NewDeclaration();
