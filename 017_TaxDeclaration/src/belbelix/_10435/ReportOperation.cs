@@ -31,6 +31,9 @@ namespace belbelix._10435
 
         private const string A200000Sheet = "A200000中华人民共和国企业所得税月季度预缴纳税申报表A类";
 
+        // 编辑器交给的表格（基类以 object 保存）
+        private new AxCell Cell { get { return (AxCell)base.Cell; } }
+
         #endregion
 
         #region 001表
@@ -554,7 +557,7 @@ namespace belbelix._10435
                     yjfs = "1";
                 else if (GetCellDouble("D6") == 1)
                     yjfs = "2";
-                else if (GetCellDouble("F6") == 1)
+                else if (GetCellDouble("I6") == 1)
                     yjfs = "3";
                 taxML.sbbQysds2018A200000.head.privateHead.yjfs = yjfs;
                 string qylx = "";
@@ -562,7 +565,7 @@ namespace belbelix._10435
                     qylx = "1";
                 else if (GetCellDouble("D7") == 1)
                     qylx = "2";
-                else if (GetCellDouble("F7") == 1)
+                else if (GetCellDouble("I7") == 1)
                     qylx = "3";
                 taxML.sbbQysds2018A200000.head.privateHead.qylx = qylx;
 
