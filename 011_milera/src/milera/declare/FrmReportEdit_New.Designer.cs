@@ -27,7 +27,7 @@ namespace milera.declare
         private void btnImportCWBB_Click(object sender, EventArgs e)
         {
             milera.common.LogHelper.WriteOperationLog(btnImportCWBB.Text, this.Text);
-            if (milera.common.GlobalValue.SBXX.SBZLCODE.StartsWith("198")) //所得税
+            if (milera.common.GlobalValue.SBXX.SBZLCODE.StartsWith("198") && CWBBName.Length == 0) //所得税；资源 CWBB_NAME 给出文件名的报表按文件导入
             {
                 milera.CWBBImport.FrmImport frm = new milera.CWBBImport.FrmImport(milera.common.GlobalValue.SBXX.SBZLCODE);
                 frm.WriteExcelData += new milera.CWBBImport.WriteData(this.frm_WriteExcelData);

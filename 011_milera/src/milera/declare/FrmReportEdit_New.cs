@@ -302,7 +302,7 @@ namespace milera.declare
                               }
                               else
                               {
-                                  if (DeclarationInfo.SBZLCODE == "10309")
+                                  if (DeclarationInfo.SBZLCODE == "10309" || DeclarationInfo.SBZLCODE == "19802")
                                   {
                                       btnImportCWBB.Visible = true;
                                       CWBBName = resourceManager.GetString("CWBB_NAME");
