@@ -43,7 +43,17 @@ namespace milera.common
             /// <summary>
             /// 信息
             /// </summary>
-            Information = (int)EventLogEntryType.Information
+            Information = (int)EventLogEntryType.Information,
+
+            /// <summary>
+            /// 本地（报表验证）
+            /// </summary>
+            Local = (int)EventLogEntryType.SuccessAudit,
+
+            /// <summary>
+            /// 服务（程序与接口）
+            /// </summary>
+            WS = (int)EventLogEntryType.FailureAudit
         }
         #endregion
 

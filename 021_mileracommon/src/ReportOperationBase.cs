@@ -1818,5 +1818,9 @@ namespace milera.common
         public string ZipName { get; set; }
         public string XMLPath { get; set; }
         public string CRCPath { get; set; }
+        /// <summary>
+        /// 一张报表生成多个介质申报文件时，各文件的 ReportJZSB
+        /// </summary>
+        public ReportJZSB[] Reports { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix.Model
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -15,7 +15,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_NSRMC", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string TaxpayerName
+        public string SB_CPYGXCMX_NSRMC
         {
             get
             {
@@ -29,7 +29,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_SKSSQ", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string TaxPeriod
+        public string SB_CPYGXCMX_SKSSQ
         {
             get
             {
@@ -90,7 +90,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_YPXH", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ProductModel
+        public string SB_CPYGXCMX_YPXH
         {
             get
             {
@@ -104,7 +104,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_QCKCZGSL", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string OpeningStockTaxableQuantity
+        public string SB_CPYGXCMX_QCKCZGSL
         {
             get
             {
@@ -118,7 +118,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_QCKCDCSL", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string OpeningStockUntaxedQuantity
+        public string SB_CPYGXCMX_QCKCDCSL
         {
             get
             {
@@ -132,7 +132,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_QCKCZGJE", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string OpeningStockTaxableAmount
+        public string SB_CPYGXCMX_QCKCZGJE
         {
             get
             {
@@ -146,7 +146,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_QCKCDCJE", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string OpeningStockUntaxedAmount
+        public string SB_CPYGXCMX_QCKCDCJE
         {
             get
             {
@@ -160,7 +160,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_BQRKZGSL", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CurrentInboundTaxableQuantity
+        public string SB_CPYGXCMX_BQRKZGSL
         {
             get
             {
@@ -174,7 +174,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_BQRKDCSL", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CurrentInboundUntaxedQuantity
+        public string SB_CPYGXCMX_BQRKDCSL
         {
             get
             {
@@ -188,7 +188,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_BQRKZGJE", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CurrentInboundTaxableAmount
+        public string SB_CPYGXCMX_BQRKZGJE
         {
             get
             {
@@ -202,7 +202,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_BQRKDCJE", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CurrentInboundUntaxedAmount
+        public string SB_CPYGXCMX_BQRKDCJE
         {
             get
             {
@@ -216,7 +216,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_BQCKYSSL", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CurrentOutboundQuantity
+        public string SB_CPYGXCMX_BQCKYSSL
         {
             get
             {
@@ -230,7 +230,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_BQCKYSJE", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CurrentOutboundAmount
+        public string SB_CPYGXCMX_BQCKYSJE
         {
             get
             {
@@ -244,7 +244,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_BQCKFYSZYSL", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CurrentOutboundOtherTaxableQuantity
+        public string SB_CPYGXCMX_BQCKFYSZYSL
         {
             get
             {
@@ -258,7 +258,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_BQCKFYSDCSL", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CurrentOutboundOtherUntaxedQuantity
+        public string SB_CPYGXCMX_BQCKFYSDCSL
         {
             get
             {
@@ -272,7 +272,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_BQCKFYSZYJE", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CurrentOutboundOtherTaxableAmount
+        public string SB_CPYGXCMX_BQCKFYSZYJE
         {
             get
             {
@@ -286,7 +286,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_BQCKFYSDCJE", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CurrentOutboundOtherUntaxedAmount
+        public string SB_CPYGXCMX_BQCKFYSDCJE
         {
             get
             {
@@ -300,7 +300,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_QMKCZGSL", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ClosingStockTaxableQuantity
+        public string SB_CPYGXCMX_QMKCZGSL
         {
             get
             {
@@ -314,7 +314,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_QMKCDCSL", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ClosingStockUntaxedQuantity
+        public string SB_CPYGXCMX_QMKCDCSL
         {
             get
             {
@@ -328,7 +328,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_QMKCZGJE", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ClosingStockTaxableAmount
+        public string SB_CPYGXCMX_QMKCZGJE
         {
             get
             {
@@ -342,7 +342,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_CPYGXCMX_QMKCDCJE", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string ClosingStockUntaxedAmount
+        public string SB_CPYGXCMX_QMKCDCJE
         {
             get
             {

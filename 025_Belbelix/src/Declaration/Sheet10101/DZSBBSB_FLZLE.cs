@@ -1,4 +1,4 @@
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix._10101
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]

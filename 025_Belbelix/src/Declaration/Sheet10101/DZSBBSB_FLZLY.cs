@@ -1,4 +1,4 @@
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix.Model
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -16,7 +16,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_FLZLY_SKSSQ", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string TaxPeriod
+        public string SB_FLZLY_SKSSQ
         {
             get
             {
@@ -30,7 +30,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_FLZLY_TBRQ", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string FillingDate
+        public string SB_FLZLY_TBRQ
         {
             get
             {
@@ -44,7 +44,7 @@ namespace Belbelix.Declaration.Sheet10101
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_FLZLY_NSRMC", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string TaxpayerName
+        public string SB_FLZLY_NSRMC
         {
             get
             {
@@ -89,7 +89,7 @@ namespace Belbelix.Declaration.Sheet10101
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute("SB_FLZLY_JYZS", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("SB_FLZLY_JYZS_MXXX", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable = false)]
-        public DZSBBSB_FLZLYSB_FLZLY_MXXXSB_FLZLY_JYZS_MXXX[] EmploymentExemptions
+        public DZSBBSB_FLZLYSB_FLZLY_MXXXSB_FLZLY_JYZS_MXXX[] SB_FLZLY_JYZS
         {
             get
             {
@@ -104,7 +104,7 @@ namespace Belbelix.Declaration.Sheet10101
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute("SB_FLZLY_MZ", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Xml.Serialization.XmlArrayItemAttribute("SB_FLZLY_MZ_MXXX", Form = System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable = false)]
-        public DZSBBSB_FLZLYSB_FLZLY_MXXXSB_FLZLY_MZ_MXXX[] WelfareExemptions
+        public DZSBBSB_FLZLYSB_FLZLY_MXXXSB_FLZLY_MZ_MXXX[] SB_FLZLY_MZ
         {
             get
             {

@@ -1,4 +1,4 @@
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix._10101
 {
     using AxCELL50Lib;
     using System;
@@ -7,7 +7,7 @@ namespace Belbelix.Declaration.Sheet10101
     using System.Text;
     using belbelix.BLL;
     using belbelix.Model;
-    using belbelix.VatReturn.FixedAssetDeduction;
+    using belbelix._10101._004;
     using milera.common;
     using milera.common.taxMLslHdxxcxResponse;
 using TaxpayerInfo = belbelix.Model.NSRXX;
@@ -24,7 +24,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetCellString(6, 2, 9, GlobalValue.NSRSBH);
             // Called after the header cells are written. The header is filled first, then the cell
             // limits are applied.
-            base.SetCellLimited(_cell, 9);
+            SetCellLimited(_cell, 9);
             LogHelper.WriteLog(string.Format("{0}：{1}初始化信息完成；", base.SBZL, _cell.GetSheetLabel(9)));
         }
 
@@ -34,7 +34,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetCellString(4, 2, 10, base.SSQ_Q.Substring(0, 4)+ "年");
             _cell.SetCellString(3, 3, 10, GlobalValue.NSRMC);
             _cell.SetCellString(3, 4, 10, GlobalValue.NSRSBH);
-            base.SetCellLimited(_cell, 10);
+            SetCellLimited(_cell, 10);
             LogHelper.WriteLog(string.Format("{0}：{1}初始化信息完成；", base.SBZL, _cell.GetSheetLabel(10)));
         }
 
@@ -42,7 +42,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
         {
             _cell.SetCellString(2, 2, 11, GlobalValue.NSRMC);
             _cell.SetCellString(19, 2, 11, GlobalValue.NSRSBH);
-            base.SetCellLimited(_cell, 11);
+            SetCellLimited(_cell, 11);
             LogHelper.WriteLog(string.Format("{0}：{1}初始化信息完成；", base.SBZL, _cell.GetSheetLabel(11)));
         }
 
@@ -54,7 +54,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetCellString(5, 2, 12, period);
             _cell.SetCellString(3, 3, 12, GlobalValue.NSRMC);
             _cell.SetCellString(3, 4, 12, GlobalValue.NSRSBH);
-            base.SetCellLimited(_cell, 12);
+            SetCellLimited(_cell, 12);
             LogHelper.WriteLog(string.Format("{0}：{1}初始化信息完成；", base.SBZL, _cell.GetSheetLabel(12)));
         }
 
@@ -105,7 +105,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             if (bankInfo.Length > 0)
                 _cell.SetCellString(16, 5, 13, bankInfo.ToString().Substring(0, bankInfo.Length - 1));
 
-            base.SetCellLimited(_cell, 13);
+            SetCellLimited(_cell, 13);
             LogHelper.WriteLog(string.Format("{0}：{1}初始化信息完成；", base.SBZL, _cell.GetSheetLabel(13)));
         }
 
@@ -191,7 +191,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetCellString(3, 3, 15, period);
             _cell.SetCellString(3, 2, 15, GlobalValue.NSRMC);   
             _cell.SetCellString(6, 2, 15, GlobalValue.NSRSBH);
-            base.SetCellLimited(_cell, 15);
+            SetCellLimited(_cell, 15);
             LogHelper.WriteLog(string.Format("{0}：{1}初始化信息完成；", base.SBZL, _cell.GetSheetLabel(15)));
         }
 
@@ -201,7 +201,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetCellString(2, 4, 16, period);
             _cell.SetCellString(6, 6, 16, GlobalValue.NSRMC);    
             _cell.SetCellString(2, 6, 16, GlobalValue.NSRSBH);
-            base.SetCellLimited(_cell, 16);
+            SetCellLimited(_cell, 16);
             LogHelper.WriteLog(string.Format("{0}：{1}初始化信息完成；", base.SBZL, _cell.GetSheetLabel(16)));
         }
 
@@ -211,7 +211,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetCellString(4, 4, 17, period);
             _cell.SetCellString(4, 6, 17, GlobalValue.NSRMC);    
             _cell.SetCellString(12, 6, 17, GlobalValue.NSRSBH);
-            base.SetCellLimited(_cell, 17);
+            SetCellLimited(_cell, 17);
             // This writes a cross-sheet formula into sheet 16, not sheet 17. Row 9 of sheet 16
             // then takes its value from cell Z9 of the named sheet. The name must match that
             // sheet's label exactly, or the formula cannot resolve.
@@ -252,7 +252,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetCellString(3, 4, 18, period);
             _cell.SetCellString(3, 6, 18, GlobalValue.NSRMC);    
             _cell.SetCellString(12, 6, 18, GlobalValue.NSRSBH);
-            base.SetCellLimited(_cell, 18);
+            SetCellLimited(_cell, 18);
             // Like sheet 17, this fills row 10 of sheet 16 with a formula pointing at W9 of the
             // named sheet.
             _cell.SetFormula(6, 10, 16, "成本法核定农产品增值税进项税额计算表!W9");
@@ -288,7 +288,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetCellString(3, 4, 19, period);
             _cell.SetCellString(3, 6, 19, GlobalValue.NSRMC);    
             _cell.SetCellString(10, 6, 19, GlobalValue.NSRSBH);
-            base.SetCellLimited(_cell, 19); 
+            SetCellLimited(_cell, 19); 
             // Row 11 of sheet 16 is linked to AA9 of this sheet by name.
             _cell.SetFormula(6, 11, 16, "购进农产品进直接销售核定农产品增值税进项税额计算表!AA9");
 
@@ -301,7 +301,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetCellString(3, 4, 20, period);
             _cell.SetCellString(3, 6, 20, GlobalValue.NSRMC);    
             _cell.SetCellString(10, 6, 20, GlobalValue.NSRSBH);
-            base.SetCellLimited(_cell, 20); 
+            SetCellLimited(_cell, 20); 
             // Row 12 of sheet 16 is linked to Z9 of this sheet by name.
             _cell.SetFormula(6, 12, 16, "购进农产品不构成货物实体核定农产品增值税进项税额计算表!Z9");
 

@@ -1,5 +1,5 @@
 using System;
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix._10101
 {
     public partial class ReportOperation : milera.common.ReportOperationBase
     {
@@ -338,7 +338,7 @@ namespace Belbelix.Declaration.Sheet10101
         /// Fills the fixed-asset deduction sheet (sheet 3). Its layout is fixed: two source rows (7
         /// and 8) and a total row (9), each with current and cumulative amounts.
         /// </summary>
-        static void SetGDZCSBBReportContent(belbelix.VatReturn.FixedAssetDeduction.FixedAssetDeductionForm gdzcsbb)
+        void SetGDZCSBBReportContent(belbelix._10101._004.FixedAssetDeductionForm gdzcsbb)
         {
             _cell.SetCellString(3, 3, 3, gdzcsbb.SB_FLZL_GDZCJXSEDKQKB.SB_FLZL_GDZCJXSEDKQKB_BTXX.SB_FLZL_GDZCJXSEDKQKB_NSRSBH);
             _cell.SetCellString(7, 3, 3, gdzcsbb.SB_FLZL_GDZCJXSEDKQKB.SB_FLZL_GDZCJXSEDKQKB_BTXX.SB_FLZL_GDZCJXSEDKQKB_NSRMC);

@@ -18,7 +18,7 @@ using belbelix._10101._014;
 using belbelix._10101._015;
 using System.Windows.Forms;
 
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix._10101
 {
     public partial class ReportOperation : ReportOperationBase
     {

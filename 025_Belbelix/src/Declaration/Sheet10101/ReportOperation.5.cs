@@ -5,17 +5,17 @@ using System.Data;
 using belbelix.Model;
 using belbelix.BLL;
 using milera.common;
-using belbelix.VatReturn.AmountDetails;
-using belbelix.VatReturn.Schedules;
+using belbelix._10101._001;
+using belbelix._10101._002;
 using belbelix._10101._003;
-using belbelix.VatReturn.FixedAssetDeduction;
+using belbelix._10101._004;
 using belbelix._10101._005;
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix._10101
 {
 	/// <summary>
 	/// 10101 Instance报表逻辑类
 	/// </summary>
-	public class ReportOperation : milera.common.ReportOperationBase
+	public partial class ReportOperation : milera.common.ReportOperationBase
 	{
 		/// <summary>
 		/// 根据申报的Xml数据获取文件Instance

@@ -8,12 +8,12 @@ using System.Text.RegularExpressions;
 using belbelix.BLL;
 using ValidationMessage = belbelix.Model.SBBYZXX;
 
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix._10101
 {
     /// <summary>
     /// 申报操作
     /// </summary>
-    public class ReportOperation : ReportOperationBase
+    public partial class ReportOperation : ReportOperationBase
     {
         /// <summary>
         /// 数据验证

@@ -6,7 +6,7 @@ using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix._10101
 {
 	public partial class ReportOperation : ReportOperationBase
 	{

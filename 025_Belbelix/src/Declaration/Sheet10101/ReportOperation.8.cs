@@ -6,10 +6,10 @@ using System.Windows.Forms;
 using AxCELL50Lib;
 using milera.common;
 using belbelix.Model;
-using belbelix.VatReturn.AmountDetails;
-using belbelix.VatReturn.Schedules;
+using belbelix._10101._001;
+using belbelix._10101._002;
 using belbelix._10101._003;
-using belbelix.VatReturn.FixedAssetDeduction;
+using belbelix._10101._004;
 using belbelix._10101._005;
 using belbelix._10101._006;
 using belbelix._10101._007;
@@ -17,7 +17,7 @@ using belbelix._10101._008;
 using belbelix._10101._009;
 using belbelix._10101._010;
 using belbelix._10101._011;
-using belbelix.VatReturn.InvoiceListing;
+using belbelix._10101._012;
 using belbelix._10101._013;
 using belbelix._10101._014;
 using belbelix._10101._015;
@@ -28,7 +28,7 @@ using belbelix._10101._019;
 using belbelix._10101._020;
 using belbelix._10101._021;
 
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix._10101
 {
     public partial class ReportOperation : ReportOperationBase
     {
@@ -1275,14 +1275,14 @@ namespace Belbelix.Declaration.Sheet10101
                                     mxxx.hyncpm = GetCellValue(4, i, iSheetNumber);
                                     // The sjwz argument differs from column to column, so each
                                     // field is read with its own setting.
-                                    mxxx.hddhsl = base.GetCellDouble(6, i, iSheetNumber, sjwz: 4);
-                                    mxxx.qckcncpsl = base.GetCellDouble(8, i, iSheetNumber, sjwz: 4);
+                                    mxxx.hddhsl = base.GetCellDouble(6, i, iSheetNumber, 4);
+                                    mxxx.qckcncpsl = base.GetCellDouble(8, i, iSheetNumber, 4);
                                     mxxx.qcpjmj = base.GetCellDouble(10, i, iSheetNumber);
-                                    mxxx.dqgjncpsl = base.GetCellDouble(12, i, iSheetNumber,sjwz:4);
+                                    mxxx.dqgjncpsl = base.GetCellDouble(12, i, iSheetNumber, 4);
                                     mxxx.dqmj = base.GetCellDouble(14, i, iSheetNumber);
                                     mxxx.pjgmdj = base.GetCellDouble(16, i, iSheetNumber);
-                                    mxxx.dqxshwsl = base.GetCellDouble(19, i, iSheetNumber, sjwz: 4);
-                                    mxxx.kcl = base.GetCellDouble(21, i, iSheetNumber, sjwz: 6);
+                                    mxxx.dqxshwsl = base.GetCellDouble(19, i, iSheetNumber, 4);
+                                    mxxx.kcl = base.GetCellDouble(21, i, iSheetNumber, 6);
                                     mxxx.dqyxdkncpjxse = base.GetCellDouble(23, i, iSheetNumber);
                                     lsMxxx.Add(mxxx);
                                 }
@@ -1329,9 +1329,9 @@ namespace Belbelix.Declaration.Sheet10101
                                     Sheet019CostLine mxxx = new Sheet019CostLine();
                                     mxxx.hh = GetCellValue(1, i, iSheetNumber);
                                     mxxx.cpmc = GetCellValue(2, i, iSheetNumber);
-                                    mxxx.kcl = base.GetCellDouble(5, i, iSheetNumber, sjwz: 6);
+                                    mxxx.kcl = base.GetCellDouble(5, i, iSheetNumber, 6);
                                     mxxx.dqzgywcb = base.GetCellDouble(7, i, iSheetNumber);
-                                    mxxx.ncphyl = base.GetCellDouble(12, i, iSheetNumber, sjwz: 6);
+                                    mxxx.ncphyl = base.GetCellDouble(12, i, iSheetNumber, 6);
                                     mxxx.dqyxdkncpjxse = base.GetCellDouble(17, i, iSheetNumber);
                                     lsMxxx.Add(mxxx);
                                 }
@@ -1376,16 +1376,16 @@ namespace Belbelix.Declaration.Sheet10101
                                     Sheet020DeductionLine mxxx = new Sheet020DeductionLine();
                                     mxxx.hh = GetCellValue(1, i, iSheetNumber);
                                     mxxx.cpmc = GetCellValue(2, i, iSheetNumber);
-                                    mxxx.dqxsncpsl = base.GetCellDouble(4, i, iSheetNumber, sjwz: 4);
-                                    mxxx.shsl = base.GetCellDouble(6, i, iSheetNumber, sjwz: 4);
-                                    mxxx.ncpgjsl = base.GetCellDouble(8, i, iSheetNumber, sjwz: 4);
-                                    mxxx.shl = base.GetCellDouble(10, i, iSheetNumber, sjwz: 6);
-                                    mxxx.qckcncpsl = base.GetCellDouble(12, i, iSheetNumber, sjwz: 4);
-                                    mxxx.qcpjmj = base.GetCellDouble(14, i, iSheetNumber, sjwz: 4);
-                                    mxxx.dqgjncpsl = base.GetCellDouble(16, i, iSheetNumber, sjwz: 4);
+                                    mxxx.dqxsncpsl = base.GetCellDouble(4, i, iSheetNumber, 4);
+                                    mxxx.shsl = base.GetCellDouble(6, i, iSheetNumber, 4);
+                                    mxxx.ncpgjsl = base.GetCellDouble(8, i, iSheetNumber, 4);
+                                    mxxx.shl = base.GetCellDouble(10, i, iSheetNumber, 6);
+                                    mxxx.qckcncpsl = base.GetCellDouble(12, i, iSheetNumber, 4);
+                                    mxxx.qcpjmj = base.GetCellDouble(14, i, iSheetNumber, 4);
+                                    mxxx.dqgjncpsl = base.GetCellDouble(16, i, iSheetNumber, 4);
                                     mxxx.dqmj = base.GetCellDouble(18, i, iSheetNumber);
                                     mxxx.pjgmdj = base.GetCellDouble(20, i, iSheetNumber);
-                                    mxxx.kcl = base.GetCellDouble(22, i, iSheetNumber, sjwz: 6);
+                                    mxxx.kcl = base.GetCellDouble(22, i, iSheetNumber, 6);
                                     mxxx.dqyxdkncpjxse = base.GetCellDouble(24, i, iSheetNumber);
                                     lsMxxx.Add(mxxx);
                                 }
@@ -1431,13 +1431,13 @@ namespace Belbelix.Declaration.Sheet10101
                                     mxxx.hh = GetCellValue(1, i, iSheetNumber);
                                     mxxx.cpmc = GetCellValue(2, i, iSheetNumber);
                                     mxxx.hyncpmc = GetCellValue(4, i, iSheetNumber);
-                                    mxxx.dqhyncpsl = base.GetCellDouble(6, i, iSheetNumber, sjwz: 4);
-                                    mxxx.qckcncpsl = base.GetCellDouble(8, i, iSheetNumber, sjwz: 4);
+                                    mxxx.dqhyncpsl = base.GetCellDouble(6, i, iSheetNumber, 4);
+                                    mxxx.qckcncpsl = base.GetCellDouble(8, i, iSheetNumber, 4);
                                     mxxx.qcpjmj = base.GetCellDouble(10, i, iSheetNumber);
-                                    mxxx.dqgjncpsl = base.GetCellDouble(12, i, iSheetNumber, sjwz: 4);
+                                    mxxx.dqgjncpsl = base.GetCellDouble(12, i, iSheetNumber, 4);
                                     mxxx.dqmj = base.GetCellDouble(15, i, iSheetNumber);
                                     mxxx.pjgmdj = base.GetCellDouble(18, i, iSheetNumber);
-                                    mxxx.kcl = base.GetCellDouble(21, i, iSheetNumber, sjwz: 6);
+                                    mxxx.kcl = base.GetCellDouble(21, i, iSheetNumber, 6);
                                     mxxx.dqyxdkncpjxse = base.GetCellDouble(23, i, iSheetNumber);
                                     lsMxxx.Add(mxxx);
                                 }

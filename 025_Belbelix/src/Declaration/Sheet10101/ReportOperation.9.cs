@@ -8,7 +8,7 @@ using belbelix.DBUtility;
 using milera.common;
 using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
 
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix._10101
 {
     /// <summary>
     /// 操作报表
@@ -389,12 +389,12 @@ namespace Belbelix.Declaration.Sheet10101
                 //总模型
                 if (xml != null)
                 {
-                    belbelix.VatReturn.AmountDetails.Sheet001Document tmxml = new belbelix.VatReturn.AmountDetails.Sheet001Document();
+                    belbelix._10101._001.Sheet001Document tmxml = new belbelix._10101._001.Sheet001Document();
                     // The saved return is Base64 text that wraps GBK-encoded XML. Both decoding
                     // steps are needed before the XML can be parsed.
                     byte[] sbxmlBytes = Convert.FromBase64String(xml.SBXMLData);
                     //申报模型
-                    tmxml = (belbelix.VatReturn.AmountDetails.Sheet001Document)milera.common.XmlHelper.ReadXMLString(tmxml, System.Text.Encoding.GetEncoding("GBK").GetString(sbxmlBytes));
+                    tmxml = (belbelix._10101._001.Sheet001Document)milera.common.XmlHelper.ReadXMLString(tmxml, System.Text.Encoding.GetEncoding("GBK").GetString(sbxmlBytes));
                     //获取子 申报表模型
                     string sDm = tmxml.sbbZzsybnsrsb.head.privateHead.hymxDm;
 
@@ -729,13 +729,6 @@ namespace Belbelix.Declaration.Sheet10101
                 return true;
             }
             return false;
-        }
-
-        private static string EscapeSqlLiteral(string value)
-        {
-            // Doubles every single quote so the value can sit inside a '...' SQL literal. For
-            // example, O'Neil becomes O''Neil. Null is returned unchanged.
-            return value == null ? null : value.Replace("'", "''");
         }
     }
 }

@@ -6,7 +6,7 @@ using belbelix.BLL;
 using milera.common;
 using System.Windows.Forms;
 
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix._10101
 {
     public partial class ReportOperation : ReportOperationBase
     {

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace Belbelix.Declaration.Sheet10101
+namespace belbelix.Model
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]

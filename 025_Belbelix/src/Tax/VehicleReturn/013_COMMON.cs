@@ -1,4 +1,4 @@
-namespace belbelix.Tax.VehicleReturn {
+namespace belbelix._10101._013 {
     using System.Xml.Serialization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -13,7 +13,7 @@ namespace belbelix.Tax.VehicleReturn {
         private string rqZField;
         
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string DateStart {
+        public string rqQ {
             get {
                 return this.rqQField;
             }
@@ -23,7 +23,7 @@ namespace belbelix.Tax.VehicleReturn {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string DateEnd {
+        public string rqZ {
             get {
                 return this.rqZField;
             }
@@ -55,7 +55,7 @@ namespace belbelix.Tax.VehicleReturn {
         private double jsjgField;
         
         [System.Xml.Serialization.XmlElementAttribute("lc")]
-        public long Serial {
+        public long lc {
             get {
                 return this.lcField;
             }
@@ -65,7 +65,7 @@ namespace belbelix.Tax.VehicleReturn {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qymc")]
-        public string EnterpriseName {
+        public string qymc {
             get {
                 return this.qymcField;
             }
@@ -75,7 +75,7 @@ namespace belbelix.Tax.VehicleReturn {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("nsrsbh")]
-        public string TaxpayerId {
+        public string nsrsbh {
             get {
                 return this.nsrsbhField;
             }
@@ -85,7 +85,7 @@ namespace belbelix.Tax.VehicleReturn {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("xsdxmc")]
-        public string SalesUnitName {
+        public string xsdxmc {
             get {
                 return this.xsdxmcField;
             }
@@ -95,7 +95,7 @@ namespace belbelix.Tax.VehicleReturn {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cpxh")]
-        public string ProductModel {
+        public string cpxh {
             get {
                 return this.cpxhField;
             }
@@ -105,7 +105,7 @@ namespace belbelix.Tax.VehicleReturn {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("clsbdm")]
-        public string VehicleCode {
+        public string clsbdm {
             get {
                 return this.clsbdmField;
             }
@@ -115,7 +115,7 @@ namespace belbelix.Tax.VehicleReturn {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jsjg")]
-        public double TaxableValue {
+        public double jsjg {
             get {
                 return this.jsjgField;
             }
@@ -135,7 +135,7 @@ namespace belbelix.Tax.VehicleReturn {
         private double jsjgField;
         
         [System.Xml.Serialization.XmlElementAttribute("jsjg")]
-        public double TaxableTotal {
+        public double jsjg {
             get {
                 return this.jsjgField;
             }

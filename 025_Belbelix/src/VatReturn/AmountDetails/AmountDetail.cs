@@ -1,6 +1,6 @@
 using System;
 
-namespace belbelix.VatReturn.AmountDetails
+namespace belbelix._10101._001
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -17,7 +17,7 @@ namespace belbelix.VatReturn.AmountDetails
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string StartDate
+        public string rqQ
         {
             get
             {
@@ -31,7 +31,7 @@ namespace belbelix.VatReturn.AmountDetails
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string EndDate
+        public string rqZ
         {
             get
             {

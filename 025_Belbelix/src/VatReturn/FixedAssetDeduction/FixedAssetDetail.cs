@@ -1,4 +1,4 @@
-namespace belbelix.VatReturn.FixedAssetDeduction
+namespace belbelix._10101._004
 {
     using System.Xml.Serialization;
 
@@ -21,7 +21,7 @@ private string sB_FLZL_GDZCJXSEDKQKB_HGJKZZSZYJKS_DQSBDKGDZCJXSELJField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_FLZL_GDZCJXSEDKQKB_ZZSZYFP_DQSBDKGDZCJXSE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string SpecialInvoiceCurrent {
+        public string SB_FLZL_GDZCJXSEDKQKB_ZZSZYFP_DQSBDKGDZCJXSE {
             get {
                 return this.sB_FLZL_GDZCJXSEDKQKB_ZZSZYFP_DQSBDKGDZCJXSEField;
             }
@@ -32,7 +32,7 @@ private string sB_FLZL_GDZCJXSEDKQKB_HGJKZZSZYJKS_DQSBDKGDZCJXSELJField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_FLZL_GDZCJXSEDKQKB_ZZSZYFP_DQSBDKGDZCJXSELJ", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string SpecialInvoiceCumulative {
+        public string SB_FLZL_GDZCJXSEDKQKB_ZZSZYFP_DQSBDKGDZCJXSELJ {
             get {
                 return this.sB_FLZL_GDZCJXSEDKQKB_ZZSZYFP_DQSBDKGDZCJXSELJField;
             }
@@ -43,7 +43,7 @@ private string sB_FLZL_GDZCJXSEDKQKB_HGJKZZSZYJKS_DQSBDKGDZCJXSELJField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_FLZL_GDZCJXSEDKQKB_HGJKZZSZYJKS_DQSBDKGDZCJXSE", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CustomsImportCurrent {
+        public string SB_FLZL_GDZCJXSEDKQKB_HGJKZZSZYJKS_DQSBDKGDZCJXSE {
             get {
                 return this.sB_FLZL_GDZCJXSEDKQKB_HGJKZZSZYJKS_DQSBDKGDZCJXSEField;
             }
@@ -54,7 +54,7 @@ private string sB_FLZL_GDZCJXSEDKQKB_HGJKZZSZYJKS_DQSBDKGDZCJXSELJField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_FLZL_GDZCJXSEDKQKB_HGJKZZSZYJKS_DQSBDKGDZCJXSELJ", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string CustomsImportCumulative {
+        public string SB_FLZL_GDZCJXSEDKQKB_HGJKZZSZYJKS_DQSBDKGDZCJXSELJ {
             get {
                 return this.sB_FLZL_GDZCJXSEDKQKB_HGJKZZSZYJKS_DQSBDKGDZCJXSELJField;
             }

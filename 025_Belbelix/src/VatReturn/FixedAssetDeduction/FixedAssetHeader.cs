@@ -1,4 +1,4 @@
-namespace belbelix.VatReturn.FixedAssetDeduction
+namespace belbelix._10101._004
 {
     using System.Xml.Serialization;
 
@@ -21,7 +21,7 @@ private string sB_FLZL_GDZCJXSEDKQKB_TBRQField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_FLZL_GDZCJXSEDKQKB_NSRSBH", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string TaxpayerId {
+        public string SB_FLZL_GDZCJXSEDKQKB_NSRSBH {
             get {
                 return this.sB_FLZL_GDZCJXSEDKQKB_NSRSBHField;
             }
@@ -32,7 +32,7 @@ private string sB_FLZL_GDZCJXSEDKQKB_TBRQField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_FLZL_GDZCJXSEDKQKB_NSRMC", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string TaxpayerName {
+        public string SB_FLZL_GDZCJXSEDKQKB_NSRMC {
             get {
                 return this.sB_FLZL_GDZCJXSEDKQKB_NSRMCField;
             }
@@ -43,7 +43,7 @@ private string sB_FLZL_GDZCJXSEDKQKB_TBRQField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_FLZL_GDZCJXSEDKQKB_SBDKSSQ", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string DeductionPeriod {
+        public string SB_FLZL_GDZCJXSEDKQKB_SBDKSSQ {
             get {
                 return this.sB_FLZL_GDZCJXSEDKQKB_SBDKSSQField;
             }
@@ -54,7 +54,7 @@ private string sB_FLZL_GDZCJXSEDKQKB_TBRQField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("SB_FLZL_GDZCJXSEDKQKB_TBRQ", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string FillDate {
+        public string SB_FLZL_GDZCJXSEDKQKB_TBRQ {
             get {
                 return this.sB_FLZL_GDZCJXSEDKQKB_TBRQField;
             }

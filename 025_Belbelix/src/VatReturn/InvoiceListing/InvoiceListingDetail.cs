@@ -1,6 +1,6 @@
 using System;
 
-namespace belbelix.VatReturn.InvoiceListing
+namespace belbelix._10101._012
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]

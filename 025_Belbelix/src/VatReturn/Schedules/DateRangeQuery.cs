@@ -1,4 +1,4 @@
-namespace belbelix.VatReturn.Schedules {
+namespace belbelix._10101._002 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,6 +1,6 @@
 using System;
 
-namespace belbelix.VatReturn.Schedules
+namespace belbelix._10101._002
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -20,7 +20,7 @@ namespace belbelix.VatReturn.Schedules
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute("sysl")]
         [System.Xml.Serialization.XmlArrayItemAttribute("sysl_mx", IsNullable = false)]
-        public ReliefDetail[] ReliefDetails
+        public ReliefDetail[] sysl
         {
             get
             {
@@ -35,7 +35,7 @@ namespace belbelix.VatReturn.Schedules
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute("jyzs")]
         [System.Xml.Serialization.XmlArrayItemAttribute("jyzs_mx", IsNullable = false)]
-        public EducationDetail[] EducationDetails
+        public EducationDetail[] jyzs
         {
             get
             {
@@ -50,7 +50,7 @@ namespace belbelix.VatReturn.Schedules
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute("mz")]
         [System.Xml.Serialization.XmlArrayItemAttribute("mz_mx", IsNullable = false)]
-        public ExemptionDetail[] ExemptionDetails
+        public ExemptionDetail[] mz
         {
             get
             {

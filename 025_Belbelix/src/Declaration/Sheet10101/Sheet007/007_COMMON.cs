@@ -1,4 +1,4 @@
-namespace Belbelix.Declaration.Sheet10101.Sheet007 {
+namespace belbelix._10101._007 {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -50,7 +50,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("SSSQ")]
-        public string TaxPeriod {
+        public string SSSQ {
             get {
                 return this.sSSQField;
             }
@@ -105,7 +105,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("SWSBH")]
-        public string TaxId {
+        public string SWSBH {
             get {
                 return this.sWSBHField;
             }
@@ -115,7 +115,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("NSRMC")]
-        public string TaxpayerName {
+        public string NSRMC {
             get {
                 return this.nSRMCField;
             }
@@ -125,7 +125,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("SBRQ")]
-        public string DeclarationDate {
+        public string SBRQ {
             get {
                 return this.sBRQField;
             }
@@ -145,7 +145,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("CJLX")]
-        public string CollectionType {
+        public string CJLX {
             get {
                 return this.cJLXField;
             }
@@ -155,7 +155,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("CJRDM")]
-        public string CollectorCode {
+        public string CJRDM {
             get {
                 return this.cJRDMField;
             }
@@ -165,7 +165,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("CJRMC")]
-        public string CollectorName {
+        public string CJRMC {
             get {
                 return this.cJRMCField;
             }
@@ -205,7 +205,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         private string jXSEField;
         
         [System.Xml.Serialization.XmlAttributeAttribute("FPZL")]
-        public string InvoiceType {
+        public string FPZL {
             get {
                 return this.fPZLField;
             }
@@ -215,7 +215,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("FPDM")]
-        public string InvoiceCode {
+        public string FPDM {
             get {
                 return this.fPDMField;
             }
@@ -225,7 +225,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("FPHM")]
-        public string InvoiceNumber {
+        public string FPHM {
             get {
                 return this.fPHMField;
             }
@@ -235,7 +235,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("KPRQ")]
-        public string IssueDate {
+        public string KPRQ {
             get {
                 return this.kPRQField;
             }
@@ -245,7 +245,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("YSDWMC")]
-        public string CarrierName {
+        public string YSDWMC {
             get {
                 return this.ySDWMCField;
             }
@@ -255,7 +255,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("YSDWSWSBH")]
-        public string CarrierTaxId {
+        public string YSDWSWSBH {
             get {
                 return this.ySDWSWSBHField;
             }
@@ -265,7 +265,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("YSDWSWJGMC")]
-        public string CarrierTaxOfficeName {
+        public string YSDWSWJGMC {
             get {
                 return this.ySDWSWJGMCField;
             }
@@ -275,7 +275,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("YSDWSWJG")]
-        public string CarrierTaxOffice {
+        public string YSDWSWJG {
             get {
                 return this.ySDWSWJGField;
             }
@@ -285,7 +285,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("YFJE")]
-        public string PayableAmount {
+        public string YFJE {
             get {
                 return this.yFJEField;
             }
@@ -295,7 +295,7 @@ namespace Belbelix.Declaration.Sheet10101.Sheet007 {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("YXDKYFJE")]
-        public string CreditableAmount {
+        public string YXDKYFJE {
             get {
                 return this.yXDKYFJEField;
             }
