@@ -417,12 +417,33 @@ CREATE TABLE DM_HYMX (
     HYDL_DM TEXT,
     XYBZ TEXT
 );
+-- Industry details by their class (HYDL_DM, the first two digits); the VAT return 10101 offers the taxpayer's class
+-- in its drop-list of the industry (所属行业).
+INSERT INTO DM_HYMX (hymx_dm, hymx_mc, HYDL_DM, XYBZ) VALUES
+    ('2641', '涂料制造', '26', 'Y'),
+    ('2642', '油墨及类似产品制造', '26', 'Y'),
+    ('2643', '工业颜料制造', '26', 'Y'),
+    ('2644', '工艺美术颜料制造', '26', 'Y'),
+    ('2645', '染料制造', '26', 'Y'),
+    ('2646', '密封用填料及类似品制造', '26', 'Y');
 
 CREATE TABLE DM_DJZCLX (
     djzclx_dm TEXT,
     djzclx_mc TEXT,
     XYBZ TEXT
 );
+-- Registration types (登记注册类型) by their code; the VAT return 10101 shows the taxpayer's type by name.
+INSERT INTO DM_DJZCLX (djzclx_dm, djzclx_mc, XYBZ) VALUES
+    ('110', '国有企业', 'Y'),
+    ('120', '集体企业', 'Y'),
+    ('151', '国有独资公司', 'Y'),
+    ('159', '其他有限责任公司', 'Y'),
+    ('160', '股份有限公司', 'Y'),
+    ('171', '私营独资企业', 'Y'),
+    ('172', '私营合伙企业', 'Y'),
+    ('173', '私营有限责任公司', 'Y'),
+    ('174', '私营股份有限公司', 'Y'),
+    ('190', '其他企业', 'Y');
 
 CREATE TABLE DM_YPXH (
     ypxh_dm TEXT,

@@ -1,0 +1,195 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The plug-in of form 10101 (VAT return, general taxpayer, 21 sheets) as 011's report editor drives it:
+    /// a ReportOperationContext over an AxCell in a form, the template from the plug-in's resource, the
+    /// taxpayer, its registration and assessment in the taxpayer database made the program's way.
+    /// </summary>
+    public class Plugin10101Tests : IDisposable
+    {
+        private const string Nsrsbh = "91110000PLUG0101";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10101-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+        private readonly List<Form> forms = new List<Form>();
+
+        public Plugin10101Tests()
+        {
+            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.NSRMC = "测试涂料有限公司";
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            GlobalValue.ClientCheck = "1";
+            ReportOperationBase.ReportOpenType = "1";
+            Directory.CreateDirectory(GlobalValue.TempPath);
+
+            // The taxpayer as the download of its information stores it: not a head office (HZQYNSR N),
+            // industry 2641 (paint), registered as 159, one bank account.
+            new NSRXXBLL().Add(new NSRXX { NSRSBH = Nsrsbh, NSRMC = GlobalValue.NSRMC, FDDBRMC = "李四", ZCDZ = "测试路1号", YYDZ = "测试路2号", DHHM = "010-1", hzqynsr = "N" });
+            new NSRXXGSBLL().Add(new NSRXXGS { NSRSBH = Nsrsbh, SSHY = "2641", QYDJZCL = "159", ZGSWJG = "11100000000", ZGSWJG_MC = "测试税务所" });
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in forms)
+                f.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        /// <summary>The assessment as the download stores it, with the given assessed details.</summary>
+        private static void Assess(params string[] codeValues)
+        {
+            T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "10101", SBZLMC = "增值税纳税申报表（一般纳税人适用）" };
+            item.WSXXS = Enumerable.Range(0, codeValues.Length / 2)
+                .Select(i => new T_HDXXSBZLWSXX { CODE = codeValues[2 * i], VALUE = codeValues[2 * i + 1] }).ToArray();
+            item.ZSPMS = new[] { new T_HDXXSBZLZSPM { PMBM = "101014001", PMMC = "货物", SL = 0.13 } };
+            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+        }
+
+        private static int NewDeclaration(string ssqq, string ssqz)
+        {
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values('{0}','10101','增值税纳税申报表（一般纳税人适用）','{1}','{2}',1,'11','','')", Nsrsbh, ssqq, ssqz));
+            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+        }
+
+        private AxCell NewCell()
+        {
+            Form form = new Form();
+            AxCell cell = new AxCell();
+            cell.Dock = DockStyle.Fill;
+            form.Controls.Add(cell);
+            form.Show();
+            forms.Add(form);
+            return cell;
+        }
+
+        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
+        private ReportOperationContext Open(int id, AxCell cell)
+        {
+            SBXX sbxx = new SBXXBLL().GetModel(id);
+            ReportOperationContext context = new ReportOperationContext("10101");
+            ResourceManager rm = new ResourceManager("belbelix._10101.Resource", Assembly.Load("belbelix.10101"));
+            context.SSQ_Q = sbxx.SSQQ;
+            context.SSQ_Z = sbxx.SSQZ;
+            context.Cell = cell;
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10101")));
+            Assert.True(context.InitReportData(id.ToString(), true));
+            return context;
+        }
+
+        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
+        private static void Type(AxCell cell, int col, int row, int sheet, string text)
+        {
+            cell.SetCurSheet(sheet);
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
+            editor.Text = string.Empty;
+            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
+                KeyEventArgs e = new KeyEventArgs(key);
+                onKeyDown.Invoke(editor, new object[] { e });
+                if (!e.SuppressKeyPress)
+                    editor.AppendText(c.ToString());
+            }
+            cell.SaveEdit();
+        }
+
+        private static XDocument Stored(int id, string fileName)
+        {
+            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
+            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
+        }
+
+        private static string Element(XDocument xml, string name)
+        {
+            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
+        }
+
+        [Fact]
+        public void FiledFiguresAreValidatedSavedAndReopened()
+        {
+            Assess("SQLD_YBHW", "1200", "KHYHMC", "测试银行", "KHYHZH", "6200001", "NCPHDKCBZ", "N", "DLCYQYBZ", "N");
+            int id = NewDeclaration("2024年05月01日", "2024年05月31日");
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+
+            // The head comes from the taxpayer, its registration and its assessment; the sheets of other
+            // industries, of power companies and of the farm-produce deduction are hidden.
+            Assert.Equal(Nsrsbh, cell.GetCellString(5, 5, 0));
+            Assert.Equal("2024年05月01日", cell.GetCellString(5, 4, 0));
+            Assert.Equal("李四", cell.GetCellString(19, 6, 0));
+            Assert.Equal("其他有限责任公司", cell.GetCellString(22, 7, 0));
+            Assert.Equal("测试银行6200001", cell.GetCellString(5, 7, 0));
+            Assert.Equal(1200, cell.GetCellDouble(19, 22, 0));
+            Assert.Equal(new[] { 0, 1, 2, 3, 6, 7 }, Enumerable.Range(0, 21).Where(cell.IsSheetVisible).ToArray());
+
+            // Schedule one: 17% sales of 100000 with 17000 output tax; on the main table lines 2 and 11
+            // but not line 1.
+            Type(cell, 6, 9, 1, "100000");
+            Type(cell, 8, 9, 1, "17000");
+            Assert.Equal(100000, cell.GetCellDouble(31, 15, 1));
+            Type(cell, 19, 11, 0, "100000");
+            Type(cell, 19, 20, 0, "17000");
+            cell.SetDroplistCellKey(36, 5, 0, "2641");
+
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.False(context.ValidateData(ref valst));
+            SBBYZXX error = Assert.Single(valst);
+            Assert.StartsWith("主表（增值税纳税申报表）第1栏", error.ErrorContent);
+            Assert.Equal(new[] { 19, 10, 0 }, new[] { error.Col, error.Row, error.SheetInx });
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal("0", new SBXXBLL().GetModel(id).BBZT);
+            Assert.Single(new SBBYZXXBLL().GetModelList(" SBXXID = " + id + " and Type <> 1"));
+            Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + id));
+
+            // With line 1 the return passes: the input tax 0 and the credit 1200 carried over leave 15800 to pay.
+            Type(cell, 19, 10, 0, "100000");
+            valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+            SBXX saved = new SBXXBLL().GetModel(id);
+            Assert.Equal("12", saved.BBZT);
+            Assert.Equal(15800m, saved.SBSE);
+            Assert.Equal("1", saved.CELLVERSION);
+            Assert.Equal(new[] { "10101_001", "10101_002", "10101_003", "10101_004" },
+                new SBXMLBLL().GetModelList(" SBXXID = " + id).Select(x => x.FileName).OrderBy(x => x).ToArray());
+            XDocument main = Stored(id, "10101_001");
+            Assert.Equal("2641", Element(main, "hymxDm"));
+            Assert.Equal("15800", main.Descendants().Where(x => x.Name.LocalName == "ybbys").ElementAt(33).Value);
+            Assert.Equal("100000", Element(Stored(id, "10101_002"), "yshw17Xse"));
+
+            // Reopened as the editor does with a saved workbook, the figures are back.
+            AxCell reopened = NewCell();
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            Assert.Equal(100000, reopened.GetCellDouble(19, 10, 0));
+            Assert.Equal(17000, reopened.GetCellDouble(8, 9, 1));
+            Assert.Equal(15800, reopened.GetCellDouble(19, 43, 0));
+        }
+    }
+}
