@@ -502,7 +502,7 @@ namespace belbelix._10101
             _cell.SetCellString(4, 2, 5, SSQ_Z);
             _cell.SetCellString(2, 4, 5, GlobalValue.NSRMC);
             _cell.SetCellString(2, 3, 5, GlobalValue.NSRSBH);
-            _cell.SetCellString(4, 5, 5, DateTime.Today.ToString("yyyy年MM月dd日"));
+            _cell.SetCellString(5, 4, 5, DateTime.Today.ToString("yyyy年MM月dd日"));
             if (!isImport)
             {
                 StringBuilder sb = new StringBuilder();
