@@ -181,11 +181,14 @@ namespace milera.userinfo
                 {
                     NSRSBH = nsrsbh, DLZH = GlobalValue.UserName, SZ = sbzl.ZSXMMC, SBZLCODE = sbzl.SBZLCODE, SBZLMC = sbzl.SBZLMC,
                     SSQLX = annual ? 3 : 1, SSQQ = start.ToString("yyyy年MM月dd日"), SSQZ = start.AddMonths(annual ? 12 : 1).AddDays(-1).ToString("yyyy年MM月dd日"),
-                    BBZT = "11", SBJSZT = "", SheetZT = "", SBLSH = "", DYMM = ""
+                    BBZT = "11", SBJSZT = ""
                 };
                 if (sbxxBLL.GetModel(sbxx) == null)
                     sbxxBLL.Add(sbxx);
             }
+            // The editor reads the state and file columns as text, also when a declaration is opened from
+            // the manager's first listing, before a tree click has run InitState.
+            sbxxBLL.InitState(nsrsbh);
         }
     }
 }
