@@ -222,7 +222,7 @@ namespace Tax.Tests
             // The editor's import takes them back into a fresh workbook of the period (a taxpayer without oil
             // products has no SB_CPYGXCMX part).
             main.Root.Elements("SB_CPYGXCMX").Remove();
-            main.Save(files[0]);
+            File.WriteAllText(files[0], main.ToString());
             AxCell fresh = NewCell();
             ReportOperationContext again = Open(id, fresh);
             Assert.True(again.ImportCwbb(files));
