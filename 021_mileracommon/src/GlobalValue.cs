@@ -210,7 +210,7 @@ namespace milera.common
 
         #region 申报种类
         /// <summary>企业所得税年报</summary>
-        public static string QYSDSNB = Setting("QYSDSNB", "10409,10422,10423,10424,caltavo");
+        public static string QYSDSNB = Setting("QYSDSNB", "10403,10409,10422,10423,10424,caltavo");
         /// <summary>财务报表</summary>
         public static string XBCWBB = Setting("XBCWBB", "19801,19802,19803,19804,19806,19809,19810,19811,19812,19817,19820,19823,19827,19840");
         /// <summary>不缴税的申报种类（SQL in 列表）</summary>

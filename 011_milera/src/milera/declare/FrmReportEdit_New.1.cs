@@ -505,6 +505,7 @@ namespace milera.declare
             // 
             this.btnImportNB.Name = "btnImportNB";
             this.btnImportNB.Text = "导入年报";
+            this.btnImportNB.Click += new System.EventHandler(this.btnImportNB_Click);
             // 
             // btnImportCll
             // 

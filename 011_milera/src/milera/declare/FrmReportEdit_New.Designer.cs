@@ -71,6 +71,44 @@ namespace milera.declare
                 }
             }
         }
+
+        /// <summary>
+        /// 导入年报：the annual settlement zip of the resource's NB_NAME files (FrmImportCWBB_New in
+        /// annual mode), read into the form by the plug-in's SetImportHSQJ.
+        /// </summary>
+        private void btnImportNB_Click(object sender, EventArgs e)
+        {
+            milera.common.LogHelper.WriteOperationLog(btnImportNB.Text, this.Text);
+            FrmImportCWBB_New importfrm = new FrmImportCWBB_New();
+            importfrm.DeclarationType = DeclarationInfo.SBZLMC;
+            importfrm.TaxPeriodStart = DeclarationInfo.SSQQ;
+            importfrm.TaxPeriodEnd = DeclarationInfo.SSQZ;
+            importfrm.CWBB_NAME = NB_Name;
+            importfrm.IsAnnualSettlement = true;
+            if (importfrm.ShowDialog(this) == DialogResult.OK)
+            {
+                var filenames = importfrm.FileNames;
+                importfrm.Dispose();
+                try
+                {
+                    if (this.context.ImportHSQJ(filenames))
+                    {
+                        milera.common.MsgHelper.ShowInfo("导入报表数据成功！");
+                        SetSheetZT();
+                        IsUpdate = true;
+                    }
+                    else
+                    {
+                        milera.common.MsgHelper.ShowInfo("导入报表数据失败！");
+                    }
+                }
+                catch (Exception ex)
+                {
+                    milera.common.LogHelper.WriteLog(ex);
+                    milera.common.MsgHelper.ShowInfo(ex.Message);
+                }
+            }
+        }
     }
 
 

@@ -115,8 +115,8 @@ namespace belbelix._10403
                     if (cell.GetAreaVar("10403_10_1", ref code, ref beginrow, ref firstrow, ref lastrow, ref lastcol))
                     {
                         // Rows the template area holds now, counted inclusively. For example,
-                        // firstrow 7 and lastrow 9 give 3 rows.
-                        int cur_row = lastrow - firstrow + 1;
+                        // beginrow 7 and lastrow 9 give 3 rows (firstrow receives the end column).
+                        int cur_row = lastrow - beginrow + 1;
                         // Detail records are written starting at beginrow, one record per row, in
                         // array order.
                         int add_row = beginrow;
@@ -179,7 +179,7 @@ namespace belbelix._10403
                     // second named area on sheet 10.
                     if (cell.GetAreaVar("10403_10_2", ref code, ref beginrow, ref firstrow, ref lastrow, ref lastcol))
                     {
-                        int cur_row = lastrow - firstrow + 1;
+                        int cur_row = lastrow - beginrow + 1;
                         int add_row = beginrow;
                         int row_count = nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.jjdm.Length;
                         if (nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.jjdm.Length > cur_row)

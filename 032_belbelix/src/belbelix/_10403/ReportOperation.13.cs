@@ -166,7 +166,7 @@ namespace belbelix._10403
 
                        Attachment8Document MX1 = new Attachment8Document();
                        MX1 = (Attachment8Document)XmlHelper.ReadXMLString(MX1, Encoding.GetEncoding("GBK").GetString(binaryDataSBBXML));
-                       Jzsb_FB8(MX1, ref  NdAReuest);
+                       CopyFb8Schedule(MX1, ref  NdAReuest);
                     }
                     if (item.FileName.Equals("10403_010"))
                     {
@@ -174,7 +174,7 @@ namespace belbelix._10403
 
                         Attachment9Document MX1 = new Attachment9Document();
                         MX1 = (Attachment9Document)XmlHelper.ReadXMLString(MX1, Encoding.GetEncoding("GBK").GetString(binaryDataSBBXML));
-                        Jzsb_FB9(MX1, ref  NdAReuest);
+                        CopyFb9Schedule(MX1, ref  NdAReuest);
                     }
                     if (item.FileName.Equals("10403_011"))
                     {
@@ -182,7 +182,7 @@ namespace belbelix._10403
 
                         Attachment10Document MX1 = new Attachment10Document();
                         MX1 = (Attachment10Document)XmlHelper.ReadXMLString(MX1, Encoding.GetEncoding("GBK").GetString(binaryDataSBBXML));
-                         Jzsb_FB10(MX1, ref  NdAReuest);
+                         CopyFb10Schedule(MX1, ref  NdAReuest);
 
                     }
                     if (item.FileName.Equals("10403_012"))
@@ -250,7 +250,8 @@ namespace belbelix._10403
                     XmlHelper.CreateXMLFile1(NdAReuest, filePath1);
 
                     //更改taxML_Qysds2008Nd_{0}_{1}_{2}.xml文件，添加命名空间前缀
-                    StreamReader streamReader = new StreamReader(filePath1, Encoding.GetEncoding("GBK"));
+                    // Read back in the encoding CreateXMLFile1 wrote it (UTF-8), so the taxpayer's name stays intact.
+                    StreamReader streamReader = new StreamReader(filePath1, Encoding.UTF8);
                     string filecontent = streamReader.ReadToEnd();
                     streamReader.Close();
                     // Every occurrence of the text "type" in the file gets the "xsi:" prefix, not

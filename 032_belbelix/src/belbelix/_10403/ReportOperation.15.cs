@@ -1,13 +1,9 @@
 using milera.common;
-using belbelix.common.client;
 using belbelix.BLL;
 using System.Data.SqlClient;
 using belbelix.Model;
 using System.Windows.Forms;
-using belbelix.common.client.util;
-using belbelix.common.client.model;
 using Tax.Returns.EnterpriseIncomeTax2008Annual;
-using milera.common._10403.client;
 using belbelix._10403._008;
 namespace belbelix._10403
 {

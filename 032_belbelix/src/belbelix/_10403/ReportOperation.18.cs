@@ -1,7 +1,6 @@
 using milera.common;
 using belbelix._10403._014;
 using Tax.Returns.EnterpriseIncomeTax2008Annual;
-using DllWsQdsPublicMethod;
 namespace belbelix._10403
 {
     public partial class ReportOperation : ReportOperationBase

@@ -3,8 +3,6 @@ using AxCELL50Lib;
 using System.Windows.Forms;
 using belbelix.Model;
 using belbelix.common;
-using belbelix.BLL.ysdj;
-using belbelix.msgBase;
 using Tax.Returns.EnterpriseIncomeTax2008Annual;
 
 namespace belbelix._10403

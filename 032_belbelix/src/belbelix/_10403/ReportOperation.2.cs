@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using milera.common;
 using belbelix.Model;
 using AxCELL50Lib;
-using belbelix.Model.BaseData;
-using belbelix.BLL.BaseData;
 
 namespace belbelix._10403
 {

@@ -1528,10 +1528,9 @@ namespace belbelix._10403
                             // five year rows, which is the row count minus 4. On a 50-row sheet
                             // that is row 46.
                             f_10403_016.sbbQysdsNdATzsdmxb.body.tzssbczl.yqndjzBndsqkcGqtzzrss = GetCellDouble(7, cell.GetRows(15) - 4, 15);
-                            // The remark comes from column 12 of the row count minus 10. That row
-                            // lies between the total row (minus 12) and the first year row (minus
-                            // 9); with 50 rows it is row 40.
-                            f_10403_016.sbbQysdsNdATzsdmxb.body.tzssbczl.beizhu = cell.GetCellString(12, cell.GetRows(15) - 10, 15);
+                            // The remark comes from column 12 of the first year row (the row count
+                            // minus 9), where the imports write it; with 50 rows it is row 41.
+                            f_10403_016.sbbQysdsNdATzsdmxb.body.tzssbczl.beizhu = cell.GetCellString(12, cell.GetRows(15) - 9, 15);
                             XmlHelper.CreateXMLFile(f_10403_016, temppath);
                         }
                         else flag = false;

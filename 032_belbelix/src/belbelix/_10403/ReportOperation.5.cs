@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using milera.common;
-using belbelix.Model.sl.sbbQysds2008NdARequest;
+using belbelix._10403_HSQJ;
 
 namespace belbelix._10403
 {

@@ -4,6 +4,7 @@ namespace belbelix._10403
     using System;
     using System.Windows.Forms;
     using System.Xml.Serialization;
+    using belbelix._10403_HSQJ;
 
     public partial class ReportOperation : milera.common.ReportOperationBase
     {
@@ -22,7 +23,7 @@ namespace belbelix._10403
             try
             {
                 // Read once into a local so each write below doesn't repeat the long member chain.
-                tag_sbb_nd_a_adjust_fb_022 sbbQysds2008NdAFb022 = nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb022;
+                Tax.Returns.EnterpriseIncomeTax2008Annual.CostDetailSchedule sbbQysds2008NdAFb022 = nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb022;
                 cell.SetCellDouble(row, col, 5, sbbQysds2008NdAFb022.yycb);
                 cell.SetCellDouble(row, col + 1, 5, sbbQysds2008NdAFb022.yhywcb);
                 cell.SetCellDouble(row, col + 2, 5, sbbQysds2008NdAFb022.yhlxzc);

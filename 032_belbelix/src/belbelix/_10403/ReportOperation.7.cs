@@ -7,6 +7,7 @@ using belbelix.Model;
 using milera.common;
 
 using AxCELL50Lib;
+using belbelix._10403_HSQJ;
 
 
 
@@ -15,7 +16,7 @@ namespace belbelix._10403
     /// <summary>
     /// 报表表间操作类
     /// </summary>
-    public class ReportOperation : milera.common.ReportOperationBase
+    public partial class ReportOperation : milera.common.ReportOperationBase
     {
         /// <summary>
         /// Shared by every ReportOperation instance, so all of them write into the same grid

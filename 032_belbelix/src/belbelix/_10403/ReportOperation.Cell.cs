@@ -2,12 +2,11 @@ using System;
 using belbelix.Model;
 using milera.common;
 using belbelix.BLL;
-using belbelix.BLL.Belbelix;
-using belbelix.Model.Belbelix;
 using belbelix.DBUtility;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using AxCELL50Lib;
+using belbelix._10403_HSQJ;
 
 namespace belbelix._10403
 {

@@ -6,6 +6,7 @@ using belbelix.BLL;
 using System.Windows.Forms;
 using belbelix.Model;
 using belbelix.DBUtility;
+using milera.declare;
 
 namespace belbelix._10403
 {

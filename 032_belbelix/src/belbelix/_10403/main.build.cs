@@ -11,11 +11,6 @@ namespace belbelix._10403
 	/// </summary>
 	public partial class ReportOperation:ReportOperationBase
 	{
-		/// <summary>
-		/// Static, so every ReportOperation instance writes to the same form control. It must refer
-		/// to the loaded form before either method below runs.
-		/// </summary>
-		static AxCell cell ;
 		#region 9.纳税调整明细表
 		/// <summary>
 		/// 导入年度申报 - 纳税调整明细汇算清缴表格

@@ -114,7 +114,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double otherBusinessExpenseField;
 
 		[System.Xml.Serialization.XmlElementAttribute("yycb")]
-		public double OperatingCost
+		public double yycb
 		{
 			get
 			{
@@ -127,7 +127,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhywcb")]
-		public double BankBusinessCost
+		public double yhywcb
 		{
 			get
 			{
@@ -140,7 +140,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhlxzc")]
-		public double BankInterestExpense
+		public double yhlxzc
 		{
 			get
 			{
@@ -153,7 +153,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tycf")]
-		public double ProvisionExpense
+		public double tycf
 		{
 			get
 			{
@@ -166,7 +166,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xzyyhjk")]
-		public double NewLoanReserveExpense
+		public double xzyyhjk
 		{
 			get
 			{
@@ -179,7 +179,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("crzj")]
-		public double DepositReserve
+		public double crzj
 		{
 			get
 			{
@@ -192,7 +192,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xsck")]
-		public double SalesDiscountCost
+		public double xsck
 		{
 			get
 			{
@@ -205,7 +205,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("mchgjrzc")]
-		public double ResaleFinancialAssetCost
+		public double mchgjrzc
 		{
 			get
 			{
@@ -218,7 +218,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fxzq")]
-		public double BondIssueCost
+		public double fxzq
 		{
 			get
 			{
@@ -231,7 +231,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYhlx")]
-		public double OtherBankInterest
+		public double qtYhlx
 		{
 			get
 			{
@@ -244,7 +244,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhsxfYjzc")]
-		public double BankFeeCommissionExpense
+		public double yhsxfYjzc
 		{
 			get
 			{
@@ -257,7 +257,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ssfzc")]
-		public double FeeExpense
+		public double ssfzc
 		{
 			get
 			{
@@ -270,7 +270,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yjzc")]
-		public double CommissionExpense
+		public double yjzc
 		{
 			get
 			{
@@ -283,7 +283,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYhsxfyj")]
-		public double OtherBankFeeCommission
+		public double qtYhsxfyj
 		{
 			get
 			{
@@ -296,7 +296,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywglfYh")]
-		public double BankManagementFee
+		public double ywglfYh
 		{
 			get
 			{
@@ -309,7 +309,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywcbYh")]
-		public double OtherBankBusinessCost
+		public double qtywcbYh
 		{
 			get
 			{
@@ -322,7 +322,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bxywzc")]
-		public double InsuranceBusinessExpense
+		public double bxywzc
 		{
 			get
 			{
@@ -335,7 +335,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywzcBx")]
-		public double InsurancePayout
+		public double ywzcBx
 		{
 			get
 			{
@@ -348,7 +348,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tbj")]
-		public double ReinsurancePremium
+		public double tbj
 		{
 			get
 			{
@@ -361,7 +361,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("pfzc")]
-		public double ClaimPayout
+		public double pfzc
 		{
 			get
 			{
@@ -374,7 +374,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jThpfzc")]
-		public double ReturnedClaimPayout
+		public double jThpfzc
 		{
 			get
 			{
@@ -387,7 +387,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tqbxZrzbj")]
-		public double ExtractedInsuranceReserve
+		public double tqbxZrzbj
 		{
 			get
 			{
@@ -400,7 +400,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jThbxZrzbj")]
-		public double ReturnedInsuranceReserve
+		public double jThbxZrzbj
 		{
 			get
 			{
@@ -413,7 +413,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bdhlzc")]
-		public double PolicyDividendExpense
+		public double bdhlzc
 		{
 			get
 			{
@@ -426,7 +426,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fbfy")]
-		public double ReinsuranceExpense
+		public double fbfy
 		{
 			get
 			{
@@ -439,7 +439,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("sxfyjzc")]
-		public double ServiceFeeExpense
+		public double sxfyjzc
 		{
 			get
 			{
@@ -452,7 +452,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywglfBx")]
-		public double InsuranceManagementFee
+		public double ywglfBx
 		{
 			get
 			{
@@ -465,7 +465,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jThfbfy")]
-		public double ReturnedReinsuranceExpense
+		public double jThfbfy
 		{
 			get
 			{
@@ -478,7 +478,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtBx")]
-		public double OtherInsuranceExpense
+		public double qtBx
 		{
 			get
 			{
@@ -491,7 +491,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywcbBx")]
-		public double OtherInsuranceBusinessCost
+		public double qtywcbBx
 		{
 			get
 			{
@@ -504,7 +504,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqywzc")]
-		public double SecuritiesBusinessExpense
+		public double zqywzc
 		{
 			get
 			{
@@ -517,7 +517,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqsxfzc")]
-		public double SecuritiesFeeExpense
+		public double zqsxfzc
 		{
 			get
 			{
@@ -530,7 +530,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqjjywzc")]
-		public double SecuritiesFundExpense
+		public double zqjjywzc
 		{
 			get
 			{
@@ -543,7 +543,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yj")]
-		public double Brokerage
+		public double yj
 		{
 			get
 			{
@@ -556,7 +556,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtZq")]
-		public double OtherSecuritiesExpense
+		public double qtZq
 		{
 			get
 			{
@@ -569,7 +569,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywglfZq")]
-		public double SecuritiesManagementFee
+		public double ywglfZq
 		{
 			get
 			{
@@ -582,7 +582,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywcbZq")]
-		public double OtherSecuritiesBusinessCost
+		public double qtywcbZq
 		{
 			get
 			{
@@ -595,7 +595,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtjryezc")]
-		public double OtherFinancialBalanceExpense
+		public double qtjryezc
 		{
 			get
 			{
@@ -608,7 +608,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywzcQtjr")]
-		public double OtherFinancialPayout
+		public double ywzcQtjr
 		{
 			get
 			{
@@ -621,7 +621,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywcbQtjr")]
-		public double OtherFinancialBusinessCost
+		public double qtywcbQtjr
 		{
 			get
 			{
@@ -634,7 +634,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("stxsYqrcb")]
-		public double StockSalesCost
+		public double stxsYqrcb
 		{
 			get
 			{
@@ -647,7 +647,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxzcJhcb")]
-		public double ContractFulfillmentCost
+		public double fhbxzcJhcb
 		{
 			get
 			{
@@ -660,7 +660,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("hwzclwStxscb")]
-		public double CargoTransportCost
+		public double hwzclwStxscb
 		{
 			get
 			{
@@ -673,7 +673,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtStxscb")]
-		public double OtherSalesCost
+		public double qtStxscb
 		{
 			get
 			{
@@ -686,7 +686,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yywzc")]
-		public double OperatingExpenses
+		public double yywzc
 		{
 			get
 			{
@@ -699,7 +699,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("gdzcpk")]
-		public double FixedAssetImpairment
+		public double gdzcpk
 		{
 			get
 			{
@@ -712,7 +712,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czgdzcJss")]
-		public double FixedAssetDisposalNetLoss
+		public double czgdzcJss
 		{
 			get
 			{
@@ -725,7 +725,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxzcJyss")]
-		public double IntangibleAssetCost
+		public double fhbxzcJyss
 		{
 			get
 			{
@@ -738,7 +738,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("cswxzcss")]
-		public double LongTermDeferredExpense
+		public double cswxzcss
 		{
 			get
 			{
@@ -751,7 +751,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYyw")]
-		public double OtherBusinessExpense
+		public double qtYyw
 		{
 			get
 			{

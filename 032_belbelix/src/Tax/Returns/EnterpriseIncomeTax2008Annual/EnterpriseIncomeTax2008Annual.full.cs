@@ -94,7 +94,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         private double totalField;
         
         [System.Xml.Serialization.XmlElementAttribute("srltzxm")]
-        public double ExemptIncomeTotal {
+        public double srltzxm {
             get {
                 return this.exemptIncomeTotalField;
             }
@@ -104,7 +104,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double ForeignInvestmentIncome {
+        public double waQzfszyzqrSr {
             get {
                 return this.foreignInvestmentIncomeField;
             }
@@ -114,7 +114,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cstzcbTzqrsy")]
-        public double EquityCostInvestmentIncome {
+        public double cstzcbTzqrsy {
             get {
                 return this.equityCostInvestmentIncomeField;
             }
@@ -124,7 +124,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cyqjTzsy")]
-        public double LongTermInvestmentIncome {
+        public double cyqjTzsy {
             get {
                 return this.longTermInvestmentIncomeField;
             }
@@ -134,7 +134,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double TechnologyDevelopment {
+        public double tscz {
             get {
                 return this.technologyDevelopmentField;
             }
@@ -144,7 +144,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double GeneralReserve {
+        public double ybcz {
             get {
                 return this.generalReserveField;
             }
@@ -154,7 +154,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gyjzbdJsyTfbq")]
-        public double PublicWelfareGain {
+        public double gyjzbdJsyTfbq {
             get {
                 return this.publicWelfareGainField;
             }
@@ -164,7 +164,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double CountySupportBalance {
+        public double dysyZfbz {
             get {
                 return this.countySupportBalanceField;
             }
@@ -174,7 +174,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwyssdTfbl")]
-        public double OverseasTaxCredit {
+        public double jwyssdTfbl {
             get {
                 return this.overseasTaxCreditField;
             }
@@ -184,7 +184,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bzssrTfby")]
-        public double SubsidyIncome {
+        public double bzssrTfby {
             get {
                 return this.subsidyIncomeField;
             }
@@ -194,7 +194,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("mssrTfbw")]
-        public double ForestrySideIncome {
+        public double mssrTfbw {
             get {
                 return this.forestrySideIncomeField;
             }
@@ -204,7 +204,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jjsrTfbw")]
-        public double CollectiveIncome {
+        public double jjsrTfbw {
             get {
                 return this.collectiveIncomeField;
             }
@@ -214,7 +214,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jmsxmsdTfbw")]
-        public double ReducedProjectIncome {
+        public double jmsxmsdTfbw {
             get {
                 return this.reducedProjectIncomeField;
             }
@@ -224,7 +224,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dkynssdeTfbw")]
-        public double LoanInterestDeduction {
+        public double dkynssdeTfbw {
             get {
                 return this.loanInterestDeductionField;
             }
@@ -234,7 +234,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double OtherIncome {
+        public double qtSr {
             get {
                 return this.otherIncomeField;
             }
@@ -244,7 +244,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("kcltzxm")]
-        public double ExplorationProjectTransfer {
+        public double kcltzxm {
             get {
                 return this.explorationProjectTransferField;
             }
@@ -254,7 +254,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("stxscbTfbe")]
-        public double SalesTaxCostDeduction {
+        public double stxscbTfbe {
             get {
                 return this.salesTaxCostDeductionField;
             }
@@ -264,7 +264,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double SalaryAndWelfareExpense {
+        public double gzxjzc {
             get {
                 return this.salaryAndWelfareExpenseField;
             }
@@ -274,7 +274,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double EmployeeBenefitExpense {
+        public double zgflfzc {
             get {
                 return this.employeeBenefitExpenseField;
             }
@@ -284,7 +284,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double EmployeeEducationExpense {
+        public double zgjyjfzc {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -294,7 +294,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double PlanningExpense {
+        public double ghjfzc {
             get {
                 return this.planningExpenseField;
             }
@@ -304,7 +304,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ggfYwxcfZcTfbb")]
-        public double PublicBenefitDonation {
+        public double ggfYwxcfZcTfbb {
             get {
                 return this.publicBenefitDonationField;
             }
@@ -314,7 +314,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double InterestExpense {
+        public double lxzc {
             get {
                 return this.interestExpenseField;
             }
@@ -324,7 +324,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double ManagementFeeExpense {
+        public double gljbshbzxjk {
             get {
                 return this.managementFeeExpenseField;
             }
@@ -334,7 +334,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double InsuranceExpense {
+        public double bcylbxBcylbx {
             get {
                 return this.insuranceExpenseField;
             }
@@ -344,7 +344,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double IndirectCostExpense {
+        public double wrzxgCwfy {
             get {
                 return this.indirectCostExpenseField;
             }
@@ -354,7 +354,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jjkcTfbw")]
-        public double BasicDepreciation {
+        public double jjkcTfbw {
             get {
                 return this.basicDepreciationField;
             }
@@ -364,7 +364,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double OtherDeduction {
+        public double qtKc {
             get {
                 return this.otherDeductionField;
             }
@@ -374,7 +374,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zcltzxm")]
-        public double AssetTransferGain {
+        public double zcltzxm {
             get {
                 return this.assetTransferGainField;
             }
@@ -384,7 +384,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double CostOfSales {
+        public double ccss {
             get {
                 return this.costOfSalesField;
             }
@@ -394,7 +394,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gdzczjTfbj")]
-        public double FixedAssetDepreciation {
+        public double gdzczjTfbj {
             get {
                 return this.fixedAssetDepreciationField;
             }
@@ -404,7 +404,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("scxswZczjTfbj")]
-        public double ProductionAssetDepreciation {
+        public double scxswZczjTfbj {
             get {
                 return this.productionAssetDepreciationField;
             }
@@ -414,7 +414,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cqdtfytxTfbj")]
-        public double LongTermPrepaidAmortization {
+        public double cqdtfytxTfbj {
             get {
                 return this.longTermPrepaidAmortizationField;
             }
@@ -424,7 +424,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wxzctxTfbj")]
-        public double IntangibleAssetAmortization {
+        public double wxzctxTfbj {
             get {
                 return this.intangibleAssetAmortizationField;
             }
@@ -434,7 +434,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tzzrCzsdTfbsy")]
-        public double InvestmentLossCarryover {
+        public double tzzrCzsdTfbsy {
             get {
                 return this.investmentLossCarryoverField;
             }
@@ -444,7 +444,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("yqkttz")]
-        public double OverdueIncome {
+        public double yqkttz {
             get {
                 return this.overdueIncomeField;
             }
@@ -454,7 +454,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("yqkftz")]
-        public double OverdueLoss {
+        public double yqkftz {
             get {
                 return this.overdueLossField;
             }
@@ -464,7 +464,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double OtherAsset {
+        public double qtZc {
             get {
                 return this.otherAssetField;
             }
@@ -474,7 +474,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zbjtzxmTfbs")]
-        public double CapitalProjectTransfer {
+        public double zbjtzxmTfbs {
             get {
                 return this.capitalProjectTransferField;
             }
@@ -484,7 +484,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fdcqyysSrjsYjlr")]
-        public double RealEstateRevenueNet {
+        public double fdcqyysSrjsYjlr {
             get {
                 return this.realEstateRevenueNetField;
             }
@@ -494,7 +494,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public double Other {
+        public double qt {
             get {
                 return this.otherField;
             }
@@ -504,7 +504,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public double Total {
+        public double hj {
             get {
                 return this.totalField;
             }
@@ -512,6 +512,9 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
                 this.totalField = value;
             }
         }
+        
+        /// <remarks>Line 6 as the settlement file (汇算清缴) names it; the import reads it into the same cell as cstzcbTzqrsy.</remarks>
+        public double cqgqjsjcTzqrsy { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -614,7 +617,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         private double totalField;
         
         [System.Xml.Serialization.XmlElementAttribute("srltzxm")]
-        public double ExemptIncomeTotal {
+        public double srltzxm {
             get {
                 return this.exemptIncomeTotalField;
             }
@@ -624,7 +627,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("stxssrTfby")]
-        public double ValueAddedTaxIncome {
+        public double stxssrTfby {
             get {
                 return this.valueAddedTaxIncomeField;
             }
@@ -634,7 +637,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jsjzsr")]
-        public double NetEquityIncome {
+        public double jsjzsr {
             get {
                 return this.netEquityIncomeField;
             }
@@ -644,7 +647,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bfhSsgdXszkZr")]
-        public double ExcludedRevenue {
+        public double bfhSsgdXszkZr {
             get {
                 return this.excludedRevenueField;
             }
@@ -654,7 +657,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double ForeignInvestmentIncome {
+        public double waQzfszyzqrSr {
             get {
                 return this.foreignInvestmentIncomeField;
             }
@@ -664,7 +667,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cyqjTzsy")]
-        public double LongTermInvestmentIncome {
+        public double cyqjTzsy {
             get {
                 return this.longTermInvestmentIncomeField;
             }
@@ -674,7 +677,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double TechnologyDevelopment {
+        public double tscz {
             get {
                 return this.technologyDevelopmentField;
             }
@@ -684,7 +687,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double GeneralReserve {
+        public double ybcz {
             get {
                 return this.generalReserveField;
             }
@@ -694,7 +697,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gyjzbdJsyTfbq")]
-        public double PublicWelfareGain {
+        public double gyjzbdJsyTfbq {
             get {
                 return this.publicWelfareGainField;
             }
@@ -704,7 +707,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double CountySupportBalance {
+        public double dysyZfbz {
             get {
                 return this.countySupportBalanceField;
             }
@@ -714,7 +717,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("brxkcJwtzss")]
-        public double ExemptCertificateIncome {
+        public double brxkcJwtzss {
             get {
                 return this.exemptCertificateIncomeField;
             }
@@ -724,7 +727,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double OtherIncome {
+        public double qtSr {
             get {
                 return this.otherIncomeField;
             }
@@ -734,7 +737,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("kcltzxm")]
-        public double ExplorationProjectTransfer {
+        public double kcltzxm {
             get {
                 return this.explorationProjectTransferField;
             }
@@ -744,7 +747,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double SalaryAndWelfareExpense {
+        public double gzxjzc {
             get {
                 return this.salaryAndWelfareExpenseField;
             }
@@ -754,7 +757,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double EmployeeBenefitExpense {
+        public double zgflfzc {
             get {
                 return this.employeeBenefitExpenseField;
             }
@@ -764,7 +767,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double EmployeeEducationExpense {
+        public double zgjyjfzc {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -774,7 +777,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double PlanningExpense {
+        public double ghjfzc {
             get {
                 return this.planningExpenseField;
             }
@@ -784,7 +787,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ywzdfzc")]
-        public double BusinessRelatedLoss {
+        public double ywzdfzc {
             get {
                 return this.businessRelatedLossField;
             }
@@ -794,7 +797,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ggfYwxcfZcTfbb")]
-        public double PublicBenefitDonation {
+        public double ggfYwxcfZcTfbb {
             get {
                 return this.publicBenefitDonationField;
             }
@@ -804,7 +807,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jzzc")]
-        public double NetAssetLoss {
+        public double jzzc {
             get {
                 return this.netAssetLossField;
             }
@@ -814,7 +817,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double InterestExpense {
+        public double lxzc {
             get {
                 return this.interestExpenseField;
             }
@@ -824,7 +827,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zfgjj")]
-        public double HousingFundExpense {
+        public double zfgjj {
             get {
                 return this.housingFundExpenseField;
             }
@@ -834,7 +837,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fjfkbmscwss")]
-        public double NonCashLossDeduction {
+        public double fjfkbmscwss {
             get {
                 return this.nonCashLossDeductionField;
             }
@@ -844,7 +847,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ssznj")]
-        public double CityTaxSurcharge {
+        public double ssznj {
             get {
                 return this.cityTaxSurchargeField;
             }
@@ -854,7 +857,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zzzc")]
-        public double ObsoleteAssetLoss {
+        public double zzzc {
             get {
                 return this.obsoleteAssetLossField;
             }
@@ -864,7 +867,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double ManagementFeeExpense {
+        public double gljbshbzxjk {
             get {
                 return this.managementFeeExpenseField;
             }
@@ -874,7 +877,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double InsuranceExpense {
+        public double bcylbxBcylbx {
             get {
                 return this.insuranceExpenseField;
             }
@@ -884,7 +887,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double IndirectCostExpense {
+        public double wrzxgCwfy {
             get {
                 return this.indirectCostExpenseField;
             }
@@ -894,7 +897,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qdsrwgzc")]
-        public double UnqualifiedIncomeExpense {
+        public double qdsrwgzc {
             get {
                 return this.unqualifiedIncomeExpenseField;
             }
@@ -904,7 +907,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bzssrfy")]
-        public double SubsidyExpense {
+        public double bzssrfy {
             get {
                 return this.subsidyExpenseField;
             }
@@ -914,7 +917,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double OtherDeduction {
+        public double qtKc {
             get {
                 return this.otherDeductionField;
             }
@@ -924,7 +927,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zcltzxm")]
-        public double AssetTransferGain {
+        public double zcltzxm {
             get {
                 return this.assetTransferGainField;
             }
@@ -934,7 +937,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double CostOfSales {
+        public double ccss {
             get {
                 return this.costOfSalesField;
             }
@@ -944,7 +947,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gdzczjTfbj")]
-        public double FixedAssetDepreciation {
+        public double gdzczjTfbj {
             get {
                 return this.fixedAssetDepreciationField;
             }
@@ -954,7 +957,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("scxswZczjTfbj")]
-        public double ProductionAssetDepreciation {
+        public double scxswZczjTfbj {
             get {
                 return this.productionAssetDepreciationField;
             }
@@ -964,7 +967,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cqdtfytxTfbj")]
-        public double LongTermPrepaidAmortization {
+        public double cqdtfytxTfbj {
             get {
                 return this.longTermPrepaidAmortizationField;
             }
@@ -974,7 +977,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wxzctxTfbj")]
-        public double IntangibleAssetAmortization {
+        public double wxzctxTfbj {
             get {
                 return this.intangibleAssetAmortizationField;
             }
@@ -984,7 +987,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tzzrCzsdTfbsy")]
-        public double InvestmentLossCarryover {
+        public double tzzrCzsdTfbsy {
             get {
                 return this.investmentLossCarryoverField;
             }
@@ -994,7 +997,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("yqkttz")]
-        public double OverdueIncome {
+        public double yqkttz {
             get {
                 return this.overdueIncomeField;
             }
@@ -1004,7 +1007,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("yqkftz")]
-        public double OverdueLoss {
+        public double yqkftz {
             get {
                 return this.overdueLossField;
             }
@@ -1014,7 +1017,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double OtherAsset {
+        public double qtZc {
             get {
                 return this.otherAssetField;
             }
@@ -1024,7 +1027,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zbjtzxmTfbs")]
-        public double CapitalProjectTransfer {
+        public double zbjtzxmTfbs {
             get {
                 return this.capitalProjectTransferField;
             }
@@ -1034,7 +1037,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fdcqyysSrjsYjlr")]
-        public double RealEstateRevenueNet {
+        public double fdcqyysSrjsYjlr {
             get {
                 return this.realEstateRevenueNetField;
             }
@@ -1044,7 +1047,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tbnstzyssd")]
-        public double NonTaxableInvestmentIncome {
+        public double tbnstzyssd {
             get {
                 return this.nonTaxableInvestmentIncomeField;
             }
@@ -1054,7 +1057,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public double Other {
+        public double qt {
             get {
                 return this.otherField;
             }
@@ -1064,7 +1067,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public double Total {
+        public double hj {
             get {
                 return this.totalField;
             }
@@ -1124,7 +1127,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         private double otherAssetField;
         
         [System.Xml.Serialization.XmlElementAttribute("jsjzsr")]
-        public double NetEquityIncome {
+        public double jsjzsr {
             get {
                 return this.netEquityIncomeField;
             }
@@ -1134,7 +1137,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bfhSsgdXszkZr")]
-        public double ExcludedRevenue {
+        public double bfhSsgdXszkZr {
             get {
                 return this.excludedRevenueField;
             }
@@ -1144,7 +1147,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double ForeignInvestmentIncome {
+        public double waQzfszyzqrSr {
             get {
                 return this.foreignInvestmentIncomeField;
             }
@@ -1154,7 +1157,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double TechnologyDevelopment {
+        public double tscz {
             get {
                 return this.technologyDevelopmentField;
             }
@@ -1164,7 +1167,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double GeneralReserve {
+        public double ybcz {
             get {
                 return this.generalReserveField;
             }
@@ -1174,7 +1177,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double CountySupportBalance {
+        public double dysyZfbz {
             get {
                 return this.countySupportBalanceField;
             }
@@ -1184,7 +1187,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double OtherIncome {
+        public double qtSr {
             get {
                 return this.otherIncomeField;
             }
@@ -1194,7 +1197,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double SalaryAndWelfareExpense {
+        public double gzxjzc {
             get {
                 return this.salaryAndWelfareExpenseField;
             }
@@ -1204,7 +1207,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double EmployeeBenefitExpense {
+        public double zgflfzc {
             get {
                 return this.employeeBenefitExpenseField;
             }
@@ -1214,7 +1217,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double EmployeeEducationExpense {
+        public double zgjyjfzc {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -1224,7 +1227,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double PlanningExpense {
+        public double ghjfzc {
             get {
                 return this.planningExpenseField;
             }
@@ -1234,7 +1237,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ywzdfzc")]
-        public double BusinessRelatedLoss {
+        public double ywzdfzc {
             get {
                 return this.businessRelatedLossField;
             }
@@ -1244,7 +1247,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jzzc")]
-        public double NetAssetLoss {
+        public double jzzc {
             get {
                 return this.netAssetLossField;
             }
@@ -1254,7 +1257,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double InterestExpense {
+        public double lxzc {
             get {
                 return this.interestExpenseField;
             }
@@ -1264,7 +1267,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zfgjj")]
-        public double HousingFundExpense {
+        public double zfgjj {
             get {
                 return this.housingFundExpenseField;
             }
@@ -1274,7 +1277,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double ManagementFeeExpense {
+        public double gljbshbzxjk {
             get {
                 return this.managementFeeExpenseField;
             }
@@ -1284,7 +1287,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double InsuranceExpense {
+        public double bcylbxBcylbx {
             get {
                 return this.insuranceExpenseField;
             }
@@ -1294,7 +1297,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double IndirectCostExpense {
+        public double wrzxgCwfy {
             get {
                 return this.indirectCostExpenseField;
             }
@@ -1304,7 +1307,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double OtherDeduction {
+        public double qtKc {
             get {
                 return this.otherDeductionField;
             }
@@ -1314,7 +1317,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double CostOfSales {
+        public double ccss {
             get {
                 return this.costOfSalesField;
             }
@@ -1324,7 +1327,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double OtherAsset {
+        public double qtZc {
             get {
                 return this.otherAssetField;
             }
@@ -1392,7 +1395,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         private double otherAssetField;
         
         [System.Xml.Serialization.XmlElementAttribute("bfhSsgdXszkZr")]
-        public double ExcludedRevenue {
+        public double bfhSsgdXszkZr {
             get {
                 return this.excludedRevenueField;
             }
@@ -1402,7 +1405,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double ForeignInvestmentIncome {
+        public double waQzfszyzqrSr {
             get {
                 return this.foreignInvestmentIncomeField;
             }
@@ -1412,7 +1415,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double TechnologyDevelopment {
+        public double tscz {
             get {
                 return this.technologyDevelopmentField;
             }
@@ -1422,7 +1425,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double GeneralReserve {
+        public double ybcz {
             get {
                 return this.generalReserveField;
             }
@@ -1432,7 +1435,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double CountySupportBalance {
+        public double dysyZfbz {
             get {
                 return this.countySupportBalanceField;
             }
@@ -1442,7 +1445,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double OtherIncome {
+        public double qtSr {
             get {
                 return this.otherIncomeField;
             }
@@ -1452,7 +1455,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double SalaryAndWelfareExpense {
+        public double gzxjzc {
             get {
                 return this.salaryAndWelfareExpenseField;
             }
@@ -1462,7 +1465,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double EmployeeBenefitExpense {
+        public double zgflfzc {
             get {
                 return this.employeeBenefitExpenseField;
             }
@@ -1472,7 +1475,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double EmployeeEducationExpense {
+        public double zgjyjfzc {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -1482,7 +1485,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double PlanningExpense {
+        public double ghjfzc {
             get {
                 return this.planningExpenseField;
             }
@@ -1492,7 +1495,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ywzdfzc")]
-        public double BusinessRelatedLoss {
+        public double ywzdfzc {
             get {
                 return this.businessRelatedLossField;
             }
@@ -1502,7 +1505,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jzzc")]
-        public double NetAssetLoss {
+        public double jzzc {
             get {
                 return this.netAssetLossField;
             }
@@ -1512,7 +1515,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double InterestExpense {
+        public double lxzc {
             get {
                 return this.interestExpenseField;
             }
@@ -1522,7 +1525,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zfgjj")]
-        public double HousingFundExpense {
+        public double zfgjj {
             get {
                 return this.housingFundExpenseField;
             }
@@ -1532,7 +1535,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fjfkbmscwss")]
-        public double NonCashLossDeduction {
+        public double fjfkbmscwss {
             get {
                 return this.nonCashLossDeductionField;
             }
@@ -1542,7 +1545,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ssznj")]
-        public double CityTaxSurcharge {
+        public double ssznj {
             get {
                 return this.cityTaxSurchargeField;
             }
@@ -1552,7 +1555,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zzzc")]
-        public double ObsoleteAssetLoss {
+        public double zzzc {
             get {
                 return this.obsoleteAssetLossField;
             }
@@ -1562,7 +1565,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double ManagementFeeExpense {
+        public double gljbshbzxjk {
             get {
                 return this.managementFeeExpenseField;
             }
@@ -1572,7 +1575,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double InsuranceExpense {
+        public double bcylbxBcylbx {
             get {
                 return this.insuranceExpenseField;
             }
@@ -1582,7 +1585,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double IndirectCostExpense {
+        public double wrzxgCwfy {
             get {
                 return this.indirectCostExpenseField;
             }
@@ -1592,7 +1595,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qdsrwgzc")]
-        public double UnqualifiedIncomeExpense {
+        public double qdsrwgzc {
             get {
                 return this.unqualifiedIncomeExpenseField;
             }
@@ -1602,7 +1605,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bzssrfy")]
-        public double SubsidyExpense {
+        public double bzssrfy {
             get {
                 return this.subsidyExpenseField;
             }
@@ -1612,7 +1615,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double OtherDeduction {
+        public double qtKc {
             get {
                 return this.otherDeductionField;
             }
@@ -1622,7 +1625,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double CostOfSales {
+        public double ccss {
             get {
                 return this.costOfSalesField;
             }
@@ -1632,7 +1635,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double OtherAsset {
+        public double qtZc {
             get {
                 return this.otherAssetField;
             }
@@ -1662,14 +1665,14 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
             this.incomesField = new IncomeItems();
             this.revenuesField = new RevenueItems();
             this.adjustmentsField = new AdjustmentItems();
-            this.Expenses = new ExpenseItems();
-            this.Incomes = new IncomeItems();
-            this.Revenues = new RevenueItems();
-            this.Adjustments = new AdjustmentItems();
+            this.zzje = new ExpenseItems();
+            this.ssje = new IncomeItems();
+            this.tzje = new RevenueItems();
+            this.tjje = new AdjustmentItems();
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zzje")]
-        public ExpenseItems Expenses {
+        public ExpenseItems zzje {
             get {
                 return this.expensesField;
             }
@@ -1679,7 +1682,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ssje")]
-        public IncomeItems Incomes {
+        public IncomeItems ssje {
             get {
                 return this.incomesField;
             }
@@ -1689,7 +1692,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tzje")]
-        public RevenueItems Revenues {
+        public RevenueItems tzje {
             get {
                 return this.revenuesField;
             }
@@ -1699,7 +1702,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tjje")]
-        public AdjustmentItems Adjustments {
+        public AdjustmentItems tjje {
             get {
                 return this.adjustmentsField;
             }
@@ -1745,7 +1748,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         private double mainAssetTotalField;
         
         [System.Xml.Serialization.XmlElementAttribute("zcze")]
-        public double TotalAssets {
+        public double zcze {
             get {
                 return this.totalAssetsField;
             }
@@ -1755,7 +1758,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bcjf")]
-        public double ProvisionPaid {
+        public double bcjf {
             get {
                 return this.provisionPaidField;
             }
@@ -1765,7 +1768,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sjsjzc")]
-        public double ActualAssets {
+        public double sjsjzc {
             get {
                 return this.actualAssetsField;
             }
@@ -1775,7 +1778,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bczk")]
-        public double ReserveDeduction {
+        public double bczk {
             get {
                 return this.reserveDeductionField;
             }
@@ -1785,7 +1788,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zkzc")]
-        public double DeductedAssets {
+        public double zkzc {
             get {
                 return this.deductedAssetsField;
             }
@@ -1795,7 +1798,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("syzc")]
-        public double ProfitAssets {
+        public double syzc {
             get {
                 return this.profitAssetsField;
             }
@@ -1805,7 +1808,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jyzc")]
-        public double OperatingAssets {
+        public double jyzc {
             get {
                 return this.operatingAssetsField;
             }
@@ -1815,7 +1818,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dfsdwbz")]
-        public double LocalGovernmentAid {
+        public double dfsdwbz {
             get {
                 return this.localGovernmentAidField;
             }
@@ -1825,7 +1828,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jzzcjj")]
-        public double NetAssetImpairment {
+        public double jzzcjj {
             get {
                 return this.netAssetImpairmentField;
             }
@@ -1835,7 +1838,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtzc")]
-        public double OtherAssetsTotal {
+        public double qtzc {
             get {
                 return this.otherAssetsTotalField;
             }
@@ -1845,7 +1848,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bzkczcze")]
-        public double ReserveSupportTotal {
+        public double bzkczcze {
             get {
                 return this.reserveSupportTotalField;
             }
@@ -1855,7 +1858,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ssgdByxkcZcxmje")]
-        public double ListedStockTransfer {
+        public double ssgdByxkcZcxmje {
             get {
                 return this.listedStockTransferField;
             }
@@ -1865,7 +1868,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("aftblJsZcxmje")]
-        public double AftBalanceAssetItem {
+        public double aftblJsZcxmje {
             get {
                 return this.aftBalanceAssetItemField;
             }
@@ -1875,7 +1878,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zykcZcze")]
-        public double MainAssetTotal {
+        public double zykcZcze {
             get {
                 return this.mainAssetTotalField;
             }

@@ -110,7 +110,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double otherField;
 
 		[System.Xml.Serialization.XmlElementAttribute("yysr")]
-		public double OperatingIncome
+		public double yysr
 		{
 			get
 			{
@@ -123,7 +123,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhywsr")]
-		public double BankBusinessIncome
+		public double yhywsr
 		{
 			get
 			{
@@ -136,7 +136,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhyLxsr")]
-		public double BankInterestIncome
+		public double yhyLxsr
 		{
 			get
 			{
@@ -149,7 +149,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("cfTy")]
-		public double ProvisionReversal
+		public double cfTy
 		{
 			get
 			{
@@ -162,7 +162,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("cfZyyh")]
-		public double ProvisionRecovery
+		public double cfZyyh
 		{
 			get
 			{
@@ -175,7 +175,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("cczj")]
-		public double LeaseIncome
+		public double cczj
 		{
 			get
 			{
@@ -188,7 +188,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ffDkdk")]
-		public double LoanInterestReceived
+		public double ffDkdk
 		{
 			get
 			{
@@ -201,7 +201,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("mrFsJrzc")]
-		public double ResaleFinancialIncome
+		public double mrFsJrzc
 		{
 			get
 			{
@@ -214,7 +214,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYy")]
-		public double OtherOperatingIncome
+		public double qtYy
 		{
 			get
 			{
@@ -227,7 +227,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhySxfjYjsr")]
-		public double BankFeeCommissionIncome
+		public double yhySxfjYjsr
 		{
 			get
 			{
@@ -240,7 +240,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jsQsSxf")]
-		public double SettlementFeeIncome
+		public double jsQsSxf
 		{
 			get
 			{
@@ -253,7 +253,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("dlywSxf")]
-		public double AgencyServiceFeeIncome
+		public double dlywSxf
 		{
 			get
 			{
@@ -266,7 +266,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xycnSxfYj")]
-		public double CommissionFeeIncome
+		public double xycnSxfYj
 		{
 			get
 			{
@@ -279,7 +279,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhkSxf")]
-		public double BankCardFeeIncome
+		public double yhkSxf
 		{
 			get
 			{
@@ -292,7 +292,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("gwzxf")]
-		public double ServiceChargeIncome
+		public double gwzxf
 		{
 			get
 			{
@@ -305,7 +305,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tgqtStywyj")]
-		public double GuaranteeOtherIncome
+		public double tgqtStywyj
 		{
 			get
 			{
@@ -318,7 +318,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYhy")]
-		public double OtherBankIncome
+		public double qtYhy
 		{
 			get
 			{
@@ -331,7 +331,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYwsrYh")]
-		public double OtherBankBusinessIncome
+		public double qtYwsrYh
 		{
 			get
 			{
@@ -344,7 +344,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bxywsr")]
-		public double InsuranceBusinessIncome
+		public double bxywsr
 		{
 			get
 			{
@@ -357,7 +357,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yzbf")]
-		public double PremiumIncome
+		public double yzbf
 		{
 			get
 			{
@@ -370,7 +370,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bfsr")]
-		public double ClaimIncome
+		public double bfsr
 		{
 			get
 			{
@@ -383,7 +383,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jFcbf")]
-		public double ReinsuranceIncome
+		public double jFcbf
 		{
 			get
 			{
@@ -396,7 +396,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tqWdqZrzbj")]
-		public double ExtractedRetainedReserve
+		public double tqWdqZrzbj
 		{
 			get
 			{
@@ -409,7 +409,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYwsrBx")]
-		public double OtherInsuranceIncome
+		public double qtYwsrBx
 		{
 			get
 			{
@@ -422,7 +422,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqYwsr")]
-		public double SecuritiesBusinessIncome
+		public double zqYwsr
 		{
 			get
 			{
@@ -435,7 +435,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("sxfYjsr")]
-		public double FeeCommissionIncome
+		public double sxfYjsr
 		{
 			get
 			{
@@ -448,7 +448,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqcxYwsr")]
-		public double SecuritiesUnderwritingIncome
+		public double zqcxYwsr
 		{
 			get
 			{
@@ -461,7 +461,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqjjYwsr")]
-		public double SecuritiesFundIncome
+		public double zqjjYwsr
 		{
 			get
 			{
@@ -474,7 +474,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("stkhZcglYwsr")]
-		public double CustodyServiceIncome
+		public double stkhZcglYwsr
 		{
 			get
 			{
@@ -487,7 +487,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("dldfzqYwsr")]
-		public double LocalBondIncome
+		public double dldfzqYwsr
 		{
 			get
 			{
@@ -500,7 +500,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("dlbgzqYwsr")]
-		public double ForeignBondIncome
+		public double dlbgzqYwsr
 		{
 			get
 			{
@@ -513,7 +513,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtSxfyj")]
-		public double OtherFeeCommission
+		public double qtSxfyj
 		{
 			get
 			{
@@ -526,7 +526,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("lxjsr")]
-		public double InterestIncome
+		public double lxjsr
 		{
 			get
 			{
@@ -539,7 +539,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYwsrZq")]
-		public double OtherSecuritiesIncome
+		public double qtYwsrZq
 		{
 			get
 			{
@@ -552,7 +552,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtJrywsr")]
-		public double OtherFinancialIncome
+		public double qtJrywsr
 		{
 			get
 			{
@@ -565,7 +565,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywsr")]
-		public double BusinessIncome
+		public double ywsr
 		{
 			get
 			{
@@ -578,7 +578,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYwsrJr")]
-		public double OtherTrustIncome
+		public double qtYwsrJr
 		{
 			get
 			{
@@ -591,7 +591,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("stXssr")]
-		public double CommoditySalesIncome
+		public double stXssr
 		{
 			get
 			{
@@ -604,7 +604,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxZcjh")]
-		public double ContractIncome
+		public double fhbxZcjh
 		{
 			get
 			{
@@ -617,7 +617,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("hwcclwStxssr")]
-		public double GoodsTransportSalesIncome
+		public double hwcclwStxssr
 		{
 			get
 			{
@@ -630,7 +630,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtStxssr")]
-		public double OtherSalesIncome
+		public double qtStxssr
 		{
 			get
 			{
@@ -643,7 +643,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yywsr")]
-		public double OperatingOtherIncome
+		public double yywsr
 		{
 			get
 			{
@@ -656,7 +656,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("gdzcpy")]
-		public double FixedAssetGain
+		public double gdzcpy
 		{
 			get
 			{
@@ -669,7 +669,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czgdzcJsy")]
-		public double FixedAssetDisposalGain
+		public double czgdzcJsy
 		{
 			get
 			{
@@ -682,7 +682,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxzcJysy")]
-		public double IntangibleAssetGain
+		public double fhbxzcJysy
 		{
 			get
 			{
@@ -695,7 +695,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("csWxzcsy")]
-		public double LongTermDeferredGain
+		public double csWxzcsy
 		{
 			get
 			{
@@ -708,7 +708,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fkjsr")]
-		public double PaymentIncome
+		public double fkjsr
 		{
 			get
 			{
@@ -721,7 +721,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qt")]
-		public double Other
+		public double qt
 		{
 			get
 			{

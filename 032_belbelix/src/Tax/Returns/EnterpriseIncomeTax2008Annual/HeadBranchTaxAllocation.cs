@@ -21,7 +21,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
         private double specialTaxAllocationField;
 
         [System.Xml.Serialization.XmlElementAttribute("zjgYftSdse")]
-        public double HeadOfficeAllocatedTax {
+        public double zjgYftSdse {
             get {
                 return this.headOfficeAllocatedTaxField;
             }
@@ -31,7 +31,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
         }
 
         [System.Xml.Serialization.XmlElementAttribute("czjzfpSdse")]
-        public double BranchAllocatedTax {
+        public double czjzfpSdse {
             get {
                 return this.branchAllocatedTaxField;
             }
@@ -41,7 +41,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
         }
 
         [System.Xml.Serialization.XmlElementAttribute("fzjgYftSdse")]
-        public double BranchOfficeTax {
+        public double fzjgYftSdse {
             get {
                 return this.branchOfficeTaxField;
             }
@@ -51,7 +51,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qzZjgDlscjybmYftSdse")]
-        public double SpecialTaxAllocation {
+        public double qzZjgDlscjybmYftSdse {
             get {
                 return this.specialTaxAllocationField;
             }

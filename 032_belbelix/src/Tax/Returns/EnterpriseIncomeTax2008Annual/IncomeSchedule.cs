@@ -46,7 +46,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double taxableRevenueBenchmarkField;
 
 		[System.Xml.Serialization.XmlElementAttribute("srze")]
-		public double TotalRevenue
+		public double srze
 		{
 			get
 			{
@@ -59,7 +59,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czbzsr")]
-		public double FiscalAllocatedRevenue
+		public double czbzsr
 		{
 			get
 			{
@@ -72,7 +72,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("sjbzsr")]
-		public double ActualGrantRevenue
+		public double sjbzsr
 		{
 			get
 			{
@@ -85,7 +85,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("brzk")]
-		public double CurrentYearRetainedIncome
+		public double brzk
 		{
 			get
 			{
@@ -98,7 +98,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("sysr")]
-		public double OperatingRevenue
+		public double sysr
 		{
 			get
 			{
@@ -111,7 +111,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jysr")]
-		public double BusinessRevenue
+		public double jysr
 		{
 			get
 			{
@@ -124,7 +124,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fsdwjk")]
-		public double UnitRemittedFunds
+		public double fsdwjk
 		{
 			get
 			{
@@ -137,7 +137,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tzsy")]
-		public double InvestmentIncome
+		public double tzsy
 		{
 			get
 			{
@@ -150,7 +150,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtsr")]
-		public double OtherRevenue
+		public double qtsr
 		{
 			get
 			{
@@ -163,7 +163,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bzsSrze")]
-		public double GrantTotalRevenue
+		public double bzsSrze
 		{
 			get
 			{
@@ -176,7 +176,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czbk")]
-		public double FiscalAppropriation
+		public double czbk
 		{
 			get
 			{
@@ -189,7 +189,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xzSyxsf")]
-		public double NewNonTaxRevenue
+		public double xzSyxsf
 		{
 			get
 			{
@@ -202,7 +202,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zfxjj")]
-		public double GovernmentFundRevenue
+		public double zfxjj
 		{
 			get
 			{
@@ -215,7 +215,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qt")]
-		public double Other
+		public double qt
 		{
 			get
 			{
@@ -228,7 +228,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ynsSrze")]
-		public double TaxableTotalRevenue
+		public double ynsSrze
 		{
 			get
 			{
@@ -241,7 +241,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ynsSrzebz")]
-		public double TaxableRevenueBenchmark
+		public double ynsSrzebz
 		{
 			get
 			{

@@ -19,7 +19,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double priorYearPreviousPaymentTaxField;
 
         [System.Xml.Serialization.XmlElementAttribute("yqndDjsdseBnDje")]
-        public double PriorYearAssessedTaxAmount
+        public double yqndDjsdseBnDje
         {
             get
             {
@@ -32,7 +32,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
         }
 
         [System.Xml.Serialization.XmlElementAttribute("yqndYjwjBnRksdse")]
-        public double PriorYearPreviousPaymentTax
+        public double yqndYjwjBnRksdse
         {
             get
             {

@@ -70,7 +70,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double financeExpenseField;
 
 		[System.Xml.Serialization.XmlElementAttribute("xsyyCbhj")]
-		public double TotalBusinessCost
+		public double xsyyCbhj
 		{
 			get
 			{
@@ -83,7 +83,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zyywcb")]
-		public double MainBusinessCost
+		public double zyywcb
 		{
 			get
 			{
@@ -96,7 +96,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xshwcb")]
-		public double SalesGoodsCost
+		public double xshwcb
 		{
 			get
 			{
@@ -109,7 +109,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tglwcb")]
-		public double ServiceProvisionCost
+		public double tglwcb
 		{
 			get
 			{
@@ -122,7 +122,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("rdzcSyqcb")]
-		public double IntangibleAssetUseCost
+		public double rdzcSyqcb
 		{
 			get
 			{
@@ -135,7 +135,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jzhtcb")]
-		public double ConstructionContractCost
+		public double jzhtcb
 		{
 			get
 			{
@@ -148,7 +148,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywcb")]
-		public double OtherBusinessCost
+		public double qtywcb
 		{
 			get
 			{
@@ -161,7 +161,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("clxscb")]
-		public double MaterialSalesCost
+		public double clxscb
 		{
 			get
 			{
@@ -174,7 +174,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("dgdxfy")]
-		public double SubsidiaryExpense
+		public double dgdxfy
 		{
 			get
 			{
@@ -187,7 +187,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bzwczcb")]
-		public double MiscellaneousAssetCost
+		public double bzwczcb
 		{
 			get
 			{
@@ -200,7 +200,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYy")]
-		public double OtherOperatingExpense
+		public double qtYy
 		{
 			get
 			{
@@ -213,7 +213,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("stsscb")]
-		public double ProductionOutputCost
+		public double stsscb
 		{
 			get
 			{
@@ -226,7 +226,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxJystXscb")]
-		public double SalesTaxSurchargeCost
+		public double fhbxJystXscb
 		{
 			get
 			{
@@ -239,7 +239,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("hwcclwstXscb")]
-		public double GoodsTransportSalesCost
+		public double hwcclwstXscb
 		{
 			get
 			{
@@ -252,7 +252,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtstXscb")]
-		public double OtherSalesTaxCost
+		public double qtstXscb
 		{
 			get
 			{
@@ -265,7 +265,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yywzc")]
-		public double OperatingExpenseTotal
+		public double yywzc
 		{
 			get
 			{
@@ -278,7 +278,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("gdzcpk")]
-		public double FixedAssetLoss
+		public double gdzcpk
 		{
 			get
 			{
@@ -291,7 +291,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czGdzcJss")]
-		public double FixedAssetDisposalLoss
+		public double czGdzcJss
 		{
 			get
 			{
@@ -304,7 +304,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("csWxzcss")]
-		public double LongTermDeferredCost
+		public double csWxzcss
 		{
 			get
 			{
@@ -317,7 +317,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zwczss")]
-		public double DebtRestructuringLoss
+		public double zwczss
 		{
 			get
 			{
@@ -330,7 +330,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fkzc")]
-		public double AdvancePaymentCost
+		public double fkzc
 		{
 			get
 			{
@@ -343,7 +343,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fcss")]
-		public double PropertyTaxCost
+		public double fcss
 		{
 			get
 			{
@@ -356,7 +356,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jzzc")]
-		public double ConstructionCost
+		public double jzzc
 		{
 			get
 			{
@@ -369,7 +369,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYyw")]
-		public double OtherOperatingCharge
+		public double qtYyw
 		{
 			get
 			{
@@ -382,7 +382,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qjfy")]
-		public double TotalExpense
+		public double qjfy
 		{
 			get
 			{
@@ -395,7 +395,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xsyyfy")]
-		public double SalesOperatingExpense
+		public double xsyyfy
 		{
 			get
 			{
@@ -408,7 +408,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("glfy")]
-		public double ManagementExpense
+		public double glfy
 		{
 			get
 			{
@@ -421,7 +421,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("cwfy")]
-		public double FinanceExpense
+		public double cwfy
 		{
 			get
 			{

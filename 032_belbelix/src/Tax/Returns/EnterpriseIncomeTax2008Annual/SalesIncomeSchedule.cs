@@ -67,7 +67,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double otherServiceIncomeField;
 
 		[System.Xml.Serialization.XmlElementAttribute("xsyySrhj")]
-		public double TotalSalesIncome
+		public double xsyySrhj
 		{
 			get
 			{
@@ -80,7 +80,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yySrhj")]
-		public double OperatingIncomeTotal
+		public double yySrhj
 		{
 			get
 			{
@@ -93,7 +93,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zyywSr")]
-		public double MainBusinessIncome
+		public double zyywSr
 		{
 			get
 			{
@@ -106,7 +106,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xshw")]
-		public double GoodsSales
+		public double xshw
 		{
 			get
 			{
@@ -119,7 +119,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tglw")]
-		public double ServiceProvision
+		public double tglw
 		{
 			get
 			{
@@ -132,7 +132,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("rdzcsyq")]
-		public double IntangibleAssetUse
+		public double rdzcsyq
 		{
 			get
 			{
@@ -145,7 +145,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jzht")]
-		public double ConstructionContract
+		public double jzht
 		{
 			get
 			{
@@ -158,7 +158,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywsr")]
-		public double OtherBusinessIncome
+		public double qtywsr
 		{
 			get
 			{
@@ -171,7 +171,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("clxssr")]
-		public double MaterialSalesIncome
+		public double clxssr
 		{
 			get
 			{
@@ -184,7 +184,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("dgdxSxfsr")]
-		public double SubsidiaryFeeIncome
+		public double dgdxSxfsr
 		{
 			get
 			{
@@ -197,7 +197,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bzwczsr")]
-		public double MiscAssetIncome
+		public double bzwczsr
 		{
 			get
 			{
@@ -210,7 +210,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYy")]
-		public double OtherOperatingRevenue
+		public double qtYy
 		{
 			get
 			{
@@ -223,7 +223,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("stxssr")]
-		public double StockSalesIncome
+		public double stxssr
 		{
 			get
 			{
@@ -236,7 +236,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxjyStxssr")]
-		public double SalesTaxIncome
+		public double fhbxjyStxssr
 		{
 			get
 			{
@@ -249,7 +249,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("hwcclwStXssr")]
-		public double GoodsTransportIncome
+		public double hwcclwStXssr
 		{
 			get
 			{
@@ -262,7 +262,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtStXssr")]
-		public double OtherSalesRevenue
+		public double qtStXssr
 		{
 			get
 			{
@@ -275,7 +275,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yywsr")]
-		public double OperatingOtherRevenue
+		public double yywsr
 		{
 			get
 			{
@@ -288,7 +288,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("gdzcPy")]
-		public double FixedAssetDisposalRevenue
+		public double gdzcPy
 		{
 			get
 			{
@@ -301,7 +301,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czGdzcJsy")]
-		public double FixedAssetDisposalNetIncome
+		public double czGdzcJsy
 		{
 			get
 			{
@@ -314,7 +314,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxzcJysy")]
-		public double IntangibleAssetIncome
+		public double fhbxzcJysy
 		{
 			get
 			{
@@ -327,7 +327,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("csWxzcsy")]
-		public double LongTermAssetIncome
+		public double csWxzcsy
 		{
 			get
 			{
@@ -340,7 +340,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fkJsr")]
-		public double AdvanceReceiptIncome
+		public double fkJsr
 		{
 			get
 			{
@@ -353,7 +353,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zwczsy")]
-		public double DebtRestructuringIncome
+		public double zwczsy
 		{
 			get
 			{
@@ -366,7 +366,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zfbzsr")]
-		public double GovernmentGrantIncome
+		public double zfbzsr
 		{
 			get
 			{
@@ -379,7 +379,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jzsr")]
-		public double ConstructionIncome
+		public double jzsr
 		{
 			get
 			{
@@ -392,7 +392,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYyw")]
-		public double OtherServiceIncome
+		public double qtYyw
 		{
 			get
 			{

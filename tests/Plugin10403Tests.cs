@@ -1,0 +1,261 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The plug-in of form 10403 (2008 corporate income tax annual return A) as 011's report editor drives it:
+    /// a ReportOperationContext over an AxCell in a form, the template from the plug-in's resource, the
+    /// assessment (HDXX) and the declaration (SBXX) in the taxpayer database made the program's way.
+    /// </summary>
+    public class Plugin10403Tests : IDisposable
+    {
+        private const string Nsrsbh = "91110000PLUG0403";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10403-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+        private readonly List<Form> forms = new List<Form>();
+        private static readonly XNamespace Tax = "http://www.chinatax.gov.cn/dataspec/";
+
+        public Plugin10403Tests()
+        {
+            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.NSRMC = "测试制造有限公司";
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            Directory.CreateDirectory(GlobalValue.TempPath);
+            GlobalValue.ClientCheck = "1";
+            ReportOperationBase.ReportOpenType = "1";
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in forms)
+                f.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        /// <summary>The assessment as the download stores it, with the enterprise type (QYLX).</summary>
+        private static void Assess(string qylx)
+        {
+            T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "10403", SBZLMC = "企业所得税年度纳税申报表（A类）" };
+            item.WSXXS = new[] { new T_HDXXSBZLWSXX { CODE = "QYLX", VALUE = qylx } };
+            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+        }
+
+        private static int NewDeclaration()
+        {
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','10403','企业所得税年度纳税申报表（A类）','2025年01月01日','2025年12月31日',3,'11','')", Nsrsbh));
+            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+        }
+
+        private AxCell NewCell()
+        {
+            Form form = new Form();
+            AxCell cell = new AxCell();
+            cell.Dock = DockStyle.Fill;
+            form.Controls.Add(cell);
+            form.Show();
+            forms.Add(form);
+            return cell;
+        }
+
+        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
+        private ReportOperationContext Open(int id, AxCell cell)
+        {
+            SBXX sbxx = new SBXXBLL().GetModel(id);
+            ReportOperationContext context = new ReportOperationContext("10403");
+            ResourceManager rm = new ResourceManager("belbelix._10403.Resource", Assembly.Load("belbelix.10403"));
+            context.SSQ_Q = sbxx.SSQQ;
+            context.SSQ_Z = sbxx.SSQZ;
+            context.Cell = cell;
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10403")));
+            Assert.True(context.InitReportData(id.ToString(), true));
+            return context;
+        }
+
+        /// <summary>Types a number into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
+        private static void Type(AxCell cell, int sheet, int col, int row, string text)
+        {
+            cell.SetCurSheet(sheet);
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
+            editor.Text = string.Empty;
+            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : Keys.OemMinus;
+                KeyEventArgs e = new KeyEventArgs(key);
+                onKeyDown.Invoke(editor, new object[] { e });
+                if (!e.SuppressKeyPress)
+                    editor.AppendText(c.ToString());
+            }
+            cell.SaveEdit();
+        }
+
+        /// <summary>What the filer types as 0: every open number cell still empty on the shown sheets, outside the detail lists.</summary>
+        private static void ZeroTheRest(AxCell cell)
+        {
+            for (int sheet = 0; sheet < cell.GetTotalSheets(); sheet++)
+            {
+                if (!cell.IsSheetVisible(sheet) || sheet == 10 || sheet == 15)
+                    continue;
+                for (int row = 1; row < cell.GetRows(sheet); row++)
+                    for (int col = 1; col < cell.GetCols(sheet); col++)
+                        if (cell.GetCellInput(col, row, sheet) < 5 && cell.GetCellDataType(col, row, sheet) == 2 && cell.GetCellString(col, row, sheet).Length == 0)
+                            cell.SetCellDouble(col, row, sheet, 0);
+            }
+            cell.SetCellString(8, 3, 0, "本级申报");
+            cell.SetDroplistCellKey(4, 51, 9, "01");
+        }
+
+        private static IList<SBBYZXX> Validate(ReportOperationContext context, bool expected)
+        {
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            bool ok = context.ValidateData(ref valst);
+            Assert.True(ok == expected, string.Join("\n", valst.Select(v => v.SheetInx + "/" + v.Col + "/" + v.Row + " " + v.ErrorContent)));
+            return valst;
+        }
+
+        private static XDocument StoredXml(int id, string fileName)
+        {
+            SBXML xml = new SBXMLBLL().GetModelList(string.Format(" SBXXID = {0} and FILENAME = '{1}'", id, fileName)).Single();
+            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
+        }
+
+        private static string Element(XDocument xml, string name)
+        {
+            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
+        }
+
+        [Fact]
+        public void FiguresAreValidatedSavedReopenedExportedAndASettlementFileIsImported()
+        {
+            Assess("0");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+
+            // The form takes the taxpayer, the period and the assessed enterprise type, which shows the
+            // general enterprise's income and cost schedules only.
+            Assert.Equal(Nsrsbh, cell.GetCellString(2, 4, 0));
+            Assert.Equal("2025年01月01日", cell.GetCellString(2, 2, 0));
+            Assert.Equal("0", cell.GetCellString(10, 5, 0));
+            Assert.Equal(new[] { true, true, false, false, true, false, false },
+                Enumerable.Range(0, 7).Select(i => cell.IsSheetVisible(i)).ToArray());
+
+            Type(cell, 0, 7, 6, "1000000");
+            Type(cell, 0, 7, 7, "600000");
+            Type(cell, 0, 7, 10, "150000");
+            Type(cell, 0, 7, 21, "1000");
+            Assert.Equal(250000, cell.GetCellDouble(7, 18, 0));
+
+            // The non-taxable income of the main table (line 16) is not in the adjustment schedule (its line 14):
+            // the check fails with its message, and the save keeps the errors and no XML.
+            IList<SBBYZXX> valst = Validate(context, false);
+            SBBYZXX error = valst.Single(v => v.Row == 21 && v.SheetInx == 0);
+            Assert.Equal("主表16行_不征税收入，不等于纳税调整明细14行_不征税收入！", error.ErrorContent);
+            Assert.Contains(valst, v => v.ErrorContent == "第3行，不能为空。" && v.SheetInx == 0 && v.Row == 8);
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal("0", new SBXXBLL().GetModel(id).BBZT);
+            Assert.NotEmpty(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+            Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + id));
+
+            Type(cell, 7, 7, 19, "1000");
+            Type(cell, 8, 4, 13, "249000");
+            ZeroTheRest(cell);
+            Validate(context, true);
+            Assert.True(context.SaveData(id.ToString()));
+
+            // Line 25: 250000 - 1000 = 249000 taxable, 62250 tax, all of it due.
+            SBXX saved = new SBXXBLL().GetModel(id);
+            Assert.Equal("12", saved.BBZT);
+            Assert.Equal(62250m, saved.SBSE);
+            Assert.Equal("1", saved.CELLVERSION);
+            Assert.Equal(new[] { "001", "002", "005", "008", "009", "010", "011", "012", "013", "014", "015", "016" }.Select(n => "10403_" + n),
+                new SBXMLBLL().GetModelList(" SBXXID = " + id).Select(x => x.FileName).OrderBy(n => n));
+            XDocument zb = StoredXml(id, "10403_001");
+            Assert.Equal("1000000", Element(zb, "yysrTfby"));
+            Assert.Equal("249000", Element(zb, "ynsSde"));
+            Assert.Equal("1", Element(zb, "hzsbms"));
+            Assert.Equal("01", Element(StoredXml(id, "10403_010"), "sshyGyQt"));
+
+            AxCell reopened = NewCell();
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            Assert.Equal(1000000, reopened.GetCellDouble(7, 6, 0));
+            Assert.Equal(1000, reopened.GetCellDouble(7, 19, 7));
+            Assert.Equal(62250, reopened.GetCellDouble(7, 45, 0));
+
+            // The filing file is built from the stored XML: the main table and the general enterprise's schedules.
+            ReportJZSB jzsb = context.SaveReportFilesBySBZL(id.ToString());
+            Assert.Equal("QYSDS2008ND_20250101_20251231_" + Nsrsbh + ".zip", jzsb.ZipName);
+            XDocument package = XDocument.Load(jzsb.XMLPath);
+            Assert.Equal("sbbQysds2008NdAYwbw", (string)package.Root.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "type"));
+            Assert.Equal("测试制造有限公司", Element(package, "nsrmc"));
+            Assert.Equal("62250", Element(package, "bnybtSdse"));
+            Assert.Equal("1000", package.Descendants(Tax + "sbbQysds2008NdAFb03").Single().Element(Tax + "tjje").Element(Tax + "bzssrTfby").Value);
+            Assert.Empty(package.Descendants(Tax + "sbbQysds2008NdAFb012"));
+            Assert.True(File.Exists(jzsb.CRCPath));
+
+            // The settlement file of the period fills the sheets; its five countries outgrow the four rows of
+            // the credit list, which takes exactly the one more row it needs.
+            string file = Path.Combine(renvaNex, "taxML_Qysds2008Nd_20250101_20251231_" + Nsrsbh + "_V10.xml");
+            File.WriteAllText(file, SettlementFile(5), Encoding.UTF8);
+            int rows = cell.GetRows(10);
+            Assert.True(context.ImportHSQJ(new[] { file }));
+            Assert.Equal(2000000, cell.GetCellDouble(7, 6, 0));
+            Assert.Equal("全辖申报", cell.GetCellString(8, 3, 0));
+            Assert.Equal(1800000, cell.GetCellDouble(4, 7, 1));
+            Assert.Equal(rows + 1, cell.GetRows(10));
+            Assert.Equal("国家5", cell.GetCellString(2, 11, 10));
+            Assert.Equal(500, cell.GetCellDouble(3, cell.GetRows(10) - 4, 10));
+            Assert.Equal("甲公司", cell.GetCellString(2, 8, 15));
+            Assert.Equal("转回", cell.GetCellString(12, cell.GetRows(15) - 9, 15));
+            Assert.Equal("2026年03月01日", cell.GetCellString(8, 2, 0));
+
+            // A file of another period is passed over.
+            string other = Path.Combine(renvaNex, "taxML_Qysds2008Nd_20240101_20241231_" + Nsrsbh + "_V10.xml");
+            File.WriteAllText(other, SettlementFile(0).Replace("2000000", "7"), Encoding.UTF8);
+            Assert.True(context.ImportHSQJ(new[] { other }));
+            Assert.Equal(2000000, cell.GetCellDouble(7, 6, 0));
+        }
+
+        /// <summary>A settlement file as the tax bureau's system writes it, with the given number of country rows.</summary>
+        private static string SettlementFile(int countries)
+        {
+            StringBuilder zjdm = new StringBuilder();
+            for (int i = 1; i <= countries; i++)
+                zjdm.AppendFormat("<zjdm><gjhdqMc>国家{0}</gjhdqMc><jwsd>100</jwsd></zjdm>", i);
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?>" +
+                "<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><sbbQysds2008NdA>" +
+                "<head><publicHead><nsrsbh>" + Nsrsbh + "</nsrsbh><tbrq>20260301</tbrq></publicHead><privateHead><fddbr>李四</fddbr></privateHead></head>" +
+                "<body><sbbQysds2008NdAZb><zbLrzejs><yysrTfby>2000000</yysrTfby></zbLrzejs></sbbQysds2008NdAZb>" +
+                "<sbbQysds2008NdAFb011><zyywSr>1800000</zyywSr><xshw>1800000</xshw></sbbQysds2008NdAFb011>" +
+                "<sbbQysds2008NdAFb05><sshyGyQt>01</sshyGyQt></sbbQysds2008NdAFb05>" +
+                "<sbbQysds2008NdAFb06>" + zjdm + "<hj><jwsd>500</jwsd></hj></sbbQysds2008NdAFb06>" +
+                "<sbbQysds2008NdAFb11><blxx><btzqyMc>甲公司</btzqyMc><qcTze>300000</qcTze></blxx><tzssbczl><beizhu>转回</beizhu></tzssbczl></sbbQysds2008NdAFb11>" +
+                "</body></sbbQysds2008NdA><sbbQysds2008NdATjSzxxx><hzsbms>2</hzsbms></sbbQysds2008NdATjSzxxx></taxML>";
+        }
+    }
+}
