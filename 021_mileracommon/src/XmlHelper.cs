@@ -42,13 +42,13 @@ namespace milera.common
             }
         }
 
-        private static string Write(object o, Encoding encoding)
+        private static string Write(object o, Encoding encoding, bool defaultNamespaces = false)
         {
             using (EncodedStringWriter sw = new EncodedStringWriter(encoding))
             {
                 using (XmlWriter writer = XmlWriter.Create(sw, new XmlWriterSettings { Indent = true }))
                 {
-                    new XmlSerializer(o.GetType()).Serialize(writer, o, EmptyNamespaces());
+                    new XmlSerializer(o.GetType()).Serialize(writer, o, defaultNamespaces ? null : EmptyNamespaces());
                 }
                 return sw.ToString();
             }
@@ -67,10 +67,13 @@ namespace milera.common
             File.WriteAllBytes(fileName, enc.GetBytes(Write(o, enc)));
         }
 
-        /// <summary>把对象写成 UTF-8 编码的 XML 文件</summary>
+        /// <summary>
+        /// 把对象写成 GBK 编码的 XML 文件，保留 xsi、xsd 命名空间的声明（介质申报文件再以 GBK 读回，把 type 改写为 xsi:type）
+        /// </summary>
         public static void CreateXMLFile1(object o, string fileName)
         {
-            CreateXMLFile(o, fileName, "UTF-8");
+            Encoding enc = Encoding.GetEncoding("GBK");
+            File.WriteAllBytes(fileName, enc.GetBytes(Write(o, enc, true)));
         }
 
         /// <summary>把对象写成 XML 文本（声明为 GBK，与报文文件一致）</summary>

@@ -73,8 +73,7 @@ namespace milera.declare
         }
 
         /// <summary>
-        /// 导入年报：the annual settlement zip of the resource's NB_NAME files (FrmImportCWBB_New in
-        /// annual mode), read into the form by the plug-in's SetImportHSQJ.
+        /// 导入年报：从汇算清缴的 zip 文件中取出本纳税人本年度的申报表文件（资源 NB_NAME 的文件名），交给报表导入
         /// </summary>
         private void btnImportNB_Click(object sender, EventArgs e)
         {
@@ -93,13 +92,12 @@ namespace milera.declare
                 {
                     if (this.context.ImportHSQJ(filenames))
                     {
-                        milera.common.MsgHelper.ShowInfo("导入报表数据成功！");
-                        SetSheetZT();
+                        milera.common.MsgHelper.ShowInfo("导入年报数据成功！");
                         IsUpdate = true;
                     }
                     else
                     {
-                        milera.common.MsgHelper.ShowInfo("导入报表数据失败！");
+                        milera.common.MsgHelper.ShowInfo("导入年报数据失败！");
                     }
                 }
                 catch (Exception ex)

@@ -250,8 +250,7 @@ namespace belbelix._10403
                     XmlHelper.CreateXMLFile1(NdAReuest, filePath1);
 
                     //更改taxML_Qysds2008Nd_{0}_{1}_{2}.xml文件，添加命名空间前缀
-                    // Read back in the encoding CreateXMLFile1 wrote it (UTF-8), so the taxpayer's name stays intact.
-                    StreamReader streamReader = new StreamReader(filePath1, Encoding.UTF8);
+                    StreamReader streamReader = new StreamReader(filePath1, Encoding.GetEncoding("GBK"));
                     string filecontent = streamReader.ReadToEnd();
                     streamReader.Close();
                     // Every occurrence of the text "type" in the file gets the "xsi:" prefix, not

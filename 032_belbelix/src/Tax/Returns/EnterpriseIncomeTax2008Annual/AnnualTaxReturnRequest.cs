@@ -34,10 +34,6 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string cnName { get; set; }
-
-        /// <summary>Declares the xsi prefix on the root, which the type attribute takes when the file is written.</summary>
-        [System.Xml.Serialization.XmlNamespaceDeclarationsAttribute()]
-        public XmlSerializerNamespaces xmlns = new XmlSerializerNamespaces(new[] { new System.Xml.XmlQualifiedName("xsi", "http://www.w3.org/2001/XMLSchema-instance") });
     }
 
     /// <summary>The return itself (sbbQysds2008NdA): head and body.</summary>
