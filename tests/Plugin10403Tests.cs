@@ -63,9 +63,9 @@ namespace Tax.Tests
             new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
         }
 
-        private static int NewDeclaration()
+        private static int NewDeclaration(string sbzlcode = "10403", string bbtxcs = "")
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','10403','企业所得税年度纳税申报表（A类）','2025年01月01日','2025年12月31日',3,'11','')", Nsrsbh));
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values('{0}','{1}','企业所得税年度纳税申报表（A类）','2025年01月01日','2025年12月31日',3,'11','','{2}')", Nsrsbh, sbzlcode, bbtxcs));
             return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
         }
 
@@ -81,10 +81,11 @@ namespace Tax.Tests
         }
 
         /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell)
+        private ReportOperationContext Open(int id, AxCell cell, bool bcsb = false)
         {
             SBXX sbxx = new SBXXBLL().GetModel(id);
             ReportOperationContext context = new ReportOperationContext("10403");
+            context.BCSB = bcsb;
             ResourceManager rm = new ResourceManager("belbelix._10403.Resource", Assembly.Load("belbelix.10403"));
             context.SSQ_Q = sbxx.SSQQ;
             context.SSQ_Z = sbxx.SSQZ;
@@ -233,12 +234,78 @@ namespace Tax.Tests
             Assert.Equal("甲公司", cell.GetCellString(2, 8, 15));
             Assert.Equal("转回", cell.GetCellString(12, cell.GetRows(15) - 9, 15));
             Assert.Equal("2026年03月01日", cell.GetCellString(8, 2, 0));
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal("转回", Element(StoredXml(id, "10403_016"), "beizhu"));
 
             // A file of another period is passed over.
             string other = Path.Combine(renvaNex, "taxML_Qysds2008Nd_20240101_20241231_" + Nsrsbh + "_V10.xml");
             File.WriteAllText(other, SettlementFile(0).Replace("2000000", "7"), Encoding.UTF8);
             Assert.True(context.ImportHSQJ(new[] { other }));
             Assert.Equal(2000000, cell.GetCellDouble(7, 6, 0));
+        }
+
+        [Fact]
+        public void TheEnterpriseTypeChoosesTheIncomeAndCostSchedules()
+        {
+            // A financial enterprise (QYLX 1) files 附表一(2) and 附表二(2): they alone are shown, checked, stored and exported.
+            Assess("1");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            Assert.Equal(new[] { true, false, true, false, false, true, false },
+                Enumerable.Range(0, 7).Select(i => cell.IsSheetVisible(i)).ToArray());
+            ZeroTheRest(cell);
+            cell.SetCellString(4, 8, 2, "");
+            Assert.Contains(Validate(context, false), v => v.SheetInx == 2 && v.Row == 8 && v.ErrorContent == "第4行，不能为空。");
+            cell.SetCellDouble(4, 8, 2, 0);
+            Validate(context, true);
+            Assert.True(context.SaveData(id.ToString()));
+            List<string> files = new SBXMLBLL().GetModelList(" SBXXID = " + id).Select(x => x.FileName).ToList();
+            Assert.Contains("10403_003", files);
+            Assert.Contains("10403_006", files);
+            Assert.DoesNotContain("10403_002", files);
+            Assert.DoesNotContain("10403_005", files);
+            XDocument package = XDocument.Load(context.SaveReportFilesBySBZL(id.ToString()).XMLPath);
+            Assert.NotEmpty(package.Descendants(Tax + "sbbQysds2008NdAFb012"));
+            Assert.Empty(package.Descendants(Tax + "sbbQysds2008NdAFb011"));
+
+            // A supplementary filing takes the type its settings sheet (10403_BCSB) saved in BBTXCS.
+            ResourceManager rm = new ResourceManager("belbelix._10403.Resource", Assembly.Load("belbelix.10403"));
+            AxCell settings = NewCell();
+            settings.ReadFromBuffer(rm.GetObject("10403_BCSB"));
+            int col = 0, row = 0, sheet = 0;
+            Assert.True(settings.GetCellVar("QYLX", ref col, ref row, ref sheet));
+            settings.SetDroplistCellKey(col, row, sheet, "2");
+            int bcsb = NewDeclaration("10403_BCSB", "QYLX:" + settings.GetDroplistCellKey(col, row, sheet));
+            AxCell supplementary = NewCell();
+            Open(bcsb, supplementary, true);
+            Assert.Equal("2", supplementary.GetCellString(10, 5, 0));
+            Assert.Equal(new[] { true, false, false, true, false, false, true },
+                Enumerable.Range(0, 7).Select(i => supplementary.IsSheetVisible(i)).ToArray());
+        }
+
+        [Fact]
+        public void TheAdjustmentScheduleTakesTheDepreciationAndChecksItsColumns()
+        {
+            Assess("0");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+
+            // 附表九's adjustment of the fixed assets reaches 附表三 line 43: an increase, or a decrease when negative.
+            Type(cell, 13, 7, 8, "1000");
+            Type(cell, 13, 8, 8, "600");
+            Assert.Equal(new[] { 400.0, 0 }, new[] { cell.GetCellDouble(6, 48, 7), cell.GetCellDouble(7, 48, 7) });
+            Type(cell, 13, 8, 8, "1500");
+            Assert.Equal(new[] { 0, 500.0 }, new[] { cell.GetCellDouble(6, 48, 7), cell.GetCellDouble(7, 48, 7) });
+
+            // An increase beside a decrease on one line, and a negative increase, are refused with their line numbers.
+            ZeroTheRest(cell);
+            cell.SetCellDouble(6, 27, 7, 100);
+            cell.SetCellDouble(7, 27, 7, 50);
+            cell.SetCellDouble(6, 28, 7, -5);
+            Assert.Equal(new[] { "第22行第3列和第4列，不能同时大于零。", "第3列第23行，必须大于或等于零。" },
+                Validate(context, false).Select(v => v.ErrorContent).ToArray());
         }
 
         /// <summary>A settlement file as the tax bureau's system writes it, with the given number of country rows.</summary>

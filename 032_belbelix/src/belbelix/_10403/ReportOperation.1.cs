@@ -101,32 +101,10 @@ namespace belbelix._10403
         #region 单元格事件
 
         /// <summary>
-        /// 编辑结束：附表九（sheet 13）资产折旧、摊销和附表十（sheet 14）资产减值准备的纳税调整额带入附表三（sheet 7）
-        /// 资产类调整项目及准备金调整项目，正数为调增（第3列），负数的绝对值为调减（第4列）。
+        /// 编辑结束：无需处理。附表三的资产类、准备金调整项目由模板公式取附表九、附表十的纳税调整额。
         /// </summary>
         private static void cell_EditFinish(object sender, _DCell2000Events_EditFinishEvent e)
         {
-            AxCell tcell = (AxCell)sender;
-            int sheetindex = tcell.GetCurSheet();
-            if (sheetindex == 13 || sheetindex == 14)
-            {
-                SetSplitValue(tcell, 48, tcell.GetCellDouble(9, 7, 13));   //固定资产折旧
-                SetSplitValue(tcell, 49, tcell.GetCellDouble(9, 13, 13));  //生产性生物资产折旧
-                SetSplitValue(tcell, 50, tcell.GetCellDouble(9, 16, 13));  //长期待摊费用的摊销
-                SetSplitValue(tcell, 51, tcell.GetCellDouble(9, 21, 13));  //无形资产摊销
-                SetSplitValue(tcell, 53, tcell.GetCellDouble(9, 22, 13));  //油气勘探投资
-                SetSplitValue(tcell, 54, tcell.GetCellDouble(9, 23, 13));  //油气开发投资
-                SetSplitValue(tcell, 56, tcell.GetCellDouble(7, 22, 14));  //准备金调整项目
-            }
-        }
-
-        /// <summary>
-        /// 正数写入第6列（调增）并清零第7列（调减），负数取绝对值写入第7列并清零第6列（sheet 7）。
-        /// </summary>
-        private static void SetSplitValue(AxCell tcell, int row, double value)
-        {
-            tcell.SetCellDouble(6, row, 7, value >= 0 ? value : 0);
-            tcell.SetCellDouble(7, row, 7, value >= 0 ? 0 : Math.Abs(value));
         }
 
         /// <summary>
