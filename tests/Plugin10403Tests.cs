@@ -212,7 +212,7 @@ namespace Tax.Tests
             ReportJZSB jzsb = context.SaveReportFilesBySBZL(id.ToString());
             Assert.Equal("QYSDS2008ND_20250101_20251231_" + Nsrsbh + ".zip", jzsb.ZipName);
             XDocument package = XDocument.Load(jzsb.XMLPath);
-            Assert.Equal("sbbQysds2008NdAYwbw", (string)package.Root.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "type"));
+            Assert.Equal("slSbbtjQysds2008NdARequest", (string)package.Root.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "type"));
             Assert.Equal("测试制造有限公司", Element(package, "nsrmc"));
             Assert.Equal("62250", Element(package, "bnybtSdse"));
             Assert.Equal("1000", package.Descendants(Tax + "sbbQysds2008NdAFb03").Single().Element(Tax + "tjje").Element(Tax + "bzssrTfby").Value);

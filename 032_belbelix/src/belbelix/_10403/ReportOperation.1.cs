@@ -5,7 +5,7 @@ using AxCELL50Lib;
 using milera.common;
 using belbelix.BLL;
 using belbelix.Model;
-using belbelix._10403_HSQJ;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403
 {

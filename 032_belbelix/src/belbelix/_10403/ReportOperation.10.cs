@@ -14,7 +14,7 @@ namespace belbelix._10403
         /// 税收优惠明细
         /// </summary>
         /// <param name="nd_a"></param>
-        private void SetTaxPreferenceDetails(_10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetTaxPreferenceDetails(_10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             // Any missing section or field in the request surfaces here as a single import failure
             // for this table.
@@ -95,7 +95,7 @@ namespace belbelix._10403
         /// 境外所得税抵免
         /// </summary>
         /// <param name="nd_a"></param>
-        private void SetForeignTaxCreditDetails(_10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetForeignTaxCreditDetails(_10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             // A failure anywhere in this block, including the country lookup, ends up as this
             // table's import error.
@@ -248,7 +248,7 @@ namespace belbelix._10403
         /// 以公允价值计量调整表
         /// </summary>
         /// <param name="nd_a"></param>
-        private void SetFairValueAdjustments(_10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetFairValueAdjustments(_10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             try
             {
@@ -321,7 +321,7 @@ namespace belbelix._10403
         /// 广告费、业务宣传费纳税调整
         /// </summary>
         /// <param name="nd_a"></param>
-        private void SetAdvertisingDeductionAdjustment(_10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetAdvertisingDeductionAdjustment(_10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             try
             {

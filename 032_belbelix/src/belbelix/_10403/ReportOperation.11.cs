@@ -16,7 +16,7 @@ namespace belbelix._10403
         /// anywhere along the nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb09 path, is logged and
         /// rethrown as a general import-format error.
         /// </summary>
-        private void FillAssetDepreciationAdjustment(_10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void FillAssetDepreciationAdjustment(_10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             try
             {

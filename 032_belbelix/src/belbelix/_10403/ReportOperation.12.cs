@@ -9,7 +9,7 @@ namespace belbelix._10403
         /// 减值准备纳税调整
         /// </summary>
         /// <param name="nd_a"></param>
-        private void SetFb14_HSQJ(_10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetFb14_HSQJ(_10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             // Fills sheet 14 from Fb10. Each block is one column, 3 to 7, over rows 6 to 22. Fb10
             // and its five blocks are not null-checked, so a missing node ends in the catch.
@@ -127,7 +127,7 @@ namespace belbelix._10403
         /// 股权投资所得明细表
         /// </summary>
         /// <param name="nd_a"></param>
-        private void SetFb15_HSQJ(_10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetFb15_HSQJ(_10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             // The year comes from the first four characters of SSQ_Q. A shorter or non-numeric
             // value throws and is reported as a bad XML file.

@@ -3,7 +3,8 @@ using belbelix.BLL;
 using System.Data.SqlClient;
 using belbelix.Model;
 using System.Windows.Forms;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
+using AnnualTaxReturnRequest = belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest;
 using belbelix._10403._008;
 namespace belbelix._10403
 {

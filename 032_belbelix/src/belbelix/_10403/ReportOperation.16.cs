@@ -2,7 +2,10 @@ using milera.common;
 using belbelix._10403._009;
 using belbelix._10403._010;
 using belbelix._10403._011;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
+using AnnualTaxReturnRequest = belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest;
+using CountryTaxDetail = belbelix._10421_HSQJ.CountryDetailEntry;
+using CountryTaxLine = belbelix._10421_HSQJ.RegionDetailEntry;
 
 namespace belbelix._10403
 {

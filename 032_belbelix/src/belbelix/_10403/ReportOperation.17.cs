@@ -2,6 +2,7 @@ using milera.common;
 using belbelix.Model;
 using System.Xml.Serialization;
 using System.Windows.Forms;
+using AnnualTaxReturnRequest = belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest;
 namespace belbelix._10403
 {
     /// <summary>
@@ -16,7 +17,7 @@ namespace belbelix._10403
         /// If a schedule row changes after this runs, the request keeps the older value until the
         /// method is called again.
         /// </summary>
-        private void MapFb11ToRequest(belbelix._10403._012.Attachment11Document fb11, ref Tax.Returns.EnterpriseIncomeTax2008Annual.AnnualTaxReturnRequest NdAReuest)
+        private void MapFb11ToRequest(belbelix._10403._012.Attachment11Document fb11, ref AnnualTaxReturnRequest NdAReuest)
         {
 
             #region 附表11关联计算
@@ -98,7 +99,7 @@ namespace belbelix._10403
         /// calculation, so deduction limits and carried amounts reach the request exactly as the
         /// schedule computed them.
         /// </summary>
-        private void MapFb12ToRequest(belbelix._10403._013.Attachment12Document fb12, ref Tax.Returns.EnterpriseIncomeTax2008Annual.AnnualTaxReturnRequest NdAReuest)
+        private void MapFb12ToRequest(belbelix._10403._013.Attachment12Document fb12, ref AnnualTaxReturnRequest NdAReuest)
         {
             #region 附表12关联计算
 

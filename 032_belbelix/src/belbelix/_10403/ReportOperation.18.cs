@@ -1,6 +1,7 @@
 using milera.common;
 using belbelix._10403._014;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
+using AnnualTaxReturnRequest = belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest;
 namespace belbelix._10403
 {
     public partial class ReportOperation : ReportOperationBase

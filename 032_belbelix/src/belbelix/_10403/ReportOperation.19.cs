@@ -3,7 +3,9 @@ using AxCELL50Lib;
 using System.Windows.Forms;
 using belbelix.Model;
 using belbelix.common;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
+using AnnualTaxReturnRequest = belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest;
+using sbbQysds2008NdAFb11Blxx = belbelix._10421_HSQJ.TaxDetailItem;
 
 namespace belbelix._10403
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using milera.common;
-using belbelix._10403_HSQJ;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403
 {

@@ -4,7 +4,7 @@ namespace belbelix._10403
     using System;
     using System.Windows.Forms;
     using System.Xml.Serialization;
-    using belbelix._10403_HSQJ;
+    using belbelix._10421_HSQJ;
 
     public partial class ReportOperation : milera.common.ReportOperationBase
     {
@@ -23,7 +23,7 @@ namespace belbelix._10403
             try
             {
                 // Read once into a local so each write below doesn't repeat the long member chain.
-                Tax.Returns.EnterpriseIncomeTax2008Annual.CostDetailSchedule sbbQysds2008NdAFb022 = nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb022;
+                CostDeductionSchedule sbbQysds2008NdAFb022 = nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb022;
                 cell.SetCellDouble(row, col, 5, sbbQysds2008NdAFb022.yycb);
                 cell.SetCellDouble(row, col + 1, 5, sbbQysds2008NdAFb022.yhywcb);
                 cell.SetCellDouble(row, col + 2, 5, sbbQysds2008NdAFb022.yhlxzc);

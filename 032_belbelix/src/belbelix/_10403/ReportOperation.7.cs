@@ -7,7 +7,7 @@ using belbelix.Model;
 using milera.common;
 
 using AxCELL50Lib;
-using belbelix._10403_HSQJ;
+using belbelix._10421_HSQJ;
 
 
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Data.Common;
 using AxCELL50Lib;
-using belbelix._10403_HSQJ;
+using belbelix._10421_HSQJ;
 namespace belbelix._10403
 {
     #region 企业所得税年度纳税申报表(A类)附表

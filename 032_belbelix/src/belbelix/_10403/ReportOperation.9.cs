@@ -8,7 +8,7 @@ namespace belbelix._10403
 {
     public partial class ReportOperation : ReportOperationBase
     {
-        private void PopulateMainSheet(belbelix._10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void PopulateMainSheet(belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             // Any exception raised while filling, including a null reference from an absent body
             // section, is logged and replaced by a new exception that carries only a
@@ -222,7 +222,7 @@ namespace belbelix._10403
         /// Subtotal rows such as item 1 are copied from the file like any other value, not summed
         /// from the items beneath them.
         /// </summary>
-        private void PopulateIncomeDetailSheet(belbelix._10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void PopulateIncomeDetailSheet(belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             try
             {
@@ -298,7 +298,7 @@ namespace belbelix._10403
         /// follows the position in the list rather than the item number. Group totals are taken
         /// from the file, not computed from their items.
         /// </summary>
-        private void PopulateFinancialIncomeSheet(belbelix._10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void PopulateFinancialIncomeSheet(belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             try
             {
@@ -413,7 +413,7 @@ namespace belbelix._10403
         /// of taxable income in total income, is written as the file gives it. No division is done
         /// here, so a zero total income raises no error in this method.
         /// </summary>
-        private void PopulateInstitutionIncomeSheet(belbelix._10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void PopulateInstitutionIncomeSheet(belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             try
             {
@@ -463,7 +463,7 @@ namespace belbelix._10403
         /// in the order shown. As on the other detail sheets, totals such as the cost total in row
         /// 5 and period expenses in row 29 are copied from the file, not derived.
         /// </summary>
-        private void PopulateCostDetailSheet(belbelix._10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void PopulateCostDetailSheet(belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             try
             {

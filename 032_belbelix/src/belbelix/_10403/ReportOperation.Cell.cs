@@ -6,7 +6,7 @@ using belbelix.DBUtility;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using AxCELL50Lib;
-using belbelix._10403_HSQJ;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403
 {

@@ -5,7 +5,7 @@ using belbelix.Model;
 using milera.common;
 using System.Windows.Forms;
 using AxCELL50Lib;
-using belbelix._10403_HSQJ;
+using belbelix._10421_HSQJ;
 
 
 namespace belbelix._10403

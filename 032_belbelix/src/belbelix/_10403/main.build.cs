@@ -15,7 +15,7 @@ namespace belbelix._10403
 		/// <summary>
 		/// 导入年度申报 - 纳税调整明细汇算清缴表格
 		/// </summary>
-        private void SetAdjustmentDetailSheet(belbelix._10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetAdjustmentDetailSheet(belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             // A null anywhere along the nd_a.sbbQysds2008NdA.body path throws inside this try. It
             // is then reported as a malformed file, not as a null reference. Cells written before
@@ -123,7 +123,7 @@ namespace belbelix._10403
 
                 cell.SetCellDouble(7, 6, 7, nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb03.tjje.srltzxm);
                 cell.SetCellDouble(7, 10, 7, nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb03.tjje.waQzfszyzqrSr);
-                cell.SetCellDouble(7, 11, 7, nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb03.tjje.cqgqjsjcTzqrsy);
+                cell.SetCellDouble(7, 11, 7, nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb03.tjje.cstzcbTzqrsy);
                 cell.SetCellDouble(7, 12, 7, nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb03.tjje.cyqjTzsy);
                 cell.SetCellDouble(7, 13, 7, nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb03.tjje.tscz);
                 cell.SetCellDouble(7, 14, 7, nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb03.tjje.ybcz);
@@ -185,7 +185,7 @@ namespace belbelix._10403
 		/// <summary>
 		/// 导入年度申报 - 弥补亏损明细表汇算清缴表格
 		/// </summary>
-        private void SetLossCarryforwardSheet(belbelix._10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetLossCarryforwardSheet(belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
 		{
             try
             {

@@ -114,7 +114,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double otherBusinessExpenseField;
 
 		[System.Xml.Serialization.XmlElementAttribute("yycb")]
-		public double yycb
+		public double OperatingCost
 		{
 			get
 			{
@@ -127,7 +127,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhywcb")]
-		public double yhywcb
+		public double BankBusinessCost
 		{
 			get
 			{
@@ -140,7 +140,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhlxzc")]
-		public double yhlxzc
+		public double BankInterestExpense
 		{
 			get
 			{
@@ -153,7 +153,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tycf")]
-		public double tycf
+		public double ProvisionExpense
 		{
 			get
 			{
@@ -166,7 +166,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xzyyhjk")]
-		public double xzyyhjk
+		public double NewLoanReserveExpense
 		{
 			get
 			{
@@ -179,7 +179,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("crzj")]
-		public double crzj
+		public double DepositReserve
 		{
 			get
 			{
@@ -192,7 +192,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xsck")]
-		public double xsck
+		public double SalesDiscountCost
 		{
 			get
 			{
@@ -205,7 +205,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("mchgjrzc")]
-		public double mchgjrzc
+		public double ResaleFinancialAssetCost
 		{
 			get
 			{
@@ -218,7 +218,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fxzq")]
-		public double fxzq
+		public double BondIssueCost
 		{
 			get
 			{
@@ -231,7 +231,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYhlx")]
-		public double qtYhlx
+		public double OtherBankInterest
 		{
 			get
 			{
@@ -244,7 +244,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhsxfYjzc")]
-		public double yhsxfYjzc
+		public double BankFeeCommissionExpense
 		{
 			get
 			{
@@ -257,7 +257,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ssfzc")]
-		public double ssfzc
+		public double FeeExpense
 		{
 			get
 			{
@@ -270,7 +270,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yjzc")]
-		public double yjzc
+		public double CommissionExpense
 		{
 			get
 			{
@@ -283,7 +283,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYhsxfyj")]
-		public double qtYhsxfyj
+		public double OtherBankFeeCommission
 		{
 			get
 			{
@@ -296,7 +296,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywglfYh")]
-		public double ywglfYh
+		public double BankManagementFee
 		{
 			get
 			{
@@ -309,7 +309,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywcbYh")]
-		public double qtywcbYh
+		public double OtherBankBusinessCost
 		{
 			get
 			{
@@ -322,7 +322,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bxywzc")]
-		public double bxywzc
+		public double InsuranceBusinessExpense
 		{
 			get
 			{
@@ -335,7 +335,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywzcBx")]
-		public double ywzcBx
+		public double InsurancePayout
 		{
 			get
 			{
@@ -348,7 +348,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tbj")]
-		public double tbj
+		public double ReinsurancePremium
 		{
 			get
 			{
@@ -361,7 +361,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("pfzc")]
-		public double pfzc
+		public double ClaimPayout
 		{
 			get
 			{
@@ -374,7 +374,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jThpfzc")]
-		public double jThpfzc
+		public double ReturnedClaimPayout
 		{
 			get
 			{
@@ -387,7 +387,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tqbxZrzbj")]
-		public double tqbxZrzbj
+		public double ExtractedInsuranceReserve
 		{
 			get
 			{
@@ -400,7 +400,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jThbxZrzbj")]
-		public double jThbxZrzbj
+		public double ReturnedInsuranceReserve
 		{
 			get
 			{
@@ -413,7 +413,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bdhlzc")]
-		public double bdhlzc
+		public double PolicyDividendExpense
 		{
 			get
 			{
@@ -426,7 +426,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fbfy")]
-		public double fbfy
+		public double ReinsuranceExpense
 		{
 			get
 			{
@@ -439,7 +439,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("sxfyjzc")]
-		public double sxfyjzc
+		public double ServiceFeeExpense
 		{
 			get
 			{
@@ -452,7 +452,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywglfBx")]
-		public double ywglfBx
+		public double InsuranceManagementFee
 		{
 			get
 			{
@@ -465,7 +465,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jThfbfy")]
-		public double jThfbfy
+		public double ReturnedReinsuranceExpense
 		{
 			get
 			{
@@ -478,7 +478,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtBx")]
-		public double qtBx
+		public double OtherInsuranceExpense
 		{
 			get
 			{
@@ -491,7 +491,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywcbBx")]
-		public double qtywcbBx
+		public double OtherInsuranceBusinessCost
 		{
 			get
 			{
@@ -504,7 +504,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqywzc")]
-		public double zqywzc
+		public double SecuritiesBusinessExpense
 		{
 			get
 			{
@@ -517,7 +517,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqsxfzc")]
-		public double zqsxfzc
+		public double SecuritiesFeeExpense
 		{
 			get
 			{
@@ -530,7 +530,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqjjywzc")]
-		public double zqjjywzc
+		public double SecuritiesFundExpense
 		{
 			get
 			{
@@ -543,7 +543,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yj")]
-		public double yj
+		public double Brokerage
 		{
 			get
 			{
@@ -556,7 +556,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtZq")]
-		public double qtZq
+		public double OtherSecuritiesExpense
 		{
 			get
 			{
@@ -569,7 +569,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywglfZq")]
-		public double ywglfZq
+		public double SecuritiesManagementFee
 		{
 			get
 			{
@@ -582,7 +582,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywcbZq")]
-		public double qtywcbZq
+		public double OtherSecuritiesBusinessCost
 		{
 			get
 			{
@@ -595,7 +595,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtjryezc")]
-		public double qtjryezc
+		public double OtherFinancialBalanceExpense
 		{
 			get
 			{
@@ -608,7 +608,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywzcQtjr")]
-		public double ywzcQtjr
+		public double OtherFinancialPayout
 		{
 			get
 			{
@@ -621,7 +621,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywcbQtjr")]
-		public double qtywcbQtjr
+		public double OtherFinancialBusinessCost
 		{
 			get
 			{
@@ -634,7 +634,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("stxsYqrcb")]
-		public double stxsYqrcb
+		public double StockSalesCost
 		{
 			get
 			{
@@ -647,7 +647,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxzcJhcb")]
-		public double fhbxzcJhcb
+		public double ContractFulfillmentCost
 		{
 			get
 			{
@@ -660,7 +660,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("hwzclwStxscb")]
-		public double hwzclwStxscb
+		public double CargoTransportCost
 		{
 			get
 			{
@@ -673,7 +673,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtStxscb")]
-		public double qtStxscb
+		public double OtherSalesCost
 		{
 			get
 			{
@@ -686,7 +686,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yywzc")]
-		public double yywzc
+		public double OperatingExpenses
 		{
 			get
 			{
@@ -699,7 +699,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("gdzcpk")]
-		public double gdzcpk
+		public double FixedAssetImpairment
 		{
 			get
 			{
@@ -712,7 +712,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czgdzcJss")]
-		public double czgdzcJss
+		public double FixedAssetDisposalNetLoss
 		{
 			get
 			{
@@ -725,7 +725,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxzcJyss")]
-		public double fhbxzcJyss
+		public double IntangibleAssetCost
 		{
 			get
 			{
@@ -738,7 +738,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("cswxzcss")]
-		public double cswxzcss
+		public double LongTermDeferredExpense
 		{
 			get
 			{
@@ -751,7 +751,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYyw")]
-		public double qtYyw
+		public double OtherBusinessExpense
 		{
 			get
 			{

@@ -94,7 +94,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         private double totalField;
         
         [System.Xml.Serialization.XmlElementAttribute("srltzxm")]
-        public double srltzxm {
+        public double ExemptIncomeTotal {
             get {
                 return this.exemptIncomeTotalField;
             }
@@ -104,7 +104,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double waQzfszyzqrSr {
+        public double ForeignInvestmentIncome {
             get {
                 return this.foreignInvestmentIncomeField;
             }
@@ -114,7 +114,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cstzcbTzqrsy")]
-        public double cstzcbTzqrsy {
+        public double EquityCostInvestmentIncome {
             get {
                 return this.equityCostInvestmentIncomeField;
             }
@@ -124,7 +124,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cyqjTzsy")]
-        public double cyqjTzsy {
+        public double LongTermInvestmentIncome {
             get {
                 return this.longTermInvestmentIncomeField;
             }
@@ -134,7 +134,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double tscz {
+        public double TechnologyDevelopment {
             get {
                 return this.technologyDevelopmentField;
             }
@@ -144,7 +144,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double ybcz {
+        public double GeneralReserve {
             get {
                 return this.generalReserveField;
             }
@@ -154,7 +154,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gyjzbdJsyTfbq")]
-        public double gyjzbdJsyTfbq {
+        public double PublicWelfareGain {
             get {
                 return this.publicWelfareGainField;
             }
@@ -164,7 +164,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double dysyZfbz {
+        public double CountySupportBalance {
             get {
                 return this.countySupportBalanceField;
             }
@@ -174,7 +174,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jwyssdTfbl")]
-        public double jwyssdTfbl {
+        public double OverseasTaxCredit {
             get {
                 return this.overseasTaxCreditField;
             }
@@ -184,7 +184,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bzssrTfby")]
-        public double bzssrTfby {
+        public double SubsidyIncome {
             get {
                 return this.subsidyIncomeField;
             }
@@ -194,7 +194,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("mssrTfbw")]
-        public double mssrTfbw {
+        public double ForestrySideIncome {
             get {
                 return this.forestrySideIncomeField;
             }
@@ -204,7 +204,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jjsrTfbw")]
-        public double jjsrTfbw {
+        public double CollectiveIncome {
             get {
                 return this.collectiveIncomeField;
             }
@@ -214,7 +214,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jmsxmsdTfbw")]
-        public double jmsxmsdTfbw {
+        public double ReducedProjectIncome {
             get {
                 return this.reducedProjectIncomeField;
             }
@@ -224,7 +224,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dkynssdeTfbw")]
-        public double dkynssdeTfbw {
+        public double LoanInterestDeduction {
             get {
                 return this.loanInterestDeductionField;
             }
@@ -234,7 +234,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double qtSr {
+        public double OtherIncome {
             get {
                 return this.otherIncomeField;
             }
@@ -244,7 +244,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("kcltzxm")]
-        public double kcltzxm {
+        public double ExplorationProjectTransfer {
             get {
                 return this.explorationProjectTransferField;
             }
@@ -254,7 +254,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("stxscbTfbe")]
-        public double stxscbTfbe {
+        public double SalesTaxCostDeduction {
             get {
                 return this.salesTaxCostDeductionField;
             }
@@ -264,7 +264,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double gzxjzc {
+        public double SalaryAndWelfareExpense {
             get {
                 return this.salaryAndWelfareExpenseField;
             }
@@ -274,7 +274,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double zgflfzc {
+        public double EmployeeBenefitExpense {
             get {
                 return this.employeeBenefitExpenseField;
             }
@@ -284,7 +284,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double zgjyjfzc {
+        public double EmployeeEducationExpense {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -294,7 +294,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double ghjfzc {
+        public double PlanningExpense {
             get {
                 return this.planningExpenseField;
             }
@@ -304,7 +304,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ggfYwxcfZcTfbb")]
-        public double ggfYwxcfZcTfbb {
+        public double PublicBenefitDonation {
             get {
                 return this.publicBenefitDonationField;
             }
@@ -314,7 +314,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double lxzc {
+        public double InterestExpense {
             get {
                 return this.interestExpenseField;
             }
@@ -324,7 +324,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double gljbshbzxjk {
+        public double ManagementFeeExpense {
             get {
                 return this.managementFeeExpenseField;
             }
@@ -334,7 +334,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double bcylbxBcylbx {
+        public double InsuranceExpense {
             get {
                 return this.insuranceExpenseField;
             }
@@ -344,7 +344,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double wrzxgCwfy {
+        public double IndirectCostExpense {
             get {
                 return this.indirectCostExpenseField;
             }
@@ -354,7 +354,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jjkcTfbw")]
-        public double jjkcTfbw {
+        public double BasicDepreciation {
             get {
                 return this.basicDepreciationField;
             }
@@ -364,7 +364,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double qtKc {
+        public double OtherDeduction {
             get {
                 return this.otherDeductionField;
             }
@@ -374,7 +374,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zcltzxm")]
-        public double zcltzxm {
+        public double AssetTransferGain {
             get {
                 return this.assetTransferGainField;
             }
@@ -384,7 +384,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double ccss {
+        public double CostOfSales {
             get {
                 return this.costOfSalesField;
             }
@@ -394,7 +394,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gdzczjTfbj")]
-        public double gdzczjTfbj {
+        public double FixedAssetDepreciation {
             get {
                 return this.fixedAssetDepreciationField;
             }
@@ -404,7 +404,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("scxswZczjTfbj")]
-        public double scxswZczjTfbj {
+        public double ProductionAssetDepreciation {
             get {
                 return this.productionAssetDepreciationField;
             }
@@ -414,7 +414,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cqdtfytxTfbj")]
-        public double cqdtfytxTfbj {
+        public double LongTermPrepaidAmortization {
             get {
                 return this.longTermPrepaidAmortizationField;
             }
@@ -424,7 +424,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wxzctxTfbj")]
-        public double wxzctxTfbj {
+        public double IntangibleAssetAmortization {
             get {
                 return this.intangibleAssetAmortizationField;
             }
@@ -434,7 +434,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tzzrCzsdTfbsy")]
-        public double tzzrCzsdTfbsy {
+        public double InvestmentLossCarryover {
             get {
                 return this.investmentLossCarryoverField;
             }
@@ -444,7 +444,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("yqkttz")]
-        public double yqkttz {
+        public double OverdueIncome {
             get {
                 return this.overdueIncomeField;
             }
@@ -454,7 +454,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("yqkftz")]
-        public double yqkftz {
+        public double OverdueLoss {
             get {
                 return this.overdueLossField;
             }
@@ -464,7 +464,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double qtZc {
+        public double OtherAsset {
             get {
                 return this.otherAssetField;
             }
@@ -474,7 +474,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zbjtzxmTfbs")]
-        public double zbjtzxmTfbs {
+        public double CapitalProjectTransfer {
             get {
                 return this.capitalProjectTransferField;
             }
@@ -484,7 +484,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fdcqyysSrjsYjlr")]
-        public double fdcqyysSrjsYjlr {
+        public double RealEstateRevenueNet {
             get {
                 return this.realEstateRevenueNetField;
             }
@@ -494,7 +494,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public double qt {
+        public double Other {
             get {
                 return this.otherField;
             }
@@ -504,7 +504,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public double hj {
+        public double Total {
             get {
                 return this.totalField;
             }
@@ -512,9 +512,6 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
                 this.totalField = value;
             }
         }
-        
-        /// <remarks>Line 6 as the settlement file (汇算清缴) names it; the import reads it into the same cell as cstzcbTzqrsy.</remarks>
-        public double cqgqjsjcTzqrsy { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
@@ -617,7 +614,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         private double totalField;
         
         [System.Xml.Serialization.XmlElementAttribute("srltzxm")]
-        public double srltzxm {
+        public double ExemptIncomeTotal {
             get {
                 return this.exemptIncomeTotalField;
             }
@@ -627,7 +624,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("stxssrTfby")]
-        public double stxssrTfby {
+        public double ValueAddedTaxIncome {
             get {
                 return this.valueAddedTaxIncomeField;
             }
@@ -637,7 +634,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jsjzsr")]
-        public double jsjzsr {
+        public double NetEquityIncome {
             get {
                 return this.netEquityIncomeField;
             }
@@ -647,7 +644,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bfhSsgdXszkZr")]
-        public double bfhSsgdXszkZr {
+        public double ExcludedRevenue {
             get {
                 return this.excludedRevenueField;
             }
@@ -657,7 +654,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double waQzfszyzqrSr {
+        public double ForeignInvestmentIncome {
             get {
                 return this.foreignInvestmentIncomeField;
             }
@@ -667,7 +664,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cyqjTzsy")]
-        public double cyqjTzsy {
+        public double LongTermInvestmentIncome {
             get {
                 return this.longTermInvestmentIncomeField;
             }
@@ -677,7 +674,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double tscz {
+        public double TechnologyDevelopment {
             get {
                 return this.technologyDevelopmentField;
             }
@@ -687,7 +684,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double ybcz {
+        public double GeneralReserve {
             get {
                 return this.generalReserveField;
             }
@@ -697,7 +694,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gyjzbdJsyTfbq")]
-        public double gyjzbdJsyTfbq {
+        public double PublicWelfareGain {
             get {
                 return this.publicWelfareGainField;
             }
@@ -707,7 +704,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double dysyZfbz {
+        public double CountySupportBalance {
             get {
                 return this.countySupportBalanceField;
             }
@@ -717,7 +714,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("brxkcJwtzss")]
-        public double brxkcJwtzss {
+        public double ExemptCertificateIncome {
             get {
                 return this.exemptCertificateIncomeField;
             }
@@ -727,7 +724,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double qtSr {
+        public double OtherIncome {
             get {
                 return this.otherIncomeField;
             }
@@ -737,7 +734,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("kcltzxm")]
-        public double kcltzxm {
+        public double ExplorationProjectTransfer {
             get {
                 return this.explorationProjectTransferField;
             }
@@ -747,7 +744,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double gzxjzc {
+        public double SalaryAndWelfareExpense {
             get {
                 return this.salaryAndWelfareExpenseField;
             }
@@ -757,7 +754,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double zgflfzc {
+        public double EmployeeBenefitExpense {
             get {
                 return this.employeeBenefitExpenseField;
             }
@@ -767,7 +764,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double zgjyjfzc {
+        public double EmployeeEducationExpense {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -777,7 +774,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double ghjfzc {
+        public double PlanningExpense {
             get {
                 return this.planningExpenseField;
             }
@@ -787,7 +784,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ywzdfzc")]
-        public double ywzdfzc {
+        public double BusinessRelatedLoss {
             get {
                 return this.businessRelatedLossField;
             }
@@ -797,7 +794,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ggfYwxcfZcTfbb")]
-        public double ggfYwxcfZcTfbb {
+        public double PublicBenefitDonation {
             get {
                 return this.publicBenefitDonationField;
             }
@@ -807,7 +804,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jzzc")]
-        public double jzzc {
+        public double NetAssetLoss {
             get {
                 return this.netAssetLossField;
             }
@@ -817,7 +814,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double lxzc {
+        public double InterestExpense {
             get {
                 return this.interestExpenseField;
             }
@@ -827,7 +824,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zfgjj")]
-        public double zfgjj {
+        public double HousingFundExpense {
             get {
                 return this.housingFundExpenseField;
             }
@@ -837,7 +834,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fjfkbmscwss")]
-        public double fjfkbmscwss {
+        public double NonCashLossDeduction {
             get {
                 return this.nonCashLossDeductionField;
             }
@@ -847,7 +844,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ssznj")]
-        public double ssznj {
+        public double CityTaxSurcharge {
             get {
                 return this.cityTaxSurchargeField;
             }
@@ -857,7 +854,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zzzc")]
-        public double zzzc {
+        public double ObsoleteAssetLoss {
             get {
                 return this.obsoleteAssetLossField;
             }
@@ -867,7 +864,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double gljbshbzxjk {
+        public double ManagementFeeExpense {
             get {
                 return this.managementFeeExpenseField;
             }
@@ -877,7 +874,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double bcylbxBcylbx {
+        public double InsuranceExpense {
             get {
                 return this.insuranceExpenseField;
             }
@@ -887,7 +884,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double wrzxgCwfy {
+        public double IndirectCostExpense {
             get {
                 return this.indirectCostExpenseField;
             }
@@ -897,7 +894,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qdsrwgzc")]
-        public double qdsrwgzc {
+        public double UnqualifiedIncomeExpense {
             get {
                 return this.unqualifiedIncomeExpenseField;
             }
@@ -907,7 +904,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bzssrfy")]
-        public double bzssrfy {
+        public double SubsidyExpense {
             get {
                 return this.subsidyExpenseField;
             }
@@ -917,7 +914,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double qtKc {
+        public double OtherDeduction {
             get {
                 return this.otherDeductionField;
             }
@@ -927,7 +924,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zcltzxm")]
-        public double zcltzxm {
+        public double AssetTransferGain {
             get {
                 return this.assetTransferGainField;
             }
@@ -937,7 +934,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double ccss {
+        public double CostOfSales {
             get {
                 return this.costOfSalesField;
             }
@@ -947,7 +944,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gdzczjTfbj")]
-        public double gdzczjTfbj {
+        public double FixedAssetDepreciation {
             get {
                 return this.fixedAssetDepreciationField;
             }
@@ -957,7 +954,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("scxswZczjTfbj")]
-        public double scxswZczjTfbj {
+        public double ProductionAssetDepreciation {
             get {
                 return this.productionAssetDepreciationField;
             }
@@ -967,7 +964,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("cqdtfytxTfbj")]
-        public double cqdtfytxTfbj {
+        public double LongTermPrepaidAmortization {
             get {
                 return this.longTermPrepaidAmortizationField;
             }
@@ -977,7 +974,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wxzctxTfbj")]
-        public double wxzctxTfbj {
+        public double IntangibleAssetAmortization {
             get {
                 return this.intangibleAssetAmortizationField;
             }
@@ -987,7 +984,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tzzrCzsdTfbsy")]
-        public double tzzrCzsdTfbsy {
+        public double InvestmentLossCarryover {
             get {
                 return this.investmentLossCarryoverField;
             }
@@ -997,7 +994,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("yqkttz")]
-        public double yqkttz {
+        public double OverdueIncome {
             get {
                 return this.overdueIncomeField;
             }
@@ -1007,7 +1004,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("yqkftz")]
-        public double yqkftz {
+        public double OverdueLoss {
             get {
                 return this.overdueLossField;
             }
@@ -1017,7 +1014,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double qtZc {
+        public double OtherAsset {
             get {
                 return this.otherAssetField;
             }
@@ -1027,7 +1024,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zbjtzxmTfbs")]
-        public double zbjtzxmTfbs {
+        public double CapitalProjectTransfer {
             get {
                 return this.capitalProjectTransferField;
             }
@@ -1037,7 +1034,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fdcqyysSrjsYjlr")]
-        public double fdcqyysSrjsYjlr {
+        public double RealEstateRevenueNet {
             get {
                 return this.realEstateRevenueNetField;
             }
@@ -1047,7 +1044,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tbnstzyssd")]
-        public double tbnstzyssd {
+        public double NonTaxableInvestmentIncome {
             get {
                 return this.nonTaxableInvestmentIncomeField;
             }
@@ -1057,7 +1054,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qt")]
-        public double qt {
+        public double Other {
             get {
                 return this.otherField;
             }
@@ -1067,7 +1064,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("hj")]
-        public double hj {
+        public double Total {
             get {
                 return this.totalField;
             }
@@ -1127,7 +1124,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         private double otherAssetField;
         
         [System.Xml.Serialization.XmlElementAttribute("jsjzsr")]
-        public double jsjzsr {
+        public double NetEquityIncome {
             get {
                 return this.netEquityIncomeField;
             }
@@ -1137,7 +1134,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bfhSsgdXszkZr")]
-        public double bfhSsgdXszkZr {
+        public double ExcludedRevenue {
             get {
                 return this.excludedRevenueField;
             }
@@ -1147,7 +1144,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double waQzfszyzqrSr {
+        public double ForeignInvestmentIncome {
             get {
                 return this.foreignInvestmentIncomeField;
             }
@@ -1157,7 +1154,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double tscz {
+        public double TechnologyDevelopment {
             get {
                 return this.technologyDevelopmentField;
             }
@@ -1167,7 +1164,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double ybcz {
+        public double GeneralReserve {
             get {
                 return this.generalReserveField;
             }
@@ -1177,7 +1174,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double dysyZfbz {
+        public double CountySupportBalance {
             get {
                 return this.countySupportBalanceField;
             }
@@ -1187,7 +1184,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double qtSr {
+        public double OtherIncome {
             get {
                 return this.otherIncomeField;
             }
@@ -1197,7 +1194,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double gzxjzc {
+        public double SalaryAndWelfareExpense {
             get {
                 return this.salaryAndWelfareExpenseField;
             }
@@ -1207,7 +1204,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double zgflfzc {
+        public double EmployeeBenefitExpense {
             get {
                 return this.employeeBenefitExpenseField;
             }
@@ -1217,7 +1214,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double zgjyjfzc {
+        public double EmployeeEducationExpense {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -1227,7 +1224,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double ghjfzc {
+        public double PlanningExpense {
             get {
                 return this.planningExpenseField;
             }
@@ -1237,7 +1234,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ywzdfzc")]
-        public double ywzdfzc {
+        public double BusinessRelatedLoss {
             get {
                 return this.businessRelatedLossField;
             }
@@ -1247,7 +1244,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jzzc")]
-        public double jzzc {
+        public double NetAssetLoss {
             get {
                 return this.netAssetLossField;
             }
@@ -1257,7 +1254,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double lxzc {
+        public double InterestExpense {
             get {
                 return this.interestExpenseField;
             }
@@ -1267,7 +1264,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zfgjj")]
-        public double zfgjj {
+        public double HousingFundExpense {
             get {
                 return this.housingFundExpenseField;
             }
@@ -1277,7 +1274,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double gljbshbzxjk {
+        public double ManagementFeeExpense {
             get {
                 return this.managementFeeExpenseField;
             }
@@ -1287,7 +1284,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double bcylbxBcylbx {
+        public double InsuranceExpense {
             get {
                 return this.insuranceExpenseField;
             }
@@ -1297,7 +1294,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double wrzxgCwfy {
+        public double IndirectCostExpense {
             get {
                 return this.indirectCostExpenseField;
             }
@@ -1307,7 +1304,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double qtKc {
+        public double OtherDeduction {
             get {
                 return this.otherDeductionField;
             }
@@ -1317,7 +1314,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double ccss {
+        public double CostOfSales {
             get {
                 return this.costOfSalesField;
             }
@@ -1327,7 +1324,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double qtZc {
+        public double OtherAsset {
             get {
                 return this.otherAssetField;
             }
@@ -1395,7 +1392,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         private double otherAssetField;
         
         [System.Xml.Serialization.XmlElementAttribute("bfhSsgdXszkZr")]
-        public double bfhSsgdXszkZr {
+        public double ExcludedRevenue {
             get {
                 return this.excludedRevenueField;
             }
@@ -1405,7 +1402,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("waQzfszyzqrSr")]
-        public double waQzfszyzqrSr {
+        public double ForeignInvestmentIncome {
             get {
                 return this.foreignInvestmentIncomeField;
             }
@@ -1415,7 +1412,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tscz")]
-        public double tscz {
+        public double TechnologyDevelopment {
             get {
                 return this.technologyDevelopmentField;
             }
@@ -1425,7 +1422,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ybcz")]
-        public double ybcz {
+        public double GeneralReserve {
             get {
                 return this.generalReserveField;
             }
@@ -1435,7 +1432,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dysyZfbz")]
-        public double dysyZfbz {
+        public double CountySupportBalance {
             get {
                 return this.countySupportBalanceField;
             }
@@ -1445,7 +1442,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtSr")]
-        public double qtSr {
+        public double OtherIncome {
             get {
                 return this.otherIncomeField;
             }
@@ -1455,7 +1452,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gzxjzc")]
-        public double gzxjzc {
+        public double SalaryAndWelfareExpense {
             get {
                 return this.salaryAndWelfareExpenseField;
             }
@@ -1465,7 +1462,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgflfzc")]
-        public double zgflfzc {
+        public double EmployeeBenefitExpense {
             get {
                 return this.employeeBenefitExpenseField;
             }
@@ -1475,7 +1472,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zgjyjfzc")]
-        public double zgjyjfzc {
+        public double EmployeeEducationExpense {
             get {
                 return this.employeeEducationExpenseField;
             }
@@ -1485,7 +1482,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ghjfzc")]
-        public double ghjfzc {
+        public double PlanningExpense {
             get {
                 return this.planningExpenseField;
             }
@@ -1495,7 +1492,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ywzdfzc")]
-        public double ywzdfzc {
+        public double BusinessRelatedLoss {
             get {
                 return this.businessRelatedLossField;
             }
@@ -1505,7 +1502,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jzzc")]
-        public double jzzc {
+        public double NetAssetLoss {
             get {
                 return this.netAssetLossField;
             }
@@ -1515,7 +1512,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("lxzc")]
-        public double lxzc {
+        public double InterestExpense {
             get {
                 return this.interestExpenseField;
             }
@@ -1525,7 +1522,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zfgjj")]
-        public double zfgjj {
+        public double HousingFundExpense {
             get {
                 return this.housingFundExpenseField;
             }
@@ -1535,7 +1532,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("fjfkbmscwss")]
-        public double fjfkbmscwss {
+        public double NonCashLossDeduction {
             get {
                 return this.nonCashLossDeductionField;
             }
@@ -1545,7 +1542,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ssznj")]
-        public double ssznj {
+        public double CityTaxSurcharge {
             get {
                 return this.cityTaxSurchargeField;
             }
@@ -1555,7 +1552,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zzzc")]
-        public double zzzc {
+        public double ObsoleteAssetLoss {
             get {
                 return this.obsoleteAssetLossField;
             }
@@ -1565,7 +1562,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("gljbshbzxjk")]
-        public double gljbshbzxjk {
+        public double ManagementFeeExpense {
             get {
                 return this.managementFeeExpenseField;
             }
@@ -1575,7 +1572,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bcylbxBcylbx")]
-        public double bcylbxBcylbx {
+        public double InsuranceExpense {
             get {
                 return this.insuranceExpenseField;
             }
@@ -1585,7 +1582,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("wrzxgCwfy")]
-        public double wrzxgCwfy {
+        public double IndirectCostExpense {
             get {
                 return this.indirectCostExpenseField;
             }
@@ -1595,7 +1592,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qdsrwgzc")]
-        public double qdsrwgzc {
+        public double UnqualifiedIncomeExpense {
             get {
                 return this.unqualifiedIncomeExpenseField;
             }
@@ -1605,7 +1602,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bzssrfy")]
-        public double bzssrfy {
+        public double SubsidyExpense {
             get {
                 return this.subsidyExpenseField;
             }
@@ -1615,7 +1612,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtKc")]
-        public double qtKc {
+        public double OtherDeduction {
             get {
                 return this.otherDeductionField;
             }
@@ -1625,7 +1622,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ccss")]
-        public double ccss {
+        public double CostOfSales {
             get {
                 return this.costOfSalesField;
             }
@@ -1635,7 +1632,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtZc")]
-        public double qtZc {
+        public double OtherAsset {
             get {
                 return this.otherAssetField;
             }
@@ -1665,14 +1662,14 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
             this.incomesField = new IncomeItems();
             this.revenuesField = new RevenueItems();
             this.adjustmentsField = new AdjustmentItems();
-            this.zzje = new ExpenseItems();
-            this.ssje = new IncomeItems();
-            this.tzje = new RevenueItems();
-            this.tjje = new AdjustmentItems();
+            this.Expenses = new ExpenseItems();
+            this.Incomes = new IncomeItems();
+            this.Revenues = new RevenueItems();
+            this.Adjustments = new AdjustmentItems();
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zzje")]
-        public ExpenseItems zzje {
+        public ExpenseItems Expenses {
             get {
                 return this.expensesField;
             }
@@ -1682,7 +1679,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ssje")]
-        public IncomeItems ssje {
+        public IncomeItems Incomes {
             get {
                 return this.incomesField;
             }
@@ -1692,7 +1689,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tzje")]
-        public RevenueItems tzje {
+        public RevenueItems Revenues {
             get {
                 return this.revenuesField;
             }
@@ -1702,7 +1699,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tjje")]
-        public AdjustmentItems tjje {
+        public AdjustmentItems Adjustments {
             get {
                 return this.adjustmentsField;
             }
@@ -1748,7 +1745,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         private double mainAssetTotalField;
         
         [System.Xml.Serialization.XmlElementAttribute("zcze")]
-        public double zcze {
+        public double TotalAssets {
             get {
                 return this.totalAssetsField;
             }
@@ -1758,7 +1755,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bcjf")]
-        public double bcjf {
+        public double ProvisionPaid {
             get {
                 return this.provisionPaidField;
             }
@@ -1768,7 +1765,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("sjsjzc")]
-        public double sjsjzc {
+        public double ActualAssets {
             get {
                 return this.actualAssetsField;
             }
@@ -1778,7 +1775,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bczk")]
-        public double bczk {
+        public double ReserveDeduction {
             get {
                 return this.reserveDeductionField;
             }
@@ -1788,7 +1785,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zkzc")]
-        public double zkzc {
+        public double DeductedAssets {
             get {
                 return this.deductedAssetsField;
             }
@@ -1798,7 +1795,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("syzc")]
-        public double syzc {
+        public double ProfitAssets {
             get {
                 return this.profitAssetsField;
             }
@@ -1808,7 +1805,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jyzc")]
-        public double jyzc {
+        public double OperatingAssets {
             get {
                 return this.operatingAssetsField;
             }
@@ -1818,7 +1815,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("dfsdwbz")]
-        public double dfsdwbz {
+        public double LocalGovernmentAid {
             get {
                 return this.localGovernmentAidField;
             }
@@ -1828,7 +1825,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("jzzcjj")]
-        public double jzzcjj {
+        public double NetAssetImpairment {
             get {
                 return this.netAssetImpairmentField;
             }
@@ -1838,7 +1835,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("qtzc")]
-        public double qtzc {
+        public double OtherAssetsTotal {
             get {
                 return this.otherAssetsTotalField;
             }
@@ -1848,7 +1845,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("bzkczcze")]
-        public double bzkczcze {
+        public double ReserveSupportTotal {
             get {
                 return this.reserveSupportTotalField;
             }
@@ -1858,7 +1855,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("ssgdByxkcZcxmje")]
-        public double ssgdByxkcZcxmje {
+        public double ListedStockTransfer {
             get {
                 return this.listedStockTransferField;
             }
@@ -1868,7 +1865,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("aftblJsZcxmje")]
-        public double aftblJsZcxmje {
+        public double AftBalanceAssetItem {
             get {
                 return this.aftBalanceAssetItemField;
             }
@@ -1878,7 +1875,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zykcZcze")]
-        public double zykcZcze {
+        public double MainAssetTotal {
             get {
                 return this.mainAssetTotalField;
             }

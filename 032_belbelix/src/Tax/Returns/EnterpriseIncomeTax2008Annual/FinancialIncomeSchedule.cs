@@ -110,7 +110,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double otherField;
 
 		[System.Xml.Serialization.XmlElementAttribute("yysr")]
-		public double yysr
+		public double OperatingIncome
 		{
 			get
 			{
@@ -123,7 +123,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhywsr")]
-		public double yhywsr
+		public double BankBusinessIncome
 		{
 			get
 			{
@@ -136,7 +136,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhyLxsr")]
-		public double yhyLxsr
+		public double BankInterestIncome
 		{
 			get
 			{
@@ -149,7 +149,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("cfTy")]
-		public double cfTy
+		public double ProvisionReversal
 		{
 			get
 			{
@@ -162,7 +162,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("cfZyyh")]
-		public double cfZyyh
+		public double ProvisionRecovery
 		{
 			get
 			{
@@ -175,7 +175,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("cczj")]
-		public double cczj
+		public double LeaseIncome
 		{
 			get
 			{
@@ -188,7 +188,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ffDkdk")]
-		public double ffDkdk
+		public double LoanInterestReceived
 		{
 			get
 			{
@@ -201,7 +201,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("mrFsJrzc")]
-		public double mrFsJrzc
+		public double ResaleFinancialIncome
 		{
 			get
 			{
@@ -214,7 +214,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYy")]
-		public double qtYy
+		public double OtherOperatingIncome
 		{
 			get
 			{
@@ -227,7 +227,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhySxfjYjsr")]
-		public double yhySxfjYjsr
+		public double BankFeeCommissionIncome
 		{
 			get
 			{
@@ -240,7 +240,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jsQsSxf")]
-		public double jsQsSxf
+		public double SettlementFeeIncome
 		{
 			get
 			{
@@ -253,7 +253,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("dlywSxf")]
-		public double dlywSxf
+		public double AgencyServiceFeeIncome
 		{
 			get
 			{
@@ -266,7 +266,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xycnSxfYj")]
-		public double xycnSxfYj
+		public double CommissionFeeIncome
 		{
 			get
 			{
@@ -279,7 +279,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yhkSxf")]
-		public double yhkSxf
+		public double BankCardFeeIncome
 		{
 			get
 			{
@@ -292,7 +292,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("gwzxf")]
-		public double gwzxf
+		public double ServiceChargeIncome
 		{
 			get
 			{
@@ -305,7 +305,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tgqtStywyj")]
-		public double tgqtStywyj
+		public double GuaranteeOtherIncome
 		{
 			get
 			{
@@ -318,7 +318,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYhy")]
-		public double qtYhy
+		public double OtherBankIncome
 		{
 			get
 			{
@@ -331,7 +331,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYwsrYh")]
-		public double qtYwsrYh
+		public double OtherBankBusinessIncome
 		{
 			get
 			{
@@ -344,7 +344,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bxywsr")]
-		public double bxywsr
+		public double InsuranceBusinessIncome
 		{
 			get
 			{
@@ -357,7 +357,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yzbf")]
-		public double yzbf
+		public double PremiumIncome
 		{
 			get
 			{
@@ -370,7 +370,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bfsr")]
-		public double bfsr
+		public double ClaimIncome
 		{
 			get
 			{
@@ -383,7 +383,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jFcbf")]
-		public double jFcbf
+		public double ReinsuranceIncome
 		{
 			get
 			{
@@ -396,7 +396,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tqWdqZrzbj")]
-		public double tqWdqZrzbj
+		public double ExtractedRetainedReserve
 		{
 			get
 			{
@@ -409,7 +409,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYwsrBx")]
-		public double qtYwsrBx
+		public double OtherInsuranceIncome
 		{
 			get
 			{
@@ -422,7 +422,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqYwsr")]
-		public double zqYwsr
+		public double SecuritiesBusinessIncome
 		{
 			get
 			{
@@ -435,7 +435,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("sxfYjsr")]
-		public double sxfYjsr
+		public double FeeCommissionIncome
 		{
 			get
 			{
@@ -448,7 +448,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqcxYwsr")]
-		public double zqcxYwsr
+		public double SecuritiesUnderwritingIncome
 		{
 			get
 			{
@@ -461,7 +461,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zqjjYwsr")]
-		public double zqjjYwsr
+		public double SecuritiesFundIncome
 		{
 			get
 			{
@@ -474,7 +474,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("stkhZcglYwsr")]
-		public double stkhZcglYwsr
+		public double CustodyServiceIncome
 		{
 			get
 			{
@@ -487,7 +487,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("dldfzqYwsr")]
-		public double dldfzqYwsr
+		public double LocalBondIncome
 		{
 			get
 			{
@@ -500,7 +500,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("dlbgzqYwsr")]
-		public double dlbgzqYwsr
+		public double ForeignBondIncome
 		{
 			get
 			{
@@ -513,7 +513,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtSxfyj")]
-		public double qtSxfyj
+		public double OtherFeeCommission
 		{
 			get
 			{
@@ -526,7 +526,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("lxjsr")]
-		public double lxjsr
+		public double InterestIncome
 		{
 			get
 			{
@@ -539,7 +539,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYwsrZq")]
-		public double qtYwsrZq
+		public double OtherSecuritiesIncome
 		{
 			get
 			{
@@ -552,7 +552,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtJrywsr")]
-		public double qtJrywsr
+		public double OtherFinancialIncome
 		{
 			get
 			{
@@ -565,7 +565,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ywsr")]
-		public double ywsr
+		public double BusinessIncome
 		{
 			get
 			{
@@ -578,7 +578,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYwsrJr")]
-		public double qtYwsrJr
+		public double OtherTrustIncome
 		{
 			get
 			{
@@ -591,7 +591,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("stXssr")]
-		public double stXssr
+		public double CommoditySalesIncome
 		{
 			get
 			{
@@ -604,7 +604,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxZcjh")]
-		public double fhbxZcjh
+		public double ContractIncome
 		{
 			get
 			{
@@ -617,7 +617,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("hwcclwStxssr")]
-		public double hwcclwStxssr
+		public double GoodsTransportSalesIncome
 		{
 			get
 			{
@@ -630,7 +630,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtStxssr")]
-		public double qtStxssr
+		public double OtherSalesIncome
 		{
 			get
 			{
@@ -643,7 +643,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yywsr")]
-		public double yywsr
+		public double OperatingOtherIncome
 		{
 			get
 			{
@@ -656,7 +656,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("gdzcpy")]
-		public double gdzcpy
+		public double FixedAssetGain
 		{
 			get
 			{
@@ -669,7 +669,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czgdzcJsy")]
-		public double czgdzcJsy
+		public double FixedAssetDisposalGain
 		{
 			get
 			{
@@ -682,7 +682,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxzcJysy")]
-		public double fhbxzcJysy
+		public double IntangibleAssetGain
 		{
 			get
 			{
@@ -695,7 +695,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("csWxzcsy")]
-		public double csWxzcsy
+		public double LongTermDeferredGain
 		{
 			get
 			{
@@ -708,7 +708,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fkjsr")]
-		public double fkjsr
+		public double PaymentIncome
 		{
 			get
 			{
@@ -721,7 +721,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qt")]
-		public double qt
+		public double Other
 		{
 			get
 			{

@@ -21,7 +21,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
         private double specialTaxAllocationField;
 
         [System.Xml.Serialization.XmlElementAttribute("zjgYftSdse")]
-        public double zjgYftSdse {
+        public double HeadOfficeAllocatedTax {
             get {
                 return this.headOfficeAllocatedTaxField;
             }
@@ -31,7 +31,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
         }
 
         [System.Xml.Serialization.XmlElementAttribute("czjzfpSdse")]
-        public double czjzfpSdse {
+        public double BranchAllocatedTax {
             get {
                 return this.branchAllocatedTaxField;
             }
@@ -41,7 +41,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
         }
 
         [System.Xml.Serialization.XmlElementAttribute("fzjgYftSdse")]
-        public double fzjgYftSdse {
+        public double BranchOfficeTax {
             get {
                 return this.branchOfficeTaxField;
             }
@@ -51,7 +51,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
         }
 
         [System.Xml.Serialization.XmlElementAttribute("qzZjgDlscjybmYftSdse")]
-        public double qzZjgDlscjybmYftSdse {
+        public double SpecialTaxAllocation {
             get {
                 return this.specialTaxAllocationField;
             }

@@ -46,7 +46,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double taxableRevenueBenchmarkField;
 
 		[System.Xml.Serialization.XmlElementAttribute("srze")]
-		public double srze
+		public double TotalRevenue
 		{
 			get
 			{
@@ -59,7 +59,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czbzsr")]
-		public double czbzsr
+		public double FiscalAllocatedRevenue
 		{
 			get
 			{
@@ -72,7 +72,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("sjbzsr")]
-		public double sjbzsr
+		public double ActualGrantRevenue
 		{
 			get
 			{
@@ -85,7 +85,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("brzk")]
-		public double brzk
+		public double CurrentYearRetainedIncome
 		{
 			get
 			{
@@ -98,7 +98,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("sysr")]
-		public double sysr
+		public double OperatingRevenue
 		{
 			get
 			{
@@ -111,7 +111,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jysr")]
-		public double jysr
+		public double BusinessRevenue
 		{
 			get
 			{
@@ -124,7 +124,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fsdwjk")]
-		public double fsdwjk
+		public double UnitRemittedFunds
 		{
 			get
 			{
@@ -137,7 +137,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tzsy")]
-		public double tzsy
+		public double InvestmentIncome
 		{
 			get
 			{
@@ -150,7 +150,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtsr")]
-		public double qtsr
+		public double OtherRevenue
 		{
 			get
 			{
@@ -163,7 +163,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bzsSrze")]
-		public double bzsSrze
+		public double GrantTotalRevenue
 		{
 			get
 			{
@@ -176,7 +176,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czbk")]
-		public double czbk
+		public double FiscalAppropriation
 		{
 			get
 			{
@@ -189,7 +189,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xzSyxsf")]
-		public double xzSyxsf
+		public double NewNonTaxRevenue
 		{
 			get
 			{
@@ -202,7 +202,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zfxjj")]
-		public double zfxjj
+		public double GovernmentFundRevenue
 		{
 			get
 			{
@@ -215,7 +215,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qt")]
-		public double qt
+		public double Other
 		{
 			get
 			{
@@ -228,7 +228,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ynsSrze")]
-		public double ynsSrze
+		public double TaxableTotalRevenue
 		{
 			get
 			{
@@ -241,7 +241,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("ynsSrzebz")]
-		public double ynsSrzebz
+		public double TaxableRevenueBenchmark
 		{
 			get
 			{

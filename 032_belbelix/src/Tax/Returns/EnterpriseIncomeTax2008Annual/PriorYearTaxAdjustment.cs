@@ -19,7 +19,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double priorYearPreviousPaymentTaxField;
 
         [System.Xml.Serialization.XmlElementAttribute("yqndDjsdseBnDje")]
-        public double yqndDjsdseBnDje
+        public double PriorYearAssessedTaxAmount
         {
             get
             {
@@ -32,7 +32,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
         }
 
         [System.Xml.Serialization.XmlElementAttribute("yqndYjwjBnRksdse")]
-        public double yqndYjwjBnRksdse
+        public double PriorYearPreviousPaymentTax
         {
             get
             {

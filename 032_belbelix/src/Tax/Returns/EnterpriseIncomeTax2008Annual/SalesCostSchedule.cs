@@ -70,7 +70,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double financeExpenseField;
 
 		[System.Xml.Serialization.XmlElementAttribute("xsyyCbhj")]
-		public double xsyyCbhj
+		public double TotalBusinessCost
 		{
 			get
 			{
@@ -83,7 +83,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zyywcb")]
-		public double zyywcb
+		public double MainBusinessCost
 		{
 			get
 			{
@@ -96,7 +96,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xshwcb")]
-		public double xshwcb
+		public double SalesGoodsCost
 		{
 			get
 			{
@@ -109,7 +109,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tglwcb")]
-		public double tglwcb
+		public double ServiceProvisionCost
 		{
 			get
 			{
@@ -122,7 +122,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("rdzcSyqcb")]
-		public double rdzcSyqcb
+		public double IntangibleAssetUseCost
 		{
 			get
 			{
@@ -135,7 +135,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jzhtcb")]
-		public double jzhtcb
+		public double ConstructionContractCost
 		{
 			get
 			{
@@ -148,7 +148,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywcb")]
-		public double qtywcb
+		public double OtherBusinessCost
 		{
 			get
 			{
@@ -161,7 +161,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("clxscb")]
-		public double clxscb
+		public double MaterialSalesCost
 		{
 			get
 			{
@@ -174,7 +174,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("dgdxfy")]
-		public double dgdxfy
+		public double SubsidiaryExpense
 		{
 			get
 			{
@@ -187,7 +187,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bzwczcb")]
-		public double bzwczcb
+		public double MiscellaneousAssetCost
 		{
 			get
 			{
@@ -200,7 +200,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYy")]
-		public double qtYy
+		public double OtherOperatingExpense
 		{
 			get
 			{
@@ -213,7 +213,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("stsscb")]
-		public double stsscb
+		public double ProductionOutputCost
 		{
 			get
 			{
@@ -226,7 +226,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxJystXscb")]
-		public double fhbxJystXscb
+		public double SalesTaxSurchargeCost
 		{
 			get
 			{
@@ -239,7 +239,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("hwcclwstXscb")]
-		public double hwcclwstXscb
+		public double GoodsTransportSalesCost
 		{
 			get
 			{
@@ -252,7 +252,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtstXscb")]
-		public double qtstXscb
+		public double OtherSalesTaxCost
 		{
 			get
 			{
@@ -265,7 +265,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yywzc")]
-		public double yywzc
+		public double OperatingExpenseTotal
 		{
 			get
 			{
@@ -278,7 +278,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("gdzcpk")]
-		public double gdzcpk
+		public double FixedAssetLoss
 		{
 			get
 			{
@@ -291,7 +291,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czGdzcJss")]
-		public double czGdzcJss
+		public double FixedAssetDisposalLoss
 		{
 			get
 			{
@@ -304,7 +304,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("csWxzcss")]
-		public double csWxzcss
+		public double LongTermDeferredCost
 		{
 			get
 			{
@@ -317,7 +317,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zwczss")]
-		public double zwczss
+		public double DebtRestructuringLoss
 		{
 			get
 			{
@@ -330,7 +330,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fkzc")]
-		public double fkzc
+		public double AdvancePaymentCost
 		{
 			get
 			{
@@ -343,7 +343,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fcss")]
-		public double fcss
+		public double PropertyTaxCost
 		{
 			get
 			{
@@ -356,7 +356,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jzzc")]
-		public double jzzc
+		public double ConstructionCost
 		{
 			get
 			{
@@ -369,7 +369,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYyw")]
-		public double qtYyw
+		public double OtherOperatingCharge
 		{
 			get
 			{
@@ -382,7 +382,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qjfy")]
-		public double qjfy
+		public double TotalExpense
 		{
 			get
 			{
@@ -395,7 +395,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xsyyfy")]
-		public double xsyyfy
+		public double SalesOperatingExpense
 		{
 			get
 			{
@@ -408,7 +408,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("glfy")]
-		public double glfy
+		public double ManagementExpense
 		{
 			get
 			{
@@ -421,7 +421,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("cwfy")]
-		public double cwfy
+		public double FinanceExpense
 		{
 			get
 			{

@@ -67,7 +67,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		private double otherServiceIncomeField;
 
 		[System.Xml.Serialization.XmlElementAttribute("xsyySrhj")]
-		public double xsyySrhj
+		public double TotalSalesIncome
 		{
 			get
 			{
@@ -80,7 +80,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yySrhj")]
-		public double yySrhj
+		public double OperatingIncomeTotal
 		{
 			get
 			{
@@ -93,7 +93,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zyywSr")]
-		public double zyywSr
+		public double MainBusinessIncome
 		{
 			get
 			{
@@ -106,7 +106,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("xshw")]
-		public double xshw
+		public double GoodsSales
 		{
 			get
 			{
@@ -119,7 +119,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("tglw")]
-		public double tglw
+		public double ServiceProvision
 		{
 			get
 			{
@@ -132,7 +132,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("rdzcsyq")]
-		public double rdzcsyq
+		public double IntangibleAssetUse
 		{
 			get
 			{
@@ -145,7 +145,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jzht")]
-		public double jzht
+		public double ConstructionContract
 		{
 			get
 			{
@@ -158,7 +158,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtywsr")]
-		public double qtywsr
+		public double OtherBusinessIncome
 		{
 			get
 			{
@@ -171,7 +171,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("clxssr")]
-		public double clxssr
+		public double MaterialSalesIncome
 		{
 			get
 			{
@@ -184,7 +184,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("dgdxSxfsr")]
-		public double dgdxSxfsr
+		public double SubsidiaryFeeIncome
 		{
 			get
 			{
@@ -197,7 +197,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("bzwczsr")]
-		public double bzwczsr
+		public double MiscAssetIncome
 		{
 			get
 			{
@@ -210,7 +210,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYy")]
-		public double qtYy
+		public double OtherOperatingRevenue
 		{
 			get
 			{
@@ -223,7 +223,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("stxssr")]
-		public double stxssr
+		public double StockSalesIncome
 		{
 			get
 			{
@@ -236,7 +236,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxjyStxssr")]
-		public double fhbxjyStxssr
+		public double SalesTaxIncome
 		{
 			get
 			{
@@ -249,7 +249,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("hwcclwStXssr")]
-		public double hwcclwStXssr
+		public double GoodsTransportIncome
 		{
 			get
 			{
@@ -262,7 +262,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtStXssr")]
-		public double qtStXssr
+		public double OtherSalesRevenue
 		{
 			get
 			{
@@ -275,7 +275,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("yywsr")]
-		public double yywsr
+		public double OperatingOtherRevenue
 		{
 			get
 			{
@@ -288,7 +288,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("gdzcPy")]
-		public double gdzcPy
+		public double FixedAssetDisposalRevenue
 		{
 			get
 			{
@@ -301,7 +301,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("czGdzcJsy")]
-		public double czGdzcJsy
+		public double FixedAssetDisposalNetIncome
 		{
 			get
 			{
@@ -314,7 +314,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fhbxzcJysy")]
-		public double fhbxzcJysy
+		public double IntangibleAssetIncome
 		{
 			get
 			{
@@ -327,7 +327,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("csWxzcsy")]
-		public double csWxzcsy
+		public double LongTermAssetIncome
 		{
 			get
 			{
@@ -340,7 +340,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("fkJsr")]
-		public double fkJsr
+		public double AdvanceReceiptIncome
 		{
 			get
 			{
@@ -353,7 +353,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zwczsy")]
-		public double zwczsy
+		public double DebtRestructuringIncome
 		{
 			get
 			{
@@ -366,7 +366,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("zfbzsr")]
-		public double zfbzsr
+		public double GovernmentGrantIncome
 		{
 			get
 			{
@@ -379,7 +379,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("jzsr")]
-		public double jzsr
+		public double ConstructionIncome
 		{
 			get
 			{
@@ -392,7 +392,7 @@ namespace Tax.Returns.EnterpriseIncomeTax2008Annual
 		}
 
 		[System.Xml.Serialization.XmlElementAttribute("qtYyw")]
-		public double qtYyw
+		public double OtherServiceIncome
 		{
 			get
 			{

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403._001 {
 
@@ -60,7 +60,7 @@ namespace belbelix._10403._001 {
         public T_taxMLSbbQysdsNdAZbBody() {
             this.zbLrzejs = new sbbQysds2008NdAZbLrzejs();
             this.zbYnssdejs = new sbbQysds2008NdAZbYnssdejs();
-            this.zbYnsejs = new sbbQysds2008NdAZbYnsejs();
+            this.zbYnsejs = new TaxPayableCalculation();
             this.zbFlzl = new T_taxMLSbbQysdsNdAZbBodyZbFlzl();
         }
 
@@ -68,7 +68,7 @@ namespace belbelix._10403._001 {
 
         public sbbQysds2008NdAZbYnssdejs zbYnssdejs { get; set; }
 
-        public sbbQysds2008NdAZbYnsejs zbYnsejs { get; set; }
+        public TaxPayableCalculation zbYnsejs { get; set; }
 
         public T_taxMLSbbQysdsNdAZbBodyZbFlzl zbFlzl { get; set; }
     }

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403._002 {
 
@@ -23,11 +23,11 @@ namespace belbelix._10403._002 {
 
         public T_taxMLSbbQysdsNdASrmxb() {
             this.head = new sbbQysds2008NdAHead();
-            this.body = new SalesIncomeSchedule();
+            this.body = new OperatingRevenueSchedule();
         }
 
         public sbbQysds2008NdAHead head { get; set; }
 
-        public SalesIncomeSchedule body { get; set; }
+        public OperatingRevenueSchedule body { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403._004 {
 
@@ -23,11 +23,11 @@ namespace belbelix._10403._004 {
 
         public T_taxMLSbbQysdsNdAFqySrmxb() {
             this.head = new sbbQysds2008NdAHead();
-            this.body = new IncomeSchedule();
+            this.body = new TotalIncomeSchedule();
         }
 
         public sbbQysds2008NdAHead head { get; set; }
 
-        public IncomeSchedule body { get; set; }
+        public TotalIncomeSchedule body { get; set; }
     }
 }

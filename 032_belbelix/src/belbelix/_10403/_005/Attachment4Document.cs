@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403._005 {
 
@@ -23,11 +23,11 @@ namespace belbelix._10403._005 {
 
         public T_taxMLSbbQysdsNdACbfymxb() {
             this.head = new sbbQysds2008NdAHead();
-            this.body = new SalesCostSchedule();
+            this.body = new OperatingCostSchedule();
         }
 
         public sbbQysds2008NdAHead head { get; set; }
 
-        public SalesCostSchedule body { get; set; }
+        public OperatingCostSchedule body { get; set; }
     }
 }

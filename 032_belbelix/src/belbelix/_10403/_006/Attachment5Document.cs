@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403._006 {
 
@@ -23,11 +23,11 @@ namespace belbelix._10403._006 {
 
         public T_taxMLSbbQysdsNdAJrqyCbmxb() {
             this.head = new sbbQysds2008NdAHead();
-            this.body = new CostDetailSchedule();
+            this.body = new CostDeductionSchedule();
         }
 
         public sbbQysds2008NdAHead head { get; set; }
 
-        public CostDetailSchedule body { get; set; }
+        public CostDeductionSchedule body { get; set; }
     }
 }

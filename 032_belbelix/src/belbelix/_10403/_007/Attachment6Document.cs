@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403._007 {
 
@@ -23,11 +23,11 @@ namespace belbelix._10403._007 {
 
         public T_taxMLSbbQysdsNdAFqyZcmxb() {
             this.head = new sbbQysds2008NdAHead();
-            this.body = new AssetSchedule();
+            this.body = new AssetSheet();
         }
 
         public sbbQysds2008NdAHead head { get; set; }
 
-        public AssetSchedule body { get; set; }
+        public AssetSheet body { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403._008 {
 
@@ -234,7 +234,7 @@ namespace belbelix._10403._008 {
             this.zzje = new T_taxMLSbbQysdsNdANstzxmmxbBodyZzje();
             this.ssje = new T_taxMLSbbQysdsNdANstzxmmxbBodySsje();
             this.tzje = new T_taxMLSbbQysdsNdANstzxmmxbBodyTzje();
-            this.tjje = new AdjustmentItems();
+            this.tjje = new IncomeSheet();
         }
 
         public T_taxMLSbbQysdsNdANstzxmmxbBodyZzje zzje { get; set; }
@@ -243,7 +243,7 @@ namespace belbelix._10403._008 {
 
         public T_taxMLSbbQysdsNdANstzxmmxbBodyTzje tzje { get; set; }
 
-        public AdjustmentItems tjje { get; set; }
+        public IncomeSheet tjje { get; set; }
     }
 
     [System.SerializableAttribute()]

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403._014 {
 

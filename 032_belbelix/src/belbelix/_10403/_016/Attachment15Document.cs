@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
 
 namespace belbelix._10403._016 {
 
@@ -61,16 +61,16 @@ namespace belbelix._10403._016 {
     public partial class T_taxMLSbbQysdsNdATzsdmxbBody {
 
         public T_taxMLSbbQysdsNdATzsdmxbBody() {
-            this.hjxx = new sbbQysds2008NdAFb11Hjxx();
-            this.tzssbczl = new sbbQysds2008NdAFb11Tzssbczl();
+            this.hjxx = new TaxDetailTotal();
+            this.tzssbczl = new InvestmentTaxSupplement();
         }
 
         [System.Xml.Serialization.XmlElementAttribute("blxx")]
         public T_taxMLSbbQysdsNdATzsdmxbBodyBlxx[] blxx { get; set; }
 
-        public sbbQysds2008NdAFb11Hjxx hjxx { get; set; }
+        public TaxDetailTotal hjxx { get; set; }
 
-        public sbbQysds2008NdAFb11Tzssbczl tzssbczl { get; set; }
+        public InvestmentTaxSupplement tzssbczl { get; set; }
     }
 
     [System.SerializableAttribute()]
