@@ -2,7 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Data;
-using Tax.Returns.EnterpriseIncomeTax2008Annual;
+using belbelix._10421_HSQJ;
+using AnnualTaxReturnRequest = belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest;
 using milera.common;
 using System.Windows.Forms;
 using System.Xml;
@@ -166,7 +167,7 @@ namespace belbelix._10403
 
                        Attachment8Document MX1 = new Attachment8Document();
                        MX1 = (Attachment8Document)XmlHelper.ReadXMLString(MX1, Encoding.GetEncoding("GBK").GetString(binaryDataSBBXML));
-                       Jzsb_FB8(MX1, ref  NdAReuest);
+                       CopyFb8Schedule(MX1, ref  NdAReuest);
                     }
                     if (item.FileName.Equals("10403_010"))
                     {
@@ -174,7 +175,7 @@ namespace belbelix._10403
 
                         Attachment9Document MX1 = new Attachment9Document();
                         MX1 = (Attachment9Document)XmlHelper.ReadXMLString(MX1, Encoding.GetEncoding("GBK").GetString(binaryDataSBBXML));
-                        Jzsb_FB9(MX1, ref  NdAReuest);
+                        CopyFb9Schedule(MX1, ref  NdAReuest);
                     }
                     if (item.FileName.Equals("10403_011"))
                     {
@@ -182,7 +183,7 @@ namespace belbelix._10403
 
                         Attachment10Document MX1 = new Attachment10Document();
                         MX1 = (Attachment10Document)XmlHelper.ReadXMLString(MX1, Encoding.GetEncoding("GBK").GetString(binaryDataSBBXML));
-                         Jzsb_FB10(MX1, ref  NdAReuest);
+                         CopyFb10Schedule(MX1, ref  NdAReuest);
 
                     }
                     if (item.FileName.Equals("10403_012"))
