@@ -483,7 +483,7 @@ namespace milera.common
         }
 
         /// <summary>按十进制舍入，避免二进制误差（如 2.675 舍入为 2.68）</summary>
-        public static double Round(double value, int decimals, MidpointRounding mode)
+        public static double Round(double value, int decimals, MidpointRounding mode = MidpointRounding.AwayFromZero)
         {
             return (double)Math.Round((decimal)value, decimals, mode);
         }

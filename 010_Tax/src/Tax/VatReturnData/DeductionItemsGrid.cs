@@ -13,7 +13,7 @@ namespace Tax.VatReturnData
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zzsybnsrsb_qdjxseqkGridlb")]
-        public SalesDeductionItem[] DeductionItems
+        public SalesDeductionItem[] zzsybnsrsb_qdjxseqkGridlb
         {
             get
             {

@@ -71,7 +71,7 @@ namespace Tax.VatReturnData
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("dxyjnzzsqkGridlbVO")]
-        public SubsidiaryPrepaidTaxItemVO[] PrepaidItems
+        public SubsidiaryPrepaidTaxItemVO[] dxyjnzzsqkGridlbVO
         {
             get
             {
@@ -267,7 +267,7 @@ namespace Tax.VatReturnData
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qdjxseGridlbVO")]
-        public DeductionItemVO[] DeductionItems
+        public DeductionItemVO[] qdjxseGridlbVO
         {
             get
             {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Diagnostics;
 using belbelix.BLL;
 using belbelix.Model;
-using belbelix.Common;
 using Microsoft.Win32;
 using belbelix.DBUtility;
 using System.Security.Cryptography;

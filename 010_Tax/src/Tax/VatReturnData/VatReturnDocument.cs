@@ -330,7 +330,7 @@ namespace Tax.VatReturnData
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qdjxseqkGridlb")]
-        public DeductionItem[] DeductionItems
+        public DeductionItem[] qdjxseqkGridlb
         {
             get
             {

@@ -59,7 +59,7 @@ namespace Tax.VatReturnData {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("yjnzzsqkGridlbVO")]
-        public PrepaymentItem[] PrepaymentItems {
+        public PrepaymentItem[] yjnzzsqkGridlbVO {
             get {
                 return this.yjnzzsqkGridlbVOField;
             }
@@ -168,7 +168,7 @@ namespace Tax.VatReturnData {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("qdjxseqkGridlbVO")]
-        public DeductibleSalesItem[] DeductibleSalesItems {
+        public DeductibleSalesItem[] qdjxseqkGridlbVO {
             get {
                 return this.qdjxseqkGridlbVOField;
             }

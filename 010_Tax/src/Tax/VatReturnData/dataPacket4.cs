@@ -47,7 +47,7 @@ namespace Tax.VatReturnData {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("cpygxcqkmxbGridlbVO")]
-        public ProductInventoryItem[] InventoryItems {
+        public ProductInventoryItem[] cpygxcqkmxbGridlbVO {
             get {
                 return this.cpygxcqkmxbGridlbVOField;
             }

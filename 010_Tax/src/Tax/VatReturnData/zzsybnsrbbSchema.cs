@@ -263,7 +263,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xxGridlbVO")]
-        public AgentVatSalesRow[] InfoItems {
+        public AgentVatSalesRow[] xxGridlbVO {
             get {
                 return this.infoItemsField;
             }
@@ -319,7 +319,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("zbGridlb")]
-        public zbGridlbVO[] MainTableRows {
+        public zbGridlbVO[] zbGridlbVO {
             get {
                 return this.mainTableRowsField;
             }
@@ -710,7 +710,7 @@ namespace Tax.VatReturnData {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
-    public class bqjxsebGrid {
+    public class bqjxsemxbGridlbVO {
         private long serialNumberField;
 
         private double itemCountField;
@@ -723,7 +723,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ewbhxh")]
-        public long SerialNumber {
+        public long ewbhxh {
             get {
                 return this.serialNumberField;
             }
@@ -734,7 +734,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fs")]
-        public double ItemCount {
+        public double fs {
             get {
                 return this.itemCountField;
             }
@@ -745,7 +745,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("je")]
-        public double InputAmount {
+        public double je {
             get {
                 return this.inputAmountField;
             }
@@ -756,7 +756,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("se")]
-        public double InputTaxAmount {
+        public double se {
             get {
                 return this.inputTaxAmountField;
             }
@@ -767,7 +767,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("hmc")]
-        public string GoodsName {
+        public string hmc {
             get {
                 return this.goodsNameField;
             }
@@ -775,6 +775,12 @@ namespace Tax.VatReturnData {
                 this.goodsNameField = value;
             }
         }
+
+        /// <remarks/>
+        public long lc { get; set; }
+
+        /// <remarks/>
+        public string xmmc { get; set; }
     }
 
     /// <remarks/>
@@ -783,7 +789,7 @@ namespace Tax.VatReturnData {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="bqxsqkmxbGrid", Namespace="http://www.chinatax.gov.cn/dataspec/")]
-    public class CurrentSalesDetailGrid {
+    public class bqxsqkmxbGridlbVO {
         private long serialNumberField;
 
         private double specialInvoiceSalesAmountField;
@@ -818,7 +824,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ewbhxh")]
-        public long SerialNumber {
+        public long ewbhxh {
             get {
                 return this.serialNumberField;
             }
@@ -829,7 +835,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("kjskzzszyfpXse")]
-        public double SpecialInvoiceSalesAmount {
+        public double kjskzzszyfpXse {
             get {
                 return this.specialInvoiceSalesAmountField;
             }
@@ -840,7 +846,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("kjskzzszyfpXxynse")]
-        public double SpecialInvoiceOutputTax {
+        public double kjskzzszyfpXxynse {
             get {
                 return this.specialInvoiceOutputTaxField;
             }
@@ -851,7 +857,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("kjqtfpXse")]
-        public double OtherInvoiceSalesAmount {
+        public double kjqtfpXse {
             get {
                 return this.otherInvoiceSalesAmountField;
             }
@@ -862,7 +868,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("kjqtfpXxynse")]
-        public double OtherInvoiceOutputTax {
+        public double kjqtfpXxynse {
             get {
                 return this.otherInvoiceOutputTaxField;
             }
@@ -873,7 +879,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("wkjfpXse")]
-        public double NonInvoiceSalesAmount {
+        public double wkjfpXse {
             get {
                 return this.nonInvoiceSalesAmountField;
             }
@@ -884,7 +890,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("wkjfpXxynse")]
-        public double NonInvoiceOutputTax {
+        public double wkjfpXxynse {
             get {
                 return this.nonInvoiceOutputTaxField;
             }
@@ -895,7 +901,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("nsjctzdxse")]
-        public double TaxpayerAdjustmentSalesAmount {
+        public double nsjctzdxse {
             get {
                 return this.taxpayerAdjustmentSalesAmountField;
             }
@@ -916,7 +922,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("xse")]
-        public double SalesAmount {
+        public double xse {
             get {
                 return this.salesAmountField;
             }
@@ -937,7 +943,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("jshj")]
-        public double TotalIncludingTax {
+        public double jshj {
             get {
                 return this.totalIncludingTaxField;
             }
@@ -948,7 +954,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ysfwkcxmbqsjkcje")]
-        public double TaxableServiceDeductionAmount {
+        public double ysfwkcxmbqsjkcje {
             get {
                 return this.taxableServiceDeductionAmountField;
             }
@@ -959,7 +965,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("kchHsmsxse")]
-        public double DeductibleSalesAmount {
+        public double kchHsmsxse {
             get {
                 return this.deductibleSalesAmountField;
             }
@@ -980,7 +986,7 @@ namespace Tax.VatReturnData {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("hmc")]
-        public string GoodsName {
+        public string hmc {
             get {
                 return this.goodsNameField;
             }
@@ -1127,11 +1133,11 @@ namespace Tax.VatReturnData {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ysfwkcxmmxGrid", Namespace="http://www.chinatax.gov.cn/dataspec/")]
     public class TaxableServiceDeductionDetailGrid {
-        private ysfwkcxmmxGridlbVO taxableServiceDeductionItemField;
+        private ysfwkcxmmxGridlbVO[] taxableServiceDeductionItemField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("ysfwkcxmmxGridlbVO")]
-        public ysfwkcxmmxGridlbVO TaxableServiceDeductionItem {
+        public ysfwkcxmmxGridlbVO[] ysfwkcxmmxGridlbVO {
             get {
                 return this.taxableServiceDeductionItemField;
             }

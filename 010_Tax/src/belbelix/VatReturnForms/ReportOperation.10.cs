@@ -4,7 +4,7 @@ using AxCELL50Lib;
 using TaxForms.Form10104.Part004;
 using belbelix.Model;
 using belbelix.BLL;
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     public partial class ReportOperation : ReportOperationBase
     {

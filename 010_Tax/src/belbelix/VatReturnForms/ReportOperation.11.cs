@@ -1,4 +1,4 @@
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     #region using 引用
     using System.Linq;
@@ -7,29 +7,25 @@ namespace belbelix.VatReturnForms
     using System.Windows.Forms;
     using System.Collections.Generic;
     using milera.common;
-    using belbelix.BLL.settings;
-    using milera.Components;
-    using belbelix.BLL.taxReport;
     using belbelix.DBUtility;
-    using belbelix.Common;
 
 
 
     using belbelix.Model;
     using belbelix.BLL;
-    using belbelix.VatReturnForms._002;
-    using belbelix.VatReturnForms._003;
-    using belbelix.VatReturnForms._004;
-    using belbelix.VatReturnForms._005;
-    using belbelix.VatReturnForms._006;
-    using belbelix.VatReturnForms._009;
-    using belbelix.VatReturnForms._010;
-    using belbelix.VatReturnForms._011;
-    using belbelix.VatReturnForms._012;
-    using belbelix.VatReturnForms._013;
-    using belbelix.VatReturnForms._014;
-    using belbelix.VatReturnForms._015;
-    using belbelix.VatReturnForms._016;
+    using belbelix._10104._002;
+    using belbelix._10104._003;
+    using belbelix._10104._004;
+    using belbelix._10104._005;
+    using belbelix._10104._006;
+    using belbelix._10104._009;
+    using belbelix._10104._010;
+    using belbelix._10104._011;
+    using belbelix._10104._012;
+    using belbelix._10104._013;
+    using belbelix._10104._014;
+    using belbelix._10104._015;
+    using belbelix._10104._016;
     using Tax.VatReturnData;
 
     #endregion

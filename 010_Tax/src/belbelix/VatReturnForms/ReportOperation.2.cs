@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Collections;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     public partial class ReportOperation : milera.common.ReportOperationBase
     {
@@ -52,7 +52,7 @@ namespace belbelix.VatReturnForms
                     #region KJH01_1--增值税纳税申报表(一般纳税人适用)_main
                     try
                     {
-                        belbelix.VatReturnForms._001.T_taxML publicDataModel = new belbelix.VatReturnForms._001.T_taxML();
+                        belbelix._10104._001.T_taxML publicDataModel = new belbelix._10104._001.T_taxML();
                         publicDataModel.sbbZzsybnsrsb.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbZzsybnsrsb.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         // The period dates are parsed with the current culture. A value in SSQ_Q
@@ -87,10 +87,10 @@ namespace belbelix.VatReturnForms
 
                         // The main form has exactly 38 fixed lines. Line n (lc) sits on row n + 9,
                         // so line 1 is row 10 and line 38 is row 47.
-                        belbelix.VatReturnForms._001.T_taxMLSbbZzsybnsrsbJexx[] bodyData = new belbelix.VatReturnForms._001.T_taxMLSbbZzsybnsrsbJexx[38];
+                        belbelix._10104._001.T_taxMLSbbZzsybnsrsbJexx[] bodyData = new belbelix._10104._001.T_taxMLSbbZzsybnsrsbJexx[38];
                         for (int i = 0; i < bodyData.Length; i++)
                         {
-                            belbelix.VatReturnForms._001.T_taxMLSbbZzsybnsrsbJexx m001_7 = new belbelix.VatReturnForms._001.T_taxMLSbbZzsybnsrsbJexx();
+                            belbelix._10104._001.T_taxMLSbbZzsybnsrsbJexx m001_7 = new belbelix._10104._001.T_taxMLSbbZzsybnsrsbJexx();
                             m001_7.lc = i + 1;
                             // The four amount columns hold the general item for this period and
                             // year to date, then the immediate-refund item for this period and
@@ -121,7 +121,7 @@ namespace belbelix.VatReturnForms
                     #region KJH03_1--增值税纳税申报表(一般纳税人适用)附表一_main
                     try
                     {
-                        belbelix.VatReturnForms._002.VatSchedule1Document publicDataModel = new belbelix.VatReturnForms._002.VatSchedule1Document();
+                        belbelix._10104._002.VatSchedule1Document publicDataModel = new belbelix._10104._002.VatSchedule1Document();
                         publicDataModel.sbbZzsybnsrsbFb1.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbZzsybnsrsbFb1.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbZzsybnsrsbFb1.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -130,12 +130,12 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbZzsybnsrsbFb1.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(22, 4, 0)).ToString("yyyyMMdd");
                         publicDataModel.sbbZzsybnsrsbFb1.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_002", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._002.T_taxMLSbbZzsybnsrsbFb1Mxxx> bodyData = new List<belbelix.VatReturnForms._002.T_taxMLSbbZzsybnsrsbFb1Mxxx>();
+                        List<belbelix._10104._002.T_taxMLSbbZzsybnsrsbFb1Mxxx> bodyData = new List<belbelix._10104._002.T_taxMLSbbZzsybnsrsbFb1Mxxx>();
                         // Schedule 1 has 23 lines, but the sheet has an extra row between lines 2
                         // and 4. Line 3 gets no row (y stays 0), so it is sent with only lc set.
                         for (int i = 0; i < 23; i++)
                         {
-                            belbelix.VatReturnForms._002.T_taxMLSbbZzsybnsrsbFb1Mxxx m = new belbelix.VatReturnForms._002.T_taxMLSbbZzsybnsrsbFb1Mxxx();
+                            belbelix._10104._002.T_taxMLSbbZzsybnsrsbFb1Mxxx m = new belbelix._10104._002.T_taxMLSbbZzsybnsrsbFb1Mxxx();
                             m.lc = i + 1;
 
                             int y = 0;
@@ -197,7 +197,7 @@ namespace belbelix.VatReturnForms
                         // reached here.
                         if (bodyData.Count > 0)
                         {
-                            belbelix.VatReturnForms._002.T_taxMLSbbZzsybnsrsbFb1Mxxx[] body = new belbelix.VatReturnForms._002.T_taxMLSbbZzsybnsrsbFb1Mxxx[bodyData.Count];
+                            belbelix._10104._002.T_taxMLSbbZzsybnsrsbFb1Mxxx[] body = new belbelix._10104._002.T_taxMLSbbZzsybnsrsbFb1Mxxx[bodyData.Count];
                             // The serializer needs an array, so the list is copied into one of the
                             // same length.
                             bodyData.CopyTo(body, 0);
@@ -223,7 +223,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._003.VatSchedule2Document publicDataModel = new belbelix.VatReturnForms._003.VatSchedule2Document();
+                        belbelix._10104._003.VatSchedule2Document publicDataModel = new belbelix._10104._003.VatSchedule2Document();
                         publicDataModel.sbbZzsybnsrsbFb2.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbZzsybnsrsbFb2.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbZzsybnsrsbFb2.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -233,12 +233,12 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbZzsybnsrsbFb2.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_003", this.GetCellValue(22, 4, 0));
 
                         //（一）申报抵扣的进项税额
-                        List<belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx> sbdkdjXseData = new List<belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx>();
+                        List<belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx> sbdkdjXseData = new List<belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx>();
                         // Section one of schedule 2 has 13 entries. Lines 1 to 7 are rows 7 to 13,
                         // and lines 8 to 12 skip a row to rows 15 to 19.
                         for (int i = 0; i < 13; i++)
                         {
-                            belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx m = new belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx();
+                            belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx m = new belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx();
                             m.lc = i + 1;
                             int y = 0;
                             if (m.lc >= 1 && m.lc <= 7)
@@ -278,7 +278,7 @@ namespace belbelix.VatReturnForms
                         }
                         if (sbdkdjXseData.Count > 0)
                         {
-                            belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx[] body = new belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx[sbdkdjXseData.Count];
+                            belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx[] body = new belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodySbdkdjXse_mxxx[sbdkdjXseData.Count];
                             sbdkdjXseData.CopyTo(body, 0);
                             publicDataModel.sbbZzsybnsrsbFb2.body.sbdkdjXse = body;
                         }
@@ -288,11 +288,11 @@ namespace belbelix.VatReturnForms
                         }
 
                         //（二）进项税额转出额
-                        belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyJxseZce_mxxx[] jxseZceData = new belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyJxseZce_mxxx[11];
+                        belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyJxseZce_mxxx[] jxseZceData = new belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyJxseZce_mxxx[11];
                         for (int i = 0; i < jxseZceData.Length; i++)
                         {
                             int y = 21 + i + 1;
-                            belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyJxseZce_mxxx m = new belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyJxseZce_mxxx();
+                            belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyJxseZce_mxxx m = new belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyJxseZce_mxxx();
                             m.lc = i + 13;
                             m.se = this.GetCellDouble(4, y, 2);
                             jxseZceData[i] = m;
@@ -300,11 +300,11 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbZzsybnsrsbFb2.body.jxseZce = jxseZceData;
 
                         //（三）待抵扣进项税额
-                        belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyDdkJxse_mxxx[] ddkJxseData = new belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyDdkJxse_mxxx[11];
+                        belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyDdkJxse_mxxx[] ddkJxseData = new belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyDdkJxse_mxxx[11];
                         for (int i = 0; i < ddkJxseData.Length; i++)
                         {
                             int y = 34 + i + 1;
-                            belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyDdkJxse_mxxx m = new belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyDdkJxse_mxxx();
+                            belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyDdkJxse_mxxx m = new belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyDdkJxse_mxxx();
                             m.lc = i + 24;
                             // The count is cast to long with truncation, as in section one, but
                             // without the placeholder check.
@@ -316,11 +316,11 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbZzsybnsrsbFb2.body.ddkJxse = ddkJxseData;
 
                         //（四）其他
-                        belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyQt_mxxx[] qtData = new belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyQt_mxxx[2];
+                        belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyQt_mxxx[] qtData = new belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyQt_mxxx[2];
                         for (int i = 0; i < qtData.Length; i++)
                         {
                             int y = 47 + i + 1;
-                            belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyQt_mxxx m = new belbelix.VatReturnForms._003.T_taxMLSbbZzsybnsrsbFb2BodyQt_mxxx();
+                            belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyQt_mxxx m = new belbelix._10104._003.T_taxMLSbbZzsybnsrsbFb2BodyQt_mxxx();
                             m.lc = i + 35;
                             m.fs = (long)this.GetCellDouble(4, y, 2);
                             m.je = this.GetCellDouble(6, y, 2);
@@ -344,7 +344,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._004.FixedAssetDeductionDocument publicDataModel = new belbelix.VatReturnForms._004.FixedAssetDeductionDocument();
+                        belbelix._10104._004.FixedAssetDeductionDocument publicDataModel = new belbelix._10104._004.FixedAssetDeductionDocument();
                         publicDataModel.sbbGdzcjxsedkqkb.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbGdzcjxsedkqkb.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbGdzcjxsedkqkb.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -380,7 +380,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._005.ProductionSalesStatusDocument publicDataModel = new belbelix.VatReturnForms._005.ProductionSalesStatusDocument();
+                        belbelix._10104._005.ProductionSalesStatusDocument publicDataModel = new belbelix._10104._005.ProductionSalesStatusDocument();
                         publicDataModel.sbbCpygxcqkmxb.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbCpygxcqkmxb.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbCpygxcqkmxb.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -389,7 +389,7 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbCpygxcqkmxb.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(22, 4, 0)).ToString("yyyyMMdd");
                         publicDataModel.sbbCpygxcqkmxb.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_005", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._005.T_taxMLSbbCpygxcqkmxbBodyLC> lcData = new List<belbelix.VatReturnForms._005.T_taxMLSbbCpygxcqkmxbBodyLC>();
+                        List<belbelix._10104._005.T_taxMLSbbCpygxcqkmxbBodyLC> lcData = new List<belbelix._10104._005.T_taxMLSbbCpygxcqkmxbBodyLC>();
                         // Detail rows come from the named area. If it is missing, no rows and no
                         // total are set, but the file is still written, and isSuccess stays true.
                         if (_cell.GetAreaVar("A10104_5_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
@@ -400,7 +400,7 @@ namespace belbelix.VatReturnForms
                                 // are dropped and later rows move up.
                                 if (!string.IsNullOrEmpty(_cell.GetCellString(1, i, 5)))
                                 {
-                                    belbelix.VatReturnForms._005.T_taxMLSbbCpygxcqkmxbBodyLC m5_9 = new belbelix.VatReturnForms._005.T_taxMLSbbCpygxcqkmxbBodyLC();
+                                    belbelix._10104._005.T_taxMLSbbCpygxcqkmxbBodyLC m5_9 = new belbelix._10104._005.T_taxMLSbbCpygxcqkmxbBodyLC();
                                     // Takes the drop-down key for the oil model, not the shown
                                     // name.
                                     m5_9.ypxh = _cell.GetDroplistCellKey(1, i, 5);
@@ -428,7 +428,7 @@ namespace belbelix.VatReturnForms
                             }
                             if (lcData.Count > 0)
                             {
-                                belbelix.VatReturnForms._005.T_taxMLSbbCpygxcqkmxbBodyLC[] lc = new belbelix.VatReturnForms._005.T_taxMLSbbCpygxcqkmxbBodyLC[lcData.Count];
+                                belbelix._10104._005.T_taxMLSbbCpygxcqkmxbBodyLC[] lc = new belbelix._10104._005.T_taxMLSbbCpygxcqkmxbBodyLC[lcData.Count];
                                 lcData.CopyTo(lc, 0);
                                 publicDataModel.sbbCpygxcqkmxb.body.lc = lc;
                             }
@@ -459,7 +459,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._009.T_taxML publicDataModel = new belbelix.VatReturnForms._009.T_taxML();
+                        belbelix._10104._009.T_taxML publicDataModel = new belbelix._10104._009.T_taxML();
                         publicDataModel.sbbCpygxcslmxb.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbCpygxcslmxb.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbCpygxcslmxb.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -470,14 +470,14 @@ namespace belbelix.VatReturnForms
                         // "10104_" keys used by the others.
                         publicDataModel.sbbCpygxcslmxb.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10101_006", this.GetCellValue(5, 4, 5));
 
-                        List<belbelix.VatReturnForms._009.T_taxMLSbbCpygxcslmxbLC> lcData = new List<belbelix.VatReturnForms._009.T_taxMLSbbCpygxcslmxbLC>();
+                        List<belbelix._10104._009.T_taxMLSbbCpygxcslmxbLC> lcData = new List<belbelix._10104._009.T_taxMLSbbCpygxcslmxbLC>();
                         if (_cell.GetAreaVar("A10104_26_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
                             {
                                 if (!string.IsNullOrEmpty(_cell.GetCellString(1, i, 26)))
                                 {
-                                    belbelix.VatReturnForms._009.T_taxMLSbbCpygxcslmxbLC m9_26 = new belbelix.VatReturnForms._009.T_taxMLSbbCpygxcslmxbLC();
+                                    belbelix._10104._009.T_taxMLSbbCpygxcslmxbLC m9_26 = new belbelix._10104._009.T_taxMLSbbCpygxcslmxbLC();
                                     // The model key is trimmed. Other sheets send their drop-down
                                     // keys untrimmed.
                                     m9_26.ylxh = _cell.GetDroplistCellKey(1, i, 26).Trim();
@@ -492,7 +492,7 @@ namespace belbelix.VatReturnForms
                             }
                             if (lcData.Count > 0)
                             {
-                                belbelix.VatReturnForms._009.T_taxMLSbbCpygxcslmxbLC[] lc = new belbelix.VatReturnForms._009.T_taxMLSbbCpygxcslmxbLC[lcData.Count];
+                                belbelix._10104._009.T_taxMLSbbCpygxcslmxbLC[] lc = new belbelix._10104._009.T_taxMLSbbCpygxcslmxbLC[lcData.Count];
                                 lcData.CopyTo(lc, 0);
                                 publicDataModel.sbbCpygxcslmxb.body = lc;
                             }
@@ -516,7 +516,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._006.VatSchedule3Document publicDataModel = new belbelix.VatReturnForms._006.VatSchedule3Document();
+                        belbelix._10104._006.VatSchedule3Document publicDataModel = new belbelix._10104._006.VatSchedule3Document();
                         publicDataModel.sbbZzsybnsrsbFb3.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbZzsybnsrsbFb3.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbZzsybnsrsbFb3.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -525,14 +525,14 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbZzsybnsrsbFb3.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(5, 4, 5)).ToString("yyyyMMdd");
                         publicDataModel.sbbZzsybnsrsbFb3.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_006", this.GetCellValue(5, 4, 5));
 
-                        List<belbelix.VatReturnForms._006.T_taxMLSbbZzsybnsrsbFb3Mxxx> bodyData = new List<belbelix.VatReturnForms._006.T_taxMLSbbZzsybnsrsbFb3Mxxx>();
+                        List<belbelix._10104._006.T_taxMLSbbZzsybnsrsbFb3Mxxx> bodyData = new List<belbelix._10104._006.T_taxMLSbbZzsybnsrsbFb3Mxxx>();
                         // Every row in the area becomes a line, blank or not. lc = row - 7, so row
                         // 8 is line 1.
                         if (_cell.GetAreaVar("10104_21_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
                             {
-                                belbelix.VatReturnForms._006.T_taxMLSbbZzsybnsrsbFb3Mxxx m6_21 = new belbelix.VatReturnForms._006.T_taxMLSbbZzsybnsrsbFb3Mxxx();
+                                belbelix._10104._006.T_taxMLSbbZzsybnsrsbFb3Mxxx m6_21 = new belbelix._10104._006.T_taxMLSbbZzsybnsrsbFb3Mxxx();
                                 // The sheet index is the literal 3, not the sheetIndex returned
                                 // for the area.
                                 m6_21.lc = i - 7;
@@ -547,7 +547,7 @@ namespace belbelix.VatReturnForms
                             }
                             if (bodyData.Count > 0)
                             {
-                                belbelix.VatReturnForms._006.T_taxMLSbbZzsybnsrsbFb3Mxxx[] body = new belbelix.VatReturnForms._006.T_taxMLSbbZzsybnsrsbFb3Mxxx[bodyData.Count];
+                                belbelix._10104._006.T_taxMLSbbZzsybnsrsbFb3Mxxx[] body = new belbelix._10104._006.T_taxMLSbbZzsybnsrsbFb3Mxxx[bodyData.Count];
                                 bodyData.CopyTo(body, 0);
                                 publicDataModel.sbbZzsybnsrsbFb3.body = body;
                             }
@@ -573,7 +573,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._007.T_taxML publicDataModel = new belbelix.VatReturnForms._007.T_taxML();
+                        belbelix._10104._007.T_taxML publicDataModel = new belbelix._10104._007.T_taxML();
                         publicDataModel.sbbZzsysfpdkqd.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbZzsysfpdkqd.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbZzsysfpdkqd.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -588,8 +588,8 @@ namespace belbelix.VatReturnForms
                         // having no data.
                         if (!milera.common.ValidateUtil.GetValidateAreaNull(_cell, "10104_6_1", "11,12", out nullIndex))
                         {
-                            List<belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx> jexxData = new List<belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx>();//明细数据--获取铁路运输
-                            belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx m7_7_1 = new belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx();
+                            List<belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx> jexxData = new List<belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx>();//明细数据--获取铁路运输
+                            belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx m7_7_1 = new belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx();
                             // Four fixed lines, one per transport kind, are read from rows 7 to 10
                             // of sheet 6. Invoice code, number and names are left empty.
                             m7_7_1.fpzl = "铁路运输";
@@ -612,7 +612,7 @@ namespace belbelix.VatReturnForms
                             publicDataModel.sbbZzsysfpdkqd.body.hjxx.yfje = m7_7_1.yfje;
                             publicDataModel.sbbZzsysfpdkqd.body.hjxx.yxjsdkyfje = m7_7_1.yxjsdkyfje;
                             //获取航空运输
-                            belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx m7_7_2 = new belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx();
+                            belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx m7_7_2 = new belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx();
                             m7_7_2.fpzl = "航空运输";
                             m7_7_2.fpdm = "";
                             m7_7_2.fphm = "";
@@ -630,7 +630,7 @@ namespace belbelix.VatReturnForms
                             publicDataModel.sbbZzsysfpdkqd.body.hjxx.yfje += m7_7_2.yfje;
                             publicDataModel.sbbZzsysfpdkqd.body.hjxx.yxjsdkyfje += m7_7_2.yxjsdkyfje;
                             //获取管道运输
-                            belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx m7_7_3 = new belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx();
+                            belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx m7_7_3 = new belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx();
                             m7_7_3.fpzl = "管道运输";
                             m7_7_3.fpdm = "";
                             m7_7_3.fphm = "";
@@ -648,7 +648,7 @@ namespace belbelix.VatReturnForms
                             publicDataModel.sbbZzsysfpdkqd.body.hjxx.yfje += m7_7_3.yfje;
                             publicDataModel.sbbZzsysfpdkqd.body.hjxx.yxjsdkyfje += m7_7_3.yxjsdkyfje;
                             //获取海洋运输
-                            belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx m7_7_4 = new belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx();
+                            belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx m7_7_4 = new belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx();
                             m7_7_4.fpzl = "海洋运输";
                             m7_7_4.fpdm = "";
                             m7_7_4.fphm = "";
@@ -673,7 +673,7 @@ namespace belbelix.VatReturnForms
                             publicDataModel.sbbZzsysfpdkqd.body.hjxx.yfje = Math.Round(publicDataModel.sbbZzsysfpdkqd.body.hjxx.yfje, 2, MidpointRounding.AwayFromZero);
                             publicDataModel.sbbZzsysfpdkqd.body.hjxx.yxjsdkyfje = Math.Round(publicDataModel.sbbZzsysfpdkqd.body.hjxx.yxjsdkyfje, 2, MidpointRounding.AwayFromZero);
 
-                            belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx[] jexx = new belbelix.VatReturnForms._007.T_taxMLSbbZzsysfpdkqdBodyJexx[jexxData.Count];
+                            belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx[] jexx = new belbelix._10104._007.T_taxMLSbbZzsysfpdkqdBodyJexx[jexxData.Count];
                             // CopyTo with no index starts at 0.
                             jexxData.CopyTo(jexx);
                             publicDataModel.sbbZzsysfpdkqd.body.jexx = jexx;
@@ -697,7 +697,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._008.T_taxML publicDataModel = new belbelix.VatReturnForms._008.T_taxML();
+                        belbelix._10104._008.T_taxML publicDataModel = new belbelix._10104._008.T_taxML();
                         publicDataModel.sbbHgwspzdkqd.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbHgwspzdkqd.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbHgwspzdkqd.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -706,7 +706,7 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbHgwspzdkqd.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(3, 4, 7)).ToString("yyyyMMdd");
                         publicDataModel.sbbHgwspzdkqd.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_008", this.GetCellValue(3, 4, 7));
 
-                        List<belbelix.VatReturnForms._008.T_taxMLSbbHgwspzdkqdBodyJexx> jexxDataList = new List<belbelix.VatReturnForms._008.T_taxMLSbbHgwspzdkqdBodyJexx>();
+                        List<belbelix._10104._008.T_taxMLSbbHgwspzdkqdBodyJexx> jexxDataList = new List<belbelix._10104._008.T_taxMLSbbHgwspzdkqdBodyJexx>();
                         // The columns are taken relative to the area's first column, so moving the
                         // area keeps the mapping.
                         if (_cell.GetAreaVar("A10104_7_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
@@ -715,7 +715,7 @@ namespace belbelix.VatReturnForms
                             {
                                 if (!string.IsNullOrEmpty(_cell.GetCellString(beginX + 1, i, 7)))
                                 {
-                                    belbelix.VatReturnForms._008.T_taxMLSbbHgwspzdkqdBodyJexx jexxData = new belbelix.VatReturnForms._008.T_taxMLSbbHgwspzdkqdBodyJexx();
+                                    belbelix._10104._008.T_taxMLSbbHgwspzdkqdBodyJexx jexxData = new belbelix._10104._008.T_taxMLSbbHgwspzdkqdBodyJexx();
                                     jexxData.zyjkshm = _cell.GetCellString(beginX + 1, i, 7);
                                     jexxData.jkkadm = this.GetCellValue(beginX + 3, i, 7);
                                     jexxData.jkkamc = this.GetCellValue(beginX + 4, i, 7);
@@ -736,7 +736,7 @@ namespace belbelix.VatReturnForms
 
                         if (jexxDataList.Count > 0)
                         {
-                            belbelix.VatReturnForms._008.T_taxMLSbbHgwspzdkqdBodyJexx[] jexx = new belbelix.VatReturnForms._008.T_taxMLSbbHgwspzdkqdBodyJexx[jexxDataList.Count];
+                            belbelix._10104._008.T_taxMLSbbHgwspzdkqdBodyJexx[] jexx = new belbelix._10104._008.T_taxMLSbbHgwspzdkqdBodyJexx[jexxDataList.Count];
                             jexxDataList.CopyTo(jexx, 0);
                             publicDataModel.sbbHgwspzdkqd.body.mxxx = jexx;
                         }
@@ -761,7 +761,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._010.T_taxML publicDataModel = new belbelix.VatReturnForms._010.T_taxML();
+                        belbelix._10104._010.T_taxML publicDataModel = new belbelix._10104._010.T_taxML();
                         publicDataModel.sbbJdcxstyfpqd.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbJdcxstyfpqd.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbJdcxstyfpqd.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -770,14 +770,14 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbJdcxstyfpqd.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(22, 4, 0)).ToString("yyyyMMdd");
                         publicDataModel.sbbJdcxstyfpqd.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_010", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._010.T_taxMLSbbJdcxstyfpqdBodyMxxx> bodyData = new List<belbelix.VatReturnForms._010.T_taxMLSbbJdcxstyfpqdBodyMxxx>();
+                        List<belbelix._10104._010.T_taxMLSbbJdcxstyfpqdBodyMxxx> bodyData = new List<belbelix._10104._010.T_taxMLSbbJdcxstyfpqdBodyMxxx>();
                         if (_cell.GetAreaVar("A10104_9_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
                             {
                                 if (!string.IsNullOrEmpty(this.GetCellValue(beginX + 1, i, 9)))
                                 {
-                                    belbelix.VatReturnForms._010.T_taxMLSbbJdcxstyfpqdBodyMxxx m = new belbelix.VatReturnForms._010.T_taxMLSbbJdcxstyfpqdBodyMxxx();
+                                    belbelix._10104._010.T_taxMLSbbJdcxstyfpqdBodyMxxx m = new belbelix._10104._010.T_taxMLSbbJdcxstyfpqdBodyMxxx();
                                     m.fpdm = this.GetCellValue(beginX + 1, i, 9);
                                     m.fphm = this.GetCellValue(beginX + 3, i, 9);
                                     m.scqymc = this.GetCellValue(beginX + 4, i, 9);
@@ -798,7 +798,7 @@ namespace belbelix.VatReturnForms
 
                         if (bodyData.Count > 0)
                         {
-                            belbelix.VatReturnForms._010.T_taxMLSbbJdcxstyfpqdBodyMxxx[] body = new belbelix.VatReturnForms._010.T_taxMLSbbJdcxstyfpqdBodyMxxx[bodyData.Count];
+                            belbelix._10104._010.T_taxMLSbbJdcxstyfpqdBodyMxxx[] body = new belbelix._10104._010.T_taxMLSbbJdcxstyfpqdBodyMxxx[bodyData.Count];
                             bodyData.CopyTo(body, 0);
                             publicDataModel.sbbJdcxstyfpqd.body.mxxxs = body;
                         }
@@ -823,7 +823,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._011.T_taxML publicDataModel = new belbelix.VatReturnForms._011.T_taxML();
+                        belbelix._10104._011.T_taxML publicDataModel = new belbelix._10104._011.T_taxML();
                         publicDataModel.sbbJdclscqyxsqktj.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbJdclscqyxsqktj.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbJdclscqyxsqktj.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -832,14 +832,14 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbJdclscqyxsqktj.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(22, 4, 0)).ToString("yyyyMMdd");
                         publicDataModel.sbbJdclscqyxsqktj.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_011", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx> bodyData = new List<belbelix.VatReturnForms._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx>();
+                        List<belbelix._10104._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx> bodyData = new List<belbelix._10104._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx>();
                         if (_cell.GetAreaVar("A10104_10_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
                             {
                                 if (!string.IsNullOrEmpty(this.GetCellValue(beginX + 1, i, 10)))
                                 {
-                                    belbelix.VatReturnForms._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx m10_8 = new belbelix.VatReturnForms._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx();
+                                    belbelix._10104._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx m10_8 = new belbelix._10104._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx();
                                     m10_8.cpxh = this.GetCellValue(beginX + 1, i, 10);
                                     m10_8.xssl = (long)this.GetCellDouble(beginX + 3, i, 10);
                                     m10_8.pjxsjg = this.GetCellDouble(beginX + 4, i, 10);
@@ -863,7 +863,7 @@ namespace belbelix.VatReturnForms
 
                         if (bodyData.Count > 0)
                         {
-                            belbelix.VatReturnForms._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx[] body = new belbelix.VatReturnForms._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx[bodyData.Count];
+                            belbelix._10104._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx[] body = new belbelix._10104._011.T_taxMLSbbJdclscqyxsqktjBodyMxxx[bodyData.Count];
                             bodyData.CopyTo(body, 0);
                             publicDataModel.sbbJdclscqyxsqktj.body.mxxxs = body;
                         }
@@ -887,7 +887,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._012.T_taxML publicDataModel = new belbelix.VatReturnForms._012.T_taxML();
+                        belbelix._10104._012.T_taxML publicDataModel = new belbelix._10104._012.T_taxML();
                         publicDataModel.sbbJdcxstyfplycybb.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbJdcxstyfplycybb.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbJdcxstyfplycybb.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -896,7 +896,7 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbJdcxstyfplycybb.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(22, 4, 0)).ToString("yyyyMMdd");
                         publicDataModel.sbbJdcxstyfplycybb.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_012", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._012.T_taxMLSbbJdcxstyfplycybbMxxx> bodyData = new List<belbelix.VatReturnForms._012.T_taxMLSbbJdcxstyfplycybbMxxx>();
+                        List<belbelix._10104._012.T_taxMLSbbJdcxstyfplycybbMxxx> bodyData = new List<belbelix._10104._012.T_taxMLSbbJdcxstyfplycybbMxxx>();
                         if (_cell.GetAreaVar("A10104_11_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
@@ -906,7 +906,7 @@ namespace belbelix.VatReturnForms
                                 // as +2 then +4.
                                 if (!string.IsNullOrEmpty(this.GetCellValue(beginX, i, sheetIndex)))
                                 {
-                                    belbelix.VatReturnForms._012.T_taxMLSbbJdcxstyfplycybbMxxx m11_8 = new belbelix.VatReturnForms._012.T_taxMLSbbJdcxstyfplycybbMxxx();
+                                    belbelix._10104._012.T_taxMLSbbJdcxstyfplycybbMxxx m11_8 = new belbelix._10104._012.T_taxMLSbbJdcxstyfplycybbMxxx();
                                     m11_8.jdcxstyfp = this.GetCellValue(beginX, i, sheetIndex);
                                     m11_8.qckcfs = (long)this.GetCellDouble(beginX + 1, i, sheetIndex);
                                     m11_8.qckcqh = this.GetCellValue(beginX + 2, i, sheetIndex);
@@ -936,7 +936,7 @@ namespace belbelix.VatReturnForms
 
                         if (bodyData.Count > 0)
                         {
-                            belbelix.VatReturnForms._012.T_taxMLSbbJdcxstyfplycybbMxxx[] body = new belbelix.VatReturnForms._012.T_taxMLSbbJdcxstyfplycybbMxxx[bodyData.Count];
+                            belbelix._10104._012.T_taxMLSbbJdcxstyfplycybbMxxx[] body = new belbelix._10104._012.T_taxMLSbbJdcxstyfplycybbMxxx[bodyData.Count];
                             bodyData.CopyTo(body, 0);
                             publicDataModel.sbbJdcxstyfplycybb.body = body;
                         }
@@ -960,7 +960,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._013.T_taxML publicDataModel = new belbelix.VatReturnForms._013.T_taxML();
+                        belbelix._10104._013.T_taxML publicDataModel = new belbelix._10104._013.T_taxML();
                         publicDataModel.sbbJdcljxqyxsmxb.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbJdcljxqyxsmxb.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbJdcljxqyxsmxb.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -969,14 +969,14 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbJdcljxqyxsmxb.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(22, 4, 0)).ToString("yyyyMMdd");
                         publicDataModel.sbbJdcljxqyxsmxb.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_013", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx> bodyData = new List<belbelix.VatReturnForms._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx>();
+                        List<belbelix._10104._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx> bodyData = new List<belbelix._10104._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx>();
                         if (_cell.GetAreaVar("A10104_12_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
                             {
                                 if (!string.IsNullOrEmpty(this.GetCellValue(beginX + 1, i, sheetIndex)))
                                 {
-                                    belbelix.VatReturnForms._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx m12_7 = new belbelix.VatReturnForms._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx();
+                                    belbelix._10104._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx m12_7 = new belbelix._10104._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx();
                                     m12_7.qymc = this.GetCellValue(beginX + 1, i, sheetIndex);
                                     m12_7.nsrsbh = this.GetCellValue(beginX + 3, i, sheetIndex);
                                     m12_7.xsdxmc = this.GetCellValue(beginX + 4, i, sheetIndex);
@@ -992,7 +992,7 @@ namespace belbelix.VatReturnForms
 
                         if (bodyData.Count > 0)
                         {
-                            belbelix.VatReturnForms._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx[] body = new belbelix.VatReturnForms._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx[bodyData.Count];
+                            belbelix._10104._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx[] body = new belbelix._10104._013.T_taxMLSbbJdcljxqyxsmxbBodyCljxqymxxx[bodyData.Count];
                             bodyData.CopyTo(body, 0);
                             publicDataModel.sbbJdcljxqyxsmxb.body.cljxqymxxxs = body;
                         }
@@ -1020,7 +1020,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._014.T_taxML publicDataModel = new belbelix.VatReturnForms._014.T_taxML();
+                        belbelix._10104._014.T_taxML publicDataModel = new belbelix._10104._014.T_taxML();
                         publicDataModel.sbbYytrqzzsnssbb.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbYytrqzzsnssbb.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbYytrqzzsnssbb.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1045,14 +1045,14 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbYytrqzzsnssbb.head.privateHead.fzrqz = "";
                         publicDataModel.sbbYytrqzzsnssbb.head.privateHead.bsrqz = "";
 
-                        List<belbelix.VatReturnForms._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx> bodyData = new List<belbelix.VatReturnForms._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx>();
+                        List<belbelix._10104._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx> bodyData = new List<belbelix._10104._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx>();
                         if (_cell.GetAreaVar("A10104_13_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
                             {
                                 if (!string.IsNullOrEmpty(this.GetCellValue(beginX, i, sheetIndex)))
                                 {
-                                    belbelix.VatReturnForms._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx m_12 = new belbelix.VatReturnForms._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx();
+                                    belbelix._10104._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx m_12 = new belbelix._10104._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx();
                                     m_12.ytbm = this.GetCellValue(beginX, i, sheetIndex);
                                     m_12.ytmc = this.GetCellValue(beginX + 1, i, sheetIndex);
                                     m_12.yscpmc = this.GetCellValue(beginX + 2, i, sheetIndex);
@@ -1079,7 +1079,7 @@ namespace belbelix.VatReturnForms
 
                         if (bodyData.Count > 0)
                         {
-                            belbelix.VatReturnForms._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx[] body = new belbelix.VatReturnForms._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx[bodyData.Count];
+                            belbelix._10104._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx[] body = new belbelix._10104._014.T_taxMLSbbYytrqzzsnssbbBodyYytrqmxxx[bodyData.Count];
                             bodyData.CopyTo(body, 0);
                             publicDataModel.sbbYytrqzzsnssbb.body.yytrqmxxxs = body;
                         }
@@ -1129,7 +1129,7 @@ namespace belbelix.VatReturnForms
                         string khyhdm = getXX<string>("KHYHDM", "");
                         string khyhzh = getXX<string>("KHYHZH", "");
 
-                        belbelix.VatReturnForms._015.SmallEnterpriseReturnDocument publicDataModel = new belbelix.VatReturnForms._015.SmallEnterpriseReturnDocument();
+                        belbelix._10104._015.SmallEnterpriseReturnDocument publicDataModel = new belbelix._10104._015.SmallEnterpriseReturnDocument();
                         publicDataModel.sbbDlqysecdd.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbDlqysecdd.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbDlqysecdd.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1154,7 +1154,7 @@ namespace belbelix.VatReturnForms
 
                         publicDataModel.sbbDlqysecdd.head.privateHead.dhhm = this.GetCellValue(7, 5, 14);
 
-                        List<belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyXxjexx> bodyData = new List<belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyXxjexx>();
+                        List<belbelix._10104._015.T_taxMLSbbDlqysecddBodyXxjexx> bodyData = new List<belbelix._10104._015.T_taxMLSbbDlqysecddBodyXxjexx>();
                         if (_cell.GetAreaVar("A10104_14_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
@@ -1163,7 +1163,7 @@ namespace belbelix.VatReturnForms
                                 // item name) has text.
                                 if (!string.IsNullOrEmpty(_cell.GetCellString(beginX + 1, i, sheetIndex)))
                                 {
-                                    belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyXxjexx m14_8 = new belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyXxjexx();
+                                    belbelix._10104._015.T_taxMLSbbDlqysecddBodyXxjexx m14_8 = new belbelix._10104._015.T_taxMLSbbDlqysecddBodyXxjexx();
                                     m14_8.xmmc = this.GetCellValue(beginX, i, sheetIndex);
                                     m14_8.xsdl = this.GetCellDouble(beginX + 1, i, sheetIndex);
                                     // The unit price keeps 8 decimals and the rate keeps 6.
@@ -1181,18 +1181,18 @@ namespace belbelix.VatReturnForms
 
                         // There is no empty check. A zero-length array is sent when there are no
                         // sales rows, and isSuccess stays true.
-                        belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyXxjexx[] body = new belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyXxjexx[bodyData.Count];
+                        belbelix._10104._015.T_taxMLSbbDlqysecddBodyXxjexx[] body = new belbelix._10104._015.T_taxMLSbbDlqysecddBodyXxjexx[bodyData.Count];
                         bodyData.CopyTo(body, 0);
                         publicDataModel.sbbDlqysecdd.body.xx_mxxx = body;
 
-                        List<belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyJxjexx> bodyData2 = new List<belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyJxjexx>();
+                        List<belbelix._10104._015.T_taxMLSbbDlqysecddBodyJxjexx> bodyData2 = new List<belbelix._10104._015.T_taxMLSbbDlqysecddBodyJxjexx>();
                         if (_cell.GetAreaVar("A10104_14_2", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
                             {
                                 if (!string.IsNullOrEmpty(_cell.GetCellString(beginX + 1, i, sheetIndex)))
                                 {
-                                    belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyJxjexx m14_9 = new belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyJxjexx();
+                                    belbelix._10104._015.T_taxMLSbbDlqysecddBodyJxjexx m14_9 = new belbelix._10104._015.T_taxMLSbbDlqysecddBodyJxjexx();
                                     m14_9.bqfsjx = this.GetCellDouble(beginX + 1, i, sheetIndex);
                                     m14_9.mshwy = this.GetCellDouble(beginX + 2, i, sheetIndex);
                                     m14_9.fzcss = this.GetCellDouble(beginX + 3, i, sheetIndex);
@@ -1206,7 +1206,7 @@ namespace belbelix.VatReturnForms
                             }
                         }
 
-                        belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyJxjexx[] body2 = new belbelix.VatReturnForms._015.T_taxMLSbbDlqysecddBodyJxjexx[bodyData2.Count];
+                        belbelix._10104._015.T_taxMLSbbDlqysecddBodyJxjexx[] body2 = new belbelix._10104._015.T_taxMLSbbDlqysecddBodyJxjexx[bodyData2.Count];
                         bodyData2.CopyTo(body2, 0);
                         publicDataModel.sbbDlqysecdd.body.jx_mxxx = body2;
 
@@ -1234,7 +1234,7 @@ namespace belbelix.VatReturnForms
                     #region 车辆识别代码清单_main
                     try
                     {
-                        belbelix.VatReturnForms._016.T_taxML publicDataModel = new belbelix.VatReturnForms._016.T_taxML();
+                        belbelix._10104._016.T_taxML publicDataModel = new belbelix._10104._016.T_taxML();
                         publicDataModel.sbbClsbdmqd.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbClsbdmqd.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbClsbdmqd.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1243,7 +1243,7 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbClsbdmqd.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(22, 4, 0)).ToString("yyyyMMdd");
                         publicDataModel.sbbClsbdmqd.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_016", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._016.T_taxMLSbbClsbdmqdBodyClsbdmqd> bodyData = new List<belbelix.VatReturnForms._016.T_taxMLSbbClsbdmqdBodyClsbdmqd>();
+                        List<belbelix._10104._016.T_taxMLSbbClsbdmqdBodyClsbdmqd> bodyData = new List<belbelix._10104._016.T_taxMLSbbClsbdmqdBodyClsbdmqd>();
 
                         if (_cell.GetAreaVar("A10104_15_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
@@ -1251,7 +1251,7 @@ namespace belbelix.VatReturnForms
                             {
                                 if (!string.IsNullOrEmpty(this.GetCellValue(beginX + 1, i, sheetIndex)))
                                 {
-                                    belbelix.VatReturnForms._016.T_taxMLSbbClsbdmqdBodyClsbdmqd m = new belbelix.VatReturnForms._016.T_taxMLSbbClsbdmqdBodyClsbdmqd();
+                                    belbelix._10104._016.T_taxMLSbbClsbdmqdBodyClsbdmqd m = new belbelix._10104._016.T_taxMLSbbClsbdmqdBodyClsbdmqd();
                                     m.cpxh = this.GetCellValue(beginX + 1, i, sheetIndex);
                                     m.cjhmhjdclsbm = this.GetCellValue(beginX + 4, i, sheetIndex);
                                     // The sequence number is taken as shown in the first column of
@@ -1265,7 +1265,7 @@ namespace belbelix.VatReturnForms
                         if (bodyData.Count > 0)
                         {
 
-                            belbelix.VatReturnForms._016.T_taxMLSbbClsbdmqdBodyClsbdmqd[] body = new belbelix.VatReturnForms._016.T_taxMLSbbClsbdmqdBodyClsbdmqd[bodyData.Count];
+                            belbelix._10104._016.T_taxMLSbbClsbdmqdBodyClsbdmqd[] body = new belbelix._10104._016.T_taxMLSbbClsbdmqdBodyClsbdmqd[bodyData.Count];
                             bodyData.CopyTo(body, 0);
                             publicDataModel.sbbClsbdmqd.body.clsbdmqds = body;
                         }
@@ -1289,7 +1289,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._017.T_taxML publicDataModel = new belbelix.VatReturnForms._017.T_taxML();
+                        belbelix._10104._017.T_taxML publicDataModel = new belbelix._10104._017.T_taxML();
                         publicDataModel.sbbNcpZzsjxsedkHzb.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbNcpZzsjxsedkHzb.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbNcpZzsjxsedkHzb.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1303,7 +1303,7 @@ namespace belbelix.VatReturnForms
                         // 14.
                         for (int i = 0; i < 4; i++)
                         {
-                            belbelix.VatReturnForms._017.T_taxMLSbbNcpZzsjxsedkHzbBodyHzbMxxx m = new belbelix.VatReturnForms._017.T_taxMLSbbNcpZzsjxsedkHzbBodyHzbMxxx();
+                            belbelix._10104._017.T_taxMLSbbNcpZzsjxsedkHzbBodyHzbMxxx m = new belbelix._10104._017.T_taxMLSbbNcpZzsjxsedkHzbBodyHzbMxxx();
                             m.ncpZzsjxhdffDm = this.GetCellValue(12, 9 + i, 16);
                             m.hh = this.GetCellValue(13, 9 + i, 16);
                             m.yxdkjxse = this.GetCellDouble(6, 9 + i, 16);
@@ -1314,7 +1314,7 @@ namespace belbelix.VatReturnForms
                         // never sets isSuccess to false.
                         if (GjncpData != null && GjncpData.Count > 0)
                         {
-                            belbelix.VatReturnForms._017.T_taxMLSbbNcpZzsjxsedkHzbBodyHzbMxxx[] _Mxxx = new belbelix.VatReturnForms._017.T_taxMLSbbNcpZzsjxsedkHzbBodyHzbMxxx[GjncpData.Count];
+                            belbelix._10104._017.T_taxMLSbbNcpZzsjxsedkHzbBodyHzbMxxx[] _Mxxx = new belbelix._10104._017.T_taxMLSbbNcpZzsjxsedkHzbBodyHzbMxxx[GjncpData.Count];
                             GjncpData.CopyTo(_Mxxx);
                             publicDataModel.sbbNcpZzsjxsedkHzb.body.HzbMxxx = _Mxxx;
                             publicDataModel.sbbNcpZzsjxsedkHzb.body.hj = this.GetCellDouble(6, 14, 16);
@@ -1333,7 +1333,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._018.T_taxML publicDataModel = new belbelix.VatReturnForms._018.T_taxML();
+                        belbelix._10104._018.T_taxML publicDataModel = new belbelix._10104._018.T_taxML();
                         publicDataModel.sbbNcpZzsjxsedkTrcc.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbNcpZzsjxsedkTrcc.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbNcpZzsjxsedkTrcc.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1342,7 +1342,7 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbNcpZzsjxsedkTrcc.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(22, 4, 0)).ToString("yyyyMMdd");
                         publicDataModel.sbbNcpZzsjxsedkTrcc.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_018", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx> GjncpData = new List<belbelix.VatReturnForms._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx>();
+                        List<belbelix._10104._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx> GjncpData = new List<belbelix._10104._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx>();
                         if (_cell.GetAreaVar("A10104_17_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
@@ -1351,7 +1351,7 @@ namespace belbelix.VatReturnForms
                                 // Columns are absolute, not relative to the area.
                                 if (this.GetCellValue(2, i, sheetIndex).Length > 0)
                                 {
-                                    belbelix.VatReturnForms._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx m = new belbelix.VatReturnForms._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx();
+                                    belbelix._10104._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx m = new belbelix._10104._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx();
                                     m.hh = this.GetCellValue(1, i, sheetIndex);
                                     m.cpmc = this.GetCellValue(2, i, sheetIndex);
                                     m.hyncpm = this.GetCellValue(4, i, sheetIndex);
@@ -1371,7 +1371,7 @@ namespace belbelix.VatReturnForms
                             }
                             if (GjncpData != null && GjncpData.Count > 0)
                             {
-                                belbelix.VatReturnForms._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx[] _Mxxx = new belbelix.VatReturnForms._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx[GjncpData.Count];
+                                belbelix._10104._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx[] _Mxxx = new belbelix._10104._018.T_taxMLSbbNcpZzsjxsedkTrccBodyTrccMxxx[GjncpData.Count];
                                 GjncpData.CopyTo(_Mxxx);
                                 publicDataModel.sbbNcpZzsjxsedkTrcc.body.TrccMxxx = _Mxxx;
                             }
@@ -1393,7 +1393,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._019.T_taxML publicDataModel = new belbelix.VatReturnForms._019.T_taxML();
+                        belbelix._10104._019.T_taxML publicDataModel = new belbelix._10104._019.T_taxML();
                         publicDataModel.sbbNcpZzsjxsedkCb.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbNcpZzsjxsedkCb.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbNcpZzsjxsedkCb.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1403,14 +1403,14 @@ namespace belbelix.VatReturnForms
                         // This sheet reuses the password key "10104_018" of case 018.
                         publicDataModel.sbbNcpZzsjxsedkCb.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_018", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx> GjncpData = new List<belbelix.VatReturnForms._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx>();
+                        List<belbelix._10104._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx> GjncpData = new List<belbelix._10104._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx>();
                         if (_cell.GetAreaVar("A10104_18_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
                             {
                                 if (this.GetCellValue(2, i, sheetIndex).Length > 0)
                                 {
-                                    belbelix.VatReturnForms._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx m = new belbelix.VatReturnForms._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx();
+                                    belbelix._10104._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx m = new belbelix._10104._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx();
                                     m.hh = this.GetCellValue(1, i, sheetIndex);
                                     m.cpmc = this.GetCellValue(2, i, sheetIndex);
                                     m.kcl = this.GetCellDouble(5, i, sheetIndex, 6);
@@ -1422,7 +1422,7 @@ namespace belbelix.VatReturnForms
                             }
                             if (GjncpData != null && GjncpData.Count > 0)
                             {
-                                belbelix.VatReturnForms._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx[] _Mxxx = new belbelix.VatReturnForms._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx[GjncpData.Count];
+                                belbelix._10104._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx[] _Mxxx = new belbelix._10104._019.T_taxMLSbbNcpZzsjxsedkCbBodyCbMxxx[GjncpData.Count];
                                 GjncpData.CopyTo(_Mxxx);
                                 publicDataModel.sbbNcpZzsjxsedkCb.body.CbMxxx = _Mxxx;
                             }
@@ -1442,7 +1442,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._020.T_taxML publicDataModel = new belbelix.VatReturnForms._020.T_taxML();
+                        belbelix._10104._020.T_taxML publicDataModel = new belbelix._10104._020.T_taxML();
                         publicDataModel.sbbNcpZzsjxsedkZjxs.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbNcpZzsjxsedkZjxs.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbNcpZzsjxsedkZjxs.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1451,14 +1451,14 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbNcpZzsjxsedkZjxs.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(22, 4, 0)).ToString("yyyyMMdd");
                         publicDataModel.sbbNcpZzsjxsedkZjxs.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_020", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx> GjncpData = new List<belbelix.VatReturnForms._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx>();
+                        List<belbelix._10104._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx> GjncpData = new List<belbelix._10104._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx>();
                         if (_cell.GetAreaVar("A10104_19_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
                             {
                                 if (this.GetCellValue(2, i, sheetIndex).Length > 0)
                                 {
-                                    belbelix.VatReturnForms._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx m = new belbelix.VatReturnForms._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx();
+                                    belbelix._10104._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx m = new belbelix._10104._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx();
                                     m.hh = this.GetCellValue(1, i, sheetIndex);
                                     m.cpmc = this.GetCellValue(2, i, sheetIndex);
                                     m.dqxsncpsl = this.GetCellDouble(4, i, sheetIndex, 4);
@@ -1477,7 +1477,7 @@ namespace belbelix.VatReturnForms
                             }
                             if (GjncpData != null && GjncpData.Count > 0)
                             {
-                                belbelix.VatReturnForms._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx[] _Mxxx = new belbelix.VatReturnForms._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx[GjncpData.Count];
+                                belbelix._10104._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx[] _Mxxx = new belbelix._10104._020.T_taxMLSbbNcpZzsjxsedkZjxsBodyZjxsMxxx[GjncpData.Count];
                                 GjncpData.CopyTo(_Mxxx);
                                 publicDataModel.sbbNcpZzsjxsedkZjxs.body.ZjxsMxxx = _Mxxx;
                             }
@@ -1497,7 +1497,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._021.T_taxML publicDataModel = new belbelix.VatReturnForms._021.T_taxML();
+                        belbelix._10104._021.T_taxML publicDataModel = new belbelix._10104._021.T_taxML();
                         publicDataModel.sbbNcpZzsjxsedkBgchwst.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbNcpZzsjxsedkBgchwst.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbNcpZzsjxsedkBgchwst.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1507,14 +1507,14 @@ namespace belbelix.VatReturnForms
                         // This sheet passes the key "10104_019" while its case code is 021.
                         publicDataModel.sbbNcpZzsjxsedkBgchwst.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_019", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx> bqbyxddhmks = new List<belbelix.VatReturnForms._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx>();
+                        List<belbelix._10104._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx> bqbyxddhmks = new List<belbelix._10104._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx>();
                         if (_cell.GetAreaVar("A10104_20_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
                             {
                                 if (this.GetCellValue(2, i, sheetIndex).Length > 0)
                                 {
-                                    belbelix.VatReturnForms._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx m = new belbelix.VatReturnForms._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx();
+                                    belbelix._10104._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx m = new belbelix._10104._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx();
                                     m.hh = this.GetCellValue(1, i, sheetIndex);
                                     m.cpmc = this.GetCellValue(2, i, sheetIndex);
                                     m.hyncpmc = this.GetCellValue(4, i, sheetIndex);
@@ -1531,7 +1531,7 @@ namespace belbelix.VatReturnForms
                             }
                             if (bqbyxddhmks != null && bqbyxddhmks.Count > 0)
                             {
-                                belbelix.VatReturnForms._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx[] _Mxxx = new belbelix.VatReturnForms._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx[bqbyxddhmks.Count];
+                                belbelix._10104._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx[] _Mxxx = new belbelix._10104._021.T_taxMLSbbNcpZzsjxsedkBgchwstBodyBgchwstMxxx[bqbyxddhmks.Count];
                                 bqbyxddhmks.CopyTo(_Mxxx);
                                 publicDataModel.sbbNcpZzsjxsedkBgchwst.body.BgchwstMxxx = _Mxxx;
                             }
@@ -1551,7 +1551,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._022.T_taxML publicDataModel = new belbelix.VatReturnForms._022.T_taxML();
+                        belbelix._10104._022.T_taxML publicDataModel = new belbelix._10104._022.T_taxML();
                         publicDataModel.sbbDkdjsstyjksdkqd.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbDkdjsstyjksdkqd.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbDkdjsstyjksdkqd.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1562,14 +1562,14 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbDkdjsstyjksdkqd.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(5, 4, 5)).ToString("yyyyMMdd");
                         publicDataModel.sbbDkdjsstyjksdkqd.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_021", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx> mxxx = new List<belbelix.VatReturnForms._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx>();
+                        List<belbelix._10104._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx> mxxx = new List<belbelix._10104._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx>();
                         if (_cell.GetAreaVar("A10104_21_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
                             for (int i = beginY; i <= endY; i++)
                             {
                                 if (this.GetCellValue(2, i, sheetIndex).Length > 0)
                                 {
-                                    belbelix.VatReturnForms._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx m = new belbelix.VatReturnForms._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx();
+                                    belbelix._10104._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx m = new belbelix._10104._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx();
                                     // lc = row - 5, so row 6 is line 1.
                                     m.lc = (i - 5);
                                     m.kjnsrsbh = _cell.GetCellString(1, i, sheetIndex);
@@ -1583,7 +1583,7 @@ namespace belbelix.VatReturnForms
                             }
                             if (mxxx != null && mxxx.Count > 0)
                             {
-                                belbelix.VatReturnForms._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx[] _mxxx = new belbelix.VatReturnForms._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx[mxxx.Count];
+                                belbelix._10104._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx[] _mxxx = new belbelix._10104._022.T_taxMLSbbDkdjsstyjksdkqdBodyMxxx[mxxx.Count];
                                 mxxx.CopyTo(_mxxx);
                                 publicDataModel.sbbDkdjsstyjksdkqd.body.mxxx = _mxxx;
                             }
@@ -1603,7 +1603,7 @@ namespace belbelix.VatReturnForms
 
                     try
                     {
-                        belbelix.VatReturnForms._023.T_taxML publicDataModel = new belbelix.VatReturnForms._023.T_taxML();
+                        belbelix._10104._023.T_taxML publicDataModel = new belbelix._10104._023.T_taxML();
                         publicDataModel.sbbYsfwjcxmqd.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbYsfwjcxmqd.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbYsfwjcxmqd.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1612,7 +1612,7 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbYsfwjcxmqd.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(5, 4, 5)).ToString("yyyyMMdd");
                         publicDataModel.sbbYsfwjcxmqd.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_022", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._023.T_taxMLSbbYsfwjcxmqdBodyMxxx> mxxxList = new List<belbelix.VatReturnForms._023.T_taxMLSbbYsfwjcxmqdBodyMxxx>();
+                        List<belbelix._10104._023.T_taxMLSbbYsfwjcxmqdBodyMxxx> mxxxList = new List<belbelix._10104._023.T_taxMLSbbYsfwjcxmqdBodyMxxx>();
 
                         if (_cell.GetAreaVar("A10104_22_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                         {
@@ -1620,7 +1620,7 @@ namespace belbelix.VatReturnForms
                             {
                                 if (this.GetCellValue(2, i, sheetIndex).Length > 0)
                                 {
-                                    belbelix.VatReturnForms._023.T_taxMLSbbYsfwjcxmqdBodyMxxx mxxx = new belbelix.VatReturnForms._023.T_taxMLSbbYsfwjcxmqdBodyMxxx();
+                                    belbelix._10104._023.T_taxMLSbbYsfwjcxmqdBodyMxxx mxxx = new belbelix._10104._023.T_taxMLSbbYsfwjcxmqdBodyMxxx();
                                     mxxx.lc = (i - 5);
                                     mxxx.kpfnsrsbh = _cell.GetCellString(1, i, sheetIndex);
                                     mxxx.kpfdwmc = this.GetCellValue(2, i, sheetIndex);
@@ -1635,7 +1635,7 @@ namespace belbelix.VatReturnForms
                             }
                             if (mxxxList != null && mxxxList.Count > 0)
                             {
-                                belbelix.VatReturnForms._023.T_taxMLSbbYsfwjcxmqdBodyMxxx[] _mxxx = new belbelix.VatReturnForms._023.T_taxMLSbbYsfwjcxmqdBodyMxxx[mxxxList.Count];
+                                belbelix._10104._023.T_taxMLSbbYsfwjcxmqdBodyMxxx[] _mxxx = new belbelix._10104._023.T_taxMLSbbYsfwjcxmqdBodyMxxx[mxxxList.Count];
                                 mxxxList.CopyTo(_mxxx);
                                 publicDataModel.sbbYsfwjcxmqd.body.mxxx = _mxxx;
                                 // The total is set only when rows exist. Otherwise the sheet is
@@ -1661,7 +1661,7 @@ namespace belbelix.VatReturnForms
                     try
                     {
 
-                        belbelix.VatReturnForms._024.T_taxML publicDataModel = new belbelix.VatReturnForms._024.T_taxML();
+                        belbelix._10104._024.T_taxML publicDataModel = new belbelix._10104._024.T_taxML();
                         publicDataModel.sbbZzsybnsrsbFb4.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbZzsybnsrsbFb4.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbZzsybnsrsbFb4.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1670,8 +1670,8 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbZzsybnsrsbFb4.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(5, 4, 5)).ToString("yyyyMMdd");
                         publicDataModel.sbbZzsybnsrsbFb4.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_024", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._024.T_taxMLSbbZzsybnsrsbFb4BodySedjqkxx> sedjqkxxList = new List<belbelix.VatReturnForms._024.T_taxMLSbbZzsybnsrsbFb4BodySedjqkxx>();
-                        List<belbelix.VatReturnForms._024.T_taxMLSbbZzsybnsrsbFb4BodyJjdjqkxx> jjdjqkxxList = new List<belbelix.VatReturnForms._024.T_taxMLSbbZzsybnsrsbFb4BodyJjdjqkxx>();
+                        List<belbelix._10104._024.T_taxMLSbbZzsybnsrsbFb4BodySedjqkxx> sedjqkxxList = new List<belbelix._10104._024.T_taxMLSbbZzsybnsrsbFb4BodySedjqkxx>();
+                        List<belbelix._10104._024.T_taxMLSbbZzsybnsrsbFb4BodyJjdjqkxx> jjdjqkxxList = new List<belbelix._10104._024.T_taxMLSbbZzsybnsrsbFb4BodyJjdjqkxx>();
 
 
                         //判断税额抵减情况是否有数据
@@ -1725,7 +1725,7 @@ namespace belbelix.VatReturnForms
                         {
                             // The body is created only when data was found, so an empty sheet
                             // keeps whatever body the model starts with.
-                            publicDataModel.sbbZzsybnsrsbFb4.body = new belbelix.VatReturnForms._024.T_taxMLSbbZzsybnsrsbFb4Body();
+                            publicDataModel.sbbZzsybnsrsbFb4.body = new belbelix._10104._024.T_taxMLSbbZzsybnsrsbFb4Body();
 
 
 
@@ -1740,7 +1740,7 @@ namespace belbelix.VatReturnForms
                                         // This check always holds inside the branch above.
                                         if (getDataPd)
                                         {
-                                            belbelix.VatReturnForms._024.T_taxMLSbbZzsybnsrsbFb4BodySedjqkxx sedjqkxx = new belbelix.VatReturnForms._024.T_taxMLSbbZzsybnsrsbFb4BodySedjqkxx();
+                                            belbelix._10104._024.T_taxMLSbbZzsybnsrsbFb4BodySedjqkxx sedjqkxx = new belbelix._10104._024.T_taxMLSbbZzsybnsrsbFb4BodySedjqkxx();
                                             // lc = row - 8 for the tax-reduction rows and row - 16
                                             // for the add-on rows. The line numbers follow the row
                                             // positions.
@@ -1772,7 +1772,7 @@ namespace belbelix.VatReturnForms
                                     {
                                         if (getDataPd)
                                         {
-                                            belbelix.VatReturnForms._024.T_taxMLSbbZzsybnsrsbFb4BodyJjdjqkxx jqkxx = new belbelix.VatReturnForms._024.T_taxMLSbbZzsybnsrsbFb4BodyJjdjqkxx();
+                                            belbelix._10104._024.T_taxMLSbbZzsybnsrsbFb4BodyJjdjqkxx jqkxx = new belbelix._10104._024.T_taxMLSbbZzsybnsrsbFb4BodyJjdjqkxx();
                                             jqkxx.lc = (i - 16);
                                             jqkxx.jjdjxm = _cell.GetCellString(2, i, sheetIndex);
                                             jqkxx.qcye = this.GetCellDouble(4, i, sheetIndex, 2);
@@ -1812,7 +1812,7 @@ namespace belbelix.VatReturnForms
                     #region 部分产品销售统计表_main
                     try
                     {
-                        belbelix.VatReturnForms._025.T_taxML publicDataModel = new belbelix.VatReturnForms._025.T_taxML();
+                        belbelix._10104._025.T_taxML publicDataModel = new belbelix._10104._025.T_taxML();
                         publicDataModel.sbbZzsybnsrsbBfcpxstjb.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbZzsybnsrsbBfcpxstjb.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbZzsybnsrsbBfcpxstjb.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1821,7 +1821,7 @@ namespace belbelix.VatReturnForms
                         publicDataModel.sbbZzsybnsrsbBfcpxstjb.head.publicHead.tbrq = DateTime.Parse(this.GetCellValue(22, 4, 0)).ToString("yyyyMMdd");
                         publicDataModel.sbbZzsybnsrsbBfcpxstjb.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "10104_025", this.GetCellValue(22, 4, 0));
 
-                        List<belbelix.VatReturnForms._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx> mxxx = new List<belbelix.VatReturnForms._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx>();
+                        List<belbelix._10104._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx> mxxx = new List<belbelix._10104._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx>();
 
                         //判断是否有输入数据
                         bool isP = false;
@@ -1839,7 +1839,7 @@ namespace belbelix.VatReturnForms
                         {
                             for (int i = 11; i <= 18; i++)
                             {
-                                belbelix.VatReturnForms._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx m = new belbelix.VatReturnForms._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx();
+                                belbelix._10104._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx m = new belbelix._10104._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx();
                                 // The line number is read from column 11 as text. A blank or
                                 // non-numeric cell throws FormatException.
                                 m.lc = Convert.ToInt64(_cell.GetCellString(11, i, 25).Trim());
@@ -1850,7 +1850,7 @@ namespace belbelix.VatReturnForms
                             }
                             if (mxxx != null && mxxx.Count > 0)
                             {
-                                belbelix.VatReturnForms._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx[] _mxxx = new belbelix.VatReturnForms._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx[mxxx.Count];
+                                belbelix._10104._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx[] _mxxx = new belbelix._10104._025.T_taxMLSbbZzsybnsrsbBfcpxstjbMxxx[mxxx.Count];
                                 mxxx.CopyTo(_mxxx);
                                 publicDataModel.sbbZzsybnsrsbBfcpxstjb.body = _mxxx;
                                 // The file is written only on this path. When isP is false nothing
@@ -1880,7 +1880,7 @@ namespace belbelix.VatReturnForms
                     #region SB_10104-KJH25_1--增值税减免税申报明细表_main
                     try
                     {
-                        belbelix.VatReturnForms._026.T_taxML publicDataModel = new belbelix.VatReturnForms._026.T_taxML();
+                        belbelix._10104._026.T_taxML publicDataModel = new belbelix._10104._026.T_taxML();
                         publicDataModel.sbbZzsybnsrsbJmssbmxb.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
                         publicDataModel.sbbZzsybnsrsbJmssbmxb.head.publicHead.nsrmc = milera.common.GlobalValue.NSRMC;
                         publicDataModel.sbbZzsybnsrsbJmssbmxb.head.publicHead.sssq.rqQ = DateTime.Parse(this.SSQ_Q).ToString("yyyyMMdd");
@@ -1895,8 +1895,8 @@ namespace belbelix.VatReturnForms
                         int beginRow = 0;
                         int endRow = 0;
                         int endCol = 0;
-                        List<belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx> jsxm_mxxx = new List<belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx>();
-                        List<belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx> msxm_mxxx = new List<belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx>();
+                        List<belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx> jsxm_mxxx = new List<belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx>();
+                        List<belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx> msxm_mxxx = new List<belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx>();
 
                         //1.1 获取减税项目数据
                         if (_cell.GetAreaVar("10104_24_1", ref index, ref beginRow, ref maxRow, ref endRow, ref endCol))
@@ -1908,7 +1908,7 @@ namespace belbelix.VatReturnForms
                                 if (shuchu.Length > 0)
                                 {
 
-                                    belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx m = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx();
+                                    belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx m = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx();
                                     //内容为“代码,名称”时拆分
                                     if (_cell.GetCellString(1, rowindex, endCol).Trim().Contains(","))
                                     {
@@ -1935,8 +1935,8 @@ namespace belbelix.VatReturnForms
                             {
                                 // The total row above the area goes first, so the array is one
                                 // longer than the detail list.
-                                belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx[] _jsxm_mxxx = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx[jsxm_mxxx.Count + 1];
-                                belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx mxxxNew = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx();
+                                belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx[] _jsxm_mxxx = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx[jsxm_mxxx.Count + 1];
+                                belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx mxxxNew = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx();
                                 mxxxNew.jsxzdm = "合计";
                                 mxxxNew.jsxzmc = _cell.GetCellString(1, beginRow - 1, endCol).Trim();
                                 mxxxNew.lc = Convert.ToInt64(_cell.GetCellString(3, beginRow - 1, endCol).Trim());
@@ -1971,7 +1971,7 @@ namespace belbelix.VatReturnForms
                                     int y = _cell.GetCellString(4, rowindex, endCol).Trim().Length + _cell.GetCellString(6, rowindex, endCol).Trim().Length + _cell.GetCellString(10, rowindex, endCol).Trim().Length;
                                     if (y > 0)
                                     {
-                                        belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx m = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
+                                        belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx m = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
                                         // The full-width comma is turned into ASCII only for this
                                         // test. The split below uses the raw text, so a name with
                                         // only a full-width comma fails the split.
@@ -1997,10 +1997,10 @@ namespace belbelix.VatReturnForms
                                 // Three fixed lines go first: the total (3 rows above), export
                                 // exemption (2 above) and cross-border services (1 above). Detail
                                 // rows follow them.
-                                belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx[] _jsxm_mxxx = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx[msxm_mxxx.Count + 3];
-                                belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
-                                belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew1 = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
-                                belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew2 = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
+                                belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx[] _jsxm_mxxx = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx[msxm_mxxx.Count + 3];
+                                belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
+                                belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew1 = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
+                                belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew2 = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
                                 mxxxNew.msxzdm = "出口免税";
                                 mxxxNew.msxzmc = _cell.GetCellString(1, beginRow - 2, endCol).Trim();
                                 mxxxNew.lc = Convert.ToInt64(_cell.GetCellString(3, beginRow - 2, endCol).Trim());
@@ -2056,10 +2056,10 @@ namespace belbelix.VatReturnForms
                                 if (shuchu.Length > 0)
                                 {
 
-                                    belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx[] _jsxm_mxxx = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx[3];
-                                    belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
-                                    belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew1 = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
-                                    belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew2 = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
+                                    belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx[] _jsxm_mxxx = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx[3];
+                                    belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
+                                    belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew1 = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
+                                    belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx mxxxNew2 = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
                                     mxxxNew.msxzdm = "出口免税";
                                     mxxxNew.msxzmc = _cell.GetCellString(1, beginRow - 2, 24).Trim();
                                     mxxxNew.lc = Convert.ToInt64(_cell.GetCellString(3, beginRow - 2, 24).Trim());
@@ -2119,11 +2119,11 @@ namespace belbelix.VatReturnForms
                         {
                             if (jsxm_mxxx.Count == 0)
                             {
-                                publicDataModel.sbbZzsybnsrsbJmssbmxb.body.jsxm = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx[0];
+                                publicDataModel.sbbZzsybnsrsbJmssbmxb.body.jsxm = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyJsxm_mxxx[0];
                             }
                             if (msxm_mxxx.Count == 0)
                             {
-                                publicDataModel.sbbZzsybnsrsbJmssbmxb.body.msxm = new belbelix.VatReturnForms._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx[0];
+                                publicDataModel.sbbZzsybnsrsbJmssbmxb.body.msxm = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx[0];
                             }
 
                             milera.common.XmlHelper.CreateXMLFile(publicDataModel, xmlPath);
@@ -2142,7 +2142,7 @@ namespace belbelix.VatReturnForms
                     #region 电信企业分支机构增值税汇总纳税信息传递单
                     // This case and those after it have no try/catch, so a failure is not logged
                     // here before it propagates.
-                    belbelix.VatReturnForms._027.ImportDxqyZzsRoot m_27 = new belbelix.VatReturnForms._027.ImportDxqyZzsRoot();
+                    belbelix._10104._027.ImportDxqyZzsRoot m_27 = new belbelix._10104._027.ImportDxqyZzsRoot();
                     // InitObject prepares the model before the fields are set.
                     InitObject(m_27);
 
@@ -2157,11 +2157,11 @@ namespace belbelix.VatReturnForms
                     _cell.GetAreaVar("A10104_27_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex);
 
                     //预缴增值税情况
-                    List<belbelix.VatReturnForms._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx> m27_YjsqLsit = new List<belbelix.VatReturnForms._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx>();
+                    List<belbelix._10104._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx> m27_YjsqLsit = new List<belbelix._10104._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx>();
                     // Eight fixed prepayment lines on rows 8 to 15. Row 8 is item "1".
                     for (int m = 8; m <= 15; m++)
                     {
-                        belbelix.VatReturnForms._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx m27_yjsq = new belbelix.VatReturnForms._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx();
+                        belbelix._10104._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx m27_yjsq = new belbelix._10104._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx();
 
                         m27_yjsq.ewbhxh = (m - 7).ToString();
                         m27_yjsq.xm1 = this.GetCellValue(1, m, sheetIndex);
@@ -2180,10 +2180,10 @@ namespace belbelix.VatReturnForms
                     }
                     m_27.sbbZzsybnsrsbDxqyfzjgzzshznsxxcdd.body.yjnzzsqk = m27_YjsqLsit.ToArray();
 
-                    List<belbelix.VatReturnForms._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx> m27_Mxxx = new List<belbelix.VatReturnForms._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx>();
+                    List<belbelix._10104._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx> m27_Mxxx = new List<belbelix._10104._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx>();
                     for (int i = beginY; i <= endY; i++)
                     {
-                        belbelix.VatReturnForms._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx m27 = new belbelix.VatReturnForms._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx();
+                        belbelix._10104._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx m27 = new belbelix._10104._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx();
 
                         // Only rows with a voucher type in column 2 are sent. An empty list
                         // becomes a zero-length array.
@@ -2206,7 +2206,7 @@ namespace belbelix.VatReturnForms
                     }
                     else
                     {
-                        m_27.sbbZzsybnsrsbDxqyfzjgzzshznsxxcdd.body.qdjxseqk = new belbelix.VatReturnForms._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx[0];
+                        m_27.sbbZzsybnsrsbDxqyfzjgzzshznsxxcdd.body.qdjxseqk = new belbelix._10104._027.T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx[0];
                     }
 
                     milera.common.XmlHelper.CreateXMLFile(m_27, xmlPath);
@@ -2216,7 +2216,7 @@ namespace belbelix.VatReturnForms
                 #endregion
                 case "028":
                     #region 铁路运输企业分支机构增值税汇总纳税信息传递单
-                    belbelix.VatReturnForms._028.ImportTlysZzsRoot m_28 = new belbelix.VatReturnForms._028.ImportTlysZzsRoot();
+                    belbelix._10104._028.ImportTlysZzsRoot m_28 = new belbelix._10104._028.ImportTlysZzsRoot();
                     InitObject(m_28);
 
                     m_28.sbbZzsybnsrsbTlysqyfzjgzzshznsxxcdd.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
@@ -2246,10 +2246,10 @@ namespace belbelix.VatReturnForms
                     m_28.sbbZzsybnsrsbTlysqyfzjgzzshznsxxcdd.body.yjnzzsqk.wlfzfwTljsjj = this.GetCellDouble(8, 9, sheetIndex);
 
                     //清单进项税额
-                    List<belbelix.VatReturnForms._028.T_taxMLSbbZzsybnsrsbTlysqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx> m28_mxxx = new List<belbelix.VatReturnForms._028.T_taxMLSbbZzsybnsrsbTlysqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx>();
+                    List<belbelix._10104._028.T_taxMLSbbZzsybnsrsbTlysqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx> m28_mxxx = new List<belbelix._10104._028.T_taxMLSbbZzsybnsrsbTlysqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx>();
                     for (int i = beginY; i <= endY; i++)
                     {
-                        belbelix.VatReturnForms._028.T_taxMLSbbZzsybnsrsbTlysqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx m28 = new belbelix.VatReturnForms._028.T_taxMLSbbZzsybnsrsbTlysqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx();
+                        belbelix._10104._028.T_taxMLSbbZzsybnsrsbTlysqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx m28 = new belbelix._10104._028.T_taxMLSbbZzsybnsrsbTlysqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx();
 
                         // Rows are sent when column 1 holds an invoice or voucher number.
                         if (this.GetCellValue(1, i, sheetIndex).Trim().Length > 0)
@@ -2269,7 +2269,7 @@ namespace belbelix.VatReturnForms
                     }
                     else
                     {
-                        m_28.sbbZzsybnsrsbTlysqyfzjgzzshznsxxcdd.body.qdjxseqk = new belbelix.VatReturnForms._028.T_taxMLSbbZzsybnsrsbTlysqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx[0];
+                        m_28.sbbZzsybnsrsbTlysqyfzjgzzshznsxxcdd.body.qdjxseqk = new belbelix._10104._028.T_taxMLSbbZzsybnsrsbTlysqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx[0];
                     }
 
                     milera.common.XmlHelper.CreateXMLFile(m_28, xmlPath);
@@ -2278,7 +2278,7 @@ namespace belbelix.VatReturnForms
                     break;
                 #region 航空运输企业分支机构增值税汇总纳税信息传递单
                 case "029":
-                    belbelix.VatReturnForms._029.ImportHqysRoot m_29 = new belbelix.VatReturnForms._029.ImportHqysRoot();
+                    belbelix._10104._029.ImportHqysRoot m_29 = new belbelix._10104._029.ImportHqysRoot();
                     InitObject(m_29);
 
                     m_29.sbbZzsybnsrsbHqysqyfzjgcdd.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
@@ -2292,13 +2292,13 @@ namespace belbelix.VatReturnForms
                     _cell.GetAreaVar("A10104_29_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex);
 
                     //预缴增值税情况
-                    List<belbelix.VatReturnForms._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyYjnzzsqk_mxxx> m29_YjsqLsit = new List<belbelix.VatReturnForms._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyYjnzzsqk_mxxx>();
+                    List<belbelix._10104._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyYjnzzsqk_mxxx> m29_YjsqLsit = new List<belbelix._10104._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyYjnzzsqk_mxxx>();
                     // Four fixed lines on rows 7 to 10, items "1" to "4". The item name comes from
                     // column 7.
                     for (int m = 7; m <= 10; m++)
                     {
 
-                        belbelix.VatReturnForms._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyYjnzzsqk_mxxx m29_yjsq = new belbelix.VatReturnForms._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyYjnzzsqk_mxxx();
+                        belbelix._10104._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyYjnzzsqk_mxxx m29_yjsq = new belbelix._10104._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyYjnzzsqk_mxxx();
                         int SP = m - 6;
                         m29_yjsq.ewbhxh = SP.ToString();
                         m29_yjsq.zsxm = this.GetCellValue(7, m, sheetIndex);
@@ -2322,11 +2322,11 @@ namespace belbelix.VatReturnForms
                     m_29.sbbZzsybnsrsbHqysqyfzjgcdd.body.yjnzzsqk = m29_YjsqLsit.ToArray();
 
 
-                    List<belbelix.VatReturnForms._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyQdjxseqk_mxxx> m29_Mxxx = new List<belbelix.VatReturnForms._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyQdjxseqk_mxxx>();
+                    List<belbelix._10104._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyQdjxseqk_mxxx> m29_Mxxx = new List<belbelix._10104._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyQdjxseqk_mxxx>();
                     for (int i = beginY; i <= endY; i++)
                     {
 
-                        belbelix.VatReturnForms._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyQdjxseqk_mxxx m29 = new belbelix.VatReturnForms._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyQdjxseqk_mxxx();
+                        belbelix._10104._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyQdjxseqk_mxxx m29 = new belbelix._10104._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyQdjxseqk_mxxx();
 
                         if (this.GetCellValue(1, i, sheetIndex).Trim().Length > 0)
                         {
@@ -2346,7 +2346,7 @@ namespace belbelix.VatReturnForms
                     }
                     else
                     {
-                        m_29.sbbZzsybnsrsbHqysqyfzjgcdd.body.qdjxseqk = new belbelix.VatReturnForms._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyQdjxseqk_mxxx[0];
+                        m_29.sbbZzsybnsrsbHqysqyfzjgcdd.body.qdjxseqk = new belbelix._10104._029.T_taxMLSbbZzsybnsrsbHqysqyfzjgcddBodyQdjxseqk_mxxx[0];
                     }
 
                     milera.common.XmlHelper.CreateXMLFile(m_29, xmlPath);
@@ -2356,7 +2356,7 @@ namespace belbelix.VatReturnForms
                 #endregion
                 #region 邮政企业分支机构增值税汇总纳税信息传递单
                 case "030":
-                    belbelix.VatReturnForms._030.ImportYzZzsRoot m_xml = new belbelix.VatReturnForms._030.ImportYzZzsRoot();
+                    belbelix._10104._030.ImportYzZzsRoot m_xml = new belbelix._10104._030.ImportYzZzsRoot();
                     InitObject(m_xml);
 
                     m_xml.sbbZzsybnsrsbYzqyfzjgcdd.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
@@ -2375,7 +2375,7 @@ namespace belbelix.VatReturnForms
                   
 
                     //预缴增值税情况
-                    belbelix.VatReturnForms._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyYjnzzsqk m30_30 = m_xml.sbbZzsybnsrsbYzqyfzjgcdd.body.yjnzzsqk;
+                    belbelix._10104._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyYjnzzsqk m30_30 = m_xml.sbbZzsybnsrsbYzqyfzjgcdd.body.yjnzzsqk;
 
                     // Each row key plus a column suffix names a model property, such as "ypxs" +
                     // "Xse" giving ypxsXse. Suffix i reads column i + 2, so Xse is column 2 and Bz
@@ -2418,12 +2418,12 @@ namespace belbelix.VatReturnForms
                     m30_30.dbsdwllywcjjrqdsrje = this.GetCellDouble("B17");
 
                     //清单明细
-                    List<belbelix.VatReturnForms._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx> m30_Mxxx = new List<belbelix.VatReturnForms._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx>();
+                    List<belbelix._10104._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx> m30_Mxxx = new List<belbelix._10104._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx>();
                     // Every row in the area is sent, blank or not. The item number is row - 19, so
                     // row 20 is "1". This advances beginY itself.
                     while (beginY <= endY)
                     {
-                        belbelix.VatReturnForms._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx m30 = new belbelix.VatReturnForms._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx();
+                        belbelix._10104._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx m30 = new belbelix._10104._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx();
                         m30.ewbhxh = (beginY - 19).ToString();
                         m30.pzzlDm1 = this.GetCellString("B" + beginY);
 
@@ -2446,7 +2446,7 @@ namespace belbelix.VatReturnForms
                     }
                     else
                     {
-                        m_xml.sbbZzsybnsrsbYzqyfzjgcdd.body.qdjxseqk = new belbelix.VatReturnForms._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx[0];
+                        m_xml.sbbZzsybnsrsbYzqyfzjgcdd.body.qdjxseqk = new belbelix._10104._030.T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx[0];
                     }
 
                     milera.common.XmlHelper.CreateXMLFile(m_xml, xmlPath);
@@ -2464,7 +2464,7 @@ namespace belbelix.VatReturnForms
                     break;
                 #region 汇总纳税企业通用传递单
                 case "035":
-                    belbelix.VatReturnForms._035.T_taxML m_35 = new belbelix.VatReturnForms._035.T_taxML();
+                    belbelix._10104._035.T_taxML m_35 = new belbelix._10104._035.T_taxML();
                     InitObject(m_35);
 
                     m_35.sbbZzsybnsrsbHznsqyTycdd.head.publicHead.nsrsbh = milera.common.GlobalValue.NSRSBH;
@@ -2480,7 +2480,7 @@ namespace belbelix.VatReturnForms
                     m_35.sbbZzsybnsrsbHznsqyTycdd.body.fzjgyyjjeSpecified = true;
                     if (_cell.GetAreaVar("A10104_35_1", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                     {
-                        List<belbelix.VatReturnForms._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyXxseqk_mxxx> m35_xxseqk_mxxx = new List<belbelix.VatReturnForms._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyXxseqk_mxxx>();
+                        List<belbelix._10104._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyXxseqk_mxxx> m35_xxseqk_mxxx = new List<belbelix._10104._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyXxseqk_mxxx>();
                         // Sales lines are numbered from 1 in the order kept, skipping blank rows.
                         // The input lines below are numbered with no blank check.
                         int counter = 1;
@@ -2489,7 +2489,7 @@ namespace belbelix.VatReturnForms
 
                             if (_cell.GetCellString(1, i, sheetIndex).Trim().Length > 0)
                             {
-                                belbelix.VatReturnForms._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyXxseqk_mxxx m35_xxseqk = new belbelix.VatReturnForms._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyXxseqk_mxxx();
+                                belbelix._10104._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyXxseqk_mxxx m35_xxseqk = new belbelix._10104._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyXxseqk_mxxx();
                                 m35_xxseqk.ewbhxh = counter.ToString();
                                 m35_xxseqk.ysxmdm = "";
                                 m35_xxseqk.ysxmmc = _cell.GetCellString(1, i, sheetIndex);
@@ -2508,11 +2508,11 @@ namespace belbelix.VatReturnForms
                     }
                     if (_cell.GetAreaVar("10104_35_2", ref beginX, ref beginY, ref endX, ref endY, ref sheetIndex))
                     {
-                        List<belbelix.VatReturnForms._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyJxseqk_mxxx> m35_jxseqk_mxxx = new List<belbelix.VatReturnForms._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyJxseqk_mxxx>();
+                        List<belbelix._10104._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyJxseqk_mxxx> m35_jxseqk_mxxx = new List<belbelix._10104._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyJxseqk_mxxx>();
                         int counter = 1;
                         for (int i = beginY; i <= endY; i++)
                         {
-                            belbelix.VatReturnForms._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyJxseqk_mxxx m35_jxseqk = new belbelix.VatReturnForms._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyJxseqk_mxxx();
+                            belbelix._10104._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyJxseqk_mxxx m35_jxseqk = new belbelix._10104._035.T_taxMLSbbZzsybnsrsbHznsqyTycddBodyJxseqk_mxxx();
                             m35_jxseqk.ewbhxh = counter.ToString();
                             m35_jxseqk.bqfsjx = this.GetCellDouble(1, i, sheetIndex, 2);
                             m35_jxseqk.mshwyjxsezc = this.GetCellDouble(3, i, sheetIndex, 2);

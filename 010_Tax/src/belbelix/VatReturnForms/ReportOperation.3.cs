@@ -5,16 +5,15 @@ using belbelix.BLL;
 using belbelix.Model;
 using System.Reflection;
 using belbelix.DBUtility;
-using milera.common.data;
 
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     /// <summary>
     /// InitReportData loads either the saved report data or the supplementary-filing data for one
     /// return.
     /// </summary>
-    public class ReportOperation : milera.common.ReportOperationBase
+    public partial class ReportOperation : milera.common.ReportOperationBase
     {
         #region 对对象进行初使化
         /// <summary>

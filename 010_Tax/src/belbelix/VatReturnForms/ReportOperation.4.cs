@@ -6,7 +6,7 @@ using belbelix.Model;
 using System.Text;
 using belbelix.BLL;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     /// <summary>
     /// 电子税务局申报程序:增值税及附加税费申报表
@@ -47,12 +47,12 @@ namespace belbelix.VatReturnForms
                 DateTime.Parse(SSQ_Q).ToString("yyyy年MM月dd日"),
                 DateTime.Parse(SSQ_Z).ToString("yyyy年MM月dd日"));
 
-            base._cell.SetCellString(5, 4, 0, DateTime.Parse(SSQ_Q).ToString("yyyy年MM月dd日"));
-            base._cell.SetCellString(12, 4, 0, DateTime.Parse(SSQ_Z).ToString("yyyy年MM月dd日"));
+            _cell.SetCellString(5, 4, 0, DateTime.Parse(SSQ_Q).ToString("yyyy年MM月dd日"));
+            _cell.SetCellString(12, 4, 0, DateTime.Parse(SSQ_Z).ToString("yyyy年MM月dd日"));
 
-            base._cell.SetCellString(5, 6, 0, GlobalValue.NSRMC);
-            base._cell.SetCellString(5, 5, 0, GlobalValue.NSRSBH);
-            base._cell.SetCellString(22, 4, 0, DateTime.Today.ToString("yyyy年MM月dd日"));
+            _cell.SetCellString(5, 6, 0, GlobalValue.NSRMC);
+            _cell.SetCellString(5, 5, 0, GlobalValue.NSRSBH);
+            _cell.SetCellString(22, 4, 0, DateTime.Today.ToString("yyyy年MM月dd日"));
 
             NSRXX nsxx = null;
             try
@@ -61,10 +61,10 @@ namespace belbelix.VatReturnForms
                 nsxx = _NSRXXBLL.GetModel(GlobalValue.NSRSBH);
                 if (nsxx != null)
                 {
-                    base._cell.SetCellString(19, 6, 0, nsxx.FDDBRMC);
-                    base._cell.SetCellString(24, 6, 0, nsxx.ZCDZ);
-                    base._cell.SetCellString(40, 6, 0, nsxx.YYDZ);
-                    base._cell.SetCellString(41, 7, 0, nsxx.DHHM); 
+                    _cell.SetCellString(19, 6, 0, nsxx.FDDBRMC);
+                    _cell.SetCellString(24, 6, 0, nsxx.ZCDZ);
+                    _cell.SetCellString(40, 6, 0, nsxx.YYDZ);
+                    _cell.SetCellString(41, 7, 0, nsxx.DHHM); 
                 }
             }
             catch (Exception E)
@@ -82,7 +82,7 @@ namespace belbelix.VatReturnForms
                 nsxxgs = _NSRXXGSBLL.GetModel(GlobalValue.NSRSBH);
                 if (nsxxgs != null)
                 {
-                    base._cell.SetCellString(22, 7, 0, nsxxgs.QYDJZCL_MC);
+                    _cell.SetCellString(22, 7, 0, nsxxgs.QYDJZCL_MC);
                 }
             }
             catch (Exception E)
@@ -296,25 +296,25 @@ namespace belbelix.VatReturnForms
             // Otherwise sheets 3 and 22 are hidden.
             if (isHasYwqy)
             {
-                base._cell.SetCellDouble(4, 8, 3, 0);
-                base._cell.SetCellInput(4, 8, 3, 2);
-                base._cell.SetCellDouble(4, 9, 3, 0);
-                base._cell.SetCellInput(4, 9, 3, 2);
+                _cell.SetCellDouble(4, 8, 3, 0);
+                _cell.SetCellInput(4, 8, 3, 2);
+                _cell.SetCellDouble(4, 9, 3, 0);
+                _cell.SetCellInput(4, 9, 3, 2);
 
-                base._cell.SetCellDouble(4, 10, 3, 0);
-                base._cell.SetCellInput(4, 10, 3, 2);
-                base._cell.SetCellDouble(4, 11, 3, 0);
-                base._cell.SetCellInput(4, 11, 3, 2);
+                _cell.SetCellDouble(4, 10, 3, 0);
+                _cell.SetCellInput(4, 10, 3, 2);
+                _cell.SetCellDouble(4, 11, 3, 0);
+                _cell.SetCellInput(4, 11, 3, 2);
 
-                base._cell.SetCellDouble(4, 12, 3, 0);
-                base._cell.SetCellInput(4, 12, 3, 2);
-                base._cell.SetCellDouble(4, 13, 3, 0);
-                base._cell.SetCellInput(4, 13, 3, 2);
+                _cell.SetCellDouble(4, 12, 3, 0);
+                _cell.SetCellInput(4, 12, 3, 2);
+                _cell.SetCellDouble(4, 13, 3, 0);
+                _cell.SetCellInput(4, 13, 3, 2);
 
-                base._cell.SetCellDouble(4, 14, 3, 0);
-                base._cell.SetCellInput(4, 14, 3, 2);
-                base._cell.SetCellDouble(4, 15, 3, 0);
-                base._cell.SetCellInput(4, 15, 3, 2);
+                _cell.SetCellDouble(4, 14, 3, 0);
+                _cell.SetCellInput(4, 14, 3, 2);
+                _cell.SetCellDouble(4, 15, 3, 0);
+                _cell.SetCellInput(4, 15, 3, 2);
             }
             else
             {

@@ -1,17 +1,16 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using belbelix.BLL.Intf;
 using belbelix.Model;
 using milera.common;
+using milera.declare;
 using AxCELL50Lib;
 using System.Collections.Generic;
 using System.Collections;
 using System.Xml.Serialization;
-using milera.Cell;
 using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     /// <summary>
     /// 报表操作类

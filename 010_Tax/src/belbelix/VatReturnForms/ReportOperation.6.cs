@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using milera.common.taxMLslHdxxcxResponse;
 using System.Text;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
 	public partial class ReportOperation : ReportOperationBase
 	{

@@ -10,7 +10,7 @@ using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     public partial class ReportOperation : ReportOperationBase
     {

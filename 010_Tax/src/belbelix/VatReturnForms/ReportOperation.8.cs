@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using AxCELL50Lib;
 using milera.common;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     public partial class ReportOperation : milera.common.ReportOperationBase
     {

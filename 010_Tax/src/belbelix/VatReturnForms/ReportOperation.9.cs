@@ -5,7 +5,7 @@ using belbelix.Model;
 using System.Collections.Generic;
 using ValidationMessage = belbelix.Model.SBBYZXX;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {  
     public partial class ReportOperation : ReportOperationBase
     {

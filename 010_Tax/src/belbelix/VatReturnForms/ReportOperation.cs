@@ -9,21 +9,13 @@ using System.Data;
 using milera.common.taxMLslHdxxcxResponse;
 using ValidationMessage = belbelix.Model.SBBYZXX;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     /// <summary>
     /// 农产品增值税进项税额核定扣除试点纳税人申报表
     /// </summary>
     public partial class ReportOperation : ReportOperationBase
     {
-        private T_HDXXSBZL declarationInfo;
-        private string tailText1;
-        private string ehtxFlag;
-        /// <summary>
-        /// Static, so every ReportOperation instance shares this one reference. It holds whichever
-        /// cell ValidateData saw last.
-        /// </summary>
-        private static AxCELL50Lib.AxCell _cell;
         public override bool ValidateData(ref IList<ValidationMessage> _valInfoList)
         {
             bool flag = true;
@@ -172,7 +164,7 @@ namespace belbelix.VatReturnForms
             sbxx.SBBWJ = cell.SaveToBase64Str();
             // Any validation message marks the return NotPassed. With none it is InValidate. The
             // same ValidateList count decides below which data gets stored.
-            sbxx.BBZT = ((ValidateList.Count > 0) ? (int)TaxDeclarationStatus.NotPassed : (int)TaxDeclarationStatus.InValidate).ToString();
+            sbxx.BBZT = ((ValidateList.Count > 0) ? (int)EnumReportState.TX : (int)EnumReportState.DSH).ToString();
             // The fill time is local time in 24-hour form, such as "2020-03-05 14:07:09".
             sbxx.TBSJ = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             // The cell version is kept as the raw string from sheet 0, column 44, row 56.

@@ -5,11 +5,11 @@ using milera.common;
 using Tax.VatReturnData;
 using taxMLslHdxxcxResponse = milera.common.taxMLslHdxxcxResponse;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     #region
 
-    using belbelix.VatReturnForms._027;
+    using belbelix._10104._027;
 
     #endregion
     public partial class ReportOperation : ReportOperationBase

@@ -4,11 +4,11 @@ using AxCELL50Lib;
 using milera.common;
 using Tax.VatReturnData;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     #region
 
-    using belbelix.VatReturnForms._029;
+    using belbelix._10104._029;
 
     #endregion
     public partial class ReportOperation

@@ -5,11 +5,11 @@ using AxCELL50Lib;
 using milera.common;
 using Tax.VatReturnData;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     #region
 
-    using belbelix.VatReturnForms._033;
+    using belbelix._10104._033;
 
     #endregion
     public partial class ReportOperation

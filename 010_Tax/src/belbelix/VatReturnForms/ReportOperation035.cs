@@ -2,7 +2,7 @@ using AxCELL50Lib;
 using milera.common;
 using Tax.VatReturnData;
 
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     public partial class ReportOperation
     {

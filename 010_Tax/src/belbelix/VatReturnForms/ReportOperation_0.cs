@@ -8,7 +8,7 @@ using milera.common;
 using System.Windows.Forms;
 using Tax.VatReturnData;
 using belbelix.Model;
-namespace belbelix.VatReturnForms
+namespace belbelix._10104
 {
     /// <summary>
     /// 操作报表类
