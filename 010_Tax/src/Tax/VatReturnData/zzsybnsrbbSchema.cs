@@ -788,7 +788,7 @@ namespace Tax.VatReturnData {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(TypeName="bqxsqkmxbGrid", Namespace="http://www.chinatax.gov.cn/dataspec/")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="bqxsqkmxbGridlbVO", Namespace="http://www.chinatax.gov.cn/dataspec/")]
     public class bqxsqkmxbGridlbVO {
         private long serialNumberField;
 

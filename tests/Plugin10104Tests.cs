@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The plug-in of form 10104 (VAT return of the general taxpayer) as 011's report editor drives it: a
+    /// ReportOperationContext over an AxCell in a form, the template from the plug-in's resource, the taxpayer's
+    /// registration (NSRXX, NSRXXGS) and assessment (HDXX) in the taxpayer database made the program's way.
+    /// </summary>
+    public class Plugin10104Tests : IDisposable
+    {
+        private const string Nsrsbh = "91110000PLUG0104";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10104-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+        private readonly List<Form> forms = new List<Form>();
+
+        public Plugin10104Tests()
+        {
+            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.NSRMC = "测试涂料有限公司";
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            GlobalValue.ClientCheck = "1";
+            ReportOperationBase.ReportOpenType = "1";
+            new NSRXXBLL().Add(new NSRXX { NSRSBH = Nsrsbh, NSRMC = GlobalValue.NSRMC, FDDBRMC = "李四", ZCDZ = "测试市工业路1号", YYDZ = "测试市工业路1号", DHHM = "010-00000001" });
+            new NSRXXGSBLL().Add(new NSRXXGS { NSRSBH = Nsrsbh, SSHY = "2641", SSHY_MC = "涂料制造", QYDJZCL_MC = "其他有限责任公司", ZGSWJG = "11100000000", ZGSWJG_MC = "测试市税务局第一税务所" });
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in forms)
+                f.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        /// <summary>The assessment as the download stores it: a goods taxpayer (NSRLX 01) in industry 2641, 17% goods.</summary>
+        private static void Assess(params string[] codeValues)
+        {
+            List<T_HDXXSBZLWSXX> ws = new List<T_HDXXSBZLWSXX>
+            {
+                Wsxx("NSRLX", "01"), Wsxx("HYMXDM", "2641"), Wsxx("HYMXMC", "2641--涂料制造"), Wsxx("KHYHMC", "测试银行"), Wsxx("KHYHZH", "6200000000000000001")
+            };
+            for (int i = 0; i + 1 < codeValues.Length; i += 2)
+                ws.Add(Wsxx(codeValues[i], codeValues[i + 1]));
+            T_HDXXSBZL item = new T_HDXXSBZL
+            {
+                SBZLCODE = "10104", SBZLMC = "增值税纳税申报表（一般纳税人适用）", HDFS = "0", ZSXMBM = "10101", ZSXMMC = "增值税",
+                WSXXS = ws.ToArray(),
+                ZSPMS = new[] { new T_HDXXSBZLZSPM { SMMC = "增值税", PMMC = "涂料", SL = 0.17, SLLX = "01" } },
+                LSXXS = new[] { new T_HDXXSBZLLSXX { CODE = "ZZSZYFP_GDZCJXSELJ", VALUE = "1200" } }
+            };
+            T_HDXX hdxx = new T_HDXX { SSSQ = "202401", QSSJ = "2024-01-01", JZSJ = "2024-01-31", SBZL = new[] { item } };
+            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(hdxx) });
+        }
+
+        private static T_HDXXSBZLWSXX Wsxx(string code, string value)
+        {
+            return new T_HDXXSBZLWSXX { CODE = code, VALUE = value };
+        }
+
+        private static int NewDeclaration()
+        {
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values('{0}','10104','增值税纳税申报表（一般纳税人适用）','2024-01-01','2024-01-31',1,'11','','')", Nsrsbh));
+            int id = Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+            GlobalValue.SBXX = new SBXXBLL().GetModel(id);
+            GlobalValue.HDXXSBZL = GlobalValue.GetHDXXSBZL("10104");
+            return id;
+        }
+
+        private AxCell NewCell()
+        {
+            Form form = new Form();
+            AxCell cell = new AxCell();
+            cell.Dock = DockStyle.Fill;
+            form.Controls.Add(cell);
+            form.Show();
+            forms.Add(form);
+            return cell;
+        }
+
+        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
+        private ReportOperationContext Open(int id, AxCell cell)
+        {
+            SBXX sbxx = new SBXXBLL().GetModel(id);
+            ReportOperationContext context = new ReportOperationContext("10104");
+            ResourceManager rm = new ResourceManager("belbelix._10104.Resource", Assembly.Load("belbelix.10104"));
+            context.SSQ_Q = sbxx.SSQQ;
+            context.SSQ_Z = sbxx.SSQZ;
+            context.Cell = cell;
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10104")));
+            Assert.True(context.InitReportData(id.ToString(), true));
+            return context;
+        }
+
+        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
+        private static void Type(AxCell cell, int sheet, int col, int row, string text)
+        {
+            cell.SetCurSheet(sheet);
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
+            editor.Text = string.Empty;
+            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
+                KeyEventArgs e = new KeyEventArgs(key);
+                onKeyDown.Invoke(editor, new object[] { e });
+                if (!e.SuppressKeyPress)
+                    editor.AppendText(c.ToString());
+            }
+            cell.SaveEdit();
+        }
+
+        private static string[] Errors(ReportOperationContext context)
+        {
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            context.ValidateData(ref valst);
+            return valst.Select(v => v.ErrorContent).ToArray();
+        }
+
+        [Fact]
+        public void FiledFiguresAreValidatedSavedAndReopened()
+        {
+            Assess();
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+
+            // The main sheet takes the taxpayer, the period, the registration and the assessed industry.
+            Assert.Equal(Nsrsbh, cell.GetCellString(5, 5, 0));
+            Assert.Equal("2024年01月01日", cell.GetCellString(5, 4, 0));
+            Assert.Equal("李四", cell.GetCellString(19, 6, 0));
+            Assert.Equal("2641", cell.GetDroplistCellKey(36, 5, 0));
+            Assert.Equal(1200, cell.GetCellDouble(10, 7, 4));
+
+            // 17% goods: 100000 sold on special invoices (schedule 1), 8500 input tax deducted (schedule 2).
+            Type(cell, 1, 6, 8, "100000");
+            Type(cell, 1, 7, 8, "16000");
+            Type(cell, 2, 4, 8, "3");
+            Type(cell, 2, 6, 8, "50000");
+            Type(cell, 2, 8, 8, "8500");
+            Assert.Equal(8500, cell.GetCellDouble(8, 19, 2));
+            Type(cell, 0, 19, 10, "120000");
+            Type(cell, 0, 19, 11, "100000");
+            Type(cell, 0, 19, 20, "16000");
+            Type(cell, 0, 19, 21, "8500");
+            Assert.Equal(7500, cell.GetCellDouble(19, 43, 0));
+
+            // Line 1 does not match schedule 1: the cross-sheet rule fails, the save keeps the error and no XML.
+            string[] errors = Errors(context);
+            Assert.Equal(new[] { "主表第1栏“一般项目”列“本月数”应等于《附列资料（一）》（第9列第1、2、3、4、5行之和-第9列第6、7行之和）【100000】" }, errors);
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal("0", new SBXXBLL().GetModel(id).BBZT);
+            Assert.Single(new SBBYZXXBLL().GetModelList(" SBXXID = " + id + " and Type = 0"));
+            Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + id));
+
+            Type(cell, 0, 19, 10, "100000");
+            Assert.Empty(Errors(context));
+            Assert.True(context.SaveData(id.ToString()));
+            SBXX saved = new SBXXBLL().GetModel(id);
+            Assert.Equal("12", saved.BBZT);
+            Assert.Equal(7500m, saved.SBSE);
+            Assert.Equal("1", saved.CELLVERSION);
+            Assert.Empty(new SBBYZXXBLL().GetModelList(" SBXXID = " + id + " and Type = 0"));
+            string[] files = new SBXMLBLL().GetModelList(" SBXXID = " + id).Select(x => x.FileName).OrderBy(x => x).ToArray();
+            Assert.Contains("10104_001", files);
+
+            // Reopened as the editor does with a saved workbook, the figures are back.
+            AxCell reopened = NewCell();
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            Assert.Equal(100000, reopened.GetCellDouble(19, 10, 0));
+            Assert.Equal(16000, reopened.GetCellDouble(7, 8, 1));
+            Assert.Equal(7500, reopened.GetCellDouble(19, 43, 0));
+
+            // The filing file is built from the stored sheet files and carries the same figures.
+            ReportJZSB jzsb = context.SaveReportFilesBySBZL(id.ToString());
+            XDocument xml = XDocument.Load(jzsb.XMLPath);
+            XElement month = xml.Descendants().First(x => x.Name.LocalName == "zbGridlb");
+            Assert.Equal("100000", month.Elements().First(x => x.Name.LocalName == "asysljsxse").Value);
+            Assert.Equal("7500", month.Elements().First(x => x.Name.LocalName == "bqybtse").Value);
+        }
+    }
+}
