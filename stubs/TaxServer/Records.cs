@@ -15,7 +15,7 @@ namespace TaxServer
     /// VALUE) and taxable items (HDPM: SMMC, PMBM, PMMC, SL rate...); SB declarations received, with their deduction
     /// (KK*) and void (ZF*) state; BSRY the taxpayers' real-name tax staff; CS settings (CXMM the query password);
     /// YH portal users; BD their bound taxpayers; APP the portal's app list and APPTYPE its kinds; YY the app accounts
-    /// of the portal; RZ the usage log.
+    /// of the portal; RZ the usage log. HDLS holds the assessed items' running totals (CODE, NAME, VALUE).
     /// </summary>
     public class Records
     {
@@ -25,6 +25,7 @@ namespace TaxServer
             new[] { "HDXM", "NSRSBH", "SBZLCODE", "SBZLMC", "ZSXMBM", "ZSXMMC", "ZSXMPY", "NSQX", "SBQX", "HDFS" },
             new[] { "HDWS", "NSRSBH", "SBZLCODE", "CODE", "NAME", "VALUE" },
             new[] { "HDPM", "NSRSBH", "SBZLCODE", "SWJG_DM", "SMMC", "PMBM", "PMMC", "SL", "ZSL", "SLLX" },
+            new[] { "HDLS", "NSRSBH", "SBZLCODE", "CODE", "NAME", "VALUE" },
             new[] { "SB", "NSRSBH", "FWLX", "SBZL", "SSQQ", "SSQZ", "SBWJ", "JYLSH", "JMM", "SBFSSJ", "SBCLSJ", "SBSE", "SBCS", "FKDM", "FKXX",
                 "KKJYLSH", "KKZT", "KKJE", "KKSJ", "KKXX", "YHDM", "YHZH", "ZFJYLSH", "ZFZT", "ZFSJ", "ZFXX" },
             new[] { "BSRY", "gxruuid", "nsrsbh", "djxh", "xm", "gxrlxmc", "sfzjlxmc", "sfzjhm", "yddh", "gddh", "rzyxqq", "rzyxqz", "sjlymc", "rzztmc", "shztmc", "shbtgyy" },

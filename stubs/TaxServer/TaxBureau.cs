@@ -307,7 +307,9 @@ namespace TaxServer
                         {
                             SWJG_DM = Value(p, "SWJG_DM"), SMMC = Value(p, "SMMC"), PMBM = Value(p, "PMBM"), PMMC = Value(p, "PMMC"),
                             SL = Number(p, "SL"), ZSL = Number(p, "ZSL"), SLLX = Value(p, "SLLX")
-                        }).ToArray()
+                        }).ToArray(),
+                    LSXXS = records.Find("HDLS", "NSRSBH", Value(r, "NSRSBH"), "SBZLCODE", Value(r, "SBZLCODE"))
+                        .Select(l => new milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLLSXX { CODE = Value(l, "CODE"), NAME = Value(l, "NAME"), VALUE = Value(l, "VALUE") }).ToArray()
                 }).ToArray()
             };
             return new Answer().Add("HDXX_" + Value(nsr, "NSRSBH") + ".xml", hdxx);
