@@ -54,7 +54,7 @@ namespace Tax.Tests
                 Directory.Delete(logDir, true);
         }
 
-        /// <summary>The assessment as the download stores it: a goods taxpayer (NSRLX 01) in industry 2641, 17% goods.</summary>
+        /// <summary>The assessment as the download stores it: a goods taxpayer (NSRLX 01) in industry 2641, 17% goods; codes given replace or add to these.</summary>
         private static void Assess(params string[] codeValues)
         {
             List<T_HDXXSBZLWSXX> ws = new List<T_HDXXSBZLWSXX>
@@ -62,7 +62,10 @@ namespace Tax.Tests
                 Wsxx("NSRLX", "01"), Wsxx("HYMXDM", "2641"), Wsxx("HYMXMC", "2641--涂料制造"), Wsxx("KHYHMC", "测试银行"), Wsxx("KHYHZH", "6200000000000000001")
             };
             for (int i = 0; i + 1 < codeValues.Length; i += 2)
+            {
+                ws.RemoveAll(w => w.CODE == codeValues[i]);
                 ws.Add(Wsxx(codeValues[i], codeValues[i + 1]));
+            }
             T_HDXXSBZL item = new T_HDXXSBZL
             {
                 SBZLCODE = "10104", SBZLMC = "增值税纳税申报表（一般纳税人适用）", HDFS = "0", ZSXMBM = "10101", ZSXMMC = "增值税",
@@ -200,6 +203,52 @@ namespace Tax.Tests
             XElement month = xml.Descendants().First(x => x.Name.LocalName == "zbGridlb");
             Assert.Equal("100000", month.Elements().First(x => x.Name.LocalName == "asysljsxse").Value);
             Assert.Equal("7500", month.Elements().First(x => x.Name.LocalName == "bqybtse").Value);
+        }
+
+        /// <summary>
+        /// Schedules 2 and 3 against their lists and schedule 1: line 7 of schedule 2 is the withholding list's total,
+        /// a deduction on schedule 3 is at most what was sold and what may be deducted, and it stands in column 12 of the matching line of schedule 1 (16% items: line 2).
+        /// </summary>
+        [Fact]
+        public void SchedulesAreCheckedAgainstTheirListsAndEachOther()
+        {
+            Assess("NSRLX", "02", "YSFWYKCXMNSR", "Y");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            Assert.True(cell.IsSheetVisible(3));
+
+            Type(cell, 21, 1, 6, "91110000AGENT0001");
+            Type(cell, 21, 5, 6, "320240101000001");
+            Type(cell, 21, 6, 6, "300");
+            Type(cell, 3, 3, 8, "10000");
+            Type(cell, 3, 5, 8, "5000");
+            Type(cell, 3, 7, 8, "6000");
+            Func<string[]> schedules = () => Errors(context).Where(e => e.Contains("《附列资料（二）》第7栏") || e.Contains("《附列资料（三）》")).ToArray();
+            Assert.Equal(new[]
+            {
+                "《附列资料（二）》第7栏“税额”应等于《代扣代缴税收通用缴款书抵扣清单》税额合计【300】",
+                "《附列资料（三）》第1行第5列“本期实际扣除金额”应小于等于第1列且小于等于第4列。",
+                "《附列资料（一）》第2行第12列应等于《附列资料（三）》第5列第1行【6000】"
+            }, schedules());
+
+            Type(cell, 2, 8, 13, "300");
+            Type(cell, 3, 7, 8, "5000");
+            Type(cell, 1, 17, 9, "5000");
+            Assert.Empty(schedules());
+        }
+
+        /// <summary>The agricultural-products schedules (16 to 20) are there only for a taxpayer assessed to deduct them.</summary>
+        [Theory]
+        [InlineData("Y", true)]
+        [InlineData("N", false)]
+        public void AgriculturalSchedulesFollowTheAssessment(string flag, bool shown)
+        {
+            Assess("NCPHDKCBZ", flag);
+            AxCell cell = NewCell();
+            Open(NewDeclaration(), cell);
+            for (int sheet = 16; sheet <= 20; sheet++)
+                Assert.Equal(shown, cell.IsSheetVisible(sheet));
         }
     }
 }
