@@ -35,6 +35,7 @@ namespace Tax.Tests
                 "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
             GlobalValue.NSRSBH = Nsrsbh;
             GlobalValue.NSRMC = "测试涂料有限公司";
+            GlobalValue.SHXYDM = Nsrsbh;
             GlobalValue.UserName = "tester";
             GlobalValue.RenvaNex = renvaNex;
             GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
