@@ -14,7 +14,7 @@ namespace belbelix._10403
         /// 税收优惠明细
         /// </summary>
         /// <param name="nd_a"></param>
-        private void SetTaxPreferenceDetails(_10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetTaxPreferenceDetails(_10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             // Any missing section or field in the request surfaces here as a single import failure
             // for this table.
@@ -95,7 +95,7 @@ namespace belbelix._10403
         /// 境外所得税抵免
         /// </summary>
         /// <param name="nd_a"></param>
-        private void SetForeignTaxCreditDetails(_10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetForeignTaxCreditDetails(_10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             // A failure anywhere in this block, including the country lookup, ends up as this
             // table's import error.
@@ -115,8 +115,8 @@ namespace belbelix._10403
                     if (cell.GetAreaVar("10403_10_1", ref code, ref beginrow, ref firstrow, ref lastrow, ref lastcol))
                     {
                         // Rows the template area holds now, counted inclusively. For example,
-                        // firstrow 7 and lastrow 9 give 3 rows.
-                        int cur_row = lastrow - firstrow + 1;
+                        // beginrow 7 and lastrow 9 give 3 rows (firstrow receives the end column).
+                        int cur_row = lastrow - beginrow + 1;
                         // Detail records are written starting at beginrow, one record per row, in
                         // array order.
                         int add_row = beginrow;
@@ -179,7 +179,7 @@ namespace belbelix._10403
                     // second named area on sheet 10.
                     if (cell.GetAreaVar("10403_10_2", ref code, ref beginrow, ref firstrow, ref lastrow, ref lastcol))
                     {
-                        int cur_row = lastrow - firstrow + 1;
+                        int cur_row = lastrow - beginrow + 1;
                         int add_row = beginrow;
                         int row_count = nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.jjdm.Length;
                         if (nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.jjdm.Length > cur_row)
@@ -248,7 +248,7 @@ namespace belbelix._10403
         /// 以公允价值计量调整表
         /// </summary>
         /// <param name="nd_a"></param>
-        private void SetFairValueAdjustments(_10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetFairValueAdjustments(_10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             try
             {
@@ -321,7 +321,7 @@ namespace belbelix._10403
         /// 广告费、业务宣传费纳税调整
         /// </summary>
         /// <param name="nd_a"></param>
-        private void SetAdvertisingDeductionAdjustment(_10403_HSQJ.slSbbtjQysds2008NdARequest nd_a)
+        private void SetAdvertisingDeductionAdjustment(_10421_HSQJ.slSbbtjQysds2008NdARequest nd_a)
         {
             try
             {
