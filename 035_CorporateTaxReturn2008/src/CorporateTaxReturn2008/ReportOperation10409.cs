@@ -132,7 +132,7 @@ namespace belbelix._10409
                     string str2 = string.Format("taxML_QysdsGlqyNd_{0}_{1}_{2}_CRC.xml", DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd"), DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
                     string fileName = string.Format("{0}\\{1}", GlobalValue.TempPath, str);
                     XmlHelper.CreateXMLFile1(glywwl, fileName);
-                    StreamReader reader = new StreamReader(fileName, Encoding.UTF8);
+                    StreamReader reader = new StreamReader(fileName, Encoding.GetEncoding("GBK"));
                     string xmlText = reader.ReadToEnd();
                     reader.Close();
                     // Plain text replacement, not XML-aware: every occurrence of "type" becomes
