@@ -81,11 +81,11 @@ namespace CashFlowReportRequest
         {
             this.cwbb2007XjllbField = new CashFlowForm();
             this.cwbbcjFsxxField = new FilingInfo();
-            this.FilingInfo = new FilingInfo();
+            this.cwbbcjFsxx = new FilingInfo();
         }
 
         [System.Xml.Serialization.XmlElementAttribute("cwbb2007Xjllb")]
-        public CashFlowForm CashFlowForm
+        public CashFlowForm cwbb2007Xjllb
         {
             get
             {
@@ -98,7 +98,7 @@ namespace CashFlowReportRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("cwbbcjFsxx")]
-        public FilingInfo FilingInfo
+        public FilingInfo cwbbcjFsxx
         {
             get
             {
@@ -157,7 +157,7 @@ namespace CashFlowReportRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("tbrq")]
-        public string FillDate
+        public string tbrq
         {
             get
             {
@@ -192,7 +192,7 @@ namespace CashFlowReportRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("head")]
-        public sbbCwbbPublicHead PublicHead
+        public sbbCwbbPublicHead head
         {
             get
             {
@@ -205,7 +205,7 @@ namespace CashFlowReportRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("body")]
-        public CashFlowFormBody FormBody
+        public CashFlowFormBody body
         {
             get
             {
@@ -249,7 +249,7 @@ namespace CashFlowReportRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("zbxx")]
-        public CashFlowMainItems MainItems
+        public CashFlowMainItems zbxx
         {
             get
             {
@@ -262,7 +262,7 @@ namespace CashFlowReportRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bczl")]
-        public CashFlowCurrentItems CurrentItems
+        public CashFlowCurrentItems bczl
         {
             get
             {
@@ -294,7 +294,7 @@ namespace CashFlowReportRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bqje")]
-        public cwbb2007XjllbBodyZbxxBqje CurrentAmountGroup
+        public cwbb2007XjllbBodyZbxxBqje bqje
         {
             get
             {
@@ -307,7 +307,7 @@ namespace CashFlowReportRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("sqje")]
-        public cwbb2007XjllbBodyZbxxSqje PriorAmountGroup
+        public cwbb2007XjllbBodyZbxxSqje sqje
         {
             get
             {
@@ -340,7 +340,7 @@ namespace CashFlowReportRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("bqje")]
-        public cwbb2007XjllbBodyBczlBqje CurrentAmountGroup
+        public cwbb2007XjllbBodyBczlBqje bqje
         {
             get
             {
@@ -353,7 +353,7 @@ namespace CashFlowReportRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("sqje")]
-        public cwbb2007XjllbBodyBczlSqje PriorAmountGroup
+        public cwbb2007XjllbBodyBczlSqje sqje
         {
             get
             {
@@ -385,7 +385,7 @@ namespace CashFlowReportRequest
         private bool ndFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("nsrsbh")]
-        public string TaxpayerId
+        public string nsrsbh
         {
             get
             {
@@ -398,7 +398,7 @@ namespace CashFlowReportRequest
         }
 
         [System.Xml.Serialization.XmlElementAttribute("nsrmc")]
-        public string TaxpayerName
+        public string nsrmc
         {
             get
             {

@@ -409,10 +409,10 @@ namespace belbelix._19803
             {
                 try
                 {
-                    CWBB002_NB.slCwbbcj2007LrbRequest CWBB002 = new CWBB002_NB.slCwbbcj2007LrbRequest();
+                    CWBB002.slCwbbcj2007LrbRequest CWBB002 = new CWBB002.slCwbbcj2007LrbRequest();
                     // Same read pattern as the balance sheet: the new instance is passed in and
                     // replaced by the returned object.
-                    CWBB002 = (CWBB002_NB.slCwbbcj2007LrbRequest)XmlHelper.ReadXMLFile(CWBB002, fileInfo.FullName);
+                    CWBB002 = (CWBB002.slCwbbcj2007LrbRequest)XmlHelper.ReadXMLFile(CWBB002, fileInfo.FullName);
                     // A null result leaves the income sheet as it was, but the sheet is still
                     // brought to the front below.
                     if (CWBB002 != null)
@@ -490,10 +490,10 @@ namespace belbelix._19803
             {
                 try
                 {
-                    CWBB003_NB.slCwbbcj2007XjllbRequest CWBB003 = new CWBB003_NB.slCwbbcj2007XjllbRequest();
+                    CashFlowReportRequest.slCwbbcj2007XjllbRequest CWBB003 = new CashFlowReportRequest.slCwbbcj2007XjllbRequest();
                     // The new instance is passed in and replaced by the returned object, as in the
                     // other branches.
-                    CWBB003 = (CWBB003_NB.slCwbbcj2007XjllbRequest)XmlHelper.ReadXMLFile(CWBB003, fileInfo.FullName);
+                    CWBB003 = (CashFlowReportRequest.slCwbbcj2007XjllbRequest)XmlHelper.ReadXMLFile(CWBB003, fileInfo.FullName);
                     // A null result skips every write on the cash flow sheet but still selects
                     // sheet 2 below.
                     if (CWBB003 != null)
@@ -722,10 +722,10 @@ namespace belbelix._19803
             {
                 try
                 {
-                    CWBB004_NB.slCwbbcj2007SyzqybdbRequest_NB CWBB004 = new CWBB004_NB.slCwbbcj2007SyzqybdbRequest_NB();
+                    CWBB004.slCwbbcj2007SyzqybdbRequest CWBB004 = new CWBB004.slCwbbcj2007SyzqybdbRequest();
                     // The new instance is passed in and replaced by the returned object; its type
                     // carries the _NB suffix, unlike the other three request types.
-                    CWBB004 = (CWBB004_NB.slCwbbcj2007SyzqybdbRequest_NB)XmlHelper.ReadXMLFile(CWBB004, fileInfo.FullName);
+                    CWBB004 = (CWBB004.slCwbbcj2007SyzqybdbRequest)XmlHelper.ReadXMLFile(CWBB004, fileInfo.FullName);
                     // A null result skips every write on sheet 3 but still selects it below.
                     if (CWBB004 != null)
                     {

@@ -10,7 +10,7 @@ namespace belbelix._19803
     /// Form operations for this report. In this file only the import of the four financial
     /// statements into the spreadsheet is overridden.
     /// </summary>
-    public class ReportOperation:ReportOperationBase
+    public partial class ReportOperation:ReportOperationBase
     {
 
         /// <summary>
@@ -393,10 +393,10 @@ namespace belbelix._19803
                     // The request type comes from CashFlowReportRequest rather than a CWBB
                     // namespace. The read, the cast and the error message follow the same pattern
                     // as the other branches.
-                    CashFlowReportRequest.CashFlowRequest CWBB003 = new CashFlowReportRequest.CashFlowRequest();
+                    CashFlowReportRequest.slCwbbcj2007XjllbRequest CWBB003 = new CashFlowReportRequest.slCwbbcj2007XjllbRequest();
                     try
                     {
-                        CWBB003 = (CashFlowReportRequest.CashFlowRequest)milera.common.XmlHelper.ReadXMLFile(CWBB003, fileInfo.FullName);
+                        CWBB003 = (CashFlowReportRequest.slCwbbcj2007XjllbRequest)milera.common.XmlHelper.ReadXMLFile(CWBB003, fileInfo.FullName);
                     }
                     catch (Exception ex)
                     {
@@ -405,11 +405,11 @@ namespace belbelix._19803
                     }
                     if (CWBB003 != null)
                     {
-                        // Header values sit under CashFlowForm.head instead of a cwbb2007 node.
+                        // Header values sit under cwbb2007Xjllb.head, as in the other statements.
                         // The identity checks below are still made before any cell on sheet 2 is
                         // written.
-                        string NSRSBH = CWBB003.CashFlowForm.head.nsrsbh;
-                        string NSRMC = CWBB003.CashFlowForm.head.nsrmc;
+                        string NSRSBH = CWBB003.cwbb2007Xjllb.head.nsrsbh;
+                        string NSRMC = CWBB003.cwbb2007Xjllb.head.nsrmc;
                         if (GlobalValue.NSRSBH != NSRSBH)
                         {
                             throw new Exception("现金流量表导入内容纳税人识别号不一致,请核对后再导入!");
@@ -421,168 +421,168 @@ namespace belbelix._19803
 
                         // Header positions on sheet 2 match sheet 1: number and name in column 2,
                         // period dates at columns 6 and 9 of row 3.
-                        cl.SetCellString(2, 3, 2, CWBB003.CashFlowForm.head.nsrsbh);    //纳税人识别号
+                        cl.SetCellString(2, 3, 2, CWBB003.cwbb2007Xjllb.head.nsrsbh);    //纳税人识别号
                         cl.SetCellString(6, 3, 2, DateTime.Parse(SSQ_Q).ToString("yyyy年MM月dd日"));   //所属期起
                         cl.SetCellString(9, 3, 2, DateTime.Parse(SSQ_Z).ToString("yyyy年MM月dd日"));    //所属期止
-                        cl.SetCellString(2, 4, 2, CWBB003.CashFlowForm.head.nsrmc);    //纳税人名称
+                        cl.SetCellString(2, 4, 2, CWBB003.cwbb2007Xjllb.head.nsrmc);    //纳税人名称
 
                         // The main part, zbxx, fills rows 7 to 44, with current-period amounts in
                         // column 4 and prior-period amounts in column 6.
-                        cl.SetCellDouble(4, 7, 2, CWBB003.CashFlowForm.body.zbxx.bqje.jyhdcsXjll);    //本期金额  一、经营活动产生的现金流量：
-                        cl.SetCellDouble(4, 8, 2, CWBB003.CashFlowForm.body.zbxx.bqje.xssptglwSdxj);    //本期金额  销售商品、提供劳务收到的现金
-                        cl.SetCellDouble(4, 9, 2, CWBB003.CashFlowForm.body.zbxx.bqje.sdSffh);    //本期金额  收到的税费返还
-                        cl.SetCellDouble(4, 10, 2, CWBB003.CashFlowForm.body.zbxx.bqje.sdQtyjyhdygXj);    //本期金额  收到其他与经营活动有关的现金
-                        cl.SetCellDouble(4, 11, 2, CWBB003.CashFlowForm.body.zbxx.bqje.jyhdxjlrXj);    //本期金额  经营活动现金流入小计
-                        cl.SetCellDouble(4, 12, 2, CWBB003.CashFlowForm.body.zbxx.bqje.gmspjslwZfxj);    //本期金额  购买商品、接受劳务支付的现金
-                        cl.SetCellDouble(4, 13, 2, CWBB003.CashFlowForm.body.zbxx.bqje.zfzgjWzgzfXj);    //本期金额  支付给职工以及为职工支付的现金
-                        cl.SetCellDouble(4, 14, 2, CWBB003.CashFlowForm.body.zbxx.bqje.zfGxsf);    //本期金额  支付的各项税费
-                        cl.SetCellDouble(4, 15, 2, CWBB003.CashFlowForm.body.zbxx.bqje.zfQtyjyhdygXj);    //本期金额  支付其他与经营活动有关的现金
-                        cl.SetCellDouble(4, 16, 2, CWBB003.CashFlowForm.body.zbxx.bqje.jyhdXjlcXj);    //本期金额  经营活动现金流出小计
+                        cl.SetCellDouble(4, 7, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.jyhdcsXjll);    //本期金额  一、经营活动产生的现金流量：
+                        cl.SetCellDouble(4, 8, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.xssptglwSdxj);    //本期金额  销售商品、提供劳务收到的现金
+                        cl.SetCellDouble(4, 9, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.sdSffh);    //本期金额  收到的税费返还
+                        cl.SetCellDouble(4, 10, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.sdQtyjyhdygXj);    //本期金额  收到其他与经营活动有关的现金
+                        cl.SetCellDouble(4, 11, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.jyhdxjlrXj);    //本期金额  经营活动现金流入小计
+                        cl.SetCellDouble(4, 12, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.gmspjslwZfxj);    //本期金额  购买商品、接受劳务支付的现金
+                        cl.SetCellDouble(4, 13, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.zfzgjWzgzfXj);    //本期金额  支付给职工以及为职工支付的现金
+                        cl.SetCellDouble(4, 14, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.zfGxsf);    //本期金额  支付的各项税费
+                        cl.SetCellDouble(4, 15, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.zfQtyjyhdygXj);    //本期金额  支付其他与经营活动有关的现金
+                        cl.SetCellDouble(4, 16, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.jyhdXjlcXj);    //本期金额  经营活动现金流出小计
                         // 经营活动产生的现金流量净额 is written twice: here from zbxx in row 17, and again from
                         // the reconciliation bczl in row 64. Both values come straight from the
                         // file, and nothing here checks that they agree.
-                        cl.SetCellDouble(4, 17, 2, CWBB003.CashFlowForm.body.zbxx.bqje.jyhdcsxjllJe);    //本期金额  经营活动产生的现金流量净额
-                        cl.SetCellDouble(4, 18, 2, CWBB003.CashFlowForm.body.zbxx.bqje.tzhdcsXjll);    //本期金额  二、投资活动产生的现金流量：
-                        cl.SetCellDouble(4, 19, 2, CWBB003.CashFlowForm.body.zbxx.bqje.shtzSdxj);    //本期金额  收回投资收到的现金
-                        cl.SetCellDouble(4, 20, 2, CWBB003.CashFlowForm.body.zbxx.bqje.qdtzsySdxj);    //本期金额  取得投资收益收到的现金
-                        cl.SetCellDouble(4, 21, 2, CWBB003.CashFlowForm.body.zbxx.bqje.czgdzcShxjJe);    //本期金额  处置固定资产、无形资产和其他长期资产收回的现金净额
-                        cl.SetCellDouble(4, 22, 2, CWBB003.CashFlowForm.body.zbxx.bqje.czzgsSdxjJe);    //本期金额  处置子公司及其他营业单位收到的现金净额
-                        cl.SetCellDouble(4, 23, 2, CWBB003.CashFlowForm.body.zbxx.bqje.sdqtytzhdygXj);    //本期金额  收到其他与投资活动有关的现金
-                        cl.SetCellDouble(4, 24, 2, CWBB003.CashFlowForm.body.zbxx.bqje.tzhdXjlrXj);    //本期金额  投资活动现金流入小计
-                        cl.SetCellDouble(4, 25, 2, CWBB003.CashFlowForm.body.zbxx.bqje.gjgdzcZfxj);    //本期金额  购建固定资产、无形资产和其他长期资产支付的现金
-                        cl.SetCellDouble(4, 26, 2, CWBB003.CashFlowForm.body.zbxx.bqje.tzzfXj);    //本期金额  投资支付的现金
-                        cl.SetCellDouble(4, 27, 2, CWBB003.CashFlowForm.body.zbxx.bqje.qdzgsZfxjJe);    //本期金额  取得子公司及其他营业单位支付的现金净额
-                        cl.SetCellDouble(4, 28, 2, CWBB003.CashFlowForm.body.zbxx.bqje.zfqtytzhdygXj);    //本期金额  支付其他与投资活动有关的现金
-                        cl.SetCellDouble(4, 29, 2, CWBB003.CashFlowForm.body.zbxx.bqje.tzhdXjlcXj);    //本期金额  投资活动现金流出小计
-                        cl.SetCellDouble(4, 30, 2, CWBB003.CashFlowForm.body.zbxx.bqje.tzhdcsXjllJe);    //本期金额  投资活动产生的现金流量净额
-                        cl.SetCellDouble(4, 31, 2, CWBB003.CashFlowForm.body.zbxx.bqje.czhdcsXjll);    //本期金额  三、筹资活动产生的现金流量：
-                        cl.SetCellDouble(4, 32, 2, CWBB003.CashFlowForm.body.zbxx.bqje.xstzSdxj);    //本期金额  吸收投资收到的现金
-                        cl.SetCellDouble(4, 33, 2, CWBB003.CashFlowForm.body.zbxx.bqje.qdjkSdxj);    //本期金额  取得借款收到的现金
-                        cl.SetCellDouble(4, 34, 2, CWBB003.CashFlowForm.body.zbxx.bqje.sdqtyczhdygXj);    //本期金额  收到其他与筹资活动有关的现金
-                        cl.SetCellDouble(4, 35, 2, CWBB003.CashFlowForm.body.zbxx.bqje.czhdXjlrXj);    //本期金额  筹资活动现金流入小计
-                        cl.SetCellDouble(4, 36, 2, CWBB003.CashFlowForm.body.zbxx.bqje.chzwZfxj);    //本期金额  偿还债务支付的现金
-                        cl.SetCellDouble(4, 37, 2, CWBB003.CashFlowForm.body.zbxx.bqje.fpglZfxj);    //本期金额  分配股利、利润或偿付利息支付的现金
-                        cl.SetCellDouble(4, 38, 2, CWBB003.CashFlowForm.body.zbxx.bqje.zfqtyczhdygXj);    //本期金额  支付其他与筹资活动有关的现金
-                        cl.SetCellDouble(4, 39, 2, CWBB003.CashFlowForm.body.zbxx.bqje.czhdXjlcXj);    //本期金额  筹资活动现金流出小计
-                        cl.SetCellDouble(4, 40, 2, CWBB003.CashFlowForm.body.zbxx.bqje.czhdcsXjllJe);    //本期金额  筹资活动产生的现金流量净额
-                        cl.SetCellDouble(4, 41, 2, CWBB003.CashFlowForm.body.zbxx.bqje.hlbdXjyx);    //本期金额  四、汇率变动对现金及现金等价物的影响
+                        cl.SetCellDouble(4, 17, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.jyhdcsxjllJe);    //本期金额  经营活动产生的现金流量净额
+                        cl.SetCellDouble(4, 18, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.tzhdcsXjll);    //本期金额  二、投资活动产生的现金流量：
+                        cl.SetCellDouble(4, 19, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.shtzSdxj);    //本期金额  收回投资收到的现金
+                        cl.SetCellDouble(4, 20, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.qdtzsySdxj);    //本期金额  取得投资收益收到的现金
+                        cl.SetCellDouble(4, 21, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.czgdzcShxjJe);    //本期金额  处置固定资产、无形资产和其他长期资产收回的现金净额
+                        cl.SetCellDouble(4, 22, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.czzgsSdxjJe);    //本期金额  处置子公司及其他营业单位收到的现金净额
+                        cl.SetCellDouble(4, 23, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.sdqtytzhdygXj);    //本期金额  收到其他与投资活动有关的现金
+                        cl.SetCellDouble(4, 24, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.tzhdXjlrXj);    //本期金额  投资活动现金流入小计
+                        cl.SetCellDouble(4, 25, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.gjgdzcZfxj);    //本期金额  购建固定资产、无形资产和其他长期资产支付的现金
+                        cl.SetCellDouble(4, 26, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.tzzfXj);    //本期金额  投资支付的现金
+                        cl.SetCellDouble(4, 27, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.qdzgsZfxjJe);    //本期金额  取得子公司及其他营业单位支付的现金净额
+                        cl.SetCellDouble(4, 28, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.zfqtytzhdygXj);    //本期金额  支付其他与投资活动有关的现金
+                        cl.SetCellDouble(4, 29, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.tzhdXjlcXj);    //本期金额  投资活动现金流出小计
+                        cl.SetCellDouble(4, 30, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.tzhdcsXjllJe);    //本期金额  投资活动产生的现金流量净额
+                        cl.SetCellDouble(4, 31, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.czhdcsXjll);    //本期金额  三、筹资活动产生的现金流量：
+                        cl.SetCellDouble(4, 32, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.xstzSdxj);    //本期金额  吸收投资收到的现金
+                        cl.SetCellDouble(4, 33, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.qdjkSdxj);    //本期金额  取得借款收到的现金
+                        cl.SetCellDouble(4, 34, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.sdqtyczhdygXj);    //本期金额  收到其他与筹资活动有关的现金
+                        cl.SetCellDouble(4, 35, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.czhdXjlrXj);    //本期金额  筹资活动现金流入小计
+                        cl.SetCellDouble(4, 36, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.chzwZfxj);    //本期金额  偿还债务支付的现金
+                        cl.SetCellDouble(4, 37, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.fpglZfxj);    //本期金额  分配股利、利润或偿付利息支付的现金
+                        cl.SetCellDouble(4, 38, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.zfqtyczhdygXj);    //本期金额  支付其他与筹资活动有关的现金
+                        cl.SetCellDouble(4, 39, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.czhdXjlcXj);    //本期金额  筹资活动现金流出小计
+                        cl.SetCellDouble(4, 40, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.czhdcsXjllJe);    //本期金额  筹资活动产生的现金流量净额
+                        cl.SetCellDouble(4, 41, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.hlbdXjyx);    //本期金额  四、汇率变动对现金及现金等价物的影响
                         // 现金及现金等价物净增加额 is likewise written twice, in row 42 here and in row 74
                         // from bczl, each from its own node.
-                        cl.SetCellDouble(4, 42, 2, CWBB003.CashFlowForm.body.zbxx.bqje.xjJzje);    //本期金额  五、现金及现金等价物净增加额
-                        cl.SetCellDouble(4, 43, 2, CWBB003.CashFlowForm.body.zbxx.bqje.qcxjYe);    //本期金额  加：期初现金及现金等价物余额
-                        cl.SetCellDouble(4, 44, 2, CWBB003.CashFlowForm.body.zbxx.bqje.qmxjYe);    //本期金额  六、期末现金及现金等价物余额
+                        cl.SetCellDouble(4, 42, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.xjJzje);    //本期金额  五、现金及现金等价物净增加额
+                        cl.SetCellDouble(4, 43, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.qcxjYe);    //本期金额  加：期初现金及现金等价物余额
+                        cl.SetCellDouble(4, 44, 2, CWBB003.cwbb2007Xjllb.body.zbxx.bqje.qmxjYe);    //本期金额  六、期末现金及现金等价物余额
 
 
 
 
                         // Column 6 repeats rows 7 to 44 of column 4 item for item.
-                        cl.SetCellDouble(6, 7, 2, CWBB003.CashFlowForm.body.zbxx.sqje.jyhdcsXjll);    //上期金额  一、经营活动产生的现金流量：
-                        cl.SetCellDouble(6, 8, 2, CWBB003.CashFlowForm.body.zbxx.sqje.xssptglwSdxj);    //上期金额  销售商品、提供劳务收到的现金
-                        cl.SetCellDouble(6, 9, 2, CWBB003.CashFlowForm.body.zbxx.sqje.sdSffh);    //上期金额  收到的税费返还
-                        cl.SetCellDouble(6, 10, 2, CWBB003.CashFlowForm.body.zbxx.sqje.sdQtyjyhdygXj);    //上期金额  收到其他与经营活动有关的现金
-                        cl.SetCellDouble(6, 11, 2, CWBB003.CashFlowForm.body.zbxx.sqje.jyhdxjlrXj);    //上期金额  经营活动现金流入小计
-                        cl.SetCellDouble(6, 12, 2, CWBB003.CashFlowForm.body.zbxx.sqje.gmspjslwZfxj);    //上期金额  购买商品、接受劳务支付的现金
-                        cl.SetCellDouble(6, 13, 2, CWBB003.CashFlowForm.body.zbxx.sqje.zfzgjWzgzfXj);    //上期金额  支付给职工以及为职工支付的现金
-                        cl.SetCellDouble(6, 14, 2, CWBB003.CashFlowForm.body.zbxx.sqje.zfGxsf);    //上期金额  支付的各项税费
-                        cl.SetCellDouble(6, 15, 2, CWBB003.CashFlowForm.body.zbxx.sqje.zfQtyjyhdygXj);    //上期金额  支付其他与经营活动有关的现金
-                        cl.SetCellDouble(6, 16, 2, CWBB003.CashFlowForm.body.zbxx.sqje.jyhdXjlcXj);    //上期金额  经营活动现金流出小计
-                        cl.SetCellDouble(6, 17, 2, CWBB003.CashFlowForm.body.zbxx.sqje.jyhdcsxjllJe);    //上期金额  经营活动产生的现金流量净额
-                        cl.SetCellDouble(6, 18, 2, CWBB003.CashFlowForm.body.zbxx.sqje.tzhdcsXjll);    //上期金额  二、投资活动产生的现金流量：
-                        cl.SetCellDouble(6, 19, 2, CWBB003.CashFlowForm.body.zbxx.sqje.shtzSdxj);    //上期金额  收回投资收到的现金
-                        cl.SetCellDouble(6, 20, 2, CWBB003.CashFlowForm.body.zbxx.sqje.qdtzsySdxj);    //上期金额  取得投资收益收到的现金
-                        cl.SetCellDouble(6, 21, 2, CWBB003.CashFlowForm.body.zbxx.sqje.czgdzcShxjJe);    //上期金额  处置固定资产、无形资产和其他长期资产收回的现金净额
-                        cl.SetCellDouble(6, 22, 2, CWBB003.CashFlowForm.body.zbxx.sqje.czzgsSdxjJe);    //上期金额  处置子公司及其他营业单位收到的现金净额
-                        cl.SetCellDouble(6, 23, 2, CWBB003.CashFlowForm.body.zbxx.sqje.sdqtytzhdygXj);    //上期金额  收到其他与投资活动有关的现金
-                        cl.SetCellDouble(6, 24, 2, CWBB003.CashFlowForm.body.zbxx.sqje.tzhdXjlrXj);    //上期金额  投资活动现金流入小计
-                        cl.SetCellDouble(6, 25, 2, CWBB003.CashFlowForm.body.zbxx.sqje.gjgdzcZfxj);    //上期金额  购建固定资产、无形资产和其他长期资产支付的现金
-                        cl.SetCellDouble(6, 26, 2, CWBB003.CashFlowForm.body.zbxx.sqje.tzzfXj);    //上期金额  投资支付的现金
-                        cl.SetCellDouble(6, 27, 2, CWBB003.CashFlowForm.body.zbxx.sqje.qdzgsZfxjJe);    //上期金额  取得子公司及其他营业单位支付的现金净额
-                        cl.SetCellDouble(6, 28, 2, CWBB003.CashFlowForm.body.zbxx.sqje.zfqtytzhdygXj);    //上期金额  支付其他与投资活动有关的现金
-                        cl.SetCellDouble(6, 29, 2, CWBB003.CashFlowForm.body.zbxx.sqje.tzhdXjlcXj);    //上期金额  投资活动现金流出小计
-                        cl.SetCellDouble(6, 30, 2, CWBB003.CashFlowForm.body.zbxx.sqje.tzhdcsXjllJe);    //上期金额  投资活动产生的现金流量净额
-                        cl.SetCellDouble(6, 31, 2, CWBB003.CashFlowForm.body.zbxx.sqje.czhdcsXjll);    //上期金额  三、筹资活动产生的现金流量：
-                        cl.SetCellDouble(6, 32, 2, CWBB003.CashFlowForm.body.zbxx.sqje.xstzSdxj);    //上期金额  吸收投资收到的现金
-                        cl.SetCellDouble(6, 33, 2, CWBB003.CashFlowForm.body.zbxx.sqje.qdjkSdxj);    //上期金额  取得借款收到的现金
-                        cl.SetCellDouble(6, 34, 2, CWBB003.CashFlowForm.body.zbxx.sqje.sdqtyczhdygXj);    //上期金额  收到其他与筹资活动有关的现金
-                        cl.SetCellDouble(6, 35, 2, CWBB003.CashFlowForm.body.zbxx.sqje.czhdXjlrXj);    //上期金额  筹资活动现金流入小计
-                        cl.SetCellDouble(6, 36, 2, CWBB003.CashFlowForm.body.zbxx.sqje.chzwZfxj);    //上期金额  偿还债务支付的现金
-                        cl.SetCellDouble(6, 37, 2, CWBB003.CashFlowForm.body.zbxx.sqje.fpglZfxj);    //上期金额  分配股利、利润或偿付利息支付的现金
-                        cl.SetCellDouble(6, 38, 2, CWBB003.CashFlowForm.body.zbxx.sqje.zfqtyczhdygXj);    //上期金额  支付其他与筹资活动有关的现金
-                        cl.SetCellDouble(6, 39, 2, CWBB003.CashFlowForm.body.zbxx.sqje.czhdXjlcXj);    //上期金额  筹资活动现金流出小计
-                        cl.SetCellDouble(6, 40, 2, CWBB003.CashFlowForm.body.zbxx.sqje.czhdcsXjllJe);    //上期金额  筹资活动产生的现金流量净额
-                        cl.SetCellDouble(6, 41, 2, CWBB003.CashFlowForm.body.zbxx.sqje.hlbdXjyx);    //上期金额  四、汇率变动对现金及现金等价物的影响
-                        cl.SetCellDouble(6, 42, 2, CWBB003.CashFlowForm.body.zbxx.sqje.xjJzje);    //上期金额  五、现金及现金等价物净增加额
-                        cl.SetCellDouble(6, 43, 2, CWBB003.CashFlowForm.body.zbxx.sqje.qcxjYe);    //上期金额  加：期初现金及现金等价物余额
-                        cl.SetCellDouble(6, 44, 2, CWBB003.CashFlowForm.body.zbxx.sqje.qmxjYe);    //上期金额  六、期末现金及现金等价物余额
+                        cl.SetCellDouble(6, 7, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.jyhdcsXjll);    //上期金额  一、经营活动产生的现金流量：
+                        cl.SetCellDouble(6, 8, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.xssptglwSdxj);    //上期金额  销售商品、提供劳务收到的现金
+                        cl.SetCellDouble(6, 9, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.sdSffh);    //上期金额  收到的税费返还
+                        cl.SetCellDouble(6, 10, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.sdQtyjyhdygXj);    //上期金额  收到其他与经营活动有关的现金
+                        cl.SetCellDouble(6, 11, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.jyhdxjlrXj);    //上期金额  经营活动现金流入小计
+                        cl.SetCellDouble(6, 12, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.gmspjslwZfxj);    //上期金额  购买商品、接受劳务支付的现金
+                        cl.SetCellDouble(6, 13, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.zfzgjWzgzfXj);    //上期金额  支付给职工以及为职工支付的现金
+                        cl.SetCellDouble(6, 14, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.zfGxsf);    //上期金额  支付的各项税费
+                        cl.SetCellDouble(6, 15, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.zfQtyjyhdygXj);    //上期金额  支付其他与经营活动有关的现金
+                        cl.SetCellDouble(6, 16, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.jyhdXjlcXj);    //上期金额  经营活动现金流出小计
+                        cl.SetCellDouble(6, 17, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.jyhdcsxjllJe);    //上期金额  经营活动产生的现金流量净额
+                        cl.SetCellDouble(6, 18, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.tzhdcsXjll);    //上期金额  二、投资活动产生的现金流量：
+                        cl.SetCellDouble(6, 19, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.shtzSdxj);    //上期金额  收回投资收到的现金
+                        cl.SetCellDouble(6, 20, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.qdtzsySdxj);    //上期金额  取得投资收益收到的现金
+                        cl.SetCellDouble(6, 21, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.czgdzcShxjJe);    //上期金额  处置固定资产、无形资产和其他长期资产收回的现金净额
+                        cl.SetCellDouble(6, 22, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.czzgsSdxjJe);    //上期金额  处置子公司及其他营业单位收到的现金净额
+                        cl.SetCellDouble(6, 23, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.sdqtytzhdygXj);    //上期金额  收到其他与投资活动有关的现金
+                        cl.SetCellDouble(6, 24, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.tzhdXjlrXj);    //上期金额  投资活动现金流入小计
+                        cl.SetCellDouble(6, 25, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.gjgdzcZfxj);    //上期金额  购建固定资产、无形资产和其他长期资产支付的现金
+                        cl.SetCellDouble(6, 26, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.tzzfXj);    //上期金额  投资支付的现金
+                        cl.SetCellDouble(6, 27, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.qdzgsZfxjJe);    //上期金额  取得子公司及其他营业单位支付的现金净额
+                        cl.SetCellDouble(6, 28, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.zfqtytzhdygXj);    //上期金额  支付其他与投资活动有关的现金
+                        cl.SetCellDouble(6, 29, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.tzhdXjlcXj);    //上期金额  投资活动现金流出小计
+                        cl.SetCellDouble(6, 30, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.tzhdcsXjllJe);    //上期金额  投资活动产生的现金流量净额
+                        cl.SetCellDouble(6, 31, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.czhdcsXjll);    //上期金额  三、筹资活动产生的现金流量：
+                        cl.SetCellDouble(6, 32, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.xstzSdxj);    //上期金额  吸收投资收到的现金
+                        cl.SetCellDouble(6, 33, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.qdjkSdxj);    //上期金额  取得借款收到的现金
+                        cl.SetCellDouble(6, 34, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.sdqtyczhdygXj);    //上期金额  收到其他与筹资活动有关的现金
+                        cl.SetCellDouble(6, 35, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.czhdXjlrXj);    //上期金额  筹资活动现金流入小计
+                        cl.SetCellDouble(6, 36, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.chzwZfxj);    //上期金额  偿还债务支付的现金
+                        cl.SetCellDouble(6, 37, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.fpglZfxj);    //上期金额  分配股利、利润或偿付利息支付的现金
+                        cl.SetCellDouble(6, 38, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.zfqtyczhdygXj);    //上期金额  支付其他与筹资活动有关的现金
+                        cl.SetCellDouble(6, 39, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.czhdXjlcXj);    //上期金额  筹资活动现金流出小计
+                        cl.SetCellDouble(6, 40, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.czhdcsXjllJe);    //上期金额  筹资活动产生的现金流量净额
+                        cl.SetCellDouble(6, 41, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.hlbdXjyx);    //上期金额  四、汇率变动对现金及现金等价物的影响
+                        cl.SetCellDouble(6, 42, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.xjJzje);    //上期金额  五、现金及现金等价物净增加额
+                        cl.SetCellDouble(6, 43, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.qcxjYe);    //上期金额  加：期初现金及现金等价物余额
+                        cl.SetCellDouble(6, 44, 2, CWBB003.cwbb2007Xjllb.body.zbxx.sqje.qmxjYe);    //上期金额  六、期末现金及现金等价物余额
 
 
                         // The supplementary information, bczl, starts at row 47 and leaves rows 45
                         // and 46 untouched. It uses the same columns: 4 for the current period and
                         // 6 for the prior period.
-                        cl.SetCellDouble(4, 47, 2, CWBB003.CashFlowForm.body.bczl.bqje.jjlrtjwXjll);    //本期金额  将净利润调节为经营活动现金流量
-                        cl.SetCellDouble(4, 48, 2, CWBB003.CashFlowForm.body.bczl.bqje.jlr);    //本期金额  净利润
-                        cl.SetCellDouble(4, 49, 2, CWBB003.CashFlowForm.body.bczl.bqje.jZcjzzb);    //本期金额  加：资产减值准备
-                        cl.SetCellDouble(4, 50, 2, CWBB003.CashFlowForm.body.bczl.bqje.gdzczj);    //本期金额  固定资产折旧、油气资产折耗、生产性生物资产折旧
-                        cl.SetCellDouble(4, 51, 2, CWBB003.CashFlowForm.body.bczl.bqje.wxzctx);    //本期金额  无形资产摊销
-                        cl.SetCellDouble(4, 52, 2, CWBB003.CashFlowForm.body.bczl.bqje.cqdtfytx);    //本期金额  长期待摊费用摊销
+                        cl.SetCellDouble(4, 47, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.jjlrtjwXjll);    //本期金额  将净利润调节为经营活动现金流量
+                        cl.SetCellDouble(4, 48, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.jlr);    //本期金额  净利润
+                        cl.SetCellDouble(4, 49, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.jZcjzzb);    //本期金额  加：资产减值准备
+                        cl.SetCellDouble(4, 50, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.gdzczj);    //本期金额  固定资产折旧、油气资产折耗、生产性生物资产折旧
+                        cl.SetCellDouble(4, 51, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.wxzctx);    //本期金额  无形资产摊销
+                        cl.SetCellDouble(4, 52, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.cqdtfytx);    //本期金额  长期待摊费用摊销
                         // The lines marked 收益以“－”号填列 take the value with the sign it has in the
                         // file. A gain shows as negative only if the XML already holds it
                         // negative.
-                        cl.SetCellDouble(4, 53, 2, CWBB003.CashFlowForm.body.bczl.bqje.czgdzcSs);    //本期金额  处置固定资产、无形资产和其他长期资产的损失（收益以“－”号填列）
-                        cl.SetCellDouble(4, 54, 2, CWBB003.CashFlowForm.body.bczl.bqje.gdzcbfSs);    //本期金额  固定资产报废损失（收益以“－”号填列）
-                        cl.SetCellDouble(4, 55, 2, CWBB003.CashFlowForm.body.bczl.bqje.gyjzbdSs);    //本期金额  公允价值变动损失（收益以“－”号填列）
-                        cl.SetCellDouble(4, 56, 2, CWBB003.CashFlowForm.body.bczl.bqje.cwfy);    //本期金额  财务费用（收益以“－”号填列）
-                        cl.SetCellDouble(4, 57, 2, CWBB003.CashFlowForm.body.bczl.bqje.tzss);    //本期金额  投资损失（收益以“－”号填列）
-                        cl.SetCellDouble(4, 58, 2, CWBB003.CashFlowForm.body.bczl.bqje.dysdsZcjs);    //本期金额  递延所得税资产减少（增加以“－”号填列）
-                        cl.SetCellDouble(4, 59, 2, CWBB003.CashFlowForm.body.bczl.bqje.dysdsFzzj);    //本期金额  递延所得税负债增加（减少以“－”号填列）
-                        cl.SetCellDouble(4, 60, 2, CWBB003.CashFlowForm.body.bczl.bqje.chJs);    //本期金额  存货的减少（增加以“－”号填列）
-                        cl.SetCellDouble(4, 61, 2, CWBB003.CashFlowForm.body.bczl.bqje.jyxysxmJs);    //本期金额  经营性应收项目的减少（增加以“－”号填列）
-                        cl.SetCellDouble(4, 62, 2, CWBB003.CashFlowForm.body.bczl.bqje.jyxyfxmZj);    //本期金额  经营性应付项目的增加（减少以“－”号填列）
-                        cl.SetCellDouble(4, 63, 2, CWBB003.CashFlowForm.body.bczl.bqje.qt);    //本期金额  其他
-                        cl.SetCellDouble(4, 64, 2, CWBB003.CashFlowForm.body.bczl.bqje.jyhdcsXjllJe);    //本期金额  经营活动产生的现金流量净额
-                        cl.SetCellDouble(4, 65, 2, CWBB003.CashFlowForm.body.bczl.bqje.bsjxjszZdtzczhd);    //本期金额  二、不涉及现金收支的投资和筹资活动：
-                        cl.SetCellDouble(4, 66, 2, CWBB003.CashFlowForm.body.bczl.bqje.zwzwzb);    //本期金额  债务转为资本
-                        cl.SetCellDouble(4, 67, 2, CWBB003.CashFlowForm.body.bczl.bqje.ynndqKzhgszq);    //本期金额  一年内到期的可转换公司债券
-                        cl.SetCellDouble(4, 68, 2, CWBB003.CashFlowForm.body.bczl.bqje.rzzrGdzc);    //本期金额  融资租入固定资产
-                        cl.SetCellDouble(4, 69, 2, CWBB003.CashFlowForm.body.bczl.bqje.xjBdqk);    //本期金额  三、现金及现金等价物净增加情况：
-                        cl.SetCellDouble(4, 70, 2, CWBB003.CashFlowForm.body.bczl.bqje.xjQmye);    //本期金额  现金的期末余额
-                        cl.SetCellDouble(4, 71, 2, CWBB003.CashFlowForm.body.bczl.bqje.jXjQcye);    //本期金额  减：现金的期初余额
-                        cl.SetCellDouble(4, 72, 2, CWBB003.CashFlowForm.body.bczl.bqje.jXjdjwQmye);    //本期金额  加：现金等价物的期末余额
-                        cl.SetCellDouble(4, 73, 2, CWBB003.CashFlowForm.body.bczl.bqje.jXjdjwQcye);    //本期金额  减：现金等价物的期初余额
-                        cl.SetCellDouble(4, 74, 2, CWBB003.CashFlowForm.body.bczl.bqje.xjJzje);    //本期金额  现金及现金等价物净增加额
+                        cl.SetCellDouble(4, 53, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.czgdzcSs);    //本期金额  处置固定资产、无形资产和其他长期资产的损失（收益以“－”号填列）
+                        cl.SetCellDouble(4, 54, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.gdzcbfSs);    //本期金额  固定资产报废损失（收益以“－”号填列）
+                        cl.SetCellDouble(4, 55, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.gyjzbdSs);    //本期金额  公允价值变动损失（收益以“－”号填列）
+                        cl.SetCellDouble(4, 56, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.cwfy);    //本期金额  财务费用（收益以“－”号填列）
+                        cl.SetCellDouble(4, 57, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.tzss);    //本期金额  投资损失（收益以“－”号填列）
+                        cl.SetCellDouble(4, 58, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.dysdsZcjs);    //本期金额  递延所得税资产减少（增加以“－”号填列）
+                        cl.SetCellDouble(4, 59, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.dysdsFzzj);    //本期金额  递延所得税负债增加（减少以“－”号填列）
+                        cl.SetCellDouble(4, 60, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.chJs);    //本期金额  存货的减少（增加以“－”号填列）
+                        cl.SetCellDouble(4, 61, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.jyxysxmJs);    //本期金额  经营性应收项目的减少（增加以“－”号填列）
+                        cl.SetCellDouble(4, 62, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.jyxyfxmZj);    //本期金额  经营性应付项目的增加（减少以“－”号填列）
+                        cl.SetCellDouble(4, 63, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.qt);    //本期金额  其他
+                        cl.SetCellDouble(4, 64, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.jyhdcsXjllJe);    //本期金额  经营活动产生的现金流量净额
+                        cl.SetCellDouble(4, 65, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.bsjxjszZdtzczhd);    //本期金额  二、不涉及现金收支的投资和筹资活动：
+                        cl.SetCellDouble(4, 66, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.zwzwzb);    //本期金额  债务转为资本
+                        cl.SetCellDouble(4, 67, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.ynndqKzhgszq);    //本期金额  一年内到期的可转换公司债券
+                        cl.SetCellDouble(4, 68, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.rzzrGdzc);    //本期金额  融资租入固定资产
+                        cl.SetCellDouble(4, 69, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.xjBdqk);    //本期金额  三、现金及现金等价物净增加情况：
+                        cl.SetCellDouble(4, 70, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.xjQmye);    //本期金额  现金的期末余额
+                        cl.SetCellDouble(4, 71, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.jXjQcye);    //本期金额  减：现金的期初余额
+                        cl.SetCellDouble(4, 72, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.jXjdjwQmye);    //本期金额  加：现金等价物的期末余额
+                        cl.SetCellDouble(4, 73, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.jXjdjwQcye);    //本期金额  减：现金等价物的期初余额
+                        cl.SetCellDouble(4, 74, 2, CWBB003.cwbb2007Xjllb.body.bczl.bqje.xjJzje);    //本期金额  现金及现金等价物净增加额
 
 
 
 
                         // Column 6 repeats rows 47 to 74 of column 4 item for item.
-                        cl.SetCellDouble(6, 47, 2, CWBB003.CashFlowForm.body.bczl.sqje.jjlrtjwXjll);    //上期金额  将净利润调节为经营活动现金流量
-                        cl.SetCellDouble(6, 48, 2, CWBB003.CashFlowForm.body.bczl.sqje.jlr);    //上期金额  净利润
-                        cl.SetCellDouble(6, 49, 2, CWBB003.CashFlowForm.body.bczl.sqje.jZcjzzb);    //上期金额  加：资产减值准备
-                        cl.SetCellDouble(6, 50, 2, CWBB003.CashFlowForm.body.bczl.sqje.gdzczj);    //上期金额  固定资产折旧、油气资产折耗、生产性生物资产折旧
-                        cl.SetCellDouble(6, 51, 2, CWBB003.CashFlowForm.body.bczl.sqje.wxzctx);    //上期金额  无形资产摊销
-                        cl.SetCellDouble(6, 52, 2, CWBB003.CashFlowForm.body.bczl.sqje.cqdtfytx);    //上期金额  长期待摊费用摊销
-                        cl.SetCellDouble(6, 53, 2, CWBB003.CashFlowForm.body.bczl.sqje.czgdzcSs);    //上期金额  处置固定资产、无形资产和其他长期资产的损失（收益以“－”号填列）
-                        cl.SetCellDouble(6, 54, 2, CWBB003.CashFlowForm.body.bczl.sqje.gdzcbfSs);    //上期金额  固定资产报废损失（收益以“－”号填列）
-                        cl.SetCellDouble(6, 55, 2, CWBB003.CashFlowForm.body.bczl.sqje.gyjzbdSs);    //上期金额  公允价值变动损失（收益以“－”号填列）
-                        cl.SetCellDouble(6, 56, 2, CWBB003.CashFlowForm.body.bczl.sqje.cwfy);    //上期金额  财务费用（收益以“－”号填列）
-                        cl.SetCellDouble(6, 57, 2, CWBB003.CashFlowForm.body.bczl.sqje.tzss);    //上期金额  投资损失（收益以“－”号填列）
-                        cl.SetCellDouble(6, 58, 2, CWBB003.CashFlowForm.body.bczl.sqje.dysdsZcjs);    //上期金额  递延所得税资产减少（增加以“－”号填列）
-                        cl.SetCellDouble(6, 59, 2, CWBB003.CashFlowForm.body.bczl.sqje.dysdsFzzj);    //上期金额  递延所得税负债增加（减少以“－”号填列）
-                        cl.SetCellDouble(6, 60, 2, CWBB003.CashFlowForm.body.bczl.sqje.chJs);    //上期金额  存货的减少（增加以“－”号填列）
-                        cl.SetCellDouble(6, 61, 2, CWBB003.CashFlowForm.body.bczl.sqje.jyxysxmJs);    //上期金额  经营性应收项目的减少（增加以“－”号填列）
-                        cl.SetCellDouble(6, 62, 2, CWBB003.CashFlowForm.body.bczl.sqje.jyxyfxmZj);    //上期金额  经营性应付项目的增加（减少以“－”号填列）
-                        cl.SetCellDouble(6, 63, 2, CWBB003.CashFlowForm.body.bczl.sqje.qt);    //上期金额  其他
-                        cl.SetCellDouble(6, 64, 2, CWBB003.CashFlowForm.body.bczl.sqje.jyhdcsXjllJe);    //上期金额  经营活动产生的现金流量净额
-                        cl.SetCellDouble(6, 65, 2, CWBB003.CashFlowForm.body.bczl.sqje.bsjxjszZdtzczhd);    //上期金额  二、不涉及现金收支的投资和筹资活动：
-                        cl.SetCellDouble(6, 66, 2, CWBB003.CashFlowForm.body.bczl.sqje.zwzwzb);    //上期金额  债务转为资本
-                        cl.SetCellDouble(6, 67, 2, CWBB003.CashFlowForm.body.bczl.sqje.ynndqKzhgszq);    //上期金额  一年内到期的可转换公司债券
-                        cl.SetCellDouble(6, 68, 2, CWBB003.CashFlowForm.body.bczl.sqje.rzzrGdzc);    //上期金额  融资租入固定资产
-                        cl.SetCellDouble(6, 69, 2, CWBB003.CashFlowForm.body.bczl.sqje.xjBdqk);    //上期金额  三、现金及现金等价物净增加情况：
-                        cl.SetCellDouble(6, 70, 2, CWBB003.CashFlowForm.body.bczl.sqje.xjQmye);    //上期金额  现金的期末余额
-                        cl.SetCellDouble(6, 71, 2, CWBB003.CashFlowForm.body.bczl.sqje.jXjQcye);    //上期金额  减：现金的期初余额
-                        cl.SetCellDouble(6, 72, 2, CWBB003.CashFlowForm.body.bczl.sqje.jXjdjwQmye);    //上期金额  加：现金等价物的期末余额
-                        cl.SetCellDouble(6, 73, 2, CWBB003.CashFlowForm.body.bczl.sqje.jXjdjwQcye);    //上期金额  减：现金等价物的期初余额
-                        cl.SetCellDouble(6, 74, 2, CWBB003.CashFlowForm.body.bczl.sqje.xjJzje);    //上期金额  现金及现金等价物净增加额
+                        cl.SetCellDouble(6, 47, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.jjlrtjwXjll);    //上期金额  将净利润调节为经营活动现金流量
+                        cl.SetCellDouble(6, 48, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.jlr);    //上期金额  净利润
+                        cl.SetCellDouble(6, 49, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.jZcjzzb);    //上期金额  加：资产减值准备
+                        cl.SetCellDouble(6, 50, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.gdzczj);    //上期金额  固定资产折旧、油气资产折耗、生产性生物资产折旧
+                        cl.SetCellDouble(6, 51, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.wxzctx);    //上期金额  无形资产摊销
+                        cl.SetCellDouble(6, 52, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.cqdtfytx);    //上期金额  长期待摊费用摊销
+                        cl.SetCellDouble(6, 53, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.czgdzcSs);    //上期金额  处置固定资产、无形资产和其他长期资产的损失（收益以“－”号填列）
+                        cl.SetCellDouble(6, 54, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.gdzcbfSs);    //上期金额  固定资产报废损失（收益以“－”号填列）
+                        cl.SetCellDouble(6, 55, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.gyjzbdSs);    //上期金额  公允价值变动损失（收益以“－”号填列）
+                        cl.SetCellDouble(6, 56, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.cwfy);    //上期金额  财务费用（收益以“－”号填列）
+                        cl.SetCellDouble(6, 57, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.tzss);    //上期金额  投资损失（收益以“－”号填列）
+                        cl.SetCellDouble(6, 58, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.dysdsZcjs);    //上期金额  递延所得税资产减少（增加以“－”号填列）
+                        cl.SetCellDouble(6, 59, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.dysdsFzzj);    //上期金额  递延所得税负债增加（减少以“－”号填列）
+                        cl.SetCellDouble(6, 60, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.chJs);    //上期金额  存货的减少（增加以“－”号填列）
+                        cl.SetCellDouble(6, 61, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.jyxysxmJs);    //上期金额  经营性应收项目的减少（增加以“－”号填列）
+                        cl.SetCellDouble(6, 62, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.jyxyfxmZj);    //上期金额  经营性应付项目的增加（减少以“－”号填列）
+                        cl.SetCellDouble(6, 63, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.qt);    //上期金额  其他
+                        cl.SetCellDouble(6, 64, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.jyhdcsXjllJe);    //上期金额  经营活动产生的现金流量净额
+                        cl.SetCellDouble(6, 65, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.bsjxjszZdtzczhd);    //上期金额  二、不涉及现金收支的投资和筹资活动：
+                        cl.SetCellDouble(6, 66, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.zwzwzb);    //上期金额  债务转为资本
+                        cl.SetCellDouble(6, 67, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.ynndqKzhgszq);    //上期金额  一年内到期的可转换公司债券
+                        cl.SetCellDouble(6, 68, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.rzzrGdzc);    //上期金额  融资租入固定资产
+                        cl.SetCellDouble(6, 69, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.xjBdqk);    //上期金额  三、现金及现金等价物净增加情况：
+                        cl.SetCellDouble(6, 70, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.xjQmye);    //上期金额  现金的期末余额
+                        cl.SetCellDouble(6, 71, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.jXjQcye);    //上期金额  减：现金的期初余额
+                        cl.SetCellDouble(6, 72, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.jXjdjwQmye);    //上期金额  加：现金等价物的期末余额
+                        cl.SetCellDouble(6, 73, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.jXjdjwQcye);    //上期金额  减：现金等价物的期初余额
+                        cl.SetCellDouble(6, 74, 2, CWBB003.cwbb2007Xjllb.body.bczl.sqje.xjJzje);    //上期金额  现金及现金等价物净增加额
                     }
 
                     // Shows sheet 2 after filling, including when the read returned null.
