@@ -302,7 +302,7 @@ namespace milera.declare
                               }
                               else
                               {
-                                  if (DeclarationInfo.SBZLCODE == "10309" || DeclarationInfo.SBZLCODE == "19802")
+                                  if (DeclarationInfo.SBZLCODE == "10309" || DeclarationInfo.SBZLCODE == "19802" || DeclarationInfo.SBZLCODE == "19803")
                                   {
                                       btnImportCWBB.Visible = true;
                                       CWBBName = resourceManager.GetString("CWBB_NAME");
