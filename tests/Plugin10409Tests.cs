@@ -35,6 +35,7 @@ namespace Tax.Tests
             SQLiteHelper.connectionString = string.Format(
                 "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
             GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.SHXYDM = Nsrsbh;
             GlobalValue.NSRMC = "测试关联有限公司";
             GlobalValue.UserName = "tester";
             GlobalValue.RenvaNex = renvaNex;
