@@ -35,6 +35,7 @@ namespace Tax.Tests
                 "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
                 DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
             GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.SHXYDM = Nsrsbh;
             GlobalValue.NSRMC = "测试五金制品有限公司";
             GlobalValue.UserName = "tester";
             GlobalValue.RenvaNex = renvaNex;
