@@ -1284,6 +1284,21 @@ namespace belbelix._12101
                             SBZL,
                             ValidateList.Count));
                     }
+                    else
+                    {
+                        // With no validation messages each shown sheet's XML replaces the saved one;
+                        // a later month reads its figures back from 12101_002.
+                        SBXMLBLL bllxml = new SBXMLBLL();
+                        bllxml.Delete(oldSbxx.SBXXID, transaction);
+                        for (int i = 0; i < 6; i++)
+                        {
+                            if (!cell.IsSheetVisible(i))
+                                continue;
+                            SBXML xml = GetXmlBySheet(oldSbxx.SBXXID, (i + 1).ToString("000"), cell);
+                            if (xml.SBXMLData != null)
+                                bllxml.Add(xml, transaction);
+                        }
+                    }
                     transaction.Commit();
                 }
                 catch (Exception ex)
@@ -1405,6 +1420,8 @@ namespace belbelix._12101
                         {
                             int j = 4 + i;
                             TaxReturnDetailBody sbblxx = new TaxReturnDetailBody();
+                            // The column's place (1 to 4), by which SetPrevData finds the column to carry over.
+                            sbblxx.DeclarationRatio = i + 1;
                             //增值税
                             sbblxx.DomesticVatApplicableRateSales = GetCellDouble(j, 7, 1);
                             sbblxx.DomesticVatSimpleTaxSales = GetCellDouble(j, 8, 1);
@@ -1714,6 +1731,7 @@ namespace belbelix._12101
                             }
                             if (modelList.Count > 0)
                             {
+                                xmlModel.sbbZdsyFdcqybb.body.Xmxx = new List<_005.T_taxMLSbbZdsyFdcqybbBodyXmxx>(modelList).ToArray();
                             }
                             else
                             {
@@ -1764,36 +1782,35 @@ namespace belbelix._12101
                         xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.ssqspd.xqsjssyjbbq = GetSeletedValue(31);
                         xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.ssqspd.xqskyjjnqk = GetSeletedValue(32);
                         xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.ssqspd.qnskyjjnqk = GetSeletedValue(33);
-                        // The full-year forecast grid on sheet 5 is read here with the row number
-                        // first: rows 3, 4 and 5 are the three groups, and columns 36 to 44 are
-                        // the indicators.
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.yysr = GetCellDouble(36, 3, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.lrze = GetCellDouble(37, 3, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.yjngnsshj = GetCellDouble(38, 3, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.gsj = GetCellDouble(39, 3, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.dsj = GetCellDouble(40, 3, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.zzh = GetCellDouble(41, 3, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.xfs = GetCellDouble(42, 3, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.yys = GetCellDouble(43, 3, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.qysds = GetCellDouble(44, 3, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.yysr = GetCellDouble(36, 4, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.lrze = GetCellDouble(37, 4, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.yjngnsshj = GetCellDouble(38, 4, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.gsj = GetCellDouble(39, 4, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.dsj = GetCellDouble(40, 4, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.zzh = GetCellDouble(41, 4, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.xfs = GetCellDouble(42, 4, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.yys = GetCellDouble(43, 4, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.qysds = GetCellDouble(44, 4, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.yysr = GetCellDouble(36, 5, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.lrze = GetCellDouble(37, 5, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.yjngnsshj = GetCellDouble(38, 5, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.gsj = GetCellDouble(39, 5, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.dsj = GetCellDouble(40, 5, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.zzh = GetCellDouble(41, 5, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.xfs = GetCellDouble(42, 5, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.yys = GetCellDouble(43, 5, 5);
-                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.qysds = GetCellDouble(44, 5, 5);
+                        // The full-year forecast grid on sheet 5, below the questions: columns 3, 4
+                        // and 5 are the three groups, and rows 36 to 44 are the indicators.
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.yysr = GetCellDouble(3, 36, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.lrze = GetCellDouble(3, 37, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.yjngnsshj = GetCellDouble(3, 38, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.gsj = GetCellDouble(3, 39, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.dsj = GetCellDouble(3, 40, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.zzh = GetCellDouble(3, 41, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.xfs = GetCellDouble(3, 42, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.yys = GetCellDouble(3, 43, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.yc.qysds = GetCellDouble(3, 44, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.yysr = GetCellDouble(4, 36, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.lrze = GetCellDouble(4, 37, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.yjngnsshj = GetCellDouble(4, 38, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.gsj = GetCellDouble(4, 39, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.dsj = GetCellDouble(4, 40, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.zzh = GetCellDouble(4, 41, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.xfs = GetCellDouble(4, 42, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.yys = GetCellDouble(4, 43, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.sj.qysds = GetCellDouble(4, 44, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.yysr = GetCellDouble(5, 36, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.lrze = GetCellDouble(5, 37, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.yjngnsshj = GetCellDouble(5, 38, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.gsj = GetCellDouble(5, 39, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.dsj = GetCellDouble(5, 40, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.zzh = GetCellDouble(5, 41, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.xfs = GetCellDouble(5, 42, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.yys = GetCellDouble(5, 43, 5);
+                        xmlModel.sbbZdsyQyWjdc.body.zdsyQyWjdc.zyzbqnyc.zj.qysds = GetCellDouble(5, 44, 5);
 
                         XmlHelper.CreateXMLFile(xmlModel, path);
                     }
@@ -2289,6 +2306,23 @@ namespace belbelix._12101
 
         public override void SetWriteDate()
         {
+        }
+
+        /// <summary>
+        /// The template's version is the hidden cell I1 of sheet 1 (the monthly tax sheet, shown in every month);
+        /// an empty cell returns false and leaves _cellversion as passed.
+        /// </summary>
+        public override bool ValCellVersion(ref string _cellversion, ref string _sbxxcode)
+        {
+            AxCELL50Lib.AxCell _cell = (AxCELL50Lib.AxCell)Cell;
+            bool flag = false;
+            if (!string.IsNullOrEmpty(_cell.GetCellString(9, 1, 1)))
+            {
+                _cellversion = _cell.GetCellString(9, 1, 1);
+                flag = true;
+            }
+            _sbxxcode = SBZL;
+            return flag;
         }
     }
 }
