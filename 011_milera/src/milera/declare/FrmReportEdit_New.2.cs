@@ -581,6 +581,8 @@ namespace milera.declare
                         treeNode.Tooltip = axCell1.GetSheetLabel(int.Parse(arr[i]));
                         treeNode.Tag = arr[i].ToString();
                         treeNode.Name = count.ToString();
+                        // Every sheet gets a node; the forms not chosen on the list of forms are hidden with their sheet.
+                        treeNode.Visible = axCell1.IsSheetVisible(int.Parse(arr[i]));
                         advTreeSheet.Nodes.Add(treeNode);
                         comboBoxtree.Items.Add(axCell1.GetSheetLabel(int.Parse(arr[i])));
                         axCell1.ShowSheetLabel(0, int.Parse(arr[i]));

@@ -828,6 +828,12 @@ namespace milera.declare
                           SetNote();
                           SetYZXX();
                           SetSBYZ();
+                          // The annual return A (caltavo) lists its forms by the enterprise type when it is new, and by the
+                          // forms ticked on its list of forms when it was saved, as the .cll import does.
+                          if (DeclarationInfo.SBZLCODE.StartsWith("caltavo"))
+                          {
+                              FixTree(string.IsNullOrEmpty(DeclarationInfo.SBBWJ));
+                          }
       
                           bool is198 = false;
                           if (DeclarationInfo.SBZLCODE.Substring(0, 3).Equals("198"))

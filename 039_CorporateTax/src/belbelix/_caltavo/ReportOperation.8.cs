@@ -9,7 +9,7 @@ namespace belbelix._caltavo
     /// exclude it, locks or unlocks dependent cells through CellContorl, and stores a code in
     /// QyxxTable for the export file.
     /// </summary>
-    public class ReportOperation : ReportOperationBase
+    public partial class ReportOperation : ReportOperationBase
     {
         /// <summary>
         /// These constants are plain numbers from 10 to 18 and are used as both column and row

@@ -14,19 +14,19 @@ namespace CorporateTax.Form10423.Declaration
     [DebuggerStepThrough]
     public class AssetImpairmentForm : taxDoc
     {
-        private AssetImpairmentData assetImpairmentDataField;
+        private jzzcnstzmxbVO assetImpairmentDataField;
 
         private AssetImpairmentGrid impairmentGridField;
 
         [XmlElement("jzzcnstzMxbVO")]
-        public AssetImpairmentData AssetImpairmentData
+        public jzzcnstzmxbVO jzzcnstzMxbVO
         {
             get { return assetImpairmentDataField; }
             set { assetImpairmentDataField = value; }
         }
 
         [XmlElement("jzzcnstzMxGrid")]
-        public AssetImpairmentGrid ImpairmentGrid
+        public AssetImpairmentGrid jzzcnstzMxGrid
         {
             get { return impairmentGridField; }
             set { impairmentGridField = value; }

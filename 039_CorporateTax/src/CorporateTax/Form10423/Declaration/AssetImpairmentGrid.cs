@@ -12,10 +12,10 @@ namespace CorporateTax.Form10423.Declaration
     [DebuggerStepThrough]
     public class AssetImpairmentGrid
     {
-        private AssetImpairmentItem[] assetImpairmentItemsField;
+        private jzzcnstzmxGridlbVO[] assetImpairmentItemsField;
 
         [XmlElement("jzzcnstzMxGridlb")]
-        public AssetImpairmentItem[] AssetImpairmentItems
+        public jzzcnstzmxGridlbVO[] AssetImpairmentItems
         {
             get { return assetImpairmentItemsField; }
             set { assetImpairmentItemsField = value; }

@@ -12,7 +12,7 @@ namespace CorporateTax.Form10423.Declaration {
         private EnterpriseAssetAdjustmentDetailVO qyzcnstzMxbVOField;
 
         [global::System.Xml.Serialization.XmlElementAttribute("qyzcnstzMxbVO")]
-        public EnterpriseAssetAdjustmentDetailVO Header {
+        public EnterpriseAssetAdjustmentDetailVO qyzcnstzMxbVO {
             get {
                 return this.qyzcnstzMxbVOField;
             }

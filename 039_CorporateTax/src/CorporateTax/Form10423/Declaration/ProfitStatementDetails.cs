@@ -290,7 +290,7 @@ namespace CorporateTax.Form10423.Declaration {
         }
 
         [XmlElement("nstzje")]
-        public double TaxAdjustment {
+        public double nstzje {
             get {
                 return this.taxAdjustmentField;
             }

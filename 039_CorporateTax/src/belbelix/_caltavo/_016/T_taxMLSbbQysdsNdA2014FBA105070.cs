@@ -1,7 +1,7 @@
 namespace belbelix._caltavo._016 {
     /// <summary>
     /// Holds the single FBA105070MX element of this schedule. The XML name comes from the
-    /// attribute, not from the property name Detail, so renaming Detail leaves the file format
+    /// attribute, not from the property name, so renaming FBA105070MX leaves the file format
     /// unchanged.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -12,16 +12,16 @@ namespace belbelix._caltavo._016 {
         
         private T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MX fBA105070MXField;
         /// <summary>
-        /// Detail is created up front so a new body never has a null Detail. Reading a document
+        /// FBA105070MX is created up front so a new body never has a null FBA105070MX. Reading a document
         /// that lacks FBA105070MX keeps this empty instance rather than null, because the
         /// serializer only sets members it finds.
         /// </summary>
         public T_taxMLSbbQysdsNdA2014FBA105070Body() {
-            this.Detail = new T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MX();
+            this.FBA105070MX = new T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MX();
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("FBA105070MX")]
-        public T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MX Detail {
+        public T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MX FBA105070MX {
             get {
                 return this.fBA105070MXField;
             }
@@ -45,15 +45,15 @@ namespace belbelix._caltavo._016 {
         
         private Form105070Total fBA105070HJxxField;
         /// <summary>
-        /// Only Total is created here. Rows stays null until assigned, and a null Rows writes no
-        /// FBA105070MXxx elements at all, so code that loops over Rows must check for null first.
+        /// Only FBA105070HJxx is created here. FBA105070MXxx stays null until assigned, and a null array writes no
+        /// FBA105070MXxx elements at all, so code that loops over FBA105070MXxx must check for null first.
         /// </summary>
         public T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MX() {
-            this.Total = new Form105070Total();
+            this.FBA105070HJxx = new Form105070Total();
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("FBA105070MXxx")]
-        public T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MXFBA105070MXxx[] Rows {
+        public T_taxMLSbbQysdsNdA2014FBA105070BodyFBA105070MXFBA105070MXxx[] FBA105070MXxx {
             get {
                 return this.fBA105070MXxxField;
             }
@@ -63,7 +63,7 @@ namespace belbelix._caltavo._016 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("FBA105070HJxx")]
-        public Form105070Total Total {
+        public Form105070Total FBA105070HJxx {
             get {
                 return this.fBA105070HJxxField;
             }
@@ -178,7 +178,7 @@ namespace belbelix._caltavo._016 {
     
     /// <summary>
     /// Same amount columns as Form105070Row but without the unit name, written once as
-    /// FBA105070HJxx. Nothing in these classes derives it from Rows, so it holds only what a caller
+    /// FBA105070HJxx. Nothing in these classes derives it from FBA105070MXxx, so it holds only what a caller
     /// assigns.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -200,7 +200,7 @@ namespace belbelix._caltavo._016 {
         private double nstzjeField;
         
         [global::System.Xml.Serialization.XmlElementAttribute("gyxjzZzje")]
-        public double ShareVatAmount {
+        public double gyxjzZzje {
             get {
                 return this.gyxjzZzjeField;
             }
@@ -210,7 +210,7 @@ namespace belbelix._caltavo._016 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("gyxjzAssgdjskcxe")]
-        public double ShareDeductionBase {
+        public double gyxjzAssgdjskcxe {
             get {
                 return this.gyxjzAssgdjskcxeField;
             }
@@ -220,7 +220,7 @@ namespace belbelix._caltavo._016 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("gyxjzSsje")]
-        public double ShareIncomeAmount {
+        public double gyxjzSsje {
             get {
                 return this.gyxjzSsjeField;
             }
@@ -230,7 +230,7 @@ namespace belbelix._caltavo._016 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("gyxjzNstzje")]
-        public double ShareNonTaxableAmount {
+        public double gyxjzNstzje {
             get {
                 return this.gyxjzNstzjeField;
             }
@@ -240,7 +240,7 @@ namespace belbelix._caltavo._016 {
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("fgyxjzZzje")]
-        public double ForeignShareVatAmount {
+        public double fgyxjzZzje {
             get {
                 return this.fgyxjzZzjeField;
             }

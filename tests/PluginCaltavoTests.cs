@@ -1,0 +1,212 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The plug-in of the 2014 annual corporate income tax return A (caltavo) as 011's report editor drives it:
+    /// a ReportOperationContext over an AxCell, the plug-in's own template, the assessment and the declaration in
+    /// the taxpayer database made the program's way. Sheet 1 lists the forms, sheet 2 is A000000, sheet 3 A100000.
+    /// </summary>
+    public class PluginCaltavoTests : IDisposable
+    {
+        private const string Nsrsbh = "91110000PLUGCALT";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugincaltavo-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+        private readonly List<Form> forms = new List<Form>();
+
+        public PluginCaltavoTests()
+        {
+            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.NSRMC = "测试制造有限公司";
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            GlobalValue.ClientCheck = "1";
+            ReportOperationBase.ReportOpenType = "1";
+
+            // The assessment as the download stores it: a general enterprise (QYLX 0) in paint manufacturing.
+            T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "caltavo", SBZLMC = "企业所得税年度纳税申报表（A类，2014年版）" };
+            item.WSXXS = new[] { new T_HDXXSBZLWSXX { CODE = "QYLX", VALUE = "0" }, new T_HDXXSBZLWSXX { CODE = "HYDM", VALUE = "2641" } };
+            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in forms)
+                f.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        private static int NewDeclaration(string ssqq)
+        {
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','caltavo','企业所得税年度纳税申报表（A类，2014年版）','{1}年01月01日','{1}年12月31日',3,'11','')", Nsrsbh, ssqq));
+            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+        }
+
+        private AxCell NewCell()
+        {
+            Form form = new Form();
+            form.Size = new Size(2200, 1400);
+            AxCell cell = new AxCell();
+            cell.Dock = DockStyle.Fill;
+            form.Controls.Add(cell);
+            form.Show();
+            forms.Add(form);
+            return cell;
+        }
+
+        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
+        private ReportOperationContext Open(int id, AxCell cell)
+        {
+            SBXX sbxx = new SBXXBLL().GetModel(id);
+            ReportOperationContext context = new ReportOperationContext("caltavo");
+            ResourceManager rm = new ResourceManager("belbelix._caltavo.Resource", Assembly.Load("belbelix.caltavo"));
+            context.SSQ_Q = sbxx.SSQQ;
+            context.SSQ_Z = sbxx.SSQZ;
+            context.Cell = cell;
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_caltavo")));
+            Assert.True(context.InitReportData(id.ToString(), true));
+            return context;
+        }
+
+        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
+        private static void Type(AxCell cell, int sheet, int col, int row, string text)
+        {
+            cell.SetCurSheet(sheet);
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
+            editor.Text = string.Empty;
+            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : Keys.A;
+                KeyEventArgs e = new KeyEventArgs(key);
+                onKeyDown.Invoke(editor, new object[] { e });
+                if (!e.SuppressKeyPress)
+                    editor.AppendText(c.ToString());
+            }
+            cell.SaveEdit();
+        }
+
+        /// <summary>Clicks a cell with the mouse, as the user ticks a check box.</summary>
+        private static void Click(AxCell cell, int sheet, int col, int row)
+        {
+            cell.SetCurSheet(sheet);
+            cell.MoveToCell(col, row);
+            object s = typeof(AxCell).GetMethod("SheetAt", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cell, new object[] { sheet });
+            Rectangle r = (Rectangle)typeof(AxCell).GetMethod("CellBounds", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cell, new[] { s, col, row });
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cell, new object[] { e });
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cell, new object[] { e });
+        }
+
+        private static XDocument Xml(SBXML record)
+        {
+            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(record.SBXMLData)));
+        }
+
+        private static string Element(XDocument xml, string name)
+        {
+            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
+        }
+
+        /// <summary>The answers of A000000 (sheet 2) an ordinary enterprise gives, headcount left out.</summary>
+        private static void BasicInformation(AxCell cell)
+        {
+            foreach (int[] p in new[] { new[] { 3, 3 }, new[] { 13, 5 }, new[] { 20, 5 }, new[] { 19, 6 }, new[] { 17, 7 }, new[] { 19, 8 }, new[] { 20, 9 },
+                new[] { 8, 11 }, new[] { 5, 21 }, new[] { 19, 21 }, new[] { 5, 22 }, new[] { 5, 23 }, new[] { 14, 24 }, new[] { 5, 25 }, new[] { 10, 26 } })
+                Click(cell, 2, p[0], p[1]);
+            Type(cell, 2, 3, 6, "500");
+            cell.SetDroplistCellKey(3, 7, 2, "2641");
+            Type(cell, 2, 3, 9, "1200");
+            cell.SetCurSheet(2);
+            cell.StartEdit(3, 20);
+            cell.Controls.OfType<TextBox>().Single().Text = "公司档案室";
+            cell.SaveEdit();
+        }
+
+        [Fact]
+        public void FiledFiguresAreValidatedSavedAndReopened()
+        {
+            int id = NewDeclaration("2025");
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            Assert.Equal(Nsrsbh, cell.GetCellString(3, 5, 0));
+            Assert.Equal("2025年01月01日 至 2025年12月31日", cell.GetCellString(3, 4, 0));
+
+            BasicInformation(cell);
+            // The main table: income, costs, expenses, and the loss of the year before carried to A106000.
+            Type(cell, 3, 4, 6, "2000000");
+            Type(cell, 3, 4, 7, "1200000");
+            Type(cell, 3, 4, 9, "100000");
+            Type(cell, 3, 4, 10, "200000");
+            Type(cell, 3, 4, 37, "50000");
+            Assert.Equal(500000, cell.GetCellDouble(4, 15, 3));
+            Assert.Equal(125000, cell.GetCellDouble(4, 30, 3));
+            Assert.Equal(75000, cell.GetCellDouble(4, 38, 3));
+            Type(cell, 9, 3, 8, "80000");
+            Type(cell, 9, 5, 8, "120000");
+
+            // Headcount left empty: validation fails with its message, and the save keeps the error and no XML.
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.False(context.ValidateData(ref valst));
+            SBBYZXX error = Assert.Single(valst);
+            Assert.Equal("从业人数不能为空，且必须大于0！", error.ErrorContent);
+            Assert.Equal(new[] { 3, 8, 2 }, new[] { error.Col, error.Row, error.SheetInx });
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal("0", new SBXXBLL().GetModel(id).BBZT);
+            Assert.Single(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+            Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + id));
+
+            Type(cell, 2, 3, 8, "120");
+            valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst), string.Join("; ", valst.Select(v => v.ErrorContent)));
+            Assert.True(context.SaveData(id.ToString()));
+
+            SBXX saved = new SBXXBLL().GetModel(id);
+            Assert.Equal("12", saved.BBZT);
+            Assert.Equal(75000m, saved.SBSE);
+            Assert.Equal("1", saved.CELLVERSION);
+            IList<SBXML> xmls = new SBXMLBLL().GetModelList(" SBXXID = " + id);
+            Assert.Equal(new[] { "caltavo_001", "caltavo_024", "caltavo_042" }, xmls.Select(x => x.FileName).OrderBy(x => x, StringComparer.Ordinal).ToArray());
+            XDocument basic = Xml(xmls.Single(x => x.FileName == "caltavo_001"));
+            Assert.Equal("0", Element(basic, "hzNsqylxDm"));
+            Assert.Equal("51", Element(basic, "sykjzdzeDm"));
+            Assert.Equal("11", Element(basic, "gdzczjffDm"));
+            Assert.Equal("1,8", Element(basic, "chcbjjffDm"));
+            Assert.Equal("2641", Element(basic, "hymxDm"));
+            Assert.Equal("120", Element(basic, "cyrs"));
+            Assert.Equal("Y", Xml(xmls.Single(x => x.FileName == "caltavo_042")).Descendants().First(x => x.Name.LocalName == "ndsds2014ABdxlDm" && x.Value == "A104000").Parent.Elements().Last().Value);
+
+            // Reopened as the editor does with a saved workbook, the figures are back.
+            AxCell reopened = NewCell();
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            Assert.Equal(2000000, reopened.GetCellDouble(4, 6, 3));
+            Assert.Equal(75000, reopened.GetCellDouble(4, 38, 3));
+            Assert.Equal(1, reopened.GetCellDouble(8, 11, 2));
+        }
+    }
+}
