@@ -136,12 +136,12 @@ namespace AxCELL50Lib
             return c.Text ?? string.Empty;
         }
 
-        /// <summary>The text as the grid shows it (number styles, hidden zeros).</summary>
+        /// <summary>The text as the grid shows it (number styles, hidden zeros); a check box gives its value.</summary>
         public string GetCellString2(int col, int row, int sheet)
         {
             Sheet s = SheetAt(sheet);
             CellData c = Read(col, row, sheet);
-            return c == null || s == null ? string.Empty : DisplayText(s, c);
+            return c == null || s == null ? string.Empty : c.Kind == 4 ? GetCellString(col, row, sheet) : DisplayText(s, c);
         }
 
         public double GetCellDouble(int col, int row, int sheet)
