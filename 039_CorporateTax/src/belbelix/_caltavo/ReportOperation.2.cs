@@ -314,9 +314,9 @@ namespace belbelix._caltavo
                                 // The ratio in column E (column 4 of the form) must be at most 1,
                                 // for example 0.35 passes and 1.2 fails. The row label for the
                                 // message is read from the sheet.
-                                isValidate &= AddValidateErrorRule(GetCellDouble(keys0),"<=",1, keys0,"第" + _cell.GetCellString(rowIndex, 1, colFormular)+"行第4列【{0}】不能大于1");
+                                isValidate &= AddValidateErrorRule(GetCellDouble(keys0),"<=",1, keys0,"第" + _cell.GetCellString(1, rowIndex, colFormular)+"行第4列【{0}】不能大于1");
                                 // Same rule for column L, column 11 of the form.
-                                isValidate &= AddValidateErrorRule(GetCellDouble(keys), "<=", 1, keys, "第" + _cell.GetCellString(rowIndex, 1, colFormular) + "行第11列【{0}】不能大于1");
+                                isValidate &= AddValidateErrorRule(GetCellDouble(keys), "<=", 1, keys, "第" + _cell.GetCellString(1, rowIndex, colFormular) + "行第11列【{0}】不能大于1");
                                 // A negative total in column A105070INDEX is rejected; the message
                                 // points the user to tables A105091 and A105090 instead.
                                 if (GetCellDouble(A105070INDEX,rowIndex,27,2)<0)

@@ -48,7 +48,7 @@ namespace belbelix._caltavo
                 declareXml.sbbQysdsNdA2014FBA105091.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "caltavo_020", dymm);
                 #region 货币资产损失
                 List<TaxMLHbzcssItem> hbzcssMxList = new List<TaxMLHbzcssItem>();
-                if (_cell.GetAreaVar("A10423_21_1", ref u8CellID, ref startCol, ref startRow, ref endCol, ref endRow))
+                if (_cell.GetAreaVar("A10423_21_1", ref u8CellID, ref startRow, ref startCol, ref endRow, ref endCol))
                 {
                     for (int i = startRow; i <= endRow; i++)
                     {
@@ -80,7 +80,7 @@ namespace belbelix._caltavo
                 #region	非货币资产损失
 
                 List<TaxMLFhbzcssItem> fhbzcssMxList = new List<TaxMLFhbzcssItem>();
-                if (_cell.GetAreaVar("A10423_21_2", ref u8CellID, ref startCol, ref startRow, ref endCol, ref endRow))
+                if (_cell.GetAreaVar("A10423_21_2", ref u8CellID, ref startRow, ref startCol, ref endRow, ref endCol))
                 {
                     for (int i = startRow; i <= endRow; i++)
                     {
@@ -112,7 +112,7 @@ namespace belbelix._caltavo
                 #region  投资损失
 
                 List<TaxMLTzssItem> tzssMxList = new List<TaxMLTzssItem>();
-                if (_cell.GetAreaVar("A10423_21_3", ref u8CellID, ref startCol, ref startRow, ref endCol, ref endRow))
+                if (_cell.GetAreaVar("A10423_21_3", ref u8CellID, ref startRow, ref startCol, ref endRow, ref endCol))
                 {
                     for (int i = startRow; i <= endRow; i++)
                     {
@@ -144,7 +144,7 @@ namespace belbelix._caltavo
                 #region  其他
 
                 List<TaxMLQtItem> qtMxList = new List<TaxMLQtItem>();
-                if (_cell.GetAreaVar("A10423_21_4", ref u8CellID, ref startCol, ref startRow, ref endCol, ref endRow))
+                if (_cell.GetAreaVar("A10423_21_4", ref u8CellID, ref startRow, ref startCol, ref endRow, ref endCol))
                 {
                     for (int i = startRow; i <= endRow; i++)
                     {

@@ -394,6 +394,7 @@ namespace belbelix._caltavo
         {
             _cell = (AxCell)Cell;
             bbjytj.Clear();
+            WarningList = new List<SBBYZXX>();
             bool result = A00ValidateData(ref _valInfoList);
             if (_cell.IsSheetVisible(2))
                 result &= A000000ValidateData(ref _valInfoList);
