@@ -36,6 +36,7 @@ namespace Tax.Tests
             SQLiteHelper.connectionString = string.Format(
                 "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
             GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.SHXYDM = Nsrsbh;
             GlobalValue.NSRMC = "测试制造有限公司";
             GlobalValue.UserName = "tester";
             GlobalValue.RenvaNex = renvaNex;
