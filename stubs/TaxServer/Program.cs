@@ -86,6 +86,7 @@ namespace TaxServer
                 {
                     string path = request.Url.AbsolutePath;
                     reply = path.StartsWith("/smrz/") ? TaxBureau.Smrz(path.Substring("/smrz/".Length), body)
+                        : path.StartsWith("/ybjc/") ? TaxBureau.Ybjc(path, request.Url.Query, body)
                         : Portal.Rest(path, request.Url.Query, body, request.Headers["Access-Token"], request.RemoteEndPoint.Address.ToString());
                     if (reply == null)
                     {

@@ -15,7 +15,9 @@ namespace TaxServer
     /// VALUE) and taxable items (HDPM: SMMC, PMBM, PMMC, SL rate...); SB declarations received, with their deduction
     /// (KK*) and void (ZF*) state; BSRY the taxpayers' real-name tax staff; CS settings (CXMM the query password);
     /// YH portal users; BD their bound taxpayers; APP the portal's app list and APPTYPE its kinds; YY the app accounts
-    /// of the portal; RZ the usage log. HDLS holds the assessed items' running totals (CODE, NAME, VALUE).
+    /// of the portal; RZ the usage log. HDLS holds the assessed items' running totals (CODE, NAME, VALUE). FP the
+    /// taxpayers' VAT invoices (FX XS sales or JX input, FPLX 01 special or other, RQ the day it counts from: issued or
+    /// certified, LB 货物/劳务/服务, SL rate, JE amount, SE tax).
     /// </summary>
     public class Records
     {
@@ -26,6 +28,7 @@ namespace TaxServer
             new[] { "HDWS", "NSRSBH", "SBZLCODE", "CODE", "NAME", "VALUE" },
             new[] { "HDPM", "NSRSBH", "SBZLCODE", "SWJG_DM", "SMMC", "PMBM", "PMMC", "SL", "ZSL", "SLLX" },
             new[] { "HDLS", "NSRSBH", "SBZLCODE", "CODE", "NAME", "VALUE" },
+            new[] { "FP", "NSRSBH", "FX", "FPLX", "RQ", "LB", "SL", "JE", "SE" },
             new[] { "SB", "NSRSBH", "FWLX", "SBZL", "SSQQ", "SSQZ", "SBWJ", "JYLSH", "JMM", "SBFSSJ", "SBCLSJ", "SBSE", "SBCS", "FKDM", "FKXX",
                 "KKJYLSH", "KKZT", "KKJE", "KKSJ", "KKXX", "YHDM", "YHZH", "ZFJYLSH", "ZFZT", "ZFSJ", "ZFXX" },
             new[] { "BSRY", "gxruuid", "nsrsbh", "djxh", "xm", "gxrlxmc", "sfzjlxmc", "sfzjhm", "yddh", "gddh", "rzyxqq", "rzyxqz", "sjlymc", "rzztmc", "shztmc", "shbtgyy" },

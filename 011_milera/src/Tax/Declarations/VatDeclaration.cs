@@ -2,6 +2,7 @@ using DevComponents.DotNetBar;
 using System.Windows.Forms;
 namespace Tax.Declarations {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("solmeren_tools", "1.0.0.0")]
+    [System.Xml.Serialization.XmlRootAttribute("zzsybsbSbbdxxVO")]
     public class VatDeclaration {
         public DeclarationBundle MainForm { get; set; }
         public CurrentSalesDetail SalesStatement { get; set; }

@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using DevComponents.DotNetBar;
+using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using milera.declare;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The report editor's invoice-data import (一表集成) of the VAT return 10104: the editor opens the month's declaration
+    /// from the taxpayer database made the program's way, its button asks the tax bureau stand-in (stubs/TaxServer, a
+    /// copy of the sample records with this taxpayer's invoices, on a free port) and writes the report into the sheets.
+    /// </summary>
+    [Collection("WinForms")]
+    public class YbjcTests : IDisposable
+    {
+        private const string Nsrsbh = "91110000YBJC0001";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "ybjc-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+        private readonly DateTime period = DateTime.Today.AddMonths(-1);
+        private readonly string records;
+        private TaxServer.Server server;
+        private FrmReportEdit_New editor;
+
+        public YbjcTests()
+        {
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
+                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.SHXYDM = Nsrsbh;
+            GlobalValue.NSRMC = "一表集成测试有限公司";
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            GlobalValue.ClientCheck = "1";
+            new NSRXXBLL().Add(new NSRXX { NSRSBH = Nsrsbh, NSRMC = GlobalValue.NSRMC, FDDBRMC = "李四", ZCDZ = "测试市工业路1号", YYDZ = "测试市工业路1号", DHHM = "010-00000001", TSYHLX = "00" });
+            new NSRXXGSBLL().Add(new NSRXXGS { NSRSBH = Nsrsbh, SSHY = "2641", SSHY_MC = "涂料制造", QYDJZCL_MC = "其他有限责任公司", ZGSWJG = "11100000000", ZGSWJG_MC = "测试市税务局第一税务所" });
+            records = Path.Combine(renvaNex, "taxserver.xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+        }
+
+        public void Dispose()
+        {
+            if (editor != null)
+                editor.Dispose();
+            if (server != null)
+                server.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        /// <summary>The stand-in on a free port with the given invoices of this taxpayer (FX, FPLX, day, LB, SL, JE, SE), and the editor's service address pointed at it.</summary>
+        private void Serve(params string[][] invoices)
+        {
+            TaxServer.Records kept = new TaxServer.Records(records);
+            foreach (string[] i in invoices)
+                kept.Add("FP", "NSRSBH", Nsrsbh, "FX", i[0], "FPLX", i[1], "RQ", i[2], "LB", i[3], "SL", i[4], "JE", i[5], "SE", i[6]);
+            kept.Save();
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            server = new TaxServer.Server(port, records);
+            typeof(FrmReportEdit_New).GetField("YBJCBaseUrl", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "http://127.0.0.1:" + port + "/");
+        }
+
+        /// <summary>A day of the filing period (the month before today) as the invoice rows keep it.</summary>
+        private string Day(int day)
+        {
+            return new DateTime(period.Year, period.Month, day).ToString("yyyy-MM-dd");
+        }
+
+        /// <summary>The download's month declaration of 10104 and its assessment, opened in the editor as the manager does.</summary>
+        private AxCell OpenEditor()
+        {
+            T_HDXXSBZL item = new T_HDXXSBZL
+            {
+                SBZLCODE = "10104", SBZLMC = "增值税纳税申报表（一般纳税人适用）", HDFS = "0", ZSXMBM = "10101", ZSXMMC = "增值税",
+                WSXXS = new[] { new T_HDXXSBZLWSXX { CODE = "NSRLX", VALUE = "01" }, new T_HDXXSBZLWSXX { CODE = "HYMXDM", VALUE = "2641" }, new T_HDXXSBZLWSXX { CODE = "HYMXMC", VALUE = "2641--涂料制造" }, new T_HDXXSBZLWSXX { CODE = "HDXXZTBZ", VALUE = "0" } },
+                ZSPMS = new[] { new T_HDXXSBZLZSPM { SMMC = "增值税", PMMC = "货物", SL = 0.16, SLLX = "01" } },
+                LSXXS = new[] { new T_HDXXSBZLLSXX { CODE = "ZZSZYFP_GDZCJXSELJ", VALUE = "0" } }
+            };
+            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SSSQ = period.ToString("yyyyMM"), SBZL = new[] { item } }) });
+            string ssqq = period.ToString("yyyy年MM月01日"), ssqz = new DateTime(period.Year, period.Month, 1).AddMonths(1).AddDays(-1).ToString("yyyy年MM月dd日");
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) "
+                + "values('{0}','增值税','10104','增值税纳税申报表（一般纳税人适用）','{1}','{2}',1,'11','','','','','','','','','')", Nsrsbh, ssqq, ssqz));
+            editor = new FrmReportEdit_New();
+            editor.DeclarationId = Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+            editor.LoadDate(true, ssqq, ssqz);
+            return (AxCell)editor.Controls.Find("axCell1", true)[0];
+        }
+
+        /// <summary>Clicks 一表集成 as a user does; the progress window runs the import, the message boxes it shows are answered and their texts given back.</summary>
+        private List<string> Import()
+        {
+            ButtonItem button = (ButtonItem)typeof(FrmReportEdit_New).GetField("Btn_YBJC", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+            Assert.True(button.Visible && button.Enabled);
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && !(f is FrmProgressLoad)).ToList())
+                    {
+                        shown.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, null);
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void ImportFillsTheSheetsWithTheSumsOfTheMonthsInvoices()
+        {
+            Serve(
+                new[] { "XS", "01", Day(3), "货物", "0.16", "100000", "16000" },
+                new[] { "XS", "01", Day(9), "劳务", "0.16", "10000", "1600" },
+                new[] { "XS", "04", Day(9), "货物", "0.16", "2000", "320" },
+                new[] { "XS", "01", Day(20), "货物", "0.10", "30000", "3000" },
+                new[] { "JX", "01", Day(5), "货物", "0.16", "60000", "9600" },
+                new[] { "JX", "01", Day(28), "服务", "0.10", "3000", "300" },
+                // Not counted: an ordinary input invoice, and invoices of this month (the next period).
+                new[] { "JX", "04", Day(5), "服务", "0.06", "500", "30" },
+                new[] { "XS", "01", DateTime.Today.ToString("yyyy-MM-01"), "货物", "0.16", "7000", "1120" },
+                new[] { "JX", "01", DateTime.Today.ToString("yyyy-MM-01"), "货物", "0.16", "5000", "800" });
+            AxCell cell = OpenEditor();
+
+            Assert.Equal(new[] { "获取一表集成数据成功，请检查获取数据是否正确，如数据有误请手工修改！" }, Import());
+
+            // Schedule one: 16% goods and labour on line 1 (special invoices, other invoices, the totals), 10% goods on line 3.
+            Assert.Equal(new double[] { 110000, 17600, 2000, 320, 112000, 17920 }, new[] { 6, 7, 8, 9, 14, 15 }.Select(c => cell.GetCellDouble(c, 8, 1)));
+            Assert.Equal(new double[] { 30000, 3000 }, new[] { 6, 7 }.Select(c => cell.GetCellDouble(c, 11, 1)));
+            // Schedule two, line 2: the special input invoices certified in the month (count, amount, tax).
+            Assert.Equal(new double[] { 2, 63000, 9900 }, new[] { 4, 6, 8 }.Select(c => cell.GetCellDouble(c, 8, 2)));
+            // The main table, general items of the month and of the year (no earlier invoices this year): lines 1, 2, 3, 11, 12.
+            foreach (int col in new[] { 19, 26 })
+                Assert.Equal(new double[] { 142000, 132000, 10000, 20920, 9900 }, new[] { 10, 11, 12, 20, 21 }.Select(r => cell.GetCellDouble(col, r, 0)));
+            Assert.Equal(11020, cell.GetCellDouble(19, 43, 0));
+        }
+
+        [Fact]
+        public void ATaxpayerWithoutInvoicesInTheMonthGetsNoDataAndTheSheetsStayAsTheyWere()
+        {
+            Serve(new[] { "XS", "01", DateTime.Today.ToString("yyyy-MM-01"), "货物", "0.16", "7000", "1120" });
+            AxCell cell = OpenEditor();
+
+            Assert.Equal(new[] { "未查询到一表集成系统数据，请稍候重试或手工填写申报数据！" }, Import());
+            Assert.Equal(0, cell.GetCellDouble(6, 8, 1));
+            Assert.Equal(0, cell.GetCellDouble(19, 10, 0));
+        }
+    }
+}
