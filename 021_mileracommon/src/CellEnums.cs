@@ -41,4 +41,10 @@ namespace milera.common
     {
         CELL_LOCKED = 5
     }
+
+    /// <summary>GetCellInput as the validation compares it: a cell that takes no value (locked)</summary>
+    public static class ValidateDataType
+    {
+        public const int noValue = 5;
+    }
 }

@@ -1047,6 +1047,13 @@ namespace milera.common
             }
 
         }
+        /// <summary>
+        /// 在cell中获取字符串
+        /// </summary>
+        protected string GetCellString(int col, int row, int sheet)
+        {
+            return ((AxCell)this.Cell).GetCellString(col, row, sheet);
+        }
         protected bool ExistValue(int col, int row, int sheet, AxCell _cell)
         {
             bool isexist = false;

@@ -163,7 +163,7 @@ namespace belbelix._10401
             }
             // The same ValidateList test decides below whether validation rows or sheet XML are
             // stored, so a saved return has one or the other, never both.
-            model.BBZT = (ValidateList.Count > 0 ? (int)ReportStatusEnum.验证不通过 : (int)ReportStatusEnum.保存成功).ToString();
+            model.BBZT = (ValidateList.Count > 0 ? (int)EnumReportState.TX : (int)EnumReportState.DSH).ToString();
             model.TBSJ = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             LogHelper.WriteLog(string.Format("{0}：保存申报信息数据，可补退税额：{1}，报表状态：{2}，填表时间：{3}。", SBZL, model.SBSE, model.BBZT, model.TBSJ));
             // Every write below shares one transaction; any exception rolls all of it back and the

@@ -191,7 +191,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqQ")]
-        public string StartDate {
+        public string rqQ {
             get {
                 return this.rqQField;
             }
@@ -202,7 +202,7 @@ namespace Tax.Returns.EnterpriseIncome2008.V1 {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("rqZ")]
-        public string EndDate {
+        public string rqZ {
             get {
                 return this.rqZField;
             }

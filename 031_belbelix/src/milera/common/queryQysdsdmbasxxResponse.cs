@@ -1,0 +1,5 @@
+// The response namespace that ReportOperation.2.cs imports. Nothing of it is used there, so it is
+// declared here and holds no type.
+namespace milera.common.queryQysdsdmbasxxResponse
+{
+}
