@@ -125,6 +125,18 @@ namespace Tax.Tests
             return valst;
         }
 
+        /// <summary>The stored file of one sheet, as GetXmlFileInfoByData would read it back (GBK XML in Base64).</summary>
+        private static XDocument StoredXml(int id, string fileName)
+        {
+            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
+            return XDocument.Parse(System.Text.Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
+        }
+
+        private static string Value(XContainer x, string name)
+        {
+            return x.Descendants().First(e => e.Name.LocalName == name).Value;
+        }
+
         [Fact]
         public void FiledFiguresAreValidatedSavedAndReopened()
         {
@@ -164,22 +176,128 @@ namespace Tax.Tests
             Assert.Equal(8000m, saved.SBSE);
             Assert.Equal("1", saved.CELLVERSION);
             Assert.Empty(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
-            SBXML xml = Assert.Single(new SBXMLBLL().GetModelList(" SBXXID = " + id));
-            Assert.Equal("10401_001", xml.FileName);
-            XDocument doc = XDocument.Parse(System.Text.Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
+            Assert.Equal("10401_001", Assert.Single(new SBXMLBLL().GetModelList(" SBXXID = " + id)).FileName);
+            XDocument doc = StoredXml(id, "10401_001");
             XElement cumulative = doc.Descendants().First(x => x.Name.LocalName == "ljjeNsrJsYj");
-            Func<XElement, string, string> value = (x, name) => x.Elements().First(e => e.Name.LocalName == name).Value;
-            Assert.Equal("80000", value(cumulative, "sjlre"));
-            Assert.Equal("12000", value(cumulative, "fhtjdxxwlqyjmsdse"));
-            Assert.Equal("8000", value(cumulative, "ybtSdse"));
-            Assert.Equal("Y", doc.Descendants().First(x => x.Name.LocalName == "dymm").Value);
-            Assert.Equal("20240101", doc.Descendants().First(x => x.Name.LocalName == "rqQ").Value);
+            Assert.Equal("80000", Value(cumulative, "sjlre"));
+            Assert.Equal("12000", Value(cumulative, "fhtjdxxwlqyjmsdse"));
+            Assert.Equal("8000", Value(cumulative, "ybtSdse"));
+            Assert.Equal("Y", Value(doc, "dymm"));
+            Assert.Equal("20240101", Value(doc, "rqQ"));
 
             // Reopened as the editor does with a saved workbook, the figures are back.
             AxCell reopened = NewCell();
             reopened.ReadFromBase64Str(saved.SBBWJ);
             Assert.Equal(80000, reopened.GetCellDouble(6, 9, 0));
             Assert.Equal(8000, reopened.GetCellDouble(6, 20, 0));
+        }
+    
+        /// <summary>
+        /// The relief a small low-profit enterprise gets on the relief schedule follows its assessment: 5% of the
+        /// profit when last year's taxable income was above the half-income limit, none above 300000 or in a
+        /// restricted industry (the flags in row 39 say whether it is one).
+        /// </summary>
+        [Theory]
+        [InlineData("N", "200000", 4000, 1)]
+        [InlineData("N", "350000", 0, 0)]
+        [InlineData("Y", "80000", 0, 0)]
+        public void SmallLowProfitReliefFollowsTheAssessment(string restricted, string lastYear, double relief, double isSmall)
+        {
+            Assess("GJJZHYBZ", restricted, "SNDYNSSDE", lastYear);
+            AxCell cell = NewCell();
+            Open(NewDeclaration(), cell);
+
+            cell.SetCellDouble(6, 9, 0, 80000);
+            cell.CalculateAll();
+            Assert.Equal(relief, cell.GetCellDouble(10, 5, Last));
+            Assert.Equal(relief, cell.GetCellDouble(6, 17, 0));
+            Assert.Equal(isSmall, cell.GetCellDouble(4, 39, 0));
+            Assert.Equal(1 - isSmall, cell.GetCellDouble(6, 39, 0));
+            if (relief == 0)
+                Assert.True(cell.GetCellInput(8, 5, Last) >= 5);
+        }
+
+        /// <summary>
+        /// A head office prepaying on last year's average: the branch allocation is shown and filed, its branch
+        /// share must equal the return's, and the tax saved is the period's line 24.
+        /// </summary>
+        [Fact]
+        public void HeadOfficeOnLastYearsAverage()
+        {
+            Assess("YJFS", "2", "HZNSQYLBDM", "1", "KDQSSZYQYBZ", "0", "SFXXWLQY", "N");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+
+            Assert.True(cell.IsSheetVisible(1));
+            Assert.True(cell.GetCellInput(5, 9, 0) >= 5);
+            Assert.True(cell.GetCellInput(5, 25, 0) < 5);
+            cell.SetCellDouble(5, 25, 0, 100000);
+            cell.SetCellDouble(5, 35, 0, 4000);
+            cell.SetCellDouble(8, 6, 1, 5000);
+            cell.SetCellDouble(8, 9, 1, 1);
+            cell.CalculateAll();
+
+            SBBYZXX error = Assert.Single(Validate(context, false));
+            Assert.Contains("总支机构_分支机构分摊的所得税额不等于企业所得税汇总纳税分支机构分配表_分支机构分摊的所得税额", error.ErrorContent);
+            cell.SetCellDouble(5, 35, 0, 5000);
+            Validate(context, true);
+            Assert.True(context.SaveData(id.ToString()));
+
+            Assert.Equal(25000m, new SBXXBLL().GetModel(id).SBSE);
+            Assert.Equal("5000", Value(StoredXml(id, "10401_002"), "fzjgFtsdse"));
+            Assert.Equal("25000", Value(StoredXml(id, "10401_001").Descendants().First(x => x.Name.LocalName == "sndPjeYj"), "bqjeBjSjsdse"));
+        }
+
+        /// <summary>
+        /// The schedules each check their own figures and are filed as their own files: a foreign enterprise
+        /// (003) needs its preparer, the depreciation lines (005) must add up to their totals.
+        /// </summary>
+        [Fact]
+        public void ForeignEnterpriseAndDepreciationSchedules()
+        {
+            Assess();
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+
+            cell.SetCellString(3, 7, 2, "样例海外有限公司");
+            cell.SetCellString(10, 7, 2, "US0001");
+            cell.SetCellString(3, 8, 2, "美国");
+            cell.SetCellString(10, 8, 2, "贸易");
+            cell.SetCellDouble(3, 9, 2, 0.3);
+            string[] shareholder = { "张三", "北京", "", "", "01个人", "", "", "", "0.2", "", "2020-01-01" };
+            string[] director = { "李四", "上海", "", "", "110000000000000000", "", "", "", "董事", "", "2021-01-01", "", "2023-12-31" };
+            for (int i = 0; i < director.Length; i++)
+            {
+                if (i < shareholder.Length)
+                    cell.SetCellString(i + 1, 12, 2, shareholder[i]);
+                cell.SetCellString(i + 1, 16, 2, director[i]);
+            }
+            cell.SetCellString(5, 26, 2, "010-00000001");
+            // Line 2 of the depreciation schedule: buildings 1000000, current 50000, cumulative 100000.
+            double[] line2 = { 1000000, 50000, 100000, 0, 0, 0, 900000, 30000, 20000, 50000, 30000, 0, 60000, 40000, 100000, 0, 0 };
+            for (int i = 0; i < line2.Length; i++)
+                cell.SetCellDouble(i + 3, 9, Depreciation, line2[i]);
+
+            Assert.Equal(new[] { "经办人姓名不能为空。", "第2行房屋、建筑物中的原值+机器设备和其他固定资产中的原值:1000000=合计的原值:900000" },
+                Validate(context, false).Select(v => v.ErrorContent).ToArray());
+
+            cell.SetCellString(2, 26, 2, "王五");
+            cell.SetCellDouble(9, 9, Depreciation, 1000000);
+            Validate(context, true);
+            Assert.True(context.SaveData(id.ToString()));
+
+            XDocument foreign = StoredXml(id, "10401_003");
+            Assert.Equal("样例海外有限公司", Value(foreign, "wgqymc"));
+            Assert.Equal("王五", Value(foreign, "jbrmc"));
+            Assert.Equal("01", Value(foreign, "cglx"));
+            Assert.Equal("20200101", Value(foreign, "qsrq"));
+            Assert.Equal("20231231", Value(foreign, "rzrqZ"));
+            XElement depreciation = StoredXml(id, "10401_005").Descendants().Where(x => x.Name.LocalName == "gdzcjszjMx").ElementAt(1);
+            Assert.Equal("2", Value(depreciation, "ewbhxh"));
+            Assert.Equal("1000000", Value(depreciation, "hjyz"));
+            Assert.Equal("50000", Value(depreciation, "hjbqzjkcebqzje"));
         }
     }
 }

@@ -181,7 +181,7 @@ namespace milera.userinfo
                 {
                     NSRSBH = nsrsbh, DLZH = GlobalValue.UserName, SZ = sbzl.ZSXMMC, SBZLCODE = sbzl.SBZLCODE, SBZLMC = sbzl.SBZLMC,
                     SSQLX = annual ? 3 : 1, SSQQ = start.ToString("yyyy年MM月dd日"), SSQZ = start.AddMonths(annual ? 12 : 1).AddDays(-1).ToString("yyyy年MM月dd日"),
-                    BBZT = "11", SBJSZT = "", SheetZT = ""
+                    BBZT = "11", SBJSZT = "", GZSB = "", SheetZT = "", SBBWJ = "", SBBWJBAK = "", SBLSH = "", DYMM = "", CELLVERSION = "", FileName = ""
                 };
                 if (sbxxBLL.GetModel(sbxx) == null)
                     sbxxBLL.Add(sbxx);
