@@ -105,6 +105,7 @@ namespace Tax.Tests
             Assert.Equal("样例涂料有限公司", nsrxx.NSRMC);
             Assert.Equal(Sbmm, nsrxx.SBMM);
             Assert.Equal("样例市税务局第一税务所", nsrxx.SWJGKSMC);
+            Assert.Equal("11100000000", new NSRXXDSBLL().GetModel(Nsrsbh).ZGSWJG);
             // The assessment is kept as it came (HDXX.HDXXXML) and read back by GlobalValue.GetHDXX.
             milera.common.taxMLslHdxxcxResponse.T_HDXX hdxx = GlobalValue.GetHDXX();
             DateTime period = DateTime.Today.AddMonths(-1);

@@ -65,7 +65,7 @@ namespace milera.userinfo
         }
 
         /// <summary>
-        /// 纳税人基本信息: NSRXX with the password, NSRXXGS and its bank accounts (GSKHYH).
+        /// 纳税人基本信息: NSRXX with the password, NSRXXGS and its bank accounts (GSKHYH), NSRXXDS (the local-tax office).
         /// </summary>
         private static string SaveNSRXX(string nsrsbh, string sbmm)
         {
@@ -124,6 +124,16 @@ namespace milera.userinfo
                             khyhBLL.Add(new GSKHYH { NSRSBH = nsrsbh, KHYHZL = khyh.BankTypeCode, KHYHZLMC = khyh.BankTypeName, KHYH = khyh.BankId, KHYHMC = khyh.BankName, KHZH = khyh.AccountNumber }, null);
                         }
                     }
+                }
+
+                if (jbxx.IndividualInfo != null)
+                {
+                    NSRXXDSBLL dsBLL = new NSRXXDSBLL();
+                    NSRXXDS ds = new NSRXXDS { NSRSBH = nsrsbh, ZGSWJG = jbxx.IndividualInfo.SupervisingTaxOffice };
+                    if (dsBLL.GetModel(nsrsbh) != null)
+                        dsBLL.Update(ds);
+                    else
+                        dsBLL.Add(ds);
                 }
             }
             return "";

@@ -1342,9 +1342,10 @@ namespace belbelix._12101
                         Tax.Return.Header.T_taxML xmlModel = new Tax.Return.Header.T_taxML();
                         xmlModel.sbbZdsyQyJbxxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                         xmlModel.sbbZdsyQyJbxxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
-                        // The basic-information sheet covers twelve months ending at SSQ_Z. For
-                        // example, an end in month 12 gives a start in month 1 of the same year.
-                        xmlModel.sbbZdsyQyJbxxb.head.publicHead.sssq.ReturnFieldOne = DateTime.Parse(SSQ_Z).AddMonths(-11).ToString("yyyyMMdd");
+                        // The basic-information sheet covers twelve months ending at SSQ_Z: it starts
+                        // on the first day of the eleventh month before SSQ_Q's, so December starts in
+                        // January of the same year.
+                        xmlModel.sbbZdsyQyJbxxb.head.publicHead.sssq.ReturnFieldOne = DateTime.Parse(SSQ_Q).AddMonths(-11).ToString("yyyyMMdd");
                         xmlModel.sbbZdsyQyJbxxb.head.publicHead.sssq.ReturnFieldTwo = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
                         xmlModel.sbbZdsyQyJbxxb.head.publicHead.tbr = "";
                         xmlModel.sbbZdsyQyJbxxb.head.publicHead.tbrq = DateTime.Today.ToString("yyyyMMdd");
@@ -1655,9 +1656,9 @@ namespace belbelix._12101
                         _004.T_taxML xmlModel = new _004.T_taxML();
                         xmlModel.sbbZdsyQyCwxxbb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                         xmlModel.sbbZdsyQyCwxxbb.head.publicHead.nsrmc = GlobalValue.NSRMC;
-                        // The quarterly sheets cover three months ending at SSQ_Z. For example, an
-                        // end in month 6 gives a start in month 4.
-                        xmlModel.sbbZdsyQyCwxxbb.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Z).AddMonths(-2).ToString("yyyyMMdd");
+                        // The quarterly sheets cover three months ending at SSQ_Z: they start on the
+                        // first day of the second month before SSQ_Q's, so June starts on April 1.
+                        xmlModel.sbbZdsyQyCwxxbb.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Q).AddMonths(-2).ToString("yyyyMMdd");
                         xmlModel.sbbZdsyQyCwxxbb.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
                         xmlModel.sbbZdsyQyCwxxbb.head.publicHead.tbr = "";
                         xmlModel.sbbZdsyQyCwxxbb.head.publicHead.tbrq = DateTime.Today.ToString("yyyyMMdd");
@@ -1677,7 +1678,7 @@ namespace belbelix._12101
                         _005.T_taxML xmlModel = new _005.T_taxML();
                         xmlModel.sbbZdsyFdcqybb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                         xmlModel.sbbZdsyFdcqybb.head.publicHead.nsrmc = GlobalValue.NSRMC;
-                        xmlModel.sbbZdsyFdcqybb.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Z).AddMonths(-2).ToString("yyyyMMdd");
+                        xmlModel.sbbZdsyFdcqybb.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Q).AddMonths(-2).ToString("yyyyMMdd");
                         xmlModel.sbbZdsyFdcqybb.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
                         xmlModel.sbbZdsyFdcqybb.head.publicHead.tbr = "";
                         xmlModel.sbbZdsyFdcqybb.head.publicHead.tbrq = DateTime.Today.ToString("yyyyMMdd");
@@ -1753,7 +1754,7 @@ namespace belbelix._12101
                         _006.T_taxML xmlModel = new _006.T_taxML();
                         xmlModel.sbbZdsyQyWjdc.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                         xmlModel.sbbZdsyQyWjdc.head.publicHead.nsrmc = GlobalValue.NSRMC;
-                        xmlModel.sbbZdsyQyWjdc.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Z).AddMonths(-2).ToString("yyyyMMdd");
+                        xmlModel.sbbZdsyQyWjdc.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Q).AddMonths(-2).ToString("yyyyMMdd");
                         xmlModel.sbbZdsyQyWjdc.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
                         xmlModel.sbbZdsyQyWjdc.head.publicHead.tbr = "";
                         xmlModel.sbbZdsyQyWjdc.head.publicHead.tbrq = DateTime.Today.ToString("yyyyMMdd");

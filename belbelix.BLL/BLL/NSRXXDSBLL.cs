@@ -14,5 +14,15 @@ namespace belbelix.BLL
         {
             return Find(NSRSBH);
         }
+
+        public void Add(NSRXXDS model)
+        {
+            Insert(model, null);
+        }
+
+        public void Update(NSRXXDS model)
+        {
+            UpdateColumns(model, null);
+        }
     }
 }

@@ -241,6 +241,8 @@ namespace TaxServer
                     new milera.common.taxMLslJbxxcxResponse.T_JBXXGSKHYH { BankTypeCode = Value(nsr, "KHYHZL"), BankId = Value(nsr, "KHYH"), BankName = Value(nsr, "KHYHMC"), AccountNumber = Value(nsr, "KHZH") }
                 }
             };
+            // One bureau keeps both registrations: its office is the local-tax office too.
+            jbxx.IndividualInfo = new milera.common.taxMLslJbxxcxResponse.T_JBXXDS { SupervisingTaxOffice = Value(nsr, "ZGSWJG"), SupervisingTaxOfficeName = Value(nsr, "ZGSWJG_MC") };
             return new Answer().Add("JBXX_" + Value(nsr, "NSRSBH") + ".xml", jbxx);
         }
 
