@@ -1030,6 +1030,8 @@ namespace AxCELL50Lib
             }
             if (e.Button != MouseButtons.Left) return;
             if ((ModifierKeys & Keys.Shift) != 0) { ExtendSelection(col, row); return; }
+            // A drop-list opens on a press on the current cell, so a double-click reaches MouseDClick.
+            bool current = s.CurCol == col && s.CurRow == row && e.Clicks == 1;
             UserMove(col, row);
             if (s.CurCol != col || s.CurRow != row) return;
             dragging = true;
@@ -1044,7 +1046,7 @@ namespace AxCELL50Lib
                 if (CheckCellChanged != null) CheckCellChanged(this, new _DCell2000Events_CheckCellChangedEvent(col, row));
             }
             else if (c.Kind == 5) ClickButtonCell(col, row);
-            else if (c.Kind == 3) OpenDropper(col, row);
+            else if (c.Kind == 3 && current) OpenDropper(col, row);
         }
 
         private void ClickButtonCell(int col, int row)
