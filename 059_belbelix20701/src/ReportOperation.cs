@@ -150,7 +150,7 @@ namespace belbelix._20701
             model.SBBWJ = cell.SaveToBase64Str();
             // The status follows base.ValidateList as it stands when this runs; ValidateData is
             // not called here.
-            model.BBZT = (base.ValidateList.Count > 0) ? ((int)BBZT.校验通过未生成正式申报文件).ToString() : ((int)BBZT.已生成正式申报数据).ToString();
+            model.BBZT = (base.ValidateList.Count > 0) ? ((int)EnumReportState.TX).ToString() : ((int)EnumReportState.DSH).ToString();
             model.TBSJ = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
             using (System.Data.SQLite.SQLiteConnection conn = new System.Data.SQLite.SQLiteConnection(belbelix.DBUtility.SQLiteHelper.connectionString))
@@ -181,9 +181,6 @@ namespace belbelix._20701
                     else
                     {
                         SBXMLBLL sbxxmlbll = new SBXMLBLL();
-                        // GetXmlBySheet rewrites base.SSQ_Q and base.SSQ_Z into yyyyMMdd form, so
-                        // SSQQ and SSQZ must be copied into the record before this call, as they
-                        // are above.
                         SBXML sbxxml = GetXmlBySheet(int.Parse(_sbxxid), "001", cell);
                         if (sbxxml != null)
                         {
@@ -209,8 +206,8 @@ namespace belbelix._20701
         {
             int startrow, endrow, startcol, endcol, modrow;
             startrow = startcol = endrow = endcol = modrow = 0;
-            base.SSQ_Q = DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd");
-            base.SSQ_Z = DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd");
+            string ssqQ = DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd");
+            string ssqZ = DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd");
             SBXML model = new SBXML();
             double dblValue = 0.0;
             // The file is written to TempPath\xml\20701\{sheetName}.xml, and the folder is created
@@ -234,8 +231,8 @@ namespace belbelix._20701
                         obj.sbbFcs.head.publicHead.dymm = milera.common.GlobalValue.GetPrintPassword(milera.common.GlobalValue.NSRSBH, "20701_01", GetCellValue(10, 2, 0));
                         obj.sbbFcs.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                         obj.sbbFcs.head.publicHead.nsrmc = GlobalValue.NSRMC;
-                        obj.sbbFcs.head.publicHead.sssq.rqQ = base.SSQ_Q;
-                        obj.sbbFcs.head.publicHead.sssq.rqZ = base.SSQ_Z;
+                        obj.sbbFcs.head.publicHead.sssq.rqQ = ssqQ;
+                        obj.sbbFcs.head.publicHead.sssq.rqZ = ssqZ;
                         // The fill date written by SetWriteDate is parsed back here. Text that
                         // DateTime.Parse cannot read throws, and SaveData then rolls back.
                         obj.sbbFcs.head.publicHead.tbrq = DateTime.Parse(GetCellValue(10, 2, 0)).ToString("yyyyMMdd");
@@ -304,10 +301,8 @@ namespace belbelix._20701
                             {
                                 belbelix._20701._001.T_taxMLSbbFcsBodyCzjssCzjs czjsCur = new belbelix._20701._001.T_taxMLSbbFcsBodyCzjssCzjs();
 
-                                // The rental line number comes from column 2 of the row above.
-                                // Unlike the amount fields, long.Parse throws on blank or
-                                // non-numeric text, and that aborts the whole save.
-                                czjsCur.lc = long.Parse(GetCellValue(2, _index - 1, 0));
+                                // The rental line number counts the rows of the area from 1.
+                                czjsCur.lc = _index - startrow + 1;
                                 czjsCur.zjsr = double.TryParse(GetCellValue(2, _index, 0), out dblValue) ? dblValue : 0.0;
                                 czjsCur.sl = double.TryParse(GetCellValue(6, _index, 0), out dblValue) ? dblValue : 0.0;
                                 czjsCur.ynse = double.TryParse(GetCellValue(8, _index, 0), out dblValue) ? dblValue : 0.0;
@@ -439,7 +434,7 @@ namespace belbelix._20701
                     cell.InsertRow2(e.row, 1, cell.GetCurSheet(), 2);
                     moverow = e.row;
                     // Column E is B minus B times D. With B = 1000 and D = 0.3, E is 700.
-                    cell.SetFormula(5, moverow, cell.GetCurSheet(), "(房产税纳税申报表!B"+moverow+"-房产税纳税申报表!B"+moverow+"*房产税纳税申报表!D"+moverow);
+                    cell.SetFormula(5, moverow, cell.GetCurSheet(), "(房产税纳税申报表!B"+moverow+"-房产税纳税申报表!B"+moverow+"*房产税纳税申报表!D"+moverow+")");
                     // Column H is E times F.
                     cell.SetFormula(8, moverow, cell.GetCurSheet(), "房产税纳税申报表!E" + moverow + "*房产税纳税申报表!F" + moverow);
                     // Column O is H minus J minus L, in both areas.
@@ -461,10 +456,10 @@ namespace belbelix._20701
                         if (cell.GetAreaVar("A20701_0_2", ref col, ref startHBRow, ref row, ref endHBRow, ref modHBRow))
                         {
                            
-                            cell.SetFormula(8,endrow+2,cell.GetCurSheet(),"房产税纳税申报表!H"+endrow+1+"+房产税纳税申报表!H"+endHBRow+1);
-                            cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!J" + endrow + 1 + "+房产税纳税申报表!J" + endHBRow + 1);
-                            cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!L" + endrow + 1 + "+房产税纳税申报表!L" + endHBRow + 1); 
-                            cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!O" + endrow + 1 + "+房产税纳税申报表!O" + endHBRow + 1);
+                            cell.SetFormula(8, endHBRow + 2, cell.GetCurSheet(), "房产税纳税申报表!H" + (endrow + 1) + "+房产税纳税申报表!H" + (endHBRow + 1));
+                            cell.SetFormula(10, endHBRow + 2, cell.GetCurSheet(), "房产税纳税申报表!J" + (endrow + 1) + "+房产税纳税申报表!J" + (endHBRow + 1));
+                            cell.SetFormula(12, endHBRow + 2, cell.GetCurSheet(), "房产税纳税申报表!L" + (endrow + 1) + "+房产税纳税申报表!L" + (endHBRow + 1)); 
+                            cell.SetFormula(15, endHBRow + 2, cell.GetCurSheet(), "房产税纳税申报表!O" + (endrow + 1) + "+房产税纳税申报表!O" + (endHBRow + 1));
                         }
 
                     }
@@ -490,10 +485,10 @@ namespace belbelix._20701
                             if (cell.GetAreaVar("A20701_0_2", ref col, ref startHBRow, ref row, ref endHBRow, ref modHBRow))
                             {
 
-                                cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!H" + endrow + 1 + "+房产税纳税申报表!H" + endHBRow + 1);
-                                cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!J" + endrow + 1 + "+房产税纳税申报表!J" + endHBRow + 1);
-                                cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!L" + endrow + 1 + "+房产税纳税申报表!L" + endHBRow + 1);
-                                cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!O" + endrow + 1 + "+房产税纳税申报表!O" + endHBRow + 1);
+                                cell.SetFormula(8, endHBRow + 2, cell.GetCurSheet(), "房产税纳税申报表!H" + (endrow + 1) + "+房产税纳税申报表!H" + (endHBRow + 1));
+                                cell.SetFormula(10, endHBRow + 2, cell.GetCurSheet(), "房产税纳税申报表!J" + (endrow + 1) + "+房产税纳税申报表!J" + (endHBRow + 1));
+                                cell.SetFormula(12, endHBRow + 2, cell.GetCurSheet(), "房产税纳税申报表!L" + (endrow + 1) + "+房产税纳税申报表!L" + (endHBRow + 1));
+                                cell.SetFormula(15, endHBRow + 2, cell.GetCurSheet(), "房产税纳税申报表!O" + (endrow + 1) + "+房产税纳税申报表!O" + (endHBRow + 1));
                             }
                         }
                     }
@@ -514,13 +509,13 @@ namespace belbelix._20701
                         cell.SetFormula(10, endrow + 1, cell.GetCurSheet(), "sum(房产税纳税申报表!J" + startrow + ":K" + endrow + ")");
                         cell.SetFormula(12, endrow + 1, cell.GetCurSheet(), "sum(房产税纳税申报表!L" + startrow + ":N" + endrow + ")");
                         cell.SetFormula(15, endrow + 1, cell.GetCurSheet(), "sum(房产税纳税申报表!O" + startrow + ":O" + endrow + ")");
-                        if (cell.GetAreaVar("A20701_0_2", ref col, ref startHBRow, ref row, ref endHBRow, ref modHBRow))
+                        if (cell.GetAreaVar("A20701_0_1", ref col, ref startHBRow, ref row, ref endHBRow, ref modHBRow))
                         {
 
-                            cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!H" + endrow + 1 + "+房产税纳税申报表!H" + endHBRow + 1);
-                            cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!J" + endrow + 1 + "+房产税纳税申报表!J" + endHBRow + 1);
-                            cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!L" + endrow + 1 + "+房产税纳税申报表!L" + endHBRow + 1);
-                            cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!O" + endrow + 1 + "+房产税纳税申报表!O" + endHBRow + 1);
+                            cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!H" + (endrow + 1) + "+房产税纳税申报表!H" + (endHBRow + 1));
+                            cell.SetFormula(10, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!J" + (endrow + 1) + "+房产税纳税申报表!J" + (endHBRow + 1));
+                            cell.SetFormula(12, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!L" + (endrow + 1) + "+房产税纳税申报表!L" + (endHBRow + 1));
+                            cell.SetFormula(15, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!O" + (endrow + 1) + "+房产税纳税申报表!O" + (endHBRow + 1));
                         }
                     }
                     break;
@@ -535,13 +530,13 @@ namespace belbelix._20701
                             cell.SetFormula(10, endrow + 1, cell.GetCurSheet(), "sum(房产税纳税申报表!J" + startrow + ":K" + endrow + ")");
                             cell.SetFormula(12, endrow + 1, cell.GetCurSheet(), "sum(房产税纳税申报表!L" + startrow + ":N" + endrow + ")");
                             cell.SetFormula(15, endrow + 1, cell.GetCurSheet(), "sum(房产税纳税申报表!O" + startrow + ":O" + endrow + ")");
-                            if (cell.GetAreaVar("A20701_0_2", ref col, ref startHBRow, ref row, ref endHBRow, ref modHBRow))
+                            if (cell.GetAreaVar("A20701_0_1", ref col, ref startHBRow, ref row, ref endHBRow, ref modHBRow))
                             {
 
-                                cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!H" + endrow + 1 + "+房产税纳税申报表!H" + endHBRow + 1);
-                                cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!J" + endrow + 1 + "+房产税纳税申报表!J" + endHBRow + 1);
-                                cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!L" + endrow + 1 + "+房产税纳税申报表!L" + endHBRow + 1);
-                                cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!O" + endrow + 1 + "+房产税纳税申报表!O" + endHBRow + 1);
+                                cell.SetFormula(8, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!H" + (endrow + 1) + "+房产税纳税申报表!H" + (endHBRow + 1));
+                                cell.SetFormula(10, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!J" + (endrow + 1) + "+房产税纳税申报表!J" + (endHBRow + 1));
+                                cell.SetFormula(12, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!L" + (endrow + 1) + "+房产税纳税申报表!L" + (endHBRow + 1));
+                                cell.SetFormula(15, endrow + 2, cell.GetCurSheet(), "房产税纳税申报表!O" + (endrow + 1) + "+房产税纳税申报表!O" + (endHBRow + 1));
                             }
                         }
                     }

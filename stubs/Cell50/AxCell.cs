@@ -102,7 +102,7 @@ namespace AxCELL50Lib
 
         private static bool InRange(Sheet s, int col, int row)
         {
-            return s != null && col >= 1 && row >= 1 && col <= s.Cols && row <= s.Rows;
+            return s != null && col >= 0 && row >= 1 && col <= s.Cols && row <= s.Rows;
         }
 
         /// <summary>The cell to change, made when missing; null outside the sheet.</summary>

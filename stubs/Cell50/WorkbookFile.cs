@@ -196,6 +196,8 @@ namespace AxCELL50Lib
 
         private static void Area(string s, out int col1, out int row1, out int col2, out int row2)
         {
+            // a row number alone is the label cell of that row (column 0)
+            if (int.TryParse(s, NumberStyles.None, CultureInfo.InvariantCulture, out row1)) { col1 = col2 = 0; row2 = row1; return; }
             if (!Formula.ParseArea(s, out col1, out row1, out col2, out row2))
                 throw new FormatException("bad cell reference " + s);
             if (col2 < col1) { int t = col1; col1 = col2; col2 = t; }
