@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using belbelix.BLL.Common;
 using belbelix.Model;
 
 namespace belbelix._10309._001

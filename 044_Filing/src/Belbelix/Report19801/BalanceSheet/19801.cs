@@ -794,6 +794,10 @@ namespace Belbelix.Report19801.CashFlowForm
 
 namespace belbelix._19801.ProfitStatement
 {
+    // The monthly statement's head and lists are those of the annual one (Filing.Report).
+    using ProfitHeader = Filing.Report.ProfitHeadNb;
+    using ProfitSection = Filing.Report.ProfitItemsNb;
+    using ProfitItemList = Filing.Report.SupplementList;
 
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -1218,6 +1222,7 @@ namespace Belbelix.Report19801.CashFlowNbForm
 
 namespace belbelix._19801._003
 {
+    using rqfw = Belbelix.Report19801.CashFlowNbForm.rqfw;
 
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

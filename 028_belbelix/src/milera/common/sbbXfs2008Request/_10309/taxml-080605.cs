@@ -6,8 +6,6 @@ namespace milera.common.sbbXfs2008Request._10309 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(slSbbtjXfs2008Request))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(sbbXfs2008Ywbw))]       
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.chinatax.gov.cn/dataspec/")]
     public abstract class taxDoc {
         
