@@ -1,0 +1,271 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The plug-in of form 19817 (public-institution statements: balance sheet, income and expenditure,
+    /// fiscal subsidies) as 011's report editor drives it: a ReportOperationContext over an AxCell in a form,
+    /// the template from the plug-in's resource, the declaration (SBXX) in the taxpayer database made the
+    /// program's way.
+    /// </summary>
+    public class Plugin19817Tests : IDisposable
+    {
+        private const string Nsrsbh = "12110000PLUG9817";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin19817-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+        private readonly string workingDirectory = Directory.GetCurrentDirectory();
+        private readonly List<Form> forms = new List<Form>();
+
+        public Plugin19817Tests()
+        {
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.NSRMC = "测试市人民医院";
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            Directory.CreateDirectory(GlobalValue.TempPath);
+            GlobalValue.ClientCheck = "1";
+            ReportOperationBase.ReportOpenType = "1";
+        }
+
+        public void Dispose()
+        {
+            Directory.SetCurrentDirectory(workingDirectory);
+            foreach (Form f in forms)
+                f.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        private static int NewDeclaration(string sbzlcode, string ssqq, string ssqz)
+        {
+            return new SBXXBLL().Add(new SBXX { NSRSBH = Nsrsbh, SZ = "财务报表", SBZLCODE = sbzlcode, SBZLMC = "事业单位财务报表", SSQQ = ssqq, SSQZ = ssqz, SSQLX = 1, BBZT = "11", SBJSZT = "" });
+        }
+
+        private AxCell NewCell()
+        {
+            Form form = new Form();
+            AxCell cell = new AxCell();
+            cell.Dock = DockStyle.Fill;
+            form.Controls.Add(cell);
+            form.Show();
+            forms.Add(form);
+            return cell;
+        }
+
+        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
+        private ReportOperationContext Open(int id, AxCell cell)
+        {
+            SBXX sbxx = new SBXXBLL().GetModel(id);
+            ReportOperationContext context = new ReportOperationContext("19817");
+            ResourceManager rm = new ResourceManager("belbelix._19817.Resource", Assembly.Load("belbelix.19817"));
+            context.SSQ_Q = sbxx.SSQQ;
+            context.SSQ_Z = sbxx.SSQZ;
+            context.Cell = cell;
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_19817")));
+            Assert.True(context.InitReportData(id.ToString(), true));
+            return context;
+        }
+
+        /// <summary>Types a figure into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
+        private static void Type(AxCell cell, int col, int row, int sheet, string text)
+        {
+            cell.SetCurSheet(sheet);
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1},{2}) does not open for typing", col, row, sheet));
+            editor.Text = string.Empty;
+            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                KeyEventArgs e = new KeyEventArgs(char.IsDigit(c) ? Keys.D0 + (c - '0') : Keys.OemPeriod);
+                onKeyDown.Invoke(editor, new object[] { e });
+                if (!e.SuppressKeyPress)
+                    editor.AppendText(c.ToString());
+            }
+            cell.SaveEdit();
+        }
+
+        private static IList<SBBYZXX> Validate(ReportOperationContext context, bool passes)
+        {
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.Equal(passes, context.ValidateData(ref valst));
+            return valst;
+        }
+
+        private static XDocument SavedXml(int id, string fileName)
+        {
+            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
+            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
+        }
+
+        private static string Line(XDocument xml, string code, string name)
+        {
+            XElement line = xml.Descendants().First(x => x.Name.LocalName == "cwbb_fblc_dm" && x.Value == code).Parent;
+            XElement value = line.Elements().FirstOrDefault(x => x.Name.LocalName == name);
+            return value == null ? null : value.Value;
+        }
+
+        [Fact]
+        public void StatementsAreValidatedSavedReopenedAndFiled()
+        {
+            int id = NewDeclaration("19817", "2026年11月01日", "2026年11月30日");
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+
+            // The three sheets take the institution, its number and the year.
+            Assert.Equal(3, cell.GetTotalSheets());
+            Assert.Equal("测试市人民医院", cell.GetCellString(2, 4, 0));
+            Assert.Equal(Nsrsbh, cell.GetCellString(2, 5, 1));
+            Assert.Equal("2026 年度", cell.GetCellString(4, 4, 2));
+
+            // Cash 1000 (opening 800) against a loan of 600 and an institution fund of 400; opening side left out.
+            Type(cell, 3, 8, 0, "1000");
+            Type(cell, 4, 8, 0, "800");
+            Type(cell, 7, 8, 0, "600");
+            Type(cell, 7, 25, 0, "400");
+            Type(cell, 5, 8, 1, "500");
+            Type(cell, 4, 7, 2, "300");
+            Assert.Equal(1000, cell.GetCellDouble(3, 35, 0));
+            Assert.Equal(1000, cell.GetCellDouble(7, 35, 0));
+            Assert.Equal(500, cell.GetCellDouble(5, 7, 1));
+
+            SBBYZXX error = Assert.Single(Validate(context, false));
+            Assert.Equal("第21栏资产总计_年初余额应等于第47栏负债和净资产合计_年初余额", error.ErrorContent);
+            Assert.Equal(new[] { 4, 35, 0 }, new[] { error.Col, error.Row, error.SheetInx });
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal("0", new SBXXBLL().GetModel(id).BBZT);
+            Assert.Single(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+            Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + id));
+
+            Type(cell, 8, 8, 0, "800");
+            Assert.Empty(Validate(context, true));
+            Assert.True(context.SaveData(id.ToString()));
+            SBXX saved = new SBXXBLL().GetModel(id);
+            Assert.Equal("12", saved.BBZT);
+            Assert.Equal("1", saved.CELLVERSION);
+            Assert.Empty(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+
+            // One sheet file each, the lines by their codes: the totals (21, 47) and the income statement's
+            // column 5 as this year's amount; the fiscal-subsidy sheet's column 4 as this year's.
+            XDocument zcfzb = SavedXml(id, "19817_001");
+            Assert.Equal("1000", Line(zcfzb, "1", "qmye"));
+            Assert.Equal("800", Line(zcfzb, "1", "ncye"));
+            Assert.Null(Line(zcfzb, "2", "qmye"));
+            Assert.Equal("1000", Line(zcfzb, "21", "qmye"));
+            Assert.Equal("400", Line(zcfzb, "37", "qmye"));
+            Assert.Equal("800", Line(zcfzb, "47", "ncye"));
+            Assert.Equal("20261101", zcfzb.Descendants().Single(x => x.Name.LocalName == "rqQ").Value);
+            Assert.Equal("500", Line(SavedXml(id, "19817_002"), "2", "bns"));
+            Assert.Equal("300", Line(SavedXml(id, "19817_003"), "1", "bns"));
+
+            // Reopened as the editor does with a saved workbook, the figures are back.
+            AxCell reopened = NewCell();
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            Assert.Equal(1000, reopened.GetCellDouble(3, 8, 0));
+            Assert.Equal(800, reopened.GetCellDouble(8, 35, 0));
+
+            // The filing file pairs the lines of the saved sheet files with the layout's items, read from
+            // the program folder, the working directory RenvaNex starts the client in.
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            ReportJZSB jzsb = context.SaveReportFilesBySBZL(id.ToString());
+            Assert.Equal("20261101_20261130_" + Nsrsbh + "_事业单位会计制度财务报表年报.zip", jzsb.ZipName);
+            XDocument filing = XDocument.Load(jzsb.XMLPath);
+            XElement[] zcfz = filing.Descendants("sysydwzcfzbdxxGridlb").ToArray();
+            Assert.Equal(new[] { "货币资金", "1000", "800", "短期借款", "600" },
+                new[] { "zcxmmc", "qmsZc", "ncsZc", "qyxmmc", "qmsQy" }.Select(n => (string)zcfz[0].Element(n)).ToArray());
+            XElement total = zcfz.Last();
+            Assert.Equal(new[] { "资产总计", "1000", "负债和净资产总计", "800" },
+                new[] { "zcxmmc", "qmsZc", "qyxmmc", "ncsQy" }.Select(n => (string)total.Element(n)).ToArray());
+            XElement income = filing.Descendants("sysydwsrzcbnbGridlb").ElementAt(1);
+            Assert.Equal(new[] { "财政补助收入", "500" }, new[] { (string)income.Element("xmmc"), (string)income.Element("bns") });
+            Assert.Equal("2026-11-30", (string)filing.Descendants("skssqz").First());
+            Assert.Equal(47, filing.Descendants("sysydwczbzsrzcbGridlb").Count());
+        }
+
+        [Fact]
+        public void EmptyStatementsAreRefused()
+        {
+            int id = NewDeclaration("19817", "2026年11月01日", "2026年11月30日");
+            ReportOperationContext context = Open(id, NewCell());
+
+            // Neither sheet filled: each empty-sheet message, and no comparison of the (zero) totals.
+            Assert.Equal(new[] { "事业单位财务报表（一般事业单位），资产负债表必须填写不能空表保存。|3,8,0", "事业单位财务报表（一般事业单位），收入支出表必须填写不能空表保存。|4,8,1" },
+                Validate(context, false).Select(v => string.Format("{0}|{1},{2},{3}", v.ErrorContent, v.Col, v.Row, v.SheetInx)).ToArray());
+        }
+
+        /// <summary>An earlier filing under code 19810 as its sheet files stand in the database.</summary>
+        private static void File19810(string ssqq, string ssqz, object zcfzb, object srzcb)
+        {
+            int id = NewDeclaration("19810", ssqq, ssqz);
+            foreach (var file in new[] { Tuple.Create("19810_001", zcfzb), Tuple.Create("19810_002", srzcb) }.Where(f => f.Item2 != null))
+                new SBXMLBLL().Add(new SBXML { SBXXID = id, FileName = file.Item1, SBXMLData = Convert.ToBase64String(Encoding.GetEncoding("GBK").GetBytes(XmlHelper.CreateXMLString(file.Item2))) }, null);
+        }
+
+        private static belbelix._19810._001.T_taxML BalanceSheet19810(string rqQ, params double[] codeEndOpening)
+        {
+            belbelix._19810._001.T_taxML xml = new belbelix._19810._001.T_taxML();
+            xml.sbbCwbb2014SydwZcfzb.head.publicHead.sssq.rqQ = rqQ;
+            xml.sbbCwbb2014SydwZcfzb.body = Enumerable.Range(0, codeEndOpening.Length / 3).Select(i => new belbelix._19810._001.T_taxMLSbbCwbb2014SydwZcfzbMxxx
+            {
+                cwbb_fblc_dm = codeEndOpening[3 * i].ToString(), qmye = codeEndOpening[3 * i + 1], qmyeSpecified = true, ncye = codeEndOpening[3 * i + 2], ncyeSpecified = true
+            }).ToArray();
+            return xml;
+        }
+
+        private static belbelix._19810._002.T_taxML Income19810(string rqZ, params double[] codeCumulative)
+        {
+            belbelix._19810._002.T_taxML xml = new belbelix._19810._002.T_taxML();
+            xml.sbbCwbb2014SydwSrzcb.head.publicHead.sssq.rqZ = rqZ;
+            xml.sbbCwbb2014SydwSrzcb.body = Enumerable.Range(0, codeCumulative.Length / 2).Select(i => new belbelix._19810._002.T_taxMLSbbCwbb2014SydwSrzcbMxxx
+            {
+                cwbb_fblc_dm = codeCumulative[2 * i].ToString(), bnljs = codeCumulative[2 * i + 1], bnljsSpecified = true
+            }).ToArray();
+            return xml;
+        }
+
+        [Fact]
+        public void EarlierFilingsUnderCode19810FillTheSheets()
+        {
+            // December's 19810 statements and last year's income statement; the computed lines (12 fixed assets,
+            // 43 non-fiscal surplus, income lines 1 and 19) and a negative amount are not carried.
+            File19810("2025年12月01日", "2025年12月31日", BalanceSheet19810("20251201", 1, 100, 90, 13, 50, 40, 12, 5, 5, 40, 30, 20, 43, 9, 9),
+                Income19810("20251231", 1, 11, 2, 70, 6, -5, 19, 40));
+            File19810("2024年12月01日", "2024年12月31日", null, Income19810("20241231", 3, 20));
+            AxCell cell = NewCell();
+            Open(NewDeclaration("19817", "2025年12月01日", "2025年12月31日"), cell);
+
+            Assert.Equal(new double[] { 100, 90, 50, 50, 30, 20, 0 },
+                new[] { cell.GetCellDouble(3, 8, 0), cell.GetCellDouble(4, 8, 0), cell.GetCellDouble(3, 21, 0), cell.GetCellDouble(3, 20, 0),
+                        cell.GetCellDouble(7, 28, 0), cell.GetCellDouble(8, 28, 0), cell.GetCellDouble(7, 31, 0) });
+            // The same period's cumulative amounts go to column 4, other periods' to column 5.
+            Assert.Equal(new double[] { 70, 20 }, new[] { cell.GetCellDouble(4, 8, 1), cell.GetCellDouble(5, 9, 1) });
+            Assert.Equal(new[] { "", "", "" }, new[] { cell.GetCellString(4, 12, 1), cell.GetCellString(4, 25, 1), cell.GetCellString(5, 8, 1) });
+            Assert.Equal(70, cell.GetCellDouble(4, 7, 1));
+
+            // A balance sheet of another month than December is not carried.
+            File19810("2025年11月01日", "2025年11月30日", BalanceSheet19810("20251101", 1, 100, 90), null);
+            AxCell november = NewCell();
+            Open(NewDeclaration("19817", "2025年11月01日", "2025年11月30日"), november);
+            Assert.Equal("", november.GetCellString(3, 8, 0));
+        }
+    }
+}
