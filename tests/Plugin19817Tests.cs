@@ -35,6 +35,7 @@ namespace Tax.Tests
             SQLiteHelper.connectionString = string.Format(
                 "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
             GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.SHXYDM = Nsrsbh;
             GlobalValue.NSRMC = "测试市人民医院";
             GlobalValue.UserName = "tester";
             GlobalValue.RenvaNex = renvaNex;
