@@ -56,7 +56,7 @@ namespace belbelix._zensanex
         private static _DCell2000Events_DropCellSelectedEventHandler cellDropCellSelected = new _DCell2000Events_DropCellSelectedEventHandler(cell_DropCellSelected);  //下拉框选择事件
         private static _DCell2000Events_MenuStartEventHandler cellMenuStartEvent = new _DCell2000Events_MenuStartEventHandler(cell_MenuStart);
         private static _DCell2000Events_MenuCommandEventHandler cellMenuCommand = new _DCell2000Events_MenuCommandEventHandler(cell_MenuCommand);
-        private static _DCell2000Events_ButtonCellClickedEventHandler _ButtonCellClicked = new _DCell2000Events_ButtonCellClickedEventHandler(cell_ButtonCellClicked);
+        private static _DCell2000Events_ButtonCellClickedEventHandler buttonCellClicked = new _DCell2000Events_ButtonCellClickedEventHandler(cell_ButtonCellClicked);
 
         private List<bool> ValidataAllNotNull = new List<bool>();
         private bool AllNull = true;

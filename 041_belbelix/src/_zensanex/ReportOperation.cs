@@ -221,11 +221,11 @@ namespace belbelix._zensanex
                 cell.EditFinish -= new _DCell2000Events_EditFinishEventHandler(cell_EditFinish);
                 cell.EditFinish += new _DCell2000Events_EditFinishEventHandler(cell_EditFinish);
                 //光标从一个位置切换到另一个位置时触发
-                cell.AllowMove -= new _DCell2000Events_AllowMoveEventHandler(this.cell_AllowMove);
+                cell.AllowMove -= new _DCell2000Events_AllowMoveEventHandler(cell_AllowMove);
                 cell.AllowMove += new _DCell2000Events_AllowMoveEventHandler(cell_AllowMove);
                 //当前表格光标移动后的位置（行与列）发生改变时，通过响应该事件来判断光标是否落在相应的区域，从而做出正确的行为
                 //该事件在AllowMove后可以获得正确的当前位置
-                cell.SelChanged -= new _DCell2000Events_SelChangedEventHandler(this.cell_SelChanged);
+                cell.SelChanged -= new _DCell2000Events_SelChangedEventHandler(cell_SelChanged);
                 cell.SelChanged += new _DCell2000Events_SelChangedEventHandler(cell_SelChanged);
 
                 // jmse is read from the last sheet.

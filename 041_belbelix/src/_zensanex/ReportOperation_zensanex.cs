@@ -626,7 +626,7 @@ namespace belbelix._zensanex
                     string sql = "update NSRZJG set SRZE=" + cell.GetCellDouble(4, 6, 1).ToString() + ",GZZE="
                         + cell.GetCellDouble(5, 6, 1).ToString() + ",ZCZE="
                         + cell.GetCellDouble(6, 6, 1).ToString() + ",HJ=" + cell.GetCellDouble(7, 6, 1).ToString()
-                        + " where zjgNsrsbh='" + (zjgsbh ?? "").Replace("'", "''") + "' and ND='" + DateTime.Parse(SSQ_Q.ToString()).Year + "' order by NSRSBH";
+                        + " where zjgNsrsbh='" + (zjgsbh ?? "").Replace("'", "''") + "' and ND='" + DateTime.Parse(SSQ_Q.ToString()).Year + "'";
 
                     bllnsrzjg.Update(sql, tran);
                     // The branch rows are saved by fzjg with operation 1, inside the same

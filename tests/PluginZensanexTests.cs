@@ -1,0 +1,256 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The plug-in of form zensanex (quarterly corporate income tax prepayment return A, 2015 format) as 011's report
+    /// editor drives it: a ReportOperationContext over an AxCell, the plug-in's own template, the assessment and the
+    /// declaration in the taxpayer database made the program's way, and the head office and its branches as the
+    /// branch screens (FrmBranchOrganManage_New, FrmBranchOrganAdd_New) store them in NSRZJG and NSRFZJG.
+    /// </summary>
+    [Collection("WinForms")]
+    public class PluginZensanexTests : IDisposable
+    {
+        private const string Nsrsbh = "91110000PLUGZSNX";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "pluginzensanex-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+        private readonly List<Form> forms = new List<Form>();
+
+        public PluginZensanexTests()
+        {
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
+                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.NSRMC = "测试集团有限公司";
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            GlobalValue.ClientCheck = "1";
+            ReportOperationBase.ReportOpenType = "1";
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in forms)
+                f.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        /// <summary>The assessment as the download stores it: zensanex with the given details.</summary>
+        private static void Assess(params string[] details)
+        {
+            List<T_HDXXSBZLWSXX> wsxx = new List<T_HDXXSBZLWSXX>();
+            for (int i = 0; i + 1 < details.Length; i += 2)
+                wsxx.Add(new T_HDXXSBZLWSXX { CODE = details[i], VALUE = details[i + 1] });
+            T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "zensanex", SBZLMC = "企业所得税月（季）度预缴纳税申报表（A类）", WSXXS = wsxx.ToArray() };
+            SQLiteHelper.ExecuteSql("delete from HDXX");
+            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+        }
+
+        /// <summary>A head office taxed together with its branches across regions, prepaying on actual profit.</summary>
+        private static void AssessHeadOffice()
+        {
+            Assess("HDXXZTBZ", "0", "HZNSQYLBDM", "1", "KDQSSZYQYBZ", "2", "YJFS", "01", "BQYJ", "1000",
+                "ZJGYJBL", "0.25", "ZYCZYJBL", "0.25", "FZJGYJBL", "0.5");
+        }
+
+        /// <summary>
+        /// The head office and its branches of 2025 as the branch screens save them: the head office row, each branch
+        /// with its three factors, then the shares computed from them (6 decimals).
+        /// </summary>
+        private static void SetBranches(params string[] branches)
+        {
+            new NSRZJGBLL().Add(new NSRZJG { nsrsbh = Nsrsbh, ND = "2025", zjgNsrsbh = Nsrsbh, zjgMc = "测试集团有限公司", LXDH = "010-1", kjzg = "王会计" });
+            NSRFZJGBLL bll = new NSRFZJGBLL();
+            for (int i = 0; i < branches.Length; i++)
+            {
+                bll.Add(new NSRFZJG
+                {
+                    nsrsbh = Nsrsbh, zjgNsrsbh = Nsrsbh, fzjgNsrsbh = branches[i], fzjgMc = "分公司" + (i + 1), ND = "2025",
+                    rqQ = "2025-01-01", rqZ = "2025-12-31", sxysSrze = 300 * (i + 1), sxysGzze = 100 * (i + 1), sxysZcze = 200 * (i + 1),
+                    sxysHj = 600 * (i + 1)
+                });
+            }
+            bll.ComputeScale("2025", Nsrsbh, 6);
+        }
+
+        private static int NewDeclaration()
+        {
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','zensanex','企业所得税月（季）度预缴纳税申报表（A类）','2025年10月01日','2025年12月31日',2,'11','')", Nsrsbh));
+            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+        }
+
+        private AxCell NewCell()
+        {
+            Form form = new Form();
+            AxCell cell = new AxCell();
+            cell.Dock = DockStyle.Fill;
+            form.Controls.Add(cell);
+            form.Show();
+            forms.Add(form);
+            return cell;
+        }
+
+        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
+        private static ReportOperationContext Open(int id, AxCell cell)
+        {
+            SBXX sbxx = new SBXXBLL().GetModel(id);
+            ReportOperationContext context = new ReportOperationContext("zensanex");
+            ResourceManager rm = new ResourceManager("belbelix._zensanex.Resource", Assembly.Load("belbelix.zensanex"));
+            context.SSQ_Q = sbxx.SSQQ;
+            context.SSQ_Z = sbxx.SSQZ;
+            context.Cell = cell;
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_zensanex")));
+            context.InitReportData(id.ToString(), true);
+            return context;
+        }
+
+        /// <summary>Runs the action while every modal window it opens is closed; their texts are kept.</summary>
+        private static List<string> Closing(Action action)
+        {
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    {
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        shown.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
+        private static void Type(AxCell cell, int sheet, int col, int row, string text)
+        {
+            cell.SetCurSheet(sheet);
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
+            editor.Text = string.Empty;
+            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
+                KeyEventArgs e = new KeyEventArgs(key);
+                onKeyDown.Invoke(editor, new object[] { e });
+                if (!e.SuppressKeyPress)
+                    editor.AppendText(c.ToString());
+            }
+            cell.SaveEdit();
+        }
+
+        private static string Element(SBXML record, string name)
+        {
+            XDocument xml = XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(record.SBXMLData)));
+            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
+        }
+
+        /// <summary>Income 1,000,000, cost 600,000, profit 400,000 for the quarter.</summary>
+        private static void Figures(AxCell cell)
+        {
+            Type(cell, 0, 5, 7, "1000000");
+            Type(cell, 0, 5, 8, "600000");
+            Type(cell, 0, 5, 9, "400000");
+        }
+
+        [Fact]
+        public void AHeadOfficeFilesItsShareAndKeepsTheAllocationToItsBranches()
+        {
+            AssessHeadOffice();
+            SetBranches("91110000BRANCH01", "91110000BRANCH02");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            Assert.False(ReportOperationBase.IsCloseWindow);
+
+            // The head office and its two branches stand on the allocation sheet, with the shares the screens computed.
+            Assert.Equal(Nsrsbh, cell.GetCellString(2, 3, 0));
+            Assert.True(cell.IsSheetVisible(1));
+            Assert.Equal(Nsrsbh, cell.GetCellString(1, 6, 1));
+            Assert.Equal("测试集团有限公司", cell.GetCellString(2, 3, 1));
+            Assert.Equal(new[] { "91110000BRANCH01", "91110000BRANCH02", "合计" }, new[] { 9, 10, 11 }.Select(r => cell.GetCellString(2, r, 1)));
+            Assert.Equal(0.333333, cell.GetCellDouble(8, 9, 1));
+            Assert.Equal(0.666667, cell.GetCellDouble(8, 10, 1));
+            Assert.Equal(1000, cell.GetCellDouble(6, 18, 0));
+
+            // Tax 100,000 on the profit, less 1,000 prepaid: 99,000, of which the head office takes a quarter, the
+            // central finance a quarter and the branches half, split by their shares.
+            Figures(cell);
+            Type(cell, 0, 5, 17, "200000");
+            Assert.Equal(100000, cell.GetCellDouble(6, 16, 0));
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.False(context.ValidateData(ref valst));
+            SBBYZXX error = Assert.Single(valst);
+            Assert.Equal("第12行“减：减免所得税额”【200000】，应小于等于第11栏“应纳所得税额”【100000】。", error.ErrorContent);
+            Assert.Equal(new[] { 6, 17, 0 }, new[] { error.Col, error.Row, error.SheetInx });
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal(((int)EnumReportState.TX).ToString(), new SBXXBLL().GetModel(id).BBZT);
+            Assert.Single(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+            Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + id));
+
+            Type(cell, 0, 5, 17, "0");
+            Type(cell, 1, 4, 6, "900");
+            Type(cell, 1, 4, 9, "450");
+            Assert.Equal(99000, cell.GetCellDouble(6, 20, 0));
+            Assert.Equal(new double[] { 24750, 24750, 49500 }, new[] { 33, 34, 35 }.Select(r => cell.GetCellDouble(6, r, 0)));
+            Assert.Equal(49500, cell.GetCellDouble(8, 6, 1));
+            Assert.Equal(new double[] { 16499.98, 33000.02, 49500 }, new[] { 9, 10, 11 }.Select(r => cell.GetCellDouble(9, r, 1)));
+            valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+
+            SBXX saved = new SBXXBLL().GetModel(id);
+            Assert.Equal(((int)EnumReportState.DSH).ToString(), saved.BBZT);
+            Assert.Equal(49500m, saved.SBSE);
+            Assert.Equal("1", saved.CELLVERSION);
+            Assert.Empty(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
+            SBXML main = Assert.Single(new SBXMLBLL().GetModelList(" SBXXID = " + id));
+            Assert.Equal("zensanex_001", main.FileName);
+            Assert.Equal("1000000", Element(main, "yysrBq"));
+            Assert.Equal("24750", Element(main, "zjgyftsdseBq"));
+            Assert.Equal("20251231", Element(main, "rqZ"));
+
+            // The allocation is kept: the head office's factors in NSRZJG, each branch's figures, share and tax in NSRFZJG.
+            NSRZJG head = new NSRZJGBLL().GetModelList("nsrsbh='" + Nsrsbh + "'").Single();
+            Assert.Equal("900", head.SRZE);
+            List<NSRFZJG> branches = new NSRFZJGBLL().GetModelList("zjgNsrsbh='" + Nsrsbh + "' order by fzjgNsrsbh");
+            Assert.Equal(new decimal?[] { 450, 600 }, branches.Select(b => b.sxysSrze));
+            Assert.Equal(new[] { "0.333333", "0.666667" }, branches.Select(b => b.fpbl));
+            Assert.Equal(new[] { 16499.98m, 33000.02m }, branches.Select(b => b.fpse));
+
+            // Reopened as the editor does with a saved workbook, the figures and the allocation are back.
+            AxCell reopened = NewCell();
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            Assert.Equal(1000000, reopened.GetCellDouble(5, 7, 0));
+            Assert.Equal(49500, reopened.GetCellDouble(6, 35, 0));
+            Assert.Equal("91110000BRANCH02", reopened.GetCellString(2, 10, 1));
+            Assert.Equal(33000.02, reopened.GetCellDouble(9, 10, 1));
+        }
+    }
+}
