@@ -252,5 +252,84 @@ namespace Tax.Tests
             Assert.Equal("91110000BRANCH02", reopened.GetCellString(2, 10, 1));
             Assert.Equal(33000.02, reopened.GetCellDouble(9, 10, 1));
         }
+
+        [Fact]
+        public void TheAllocationSheetTakesTheBranchesSetAndTheirSharesMustAddUpToOne()
+        {
+            // One branch: it stands alone on row 9 with its whole share, the totals on row 10.
+            AssessHeadOffice();
+            SetBranches("91110000BRANCH01");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            Assert.Equal(new[] { "91110000BRANCH01", "合计" }, new[] { 9, 10 }.Select(r => cell.GetCellString(2, r, 1)));
+            Assert.Equal(1, cell.GetCellDouble(8, 9, 1));
+            Figures(cell);
+            Assert.Equal(49500, cell.GetCellDouble(9, 10, 1));
+
+            Type(cell, 1, 8, 9, "0.9");
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.False(context.ValidateData(ref valst));
+            SBBYZXX error = Assert.Single(valst);
+            Assert.Equal("分配比例合计必须等于1。", error.ErrorContent);
+            Assert.Equal(new[] { 8, 10, 1 }, new[] { error.Col, error.Row, error.SheetInx });
+            Assert.Equal(44550, cell.GetCellDouble(9, 9, 1));
+        }
+
+        [Fact]
+        public void OnlyAHeadOfficeWithItsBranchesSetFilesTheAllocation()
+        {
+            // A branch (category 2) files no allocation sheet and pays line 17; nothing of NSRZJG is needed.
+            Assess("HDXXZTBZ", "0", "HZNSQYLBDM", "2", "KDQSSZYQYBZ", "2", "YJFS", "01", "BQYJ", "1000");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            Assert.False(ReportOperationBase.IsCloseWindow);
+            Assert.False(cell.IsSheetVisible(1));
+            Figures(cell);
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal(99000m, new SBXXBLL().GetModel(id).SBSE);
+
+            // A head office whose head office or branches are not set is told so and the editor closes.
+            AssessHeadOffice();
+            List<string> shown = Closing(() => Open(NewDeclaration(), NewCell()));
+            Assert.Equal(new[] { "没有设置总机构信息，企业所得税汇总纳税分支机构分配表无法填写，请先设置分支机构信息。" }, shown);
+            Assert.True(ReportOperationBase.IsCloseWindow);
+            Assert.Equal("1", ReportOperationBase.ReportCloseReason);
+            SetBranches();
+            shown = Closing(() => Open(NewDeclaration(), NewCell()));
+            Assert.Equal(new[] { "没有设置分支机构信息，企业所得税汇总纳税分支机构分配表无法填写，请先设置分支机构信息。" }, shown);
+            Assert.True(ReportOperationBase.IsCloseWindow);
+        }
+
+        [Fact]
+        public void PrepayingOnLastYearsIncomeTakesAQuarterOrATwelfthOfIt()
+        {
+            // Method 02: last year's taxable income (assessed history), a quarter of it for a quarter, a twelfth for a
+            // month; the tax due is line 24, and schedules 1 and 2 are not filed.
+            Assess("HDXXZTBZ", "0", "YJFS", "02");
+            T_HDXX hdxx = GlobalValue.GetHDXX();
+            hdxx.SBZL[0].LSXXS = new[] { new T_HDXXSBZLLSXX { CODE = "SNYNSSDE", VALUE = "1200000" } };
+            new HDXXBLL().Update(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(hdxx) });
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            Assert.Equal(new[] { 0, 4 }, Enumerable.Range(0, 5).Where(cell.IsSheetVisible));
+            Assert.Equal(1200000, cell.GetCellDouble(6, 24, 0));
+            Assert.Equal(300000, cell.GetCellDouble(5, 25, 0));
+            Assert.Equal(75000, cell.GetCellDouble(6, 29, 0));
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+            Assert.Equal(75000m, new SBXXBLL().GetModel(id).SBSE);
+
+            SQLiteHelper.ExecuteSql("update SBXX set SSQQ='2025年11月01日', SSQZ='2025年11月30日' where SBXXID=" + id);
+            AxCell month = NewCell();
+            Open(id, month);
+            Assert.Equal(100000, month.GetCellDouble(5, 25, 0));
+            Assert.Equal(25000, month.GetCellDouble(6, 29, 0));
+        }
     }
 }
