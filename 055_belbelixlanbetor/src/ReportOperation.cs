@@ -576,6 +576,17 @@ namespace belbelix._lanbetor
             return false;
         }
 
+        // The statements make no media-filing file: GetXmlFileInfo### read nothing into a root, so this path is not supported.
+        public override object GetJZSBRoot()
+        {
+            throw new NotSupportedException();
+        }
+
+        public override ReportJZSB GetJZSB(object o)
+        {
+            throw new NotSupportedException();
+        }
+
         /// <summary>
         /// Passes the filing record through unchanged.
         /// </summary>

@@ -19,9 +19,20 @@ namespace belbelix._19820
             sbxx.DLZH = milera.common.GlobalValue.UserName;
             SetWriteDate();
             sbxx.SBSE = 0;
-            sbxx.CELLVERSION = base.GetCellString(string.Format("Q{0}", _cell.GetRows(0) - 1));
+            sbxx.CELLVERSION = base.GetCellString(string.Format("0:Q{0}", _cell.GetRows(0) - 1));
 
             return sbxx;
+        }
+
+        // The statements make no media-filing file: GetXmlFileInfo### read nothing into a root, so this path is not supported.
+        public override object GetJZSBRoot()
+        {
+            throw new NotSupportedException();
+        }
+
+        public override milera.common.ReportJZSB GetJZSB(object o)
+        {
+            throw new NotSupportedException();
         }
 
         public bool IsFill(int i, string errorMsg = "不能发送空表，如果不需要填报，请取消该表")

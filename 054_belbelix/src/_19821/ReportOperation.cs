@@ -78,7 +78,7 @@ namespace belbelix._19821
             }
             // The balance rules run only when something was entered. A fully blank sheet instead
             // yields one error, anchored at column 2, row 7 of sheet 0.
-            if (!flag)
+            if (flag)
             {
                 if (this.Cell != null)
                 {
@@ -602,6 +602,17 @@ namespace belbelix._19821
         public override Model.SBXX SaveDataSBXX(Model.SBXX sbxx)
         {
             return sbxx;
+        }
+
+        // The statements make no media-filing file: GetXmlFileInfo### read nothing into a root, so this path is not supported.
+        public override object GetJZSBRoot()
+        {
+            throw new NotSupportedException();
+        }
+
+        public override ReportJZSB GetJZSB(object o)
+        {
+            throw new NotSupportedException();
         }
 
         /// <summary>

@@ -1,0 +1,24 @@
+namespace belbelix.NonprofitActivities
+{
+    // 19820_002 业务活动表: the version, name and Chinese name that the root taxML element carries.
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.chinatax.gov.cn/dataspec/")]
+    public enum T_taxMLVersion
+    {
+        [System.Xml.Serialization.XmlEnumAttribute("V1.0")]
+        Version1,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.chinatax.gov.cn/dataspec/")]
+    public enum T_taxMLName
+    {
+        [System.Xml.Serialization.XmlEnumAttribute("sbbCwbb19820MjfylzzYwhdb")]
+        sbbCwbb19820MjfylzzYwhdb,
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.chinatax.gov.cn/dataspec/")]
+    public enum T_taxMLCnName
+    {
+        [System.Xml.Serialization.XmlEnumAttribute("业务活动表（民间非营利组织财务报表）")]
+        业务活动表民间非营利组织财务报表,
+    }
+}
