@@ -226,7 +226,7 @@ namespace milera.common
         /// <summary>地税申报种类</summary>
         public static string DSsbzl = Setting("DSsbzl", string.Empty);
         /// <summary>表格版本："申报种类-版本|..."，默认为随程序发布的表格模板的版本</summary>
-        public static string CellVersion = Setting("CellVersion", "10424-1|10407-1|10408-1|10435-1|10421-1|10433-1|10403-1|10101-1|10104-1|19802-1|19803-1");
+        public static string CellVersion = Setting("CellVersion", "10424-1|10407-1|10408-1|10435-1|10421-1|10433-1|10403-1|10101-1|10104-1|19802-1|19803-1|19823-v1.0|19827-1");
         /// <summary>各月申报期限，分号分隔，一月在前</summary>
         public static string sbqx = Setting("sbqx", "1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日;1日至15日");
 

@@ -158,7 +158,7 @@ namespace belbelix._19827
                 {
                     // Runs before the text below, so the cell is written whether or not a serial
                     // number exists.
-                    SetQRCodeInCell(sbxx.SBZLMC, (double)sbxx.SBSE, sbxx.SSQQ, sbxx.SSQZ, sbxx.SBLSH, 8);
+                    SetQRCodeInCell(sbxx.SBZLMC, (double)sbxx.SBSE, sbxx.SSQQ, sbxx.SSQZ, sbxx.SBLSH, 8, 1, 0);
 
                     String sb = "";
                     if (!(string.IsNullOrEmpty(sbxx.SBLSH)))

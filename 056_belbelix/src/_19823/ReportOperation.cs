@@ -205,7 +205,7 @@ namespace belbelix._19823
             {
                 // Only sheet 0 receives the QR code. The trailing arguments 8, 1 and 0 place it by
                 // column, row and sheet.
-                this.SetQRCodeInCell(sbxx.SBZLMC, sbxx.SBSE, sbxx.SSQQ, sbxx.SSQZ, sbxx.SBLSH, 8, 1, 0);
+                this.SetQRCodeInCell(sbxx.SBZLMC, (double)sbxx.SBSE, sbxx.SSQQ, sbxx.SSQZ, sbxx.SBLSH, 8, 1, 0);
                 string msg = "";
                 // The serial number is padded with spaces so that the password text that follows
                 // stays visually apart in the single cell.
@@ -863,6 +863,17 @@ namespace belbelix._19823
         {
             return sbxx;
 
+        }
+
+        // The statements make no media-filing file: GetXmlFileInfo### read nothing into a root, so this path is not supported.
+        public override object GetJZSBRoot()
+        {
+            throw new NotSupportedException();
+        }
+
+        public override ReportJZSB GetJZSB(object o)
+        {
+            throw new NotSupportedException();
         }
 
         /// <summary>

@@ -1,0 +1,309 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// The statement plug-ins 19823 (hospitals: six sheets) and 19827 (farmers' specialised cooperatives: three sheets),
+    /// both NewReportOperation, as 011's report editor drives them: a ReportOperationContext over an AxCell in a form, the
+    /// template from the plug-in's resource, the declaration (SBXX) in the taxpayer database made the program's way.
+    /// </summary>
+    [Collection("WinForms")]
+    public class Plugin19823And19827Tests : IDisposable
+    {
+        private const string Nsrsbh = "12110000PLUG9823";
+        private const string Shxydm = "12110000CRED9823";
+        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin19823-" + Guid.NewGuid().ToString("N"));
+        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
+        private readonly List<Form> forms = new List<Form>();
+
+        public Plugin19823And19827Tests()
+        {
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
+                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
+            GlobalValue.NSRSBH = Nsrsbh;
+            GlobalValue.SHXYDM = Shxydm;
+            GlobalValue.NSRMC = "测试单位";
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            GlobalValue.ClientCheck = "1";
+            ReportOperationBase.ReportOpenType = "1";
+            Directory.CreateDirectory(GlobalValue.TempPath);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in forms)
+                f.Dispose();
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        /// <summary>November 2024's declaration as the download leaves it, not filled in.</summary>
+        private static int NewDeclaration(string code)
+        {
+            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) "
+                + "values('{0}','财务报表','{1}','财务报表','2024年11月01日','2024年11月30日',1,'11','','','','','','','','','')", Nsrsbh, code));
+            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+        }
+
+        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook, in a cell on a shown form.</summary>
+        private ReportOperationContext Open(string code, int id, out AxCell cell)
+        {
+            Form form = new Form();
+            cell = new AxCell { Dock = DockStyle.Fill };
+            form.Controls.Add(cell);
+            form.Show();
+            forms.Add(form);
+            SBXX sbxx = new SBXXBLL().GetModel(id);
+            GlobalValue.SBXX = sbxx;
+            ReportOperationContext context = new ReportOperationContext(code);
+            ResourceManager rm = new ResourceManager("belbelix._" + code + ".Resource", Assembly.Load("belbelix." + code));
+            context.SSQ_Q = sbxx.SSQQ;
+            context.SSQ_Z = sbxx.SSQZ;
+            context.Cell = cell;
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_" + code)));
+            Assert.True(context.InitReportData(id.ToString(), true));
+            return context;
+        }
+
+        /// <summary>Types a figure into a cell as the keyboard does: the editor opens, the text goes in, the edit ends.</summary>
+        private static void Type(AxCell cell, int col, int row, int sheet, string text)
+        {
+            cell.SetCurSheet(sheet);
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1},{2}) does not open for typing", col, row, sheet));
+            editor.Text = text;
+            cell.SaveEdit();
+        }
+
+        private static IList<SBBYZXX> Validate(ReportOperationContext context, bool ok)
+        {
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.Equal(ok, context.ValidateData(ref valst));
+            return valst;
+        }
+
+        private static XDocument Stored(int id, string fileName)
+        {
+            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
+            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
+        }
+
+        private static XElement[] Items(XDocument xml)
+        {
+            return xml.Descendants().Where(x => x.Name.LocalName == "mxxx").ToArray();
+        }
+
+        /// <summary>The value of an element of the line with this number (cwbb_fblc_dm).</summary>
+        private static double Value(XDocument xml, string line, string name)
+        {
+            XElement item = Items(xml).Single(x => x.Elements().First().Value == line);
+            return double.Parse(item.Elements().Single(x => x.Name.LocalName == name).Value);
+        }
+
+        [Fact]
+        public void HospitalStatementsAreValidatedSavedAndReopened()
+        {
+            int id = NewDeclaration("19823");
+            AxCell cell;
+            ReportOperationContext context = Open("19823", id, out cell);
+
+            // The sheets show the credit code the login keeps and the period as stored; the notes start hidden.
+            Assert.Equal(Shxydm, cell.GetCellString(2, 3, 0));
+            Assert.Equal("测试单位", cell.GetCellString(2, 4, 4));
+            Assert.Equal("所属期：2024年11月01日 至 2024年11月30日", cell.GetCellString(5, 3, 0));
+            Assert.Equal("  纳税人识别号：" + Shxydm, cell.GetCellString(1, 3, 3));
+            Assert.False(cell.IsSheetVisible(5));
+
+            // Balance sheet: cash 1000 (opening 800), fixed assets 5000 less 1000 depreciation; a loan of 2000 and the
+            // fund of 2500: the closing totals differ by the period's surplus, which is missing.
+            Type(cell, 3, 9, 0, "1000");
+            Type(cell, 4, 9, 0, "800");
+            Type(cell, 3, 24, 0, "5000");
+            Type(cell, 3, 25, 0, "1000");
+            Type(cell, 7, 8, 0, "2000");
+            Type(cell, 7, 27, 0, "2500");
+            Type(cell, 8, 27, 0, "800");
+            Assert.Equal(5000, cell.GetCellDouble(3, 35, 0));
+            Assert.Equal(4500, cell.GetCellDouble(7, 35, 0));
+            SBBYZXX error = Assert.Single(Validate(context, false));
+            Assert.Equal("第25行“资产总计”-“期末余额”【5000】应等于第51行“负债和净资产总计”-“期末余额”【4500】。", error.ErrorContent);
+            Assert.Equal(new[] { 3, 35, 0 }, new[] { error.Col, error.Row, error.SheetInx });
+
+            Type(cell, 7, 32, 0, "500");
+            Type(cell, 3, 7, 1, "300");    // 医疗收入, this month
+            Type(cell, 4, 7, 1, "3000");   // the year to date
+            Type(cell, 3, 9, 1, "100");    // 医疗业务成本
+            Type(cell, 4, 9, 2, "10");     // 挂号收入: this month in D, the year to date in C on the left
+            Type(cell, 3, 9, 2, "100");
+            Type(cell, 7, 8, 2, "20");     // 人员经费: this month in G, the year to date in H on the right
+            Type(cell, 8, 8, 2, "200");
+            Type(cell, 3, 8, 3, "50");     // 开展医疗服务活动收到的现金
+            Type(cell, 3, 8, 4, "10");     // 基本支出结转, this year
+            Type(cell, 4, 8, 4, "5");      // last year
+            Assert.Empty(Validate(context, true));
+            Assert.True(context.SaveData(id.ToString()));
+
+            SBXX saved = new SBXXBLL().GetModel(id);
+            Assert.Equal("12", saved.BBZT);
+            // One file a shown sheet: the hidden notes are not filed.
+            Assert.Equal(new[] { "19823_001", "19823_002", "19823_003", "19823_004", "19823_005" },
+                new SBXMLBLL().GetModelList(" SBXXID = " + id).Select(x => x.FileName).OrderBy(n => n).ToArray());
+            XDocument balance = Stored(id, "19823_001");
+            Assert.Equal("资产负债表（医院类财务报表）", balance.Root.Attribute("cnName").Value);
+            Assert.Equal(Nsrsbh, balance.Descendants().Single(x => x.Name.LocalName == "nsrsbh").Value);
+            Assert.Equal("20241101", balance.Descendants().Single(x => x.Name.LocalName == "rqQ").Value);
+            Assert.Equal(51, Items(balance).Length);
+            Assert.Equal(1000, Value(balance, "1", "qmye"));
+            Assert.Equal(800, Value(balance, "1", "ncye"));
+            Assert.Equal(4000, Value(balance, "14", "qmye"));
+            Assert.Equal(5000, Value(balance, "51", "qmye"));
+            XDocument income = Stored(id, "19823_002");
+            Assert.Equal(21, Items(income).Length);
+            Assert.Equal(200, Value(income, "5", "bys"));
+            Assert.Equal(3000, Value(income, "1", "bnljs"));
+            XDocument detail = Stored(id, "19823_003");
+            Assert.Equal(10, Value(detail, "3", "bys"));
+            Assert.Equal(100, Value(detail, "3", "bnljs"));
+            Assert.Equal(10, Value(detail, "1", "bys"));
+            Assert.Equal(20, Value(detail, "30", "bys"));
+            Assert.Equal(200, Value(detail, "29", "bnljs"));
+            XDocument cash = Stored(id, "19823_004");
+            Assert.Equal(33, Items(cash).Length);
+            Assert.Equal(50, Value(cash, "33", "je"));
+            XDocument subsidy = Stored(id, "19823_005");
+            Assert.Equal(10, Value(subsidy, "1", "bns"));
+            Assert.Equal(5, Value(subsidy, "12", "sns"));
+
+            // Reopened as the editor does with a saved workbook, the figures are back and the notes still hidden.
+            AxCell reopened = new AxCell();
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            Assert.Equal(500, reopened.GetCellDouble(7, 32, 0));
+            Assert.Equal(5000, reopened.GetCellDouble(7, 35, 0));
+            Assert.Equal(200, reopened.GetCellDouble(8, 8, 2));
+            Assert.False(reopened.IsSheetVisible(5));
+        }
+
+        [Fact]
+        public void CooperativeStatementsAreValidatedSavedAndReopened()
+        {
+            int id = NewDeclaration("19827");
+            AxCell cell;
+            ReportOperationContext context = Open("19827", id, out cell);
+            Assert.Equal(Shxydm, cell.GetCellString(2, 3, 0));
+            Assert.Equal("所属期：2024年11月01日-2024年11月30日", cell.GetCellString(4, 3, 0));
+            Assert.Equal("测试单位", cell.GetCellString(2, 4, 2));
+
+            // Balance sheet: cash 1000 at the start of the year and 1200 at its end, fixed assets 500; shares 1500.
+            Type(cell, 3, 7, 0, "1000");
+            Type(cell, 4, 7, 0, "1200");
+            Type(cell, 3, 18, 0, "500");
+            Type(cell, 4, 18, 0, "500");
+            Type(cell, 7, 19, 0, "1500");
+            Type(cell, 8, 19, 0, "1500");
+            SBBYZXX error = Assert.Single(Validate(context, false));
+            Assert.Equal("资产总计的年末数应该等于负债和所有者权益总计年末数", error.ErrorContent);
+            Assert.Equal(new[] { 4, 28, 0 }, new[] { error.Col, error.Row, error.SheetInx });
+
+            Type(cell, 8, 23, 0, "200");   // 未分配盈余 at the end of the year
+            Type(cell, 3, 32, 0, "1500");  // supplementary 1: 成员出资总额
+            Type(cell, 3, 34, 0, "300");   // supplementary 3: 本年接受国家财政直接补助
+            Type(cell, 3, 7, 1, "800");    // 经营收入
+            Type(cell, 3, 9, 1, "500");    // 经营支出
+            Type(cell, 6, 11, 1, "30");    // 提取盈余公积
+            Assert.Equal(300, cell.GetCellDouble(6, 7, 1));
+            Type(cell, 3, 6, 2, "1000");   // 股金 at the start of the year
+            Type(cell, 4, 10, 2, "500");   // of which 成员增加出资
+            Type(cell, 13, 12, 2, "100");  // 按交易量（额）分配的盈余
+            Assert.Equal(1500, cell.GetCellDouble(3, 14, 2));
+            Assert.Empty(Validate(context, true));
+            Assert.True(context.SaveData(id.ToString()));
+
+            SBXX saved = new SBXXBLL().GetModel(id);
+            Assert.Equal("12", saved.BBZT);
+            XDocument balance = Stored(id, "19827_001");
+            Assert.Equal("资产负债表（农民专业合作社财务报表）", balance.Root.Attribute("cnName").Value);
+            Assert.Equal(Nsrsbh, balance.Descendants().Single(x => x.Name.LocalName == "nsrsbh").Value);
+            Assert.Equal(34, Items(balance).Length);
+            Assert.Equal(1000, Value(balance, "1", "ncs_zc"));
+            Assert.Equal(1200, Value(balance, "1", "nms_zc"));
+            Assert.Equal(1700, Value(balance, "17", "nms_zc"));
+            Assert.Equal(1700, Value(balance, "34", "nms_zc"));
+            // The supplementary figures go with the lines of their number.
+            Assert.Equal(1500, Value(balance, "1", "je"));
+            Assert.Equal(300, Value(balance, "3", "je"));
+            Assert.Equal(0, Value(balance, "8", "je"));
+            XDocument surplus = Stored(id, "19827_002");
+            Assert.Equal(16, Items(surplus).Length);
+            Assert.Equal(300, Value(surplus, "8", "je"));
+            Assert.Equal(270, Value(surplus, "16", "je"));
+            // Members' equity: each line takes its own columns.
+            XDocument equity = Stored(id, "19827_003");
+            Assert.Equal("sbbCwbb19827NmzyCyqybdb", equity.Root.Attribute("name").Value);
+            Assert.Equal(9, Items(equity).Length);
+            Assert.Equal(1000, Value(equity, "1", "gj"));
+            Assert.Equal(500, Value(equity, "2", "gj"));
+            Assert.Equal(500, Value(equity, "5", "gj"));
+            Assert.Equal(500, Value(equity, "5", "hj"));
+            Assert.Equal(100, Value(equity, "6", "wfpyy"));
+            Assert.Equal(100, Value(equity, "7", "wfpyy"));
+            Assert.Equal(1500, Value(equity, "9", "gj"));
+
+            AxCell reopened = new AxCell();
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            Assert.Equal(200, reopened.GetCellDouble(8, 23, 0));
+            Assert.Equal(270, reopened.GetCellDouble(6, 14, 1));
+            Assert.Equal(500, reopened.GetCellDouble(4, 10, 2));
+        }
+
+        [Fact]
+        public void ABlankBalanceSheetIsRefusedAndAOneSidedOneIsComparedOnBothTotals()
+        {
+            int id = NewDeclaration("19823");
+            AxCell cell;
+            ReportOperationContext context = Open("19823", id, out cell);
+            SBBYZXX blank = Assert.Single(Validate(context, false));
+            Assert.Equal("资产负债表必须填写，不能空表保存！", blank.ErrorContent);
+            Assert.Equal(new[] { 3, 8, 0 }, new[] { blank.Col, blank.Row, blank.SheetInx });
+
+            // Figures on the right side alone count as filled; both totals are then compared.
+            Type(cell, 7, 8, 0, "100");
+            Type(cell, 8, 8, 0, "50");
+            Assert.Equal(new[]
+            {
+                "第25行“资产总计”-“期末余额”【0】应等于第51行“负债和净资产总计”-“期末余额”【100】。",
+                "第25行“资产总计”-“年初余额”【0】应等于第51行“负债和净资产总计”-“年初余额”【50】。"
+            }, Validate(context, false).Select(v => v.ErrorContent).ToArray());
+
+            // A blank cooperative balance sheet is refused with its one message, and the save files nothing.
+            int coop = NewDeclaration("19827");
+            context = Open("19827", coop, out cell);
+            Type(cell, 3, 7, 1, "800");
+            SBBYZXX refused = Assert.Single(Validate(context, false));
+            Assert.Equal("资产负债表必须填写", refused.ErrorContent);
+            Assert.Equal(new[] { 3, 7, 0 }, new[] { refused.Col, refused.Row, refused.SheetInx });
+            Assert.True(context.SaveData(coop.ToString()));
+            Assert.Equal("0", new SBXXBLL().GetModel(coop).BBZT);
+            Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + coop));
+        }
+    }
+}
