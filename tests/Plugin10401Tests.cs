@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Resources;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
@@ -21,40 +16,17 @@ namespace Tax.Tests
     /// report editor drives it: a ReportOperationContext over an AxCell in a form, the template from the
     /// plug-in's resource, the assessment (HDXX) and the declaration (SBXX) in the taxpayer database.
     /// </summary>
-    public class Plugin10401Tests : IDisposable
+    public class Plugin10401Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG0401";
         private const int Last = 6, Fb1 = 5, Depreciation = 4;
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10401-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin10401Tests()
+        public Plugin10401Tests() : base(Nsrsbh, "测试制造有限公司", "10401")
         {
-            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = "测试制造有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
         }
 
         /// <summary>The assessment as the download stores it; the sample's codes unless given.</summary>
-        private static void Assess(params string[] codes)
+        private void Assess(params string[] codes)
         {
             Dictionary<string, string> w = new Dictionary<string, string>
             {
@@ -64,58 +36,12 @@ namespace Tax.Tests
                 w[codes[i]] = codes[i + 1];
             T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "10401", SBZLMC = "企业所得税月（季）度预缴纳税申报表（A类）" };
             item.WSXXS = w.Select(p => new T_HDXXSBZLWSXX { CODE = p.Key, VALUE = p.Value }).ToArray();
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+            StoreAssessment(item);
         }
 
-        private static int NewDeclaration()
+        private int NewDeclaration()
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values('{0}','10401','企业所得税月（季）度预缴纳税申报表（A类）','2024年01月01日','2024年01月31日',1,'11','','')", Nsrsbh));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            ReportOperationContext context = new ReportOperationContext("10401");
-            ResourceManager rm = new ResourceManager("belbelix._10401.Resource", Assembly.Load("belbelix.10401"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.SheetZT = "";
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10401")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types text into a cell of the current sheet as the keyboard does.</summary>
-        private static void Type(AxCell cell, int col, int row, string text)
-        {
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) does not open for typing", col, row));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
+            return NewDeclaration("10401", "企业所得税月（季）度预缴纳税申报表（A类）", "2024年01月01日", "2024年01月31日", 1, "");
         }
 
         private static IList<SBBYZXX> Validate(ReportOperationContext context, bool ok)

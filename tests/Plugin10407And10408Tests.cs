@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Resources;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
@@ -22,27 +18,13 @@ namespace Tax.Tests
     /// AxCell in a form, the template from the plug-in's resource, the assessment (HDXX) and the declaration (SBXX)
     /// in the taxpayer database made the program's way.
     /// </summary>
-    public class Plugin10407And10408Tests : IDisposable
+    public class Plugin10407And10408Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG0407";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10407-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
         private static readonly string Today = DateTime.Today.ToString("yyyy年MM月dd日");
 
-        public Plugin10407And10408Tests()
+        public Plugin10407And10408Tests() : base(Nsrsbh, "测试国际工程有限公司")
         {
-            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = "测试国际工程有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-
             // The assessment as the download stores it: for 10407 the loss to make up and the prepaid tax, for
             // 10408 the prepaid tax and two income items with their assessed profit rates.
             T_HDXXSBZL a = new T_HDXXSBZL { SBZLCODE = "10407", SBZLMC = "非居民企业所得税年度纳税申报表（据实申报）" };
@@ -54,74 +36,13 @@ namespace Tax.Tests
                 new T_HDXXSBZLZSPM { PMBM = "101040101", PMMC = "承包工程作业", SL = 0.15 },
                 new T_HDXXSBZLZSPM { PMBM = "101040102", PMMC = "管理服务", SL = 0.3 },
             };
-            T_HDXX hdxx = new T_HDXX { SBZL = new[] { a, b } };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(hdxx) });
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
-        }
-
-        private static T_HDXXSBZLWSXX Wsxx(string code, string value)
-        {
-            return new T_HDXXSBZLWSXX { CODE = code, VALUE = value };
+            StoreAssessment(a, b);
         }
 
         /// <summary>The year's declaration as the download creates it for an annual kind (SSQLX 3).</summary>
-        private static int NewDeclaration(string sbzlcode)
+        private int NewDeclaration(string sbzlcode)
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','{1}','非居民企业所得税年度纳税申报表','2025年01月01日','2025年12月31日',3,'11','')", Nsrsbh, sbzlcode));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(string sbzl, int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            ReportOperationContext context = new ReportOperationContext(sbzl);
-            ResourceManager rm = new ResourceManager("belbelix._" + sbzl + ".Resource", Assembly.Load("belbelix." + sbzl));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_" + sbzl)));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types text into a cell of the current sheet as the keyboard does.</summary>
-        private static void Type(AxCell cell, int col, int row, string text)
-        {
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) does not open for typing", col, row));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
+            return NewDeclaration(sbzlcode, "非居民企业所得税年度纳税申报表", "2025年01月01日", "2025年12月31日", 3);
         }
 
         private static IList<SBBYZXX> Validate(ReportOperationContext context)

@@ -4,11 +4,9 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
@@ -25,98 +23,22 @@ namespace Tax.Tests
     /// a ReportOperationContext over an AxCell in a form, the template from the plug-in's resource, the
     /// assessment (HDXX) and the declaration (SBXX) in the taxpayer database made the program's way.
     /// </summary>
-    public class Plugin10424Tests : IDisposable
+    public class Plugin10424Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG0424";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10424-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin10424Tests()
+        public Plugin10424Tests() : base(Nsrsbh, "测试制造有限公司", "10424")
         {
-            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = "测试制造有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-
             // The assessment as the download stores it: levy by a rate on total income (21), rate 10%,
             // 1000 prepaid, industry code 13 (manufacturing).
             T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "10424", SBZLMC = "企业所得税年度纳税申报表（B类）" };
             item.WSXXS = new[] { Wsxx("HDZSLX", "21"), Wsxx("HDYSSDL", "0.1"), Wsxx("BQYJ", "1000"), Wsxx("GJJZHYBZ", "N"), Wsxx("HYDM", "1310") };
-            T_HDXX hdxx = new T_HDXX { SBZL = new[] { item } };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(hdxx) });
+            StoreAssessment(item);
         }
 
-        public void Dispose()
+        private int NewDeclaration(string sbzlcode, string bbtxcs)
         {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
-        }
-
-        private static T_HDXXSBZLWSXX Wsxx(string code, string value)
-        {
-            return new T_HDXXSBZLWSXX { CODE = code, VALUE = value };
-        }
-
-        private static int NewDeclaration(string sbzlcode, string bbtxcs)
-        {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values('{0}','{1}','企业所得税年度纳税申报表（B类）','2024年01月01日','2024年12月31日',4,'11','','{2}')", Nsrsbh, sbzlcode, bbtxcs));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell, bool bcsb)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            ReportOperationContext context = new ReportOperationContext("10424");
-            context.BCSB = bcsb;
-            ResourceManager rm = new ResourceManager("belbelix._10424.Resource", Assembly.Load("belbelix.10424"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10424")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int col, int row, string text)
-        {
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) does not open for typing", col, row));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
+            return NewDeclaration(sbzlcode, "企业所得税年度纳税申报表（B类）", "2024年01月01日", "2024年12月31日", 4, bbtxcs);
         }
 
         [Fact]

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Resources;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
@@ -22,98 +17,24 @@ namespace Tax.Tests
     /// resource, the assessment (HDXX) and the declaration (SBXX) in the taxpayer database made the program's way.
     /// </summary>
     [Collection("WinForms")]
-    public class Plugin10433Tests : IDisposable
+    public class Plugin10433Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG0433";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10433-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin10433Tests()
+        public Plugin10433Tests() : base(Nsrsbh, "测试五金制品有限公司", "10433", Nsrsbh)
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
-                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.SHXYDM = Nsrsbh;
-            GlobalValue.NSRMC = "测试五金制品有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
+            setsSbxx = true;
 
             // The assessment as the download stores it: a rate of 10% on total income (403), 2000 prepaid,
             // industry code 33 (manufacturing), not a restricted industry.
             T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "10433", SBZLMC = "居民企业所得税核定征收月季度及年度报表" };
             item.WSXXS = new[] { Wsxx("HDXXZTBZ", "0"), Wsxx("HDZSFS", "403"), Wsxx("HDYSSDL", "0.1"), Wsxx("BQYJ", "2000"), Wsxx("GJJZHYBZ", "N"), Wsxx("HYDM", "3311") };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+            StoreAssessment(item);
         }
 
-        public void Dispose()
+        private int NewDeclaration(string ssqq, string ssqz)
         {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
-        }
-
-        private static T_HDXXSBZLWSXX Wsxx(string code, string value)
-        {
-            return new T_HDXXSBZLWSXX { CODE = code, VALUE = value };
-        }
-
-        private static int NewDeclaration(string ssqq, string ssqz)
-        {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','10433','居民企业所得税核定征收月季度及年度报表','{1}','{2}',1,'11','')", Nsrsbh, ssqq, ssqz));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            GlobalValue.SBXX = sbxx;
-            ReportOperationContext context = new ReportOperationContext("10433");
-            ResourceManager rm = new ResourceManager("belbelix._10433.Resource", Assembly.Load("belbelix.10433"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10433")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int col, int row, string text)
-        {
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) does not open for typing", col, row));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
+            return NewDeclaration("10433", "居民企业所得税核定征收月季度及年度报表", ssqq, ssqz, 1);
         }
 
         /// <summary>Income, headcount and assets (万元) of an industrial enterprise, then the cursor moves on.</summary>

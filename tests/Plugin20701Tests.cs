@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
@@ -22,90 +19,21 @@ namespace Tax.Tests
     /// ReportOperationContext over an AxCell in a form, the template from the plug-in's resource, the
     /// assessment (HDXX) and the declaration (SBXX) in the taxpayer database.
     /// </summary>
-    public class Plugin20701Tests : IDisposable
+    public class Plugin20701Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG0701";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin20701-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin20701Tests()
+        public Plugin20701Tests() : base(Nsrsbh, "测试置业有限公司", "20701", Nsrsbh)
         {
-            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.SHXYDM = Nsrsbh;
-            GlobalValue.NSRMC = "测试置业有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-
+            formSize = new Size(1200, 700);
             T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "20701", SBZLMC = "房产税纳税申报表", ZSXMMC = "房产税" };
-            item.WSXXS = new[] { new T_HDXXSBZLWSXX { CODE = "HDXXZTBZ", VALUE = "0" } };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+            item.WSXXS = new[] { Wsxx("HDXXZTBZ", "0") };
+            StoreAssessment(item);
         }
 
-        public void Dispose()
+        private int NewDeclaration()
         {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
-        }
-
-        private static int NewDeclaration()
-        {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values('{0}','20701','房产税纳税申报表','2026年11月01日','2026年11月30日',1,'11','','')", Nsrsbh));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form { Width = 1200, Height = 700 };
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private static ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            ReportOperationContext context = new ReportOperationContext("20701");
-            ResourceManager rm = new ResourceManager("belbelix._20701.Resource", Assembly.Load("belbelix.20701"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_20701")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int col, int row, string text)
-        {
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) does not open for typing", col, row));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : Keys.A;
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
+            return NewDeclaration("20701", "房产税纳税申报表", "2026年11月01日", "2026年11月30日", 1, "");
         }
 
         /// <summary>

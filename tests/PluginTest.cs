@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Windows.Forms;
+using AxCELL50Lib;
+using belbelix.BLL;
+using belbelix.DBUtility;
+using belbelix.Model;
+using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using Xunit;
+
+namespace Tax.Tests
+{
+    /// <summary>
+    /// What the plug-in tests share: the taxpayer logged in as the program logs one in (the GlobalValue login values, a
+    /// temp RenvaNex folder, the taxpayer database made by DataFileHelper), its assessment stored as the download
+    /// stores it, and the plug-in opened as 011's report editor opens a declaration: a ReportOperationContext over an
+    /// AxCell in a shown form, the template from the plug-in's resource, text typed through the editor's KeyDown path.
+    /// </summary>
+    public abstract class PluginTest : IDisposable
+    {
+        protected readonly string renvaNex;
+        protected readonly List<Form> forms = new List<Form>();
+        /// <summary>The size of the forms NewCell shows, where not the default.</summary>
+        protected Size formSize;
+        /// <summary>Whether Open first sets GlobalValue.SBXX to the declaration, as the editor does.</summary>
+        protected bool setsSbxx;
+        private readonly string nsrsbh, code, logDir;
+
+        /// <summary>The taxpayer logged in; code, the plug-in Open opens; shxydm, the credit code where the login sets one.</summary>
+        protected PluginTest(string nsrsbh, string nsrmc, string code = null, string shxydm = null)
+        {
+            this.nsrsbh = nsrsbh;
+            this.code = code;
+            renvaNex = Path.Combine(Path.GetTempPath(), GetType().Name.ToLowerInvariant() + "-" + Guid.NewGuid().ToString("N"));
+            logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), nsrsbh);
+            SQLiteHelper.connectionString = string.Format(
+                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
+                DataFileHelper.GetDataFilePath(nsrsbh, renvaNex));
+            GlobalValue.NSRSBH = nsrsbh;
+            if (shxydm != null)
+                GlobalValue.SHXYDM = shxydm;
+            GlobalValue.NSRMC = nsrmc;
+            GlobalValue.UserName = "tester";
+            GlobalValue.RenvaNex = renvaNex;
+            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
+            Directory.CreateDirectory(GlobalValue.TempPath);
+            GlobalValue.ClientCheck = "1";
+            ReportOperationBase.ReportOpenType = "1";
+        }
+
+        public virtual void Dispose()
+        {
+            foreach (Form f in forms)
+                f.Dispose();
+            SQLiteConnection.ClearAllPools();
+            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(logDir))
+                Directory.Delete(logDir, true);
+        }
+
+        protected static T_HDXXSBZLWSXX Wsxx(string code, string value)
+        {
+            return new T_HDXXSBZLWSXX { CODE = code, VALUE = value };
+        }
+
+        /// <summary>The assessment as the download stores it.</summary>
+        protected void StoreAssessment(T_HDXX hdxx)
+        {
+            new HDXXBLL().Add(new HDXX { NSRSBH = nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(hdxx) });
+        }
+
+        protected void StoreAssessment(params T_HDXXSBZL[] items)
+        {
+            StoreAssessment(new T_HDXX { SBZL = items });
+        }
+
+        /// <summary>A declaration as the download leaves it, not filled in (BBZT 11); BBTXCS stays NULL where none is given.</summary>
+        protected int NewDeclaration(string sbzlcode, string sbzlmc, string ssqq, string ssqz, int ssqlx, string bbtxcs = null)
+        {
+            SQLiteHelper.ExecuteNonQuery("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values(@a,@b,@c,@d,@e,@f,'11','',@g)",
+                new SQLiteParameter("@a", nsrsbh), new SQLiteParameter("@b", sbzlcode), new SQLiteParameter("@c", sbzlmc), new SQLiteParameter("@d", ssqq),
+                new SQLiteParameter("@e", ssqz), new SQLiteParameter("@f", ssqlx), new SQLiteParameter("@g", (object)bbtxcs ?? DBNull.Value));
+            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+        }
+
+        /// <summary>An AxCell filling a shown form.</summary>
+        protected AxCell NewCell()
+        {
+            Form form = new Form();
+            if (!formSize.IsEmpty)
+                form.Size = formSize;
+            AxCell cell = new AxCell();
+            cell.Dock = DockStyle.Fill;
+            form.Controls.Add(cell);
+            form.Show();
+            forms.Add(form);
+            return cell;
+        }
+
+        protected static ResourceManager Resource(string code)
+        {
+            return new ResourceManager("belbelix._" + code + ".Resource", Assembly.Load("belbelix." + code));
+        }
+
+        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
+        protected ReportOperationContext Open(int id, AxCell cell, bool bcsb = false)
+        {
+            return Open(code, id, cell, bcsb);
+        }
+
+        protected ReportOperationContext Open(string code, int id, AxCell cell, bool bcsb = false)
+        {
+            SBXX sbxx = new SBXXBLL().GetModel(id);
+            if (setsSbxx)
+                GlobalValue.SBXX = sbxx;
+            ReportOperationContext context = new ReportOperationContext(code);
+            context.BCSB = bcsb;
+            context.SSQ_Q = sbxx.SSQQ;
+            context.SSQ_Z = sbxx.SSQZ;
+            context.Cell = cell;
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])Resource(code).GetObject("_" + code)));
+            Assert.True(context.InitReportData(id.ToString(), true));
+            return context;
+        }
+
+        /// <summary>Types text into a cell of the current sheet as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
+        protected static void Type(AxCell cell, int col, int row, string text)
+        {
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, cell.GetCurSheet()));
+            editor.Text = string.Empty;
+            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
+                KeyEventArgs e = new KeyEventArgs(key);
+                onKeyDown.Invoke(editor, new object[] { e });
+                if (!e.SuppressKeyPress)
+                    editor.AppendText(c.ToString());
+            }
+            cell.SaveEdit();
+        }
+
+        /// <summary>The same on the given sheet, made the current one.</summary>
+        protected static void Type(AxCell cell, int sheet, int col, int row, string text)
+        {
+            cell.SetCurSheet(sheet);
+            Type(cell, col, row, text);
+        }
+    }
+}
