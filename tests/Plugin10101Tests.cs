@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Resources;
 using System.Text;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
@@ -22,102 +18,30 @@ namespace Tax.Tests
     /// a ReportOperationContext over an AxCell in a form, the template from the plug-in's resource, the
     /// taxpayer, its registration and assessment in the taxpayer database made the program's way.
     /// </summary>
-    public class Plugin10101Tests : IDisposable
+    public class Plugin10101Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG0101";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10101-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin10101Tests()
+        public Plugin10101Tests() : base(Nsrsbh, "测试涂料有限公司", "10101")
         {
-            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = "测试涂料有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-            Directory.CreateDirectory(GlobalValue.TempPath);
-
             // The taxpayer as the download of its information stores it: not a head office (HZQYNSR N),
             // industry 2641 (paint), registered as 159, one bank account.
             new NSRXXBLL().Add(new NSRXX { NSRSBH = Nsrsbh, NSRMC = GlobalValue.NSRMC, FDDBRMC = "李四", ZCDZ = "测试路1号", YYDZ = "测试路2号", DHHM = "010-1", hzqynsr = "N" });
             new NSRXXGSBLL().Add(new NSRXXGS { NSRSBH = Nsrsbh, SSHY = "2641", QYDJZCL = "159", ZGSWJG = "11100000000", ZGSWJG_MC = "测试税务所" });
         }
 
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
-        }
-
         /// <summary>The assessment as the download stores it, with the given assessed details.</summary>
-        private static void Assess(params string[] codeValues)
+        private void Assess(params string[] codeValues)
         {
             T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "10101", SBZLMC = "增值税纳税申报表（一般纳税人适用）" };
-            item.WSXXS = Enumerable.Range(0, codeValues.Length / 2)
-                .Select(i => new T_HDXXSBZLWSXX { CODE = codeValues[2 * i], VALUE = codeValues[2 * i + 1] }).ToArray();
+            item.WSXXS = Enumerable.Range(0, codeValues.Length / 2).Select(i => Wsxx(codeValues[2 * i], codeValues[2 * i + 1])).ToArray();
             item.ZSPMS = new[] { new T_HDXXSBZLZSPM { PMBM = "101014001", PMMC = "货物", SL = 0.13 } };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+            StoreAssessment(item);
         }
 
-        private static int NewDeclaration(string ssqq, string ssqz)
+        private int NewDeclaration(string ssqq, string ssqz)
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values('{0}','10101','增值税纳税申报表（一般纳税人适用）','{1}','{2}',1,'11','','')", Nsrsbh, ssqq, ssqz));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            ReportOperationContext context = new ReportOperationContext("10101");
-            ResourceManager rm = new ResourceManager("belbelix._10101.Resource", Assembly.Load("belbelix.10101"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10101")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int col, int row, int sheet, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
+            return NewDeclaration("10101", "增值税纳税申报表（一般纳税人适用）", ssqq, ssqz, 1, "");
         }
 
         private static XDocument Stored(int id, string fileName)
@@ -151,11 +75,11 @@ namespace Tax.Tests
 
             // Schedule one: 17% sales of 100000 with 17000 output tax; on the main table lines 2 and 11
             // but not line 1.
-            Type(cell, 6, 9, 1, "100000");
-            Type(cell, 8, 9, 1, "17000");
+            Type(cell, 1, 6, 9, "100000");
+            Type(cell, 1, 8, 9, "17000");
             Assert.Equal(100000, cell.GetCellDouble(31, 15, 1));
-            Type(cell, 19, 11, 0, "100000");
-            Type(cell, 19, 20, 0, "17000");
+            Type(cell, 0, 19, 11, "100000");
+            Type(cell, 0, 19, 20, "17000");
             cell.SetDroplistCellKey(36, 5, 0, "2641");
 
             IList<SBBYZXX> valst = new List<SBBYZXX>();
@@ -169,7 +93,7 @@ namespace Tax.Tests
             Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + id));
 
             // With line 1 the return passes: the input tax 0 and the credit 1200 carried over leave 15800 to pay.
-            Type(cell, 19, 10, 0, "100000");
+            Type(cell, 0, 19, 10, "100000");
             valst = new List<SBBYZXX>();
             Assert.True(context.ValidateData(ref valst));
             Assert.True(context.SaveData(id.ToString()));
@@ -198,12 +122,12 @@ namespace Tax.Tests
             int id = NewDeclaration("2024年05月01日", "2024年05月31日");
             AxCell cell = NewCell();
             ReportOperationContext context = Open(id, cell);
-            Type(cell, 6, 9, 1, "100000");
-            Type(cell, 8, 9, 1, "17000");
-            Type(cell, 4, 7, 3, "5000");
-            Type(cell, 19, 10, 0, "100000");
-            Type(cell, 19, 11, 0, "100000");
-            Type(cell, 19, 20, 0, "17000");
+            Type(cell, 1, 6, 9, "100000");
+            Type(cell, 1, 8, 9, "17000");
+            Type(cell, 3, 4, 7, "5000");
+            Type(cell, 0, 19, 10, "100000");
+            Type(cell, 0, 19, 11, "100000");
+            Type(cell, 0, 19, 20, "17000");
             cell.SetDroplistCellKey(36, 5, 0, "2641");
             IList<SBBYZXX> valst = new List<SBBYZXX>();
             Assert.True(context.ValidateData(ref valst));
@@ -260,7 +184,7 @@ namespace Tax.Tests
                 cell.SetCellString(4, 6 + i, 7, receipts[i][1]);
                 cell.SetCellString(5, 6 + i, 7, "海关");
                 cell.SetCellString(6, 6 + i, 7, receipts[i][2]);
-                Type(cell, 7, 6 + i, 7, "100");
+                Type(cell, 7, 7, 6 + i, "100");
             }
             Assert.Equal(500, cell.GetCellDouble(7, 16, 7));
             Assert.Equal(5, cell.GetCellDouble(3, 16, 7));
@@ -310,8 +234,8 @@ namespace Tax.Tests
             // One method, within the farm-produce input tax of schedule two (and of the main table's line 12).
             foreach (int c in new[] { 2, 7, 12 })
                 cell.SetCellString(c, 9, 18, "");
-            Type(cell, 8, 12, 2, "200");
-            Type(cell, 19, 21, 0, "200");
+            Type(cell, 2, 8, 12, "200");
+            Type(cell, 0, 19, 21, "200");
             valst = new List<SBBYZXX>();
             Assert.True(context.ValidateData(ref valst), string.Join("\n", valst.Select(v => v.ErrorContent)));
             Assert.True(context.SaveData(id.ToString()));

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Resources;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
@@ -21,42 +16,18 @@ namespace Tax.Tests
     /// ReportOperationContext over an AxCell in a form, the template from the plug-in's resource, the taxpayer's
     /// registration (NSRXX, NSRXXGS) and assessment (HDXX) in the taxpayer database made the program's way.
     /// </summary>
-    public class Plugin10104Tests : IDisposable
+    public class Plugin10104Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG0104";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10104-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin10104Tests()
+        public Plugin10104Tests() : base(Nsrsbh, "测试涂料有限公司", "10104", Nsrsbh)
         {
-            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = "测试涂料有限公司";
-            GlobalValue.SHXYDM = Nsrsbh;
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
             new NSRXXBLL().Add(new NSRXX { NSRSBH = Nsrsbh, NSRMC = GlobalValue.NSRMC, FDDBRMC = "李四", ZCDZ = "测试市工业路1号", YYDZ = "测试市工业路1号", DHHM = "010-00000001" });
             new NSRXXGSBLL().Add(new NSRXXGS { NSRSBH = Nsrsbh, SSHY = "2641", SSHY_MC = "涂料制造", QYDJZCL_MC = "其他有限责任公司", ZGSWJG = "11100000000", ZGSWJG_MC = "测试市税务局第一税务所" });
         }
 
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
-        }
-
         /// <summary>The assessment as the download stores it: a goods taxpayer (NSRLX 01) in industry 2641, 17% goods; codes given replace or add to these.</summary>
-        private static void Assess(params string[] codeValues)
+        private void Assess(params string[] codeValues)
         {
             List<T_HDXXSBZLWSXX> ws = new List<T_HDXXSBZLWSXX>
             {
@@ -74,67 +45,15 @@ namespace Tax.Tests
                 ZSPMS = new[] { new T_HDXXSBZLZSPM { SMMC = "增值税", PMMC = "涂料", SL = 0.17, SLLX = "01" } },
                 LSXXS = new[] { new T_HDXXSBZLLSXX { CODE = "ZZSZYFP_GDZCJXSELJ", VALUE = "1200" } }
             };
-            T_HDXX hdxx = new T_HDXX { SSSQ = "202401", QSSJ = "2024-01-01", JZSJ = "2024-01-31", SBZL = new[] { item } };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(hdxx) });
+            StoreAssessment(new T_HDXX { SSSQ = "202401", QSSJ = "2024-01-01", JZSJ = "2024-01-31", SBZL = new[] { item } });
         }
 
-        private static T_HDXXSBZLWSXX Wsxx(string code, string value)
+        private int NewDeclaration()
         {
-            return new T_HDXXSBZLWSXX { CODE = code, VALUE = value };
-        }
-
-        private static int NewDeclaration()
-        {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values('{0}','10104','增值税纳税申报表（一般纳税人适用）','2024-01-01','2024-01-31',1,'11','','')", Nsrsbh));
-            int id = Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+            int id = NewDeclaration("10104", "增值税纳税申报表（一般纳税人适用）", "2024-01-01", "2024-01-31", 1, "");
             GlobalValue.SBXX = new SBXXBLL().GetModel(id);
             GlobalValue.HDXXSBZL = GlobalValue.GetHDXXSBZL("10104");
             return id;
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            ReportOperationContext context = new ReportOperationContext("10104");
-            ResourceManager rm = new ResourceManager("belbelix._10104.Resource", Assembly.Load("belbelix.10104"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10104")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int sheet, int col, int row, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
         }
 
         private static string[] Errors(ReportOperationContext context)

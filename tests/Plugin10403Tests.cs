@@ -5,11 +5,9 @@ using System.Linq;
 using System.Reflection;
 using System.Resources;
 using System.Text;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
@@ -22,97 +20,26 @@ namespace Tax.Tests
     /// a ReportOperationContext over an AxCell in a form, the template from the plug-in's resource, the
     /// assessment (HDXX) and the declaration (SBXX) in the taxpayer database made the program's way.
     /// </summary>
-    public class Plugin10403Tests : IDisposable
+    public class Plugin10403Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG0403";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10403-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
         private static readonly XNamespace Tax = "http://www.chinatax.gov.cn/dataspec/";
 
-        public Plugin10403Tests()
+        public Plugin10403Tests() : base(Nsrsbh, "测试制造有限公司", "10403")
         {
-            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = "测试制造有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            Directory.CreateDirectory(GlobalValue.TempPath);
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
         }
 
         /// <summary>The assessment as the download stores it, with the enterprise type (QYLX).</summary>
-        private static void Assess(string qylx)
+        private void Assess(string qylx)
         {
             T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "10403", SBZLMC = "企业所得税年度纳税申报表（A类）" };
-            item.WSXXS = new[] { new T_HDXXSBZLWSXX { CODE = "QYLX", VALUE = qylx } };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+            item.WSXXS = new[] { Wsxx("QYLX", qylx) };
+            StoreAssessment(item);
         }
 
-        private static int NewDeclaration(string sbzlcode = "10403", string bbtxcs = "")
+        private int NewDeclaration(string sbzlcode = "10403", string bbtxcs = "")
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values('{0}','{1}','企业所得税年度纳税申报表（A类）','2025年01月01日','2025年12月31日',3,'11','','{2}')", Nsrsbh, sbzlcode, bbtxcs));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell, bool bcsb = false)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            ReportOperationContext context = new ReportOperationContext("10403");
-            context.BCSB = bcsb;
-            ResourceManager rm = new ResourceManager("belbelix._10403.Resource", Assembly.Load("belbelix.10403"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10403")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types a number into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int sheet, int col, int row, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : Keys.OemMinus;
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
+            return NewDeclaration(sbzlcode, "企业所得税年度纳税申报表（A类）", "2025年01月01日", "2025年12月31日", 3, bbtxcs);
         }
 
         /// <summary>What the filer types as 0: every open number cell still empty on the shown sheets, outside the detail lists.</summary>

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using Xunit;
@@ -21,56 +19,25 @@ namespace Tax.Tests
     /// (SBXX) in the taxpayer database made the program's way, and the setup dialog FrmSelRefType answered as a user
     /// does, its answers kept in the taxpayer's config file.
     /// </summary>
-    public class Plugin10409Tests : IDisposable
+    public class Plugin10409Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG0409";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10409-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
         private readonly string configFile = Path.Combine(Application.StartupPath, Nsrsbh + ".xml");
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin10409Tests()
+        public Plugin10409Tests() : base(Nsrsbh, "测试关联有限公司", "10409", Nsrsbh)
         {
-            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.SHXYDM = Nsrsbh;
-            GlobalValue.NSRMC = "测试关联有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
             File.Delete(configFile);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
+            base.Dispose();
             File.Delete(configFile);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
         }
 
-        private static int NewDeclaration()
+        private int NewDeclaration()
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values('{0}','10409','企业年度关联业务往来报告表','2025年01月01日','2025年12月31日',3,'11','','')", Nsrsbh));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
+            return NewDeclaration("10409", "企业年度关联业务往来报告表", "2025年01月01日", "2025年12月31日", 3, "");
         }
 
         /// <summary>
@@ -92,14 +59,7 @@ namespace Tax.Tests
                 ((Button)dialog.Controls[ok ? "btnOk" : "btnCancel"]).PerformClick();
             };
             timer.Start();
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            ReportOperationContext context = new ReportOperationContext("10409");
-            ResourceManager rm = new ResourceManager("belbelix._10409.Resource", Assembly.Load("belbelix.10409"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10409")));
-            Assert.True(context.InitReportData(id.ToString(), true));
+            ReportOperationContext context = base.Open(id, cell);
             timer.Dispose();
             return context;
         }
@@ -107,26 +67,6 @@ namespace Tax.Tests
         private static bool[] Shown(AxCell cell)
         {
             return Enumerable.Range(0, cell.GetTotalSheets()).Select(cell.IsSheetVisible).ToArray();
-        }
-
-        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int col, int row, int sheet, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
         }
 
         private static IList<SBBYZXX> Validate(ReportOperationContext context)
@@ -155,17 +95,17 @@ namespace Tax.Tests
             Assert.Contains("<add key=\"Init10409\" value=\"Y,Y,N\" />", File.ReadAllText(configFile));
 
             // 表一: a related party without its relation type; 表二, 表七 and 表八 filled in.
-            Type(cell, 1, 4, 1, "HK Parent Ltd");
+            Type(cell, 1, 1, 4, "HK Parent Ltd");
             cell.SetDroplistCellKey(3, 4, 1, "344");
-            Type(cell, 2, 7, 2, "1000000");
-            Type(cell, 3, 7, 2, "400000");
-            Type(cell, 3, 7, 7, "HK Parent Ltd");
+            Type(cell, 2, 2, 7, "1000000");
+            Type(cell, 2, 3, 7, "400000");
+            Type(cell, 7, 3, 7, "HK Parent Ltd");
             cell.SetDroplistCellKey(5, 7, 7, "840");
-            Type(cell, 6, 7, 7, "50000");
-            Type(cell, 9, 7, 7, "2025-01-01");
-            Type(cell, 11, 7, 7, "2025-12-31");
-            Type(cell, 10, 9, 8, "2010-05-01");
-            Type(cell, 2, 7, 8, "Overseas Sub Ltd");
+            Type(cell, 7, 6, 7, "50000");
+            Type(cell, 7, 9, 7, "2025-01-01");
+            Type(cell, 7, 11, 7, "2025-12-31");
+            Type(cell, 8, 10, 9, "2010-05-01");
+            Type(cell, 8, 2, 7, "Overseas Sub Ltd");
 
             IList<SBBYZXX> valst = Validate(context);
             SBBYZXX error = Assert.Single(valst);
@@ -176,7 +116,7 @@ namespace Tax.Tests
             Assert.Single(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
             Assert.Empty(Stored(id));
 
-            Type(cell, 6, 4, 1, "A");
+            Type(cell, 1, 6, 4, "A");
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(id.ToString()));
             SBXX saved = new SBXXBLL().GetModel(id);
@@ -238,10 +178,10 @@ namespace Tax.Tests
             int id = NewDeclaration();
             AxCell cell = NewCell();
             ReportOperationContext context = Open(id, cell, true, "chk1Y", "chkZFN");
-            Type(cell, 3, 8, 7, "SG Finance Pte");
-            Type(cell, 9, 8, 7, "2025-02-30");
+            Type(cell, 7, 3, 8, "SG Finance Pte");
+            Type(cell, 7, 9, 8, "2025-02-30");
             cell.SetDroplistCellKey(5, 16, 8, "01");
-            Type(cell, 1, 27, 8, "Holder");
+            Type(cell, 8, 1, 27, "Holder");
 
             Assert.Equal(new[]
             {

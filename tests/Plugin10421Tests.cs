@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Resources;
 using System.Text;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
@@ -23,102 +20,27 @@ namespace Tax.Tests
     /// template, the assessment and the declaration in the taxpayer database made the program's way. The
     /// taxpayer files the small-enterprise statements (19804), whose sheets 062 turns into their taxML.
     /// </summary>
-    public class Plugin10421Tests : IDisposable
+    public class Plugin10421Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG0421";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10421-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin10421Tests()
+        public Plugin10421Tests() : base(Nsrsbh, "测试制造有限公司", "10421")
         {
-            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = "测试制造有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
             Assess("0", "1", "0");
         }
 
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
-        }
-
         /// <summary>The assessment as the download stores it: 10421 with its enterprise type, accounting kind and levy flag, and the statements 19804.</summary>
-        private static void Assess(string qylx, string hjqylb, string kdqsszybz)
+        private void Assess(string qylx, string hjqylb, string kdqsszybz)
         {
             T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "10421", SBZLMC = "企业所得税年度纳税申报表（A类）" };
-            item.WSXXS = new[]
-            {
-                new T_HDXXSBZLWSXX { CODE = "QYLX", VALUE = qylx },
-                new T_HDXXSBZLWSXX { CODE = "HJQYLB", VALUE = hjqylb },
-                new T_HDXXSBZLWSXX { CODE = "KDQSSZYBZ", VALUE = kdqsszybz }
-            };
-            T_HDXX hdxx = new T_HDXX { SBZL = new[] { item, new T_HDXXSBZL { SBZLCODE = "19804", SBZLMC = "小企业会计准则财务报表" } } };
+            item.WSXXS = new[] { Wsxx("QYLX", qylx), Wsxx("HJQYLB", hjqylb), Wsxx("KDQSSZYBZ", kdqsszybz) };
             SQLiteHelper.ExecuteSql("delete from HDXX");
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(hdxx) });
+            StoreAssessment(item, new T_HDXXSBZL { SBZLCODE = "19804", SBZLMC = "小企业会计准则财务报表" });
         }
 
-        private static int NewDeclaration()
+        private int NewDeclaration()
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','10421','企业所得税年度纳税申报表（A类）','2025年01月01日','2025年12月31日',3,'11','')", Nsrsbh));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            ReportOperationContext context = new ReportOperationContext("10421");
-            ResourceManager rm = new ResourceManager("belbelix._10421.Resource", Assembly.Load("belbelix.10421"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10421")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int sheet, int col, int row, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
+            return NewDeclaration("10421", "企业所得税年度纳税申报表（A类）", "2025年01月01日", "2025年12月31日", 3);
         }
 
         private static XDocument Xml(SBXML record)
