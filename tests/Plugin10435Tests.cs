@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Resources;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
@@ -28,28 +27,14 @@ namespace Tax.Tests
     /// tax bureau stand-in (stubs/TaxServer, a copy of the sample records on a free port) for the small-profit status.
     /// </summary>
     [Collection("WinForms")]
-    public class Plugin10435Tests : IDisposable
+    public class Plugin10435Tests : PluginTest
     {
         private const string Nsrsbh = "91110000SAMPLE0001";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin10435-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
         private readonly string records;
         private TaxServer.Server server;
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin10435Tests()
+        public Plugin10435Tests() : base(Nsrsbh, "样例涂料有限公司", "10435", Nsrsbh)
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
-                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.SHXYDM = Nsrsbh;
-            GlobalValue.NSRMC = "样例涂料有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-
             records = Path.Combine(renvaNex, "taxserver.xml");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
         }
@@ -71,79 +56,35 @@ namespace Tax.Tests
             GlobalValue.SetNetWorkURL();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach (Form f in forms)
-                f.Dispose();
             if (server != null)
                 server.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
+            base.Dispose();
         }
 
         /// <summary>The assessment as the download stores it: the sample's 10435 item with the given details.</summary>
-        private static void Assess(params string[] details)
+        private void Assess(params string[] details)
         {
             List<T_HDXXSBZLWSXX> wsxx = new List<T_HDXXSBZLWSXX>();
             for (int i = 0; i + 1 < details.Length; i += 2)
-                wsxx.Add(new T_HDXXSBZLWSXX { CODE = details[i], VALUE = details[i + 1] });
-            T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "10435", SBZLMC = "企业所得税月（季）度预缴纳税申报表（A类）", WSXXS = wsxx.ToArray() };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+                wsxx.Add(Wsxx(details[i], details[i + 1]));
+            StoreAssessment(new T_HDXXSBZL { SBZLCODE = "10435", SBZLMC = "企业所得税月（季）度预缴纳税申报表（A类）", WSXXS = wsxx.ToArray() });
         }
 
-        private static int NewDeclaration(string ssqq, string ssqz, int ssqlx = 1)
+        private int NewDeclaration(string ssqq, string ssqz, int ssqlx = 1)
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','10435','企业所得税月（季）度预缴纳税申报表（A类）','{1}','{2}',{3},'11','')", Nsrsbh, ssqq, ssqz, ssqlx));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+            return NewDeclaration("10435", "企业所得税月（季）度预缴纳税申报表（A类）", ssqq, ssqz, ssqlx);
         }
 
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration to file with no saved workbook.</summary>
-        private static ReportOperationContext Open(int id, AxCell cell)
+        /// <summary>As FrmReportEdit_New opens a declaration to file: the declaration, the open type and its assessed item set first.</summary>
+        private ReportOperationContext Open(int id, AxCell cell)
         {
             SBXX sbxx = new SBXXBLL().GetModel(id);
             GlobalValue.SBXX = sbxx;
             ReportOperationBase.ReportOpenType = "1";
             GlobalValue.HDXXSBZL = GlobalValue.GetHDXXSBZL(sbxx.SBZLCODE);
-            ReportOperationContext context = new ReportOperationContext("10435");
-            ResourceManager rm = new ResourceManager("belbelix._10435.Resource", Assembly.Load("belbelix.10435"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_10435")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int col, int row, string text)
-        {
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) does not open for typing", col, row));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
+            return base.Open(id, cell);
         }
 
         /// <summary>

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -24,45 +22,27 @@ namespace Tax.Tests
     /// way; the code pickers answered as the user answers them.
     /// </summary>
     [Collection("WinForms")]
-    public class Plugin12101Tests : IDisposable
+    public class Plugin12101Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG2101";
         private const string Nsrmc = "测试涂料制造有限公司";
         private static readonly int Year = DateTime.Today.Year;
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin12101-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin12101Tests()
+        public Plugin12101Tests() : base(Nsrsbh, Nsrmc, "12101", Nsrsbh)
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
-                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = Nsrmc;
-            GlobalValue.SHXYDM = Nsrsbh;
+            formSize = new Size(1200, 800);
+            setsSbxx = true;
             GlobalValue.QYHGDM = string.Empty;
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-            Directory.CreateDirectory(GlobalValue.TempPath);
             // The registration as the download of the taxpayer's information stores it.
             new NSRXXBLL().Add(new NSRXX { NSRSBH = Nsrsbh, NSRMC = Nsrmc, FDDBRMC = "李四", YYDZ = "测试市工业路1号", DHHM = "010-00000001", YB = "100000" });
             new NSRXXGSBLL().Add(new NSRXXGS { NSRSBH = Nsrsbh, SSHY = "2641", QYDJZCL = "159", ZGSWJG = "11100000000", ZGSWJG_MC = "测试市税务局第一税务所" });
             new NSRXXDSBLL().Add(new NSRXXDS { NSRSBH = Nsrsbh, ZGSWJG = "21100000000" });
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             GlobalValue.QYHGDM = string.Empty;
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
+            base.Dispose();
         }
 
         /// <summary>The month's declaration as the download leaves it.</summary>
@@ -74,34 +54,8 @@ namespace Tax.Tests
             return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
         }
 
-        private AxCell NewCell()
-        {
-            Form form = new Form { Size = new Size(1200, 800) };
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private static ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            GlobalValue.SBXX = sbxx;
-            ReportOperationContext context = new ReportOperationContext("12101");
-            ResourceManager rm = new ResourceManager("belbelix._12101.Resource", Assembly.Load("belbelix.12101"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_12101")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
         /// <summary>Types into a cell as the keyboard does: the editor opens, the text goes in, the edit ends.</summary>
-        private static void Type(AxCell cell, int sheet, int col, int row, string text)
+        private static new void Type(AxCell cell, int sheet, int col, int row, string text)
         {
             cell.SetCurSheet(sheet);
             cell.StartEdit(col, row);

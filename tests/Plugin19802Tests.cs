@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -12,7 +11,6 @@ using belbelix.BLL;
 using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
-using milera.common.taxMLslHdxxcxResponse;
 using milera.declare;
 using Xunit;
 
@@ -25,37 +23,14 @@ namespace Tax.Tests
     /// software writes them.
     /// </summary>
     [Collection("WinForms")]
-    public class Plugin19802Tests : IDisposable
+    public class Plugin19802Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG9802";
         private const string Nsrmc = "测试商业银行股份有限公司";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin19802-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin19802Tests()
+        public Plugin19802Tests() : base(Nsrsbh, Nsrmc, "19802")
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
-                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = Nsrmc;
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-            Directory.CreateDirectory(GlobalValue.TempPath);
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
+            setsSbxx = true;
         }
 
         /// <summary>A declaration as the download leaves it: monthly (SSQLX 1) or annual (3), not filled in.</summary>
@@ -72,34 +47,8 @@ namespace Tax.Tests
             return NewDeclaration(start, start.AddMonths(1).AddDays(-1), 1);
         }
 
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            GlobalValue.SBXX = sbxx;
-            ReportOperationContext context = new ReportOperationContext("19802");
-            ResourceManager rm = new ResourceManager("belbelix._19802.Resource", Assembly.Load("belbelix.19802"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_19802")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
         /// <summary>Types a number into a cell as the keyboard does: the editor opens, the keys go in, the edit ends.</summary>
-        private static void Type(AxCell cell, int col, int row, int sheet, string text)
+        private static new void Type(AxCell cell, int col, int row, int sheet, string text)
         {
             cell.SetCurSheet(sheet);
             cell.StartEdit(col, row);

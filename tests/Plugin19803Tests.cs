@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Resources;
 using System.Text;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
@@ -23,66 +19,26 @@ namespace Tax.Tests
     /// resource, the assessment (HDXX) and the declarations (SBXX) in the taxpayer database made the program's way.
     /// </summary>
     [Collection("WinForms")]
-    public class Plugin19803Tests : IDisposable
+    public class Plugin19803Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG9803";
         private const string Nsrmc = "测试机械制造股份有限公司";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin19803-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin19803Tests()
+        public Plugin19803Tests() : base(Nsrsbh, Nsrmc, "19803")
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
-                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = Nsrmc;
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-            T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "19803", SBZLMC = "企业会计准则财务报表（2007年版）" };
-            item.WSXXS = new[] { new T_HDXXSBZLWSXX { CODE = "HDXXZTBZ", VALUE = "0" } };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+            setsSbxx = true;
+            StoreAssessment(new T_HDXXSBZL { SBZLCODE = "19803", SBZLMC = "企业会计准则财务报表（2007年版）", WSXXS = new[] { Wsxx("HDXXZTBZ", "0") } });
         }
 
-        public void Dispose()
+        private int NewDeclaration(string ssqq, string ssqz, int ssqlx)
         {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
+            return NewDeclaration("19803", "企业会计准则财务报表（2007年版）", ssqq, ssqz, ssqlx);
         }
 
-        private static int NewDeclaration(string ssqq, string ssqz, int ssqlx)
-        {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','19803','企业会计准则财务报表（2007年版）','{1}','{2}',{3},'11','')", Nsrsbh, ssqq, ssqz, ssqlx));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
         private ReportOperationContext Open(int id, out AxCell cell)
         {
-            Form form = new Form();
-            cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            GlobalValue.SBXX = sbxx;
-            ReportOperationContext context = new ReportOperationContext("19803");
-            ResourceManager rm = new ResourceManager("belbelix._19803.Resource", Assembly.Load("belbelix.19803"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_19803")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
+            cell = NewCell();
+            return Open(id, cell);
         }
 
         private static List<string> Errors(ReportOperationContext context)

@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Resources;
 using System.Text;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using Xunit;
@@ -22,87 +18,24 @@ namespace Tax.Tests
     /// the template from the plug-in's resource, the declaration (SBXX) in the taxpayer database made the
     /// program's way.
     /// </summary>
-    public class Plugin19817Tests : IDisposable
+    public class Plugin19817Tests : PluginTest
     {
         private const string Nsrsbh = "12110000PLUG9817";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin19817-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
         private readonly string workingDirectory = Directory.GetCurrentDirectory();
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin19817Tests()
+        public Plugin19817Tests() : base(Nsrsbh, "测试市人民医院", "19817", Nsrsbh)
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.SHXYDM = Nsrsbh;
-            GlobalValue.NSRMC = "测试市人民医院";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            Directory.CreateDirectory(GlobalValue.TempPath);
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             Directory.SetCurrentDirectory(workingDirectory);
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
+            base.Dispose();
         }
 
         private static int NewDeclaration(string sbzlcode, string ssqq, string ssqz)
         {
             return new SBXXBLL().Add(new SBXX { NSRSBH = Nsrsbh, SZ = "财务报表", SBZLCODE = sbzlcode, SBZLMC = "事业单位财务报表", SSQQ = ssqq, SSQZ = ssqz, SSQLX = 1, BBZT = "11", SBJSZT = "" });
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            ReportOperationContext context = new ReportOperationContext("19817");
-            ResourceManager rm = new ResourceManager("belbelix._19817.Resource", Assembly.Load("belbelix.19817"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_19817")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types a figure into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int col, int row, int sheet, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1},{2}) does not open for typing", col, row, sheet));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                KeyEventArgs e = new KeyEventArgs(char.IsDigit(c) ? Keys.D0 + (c - '0') : Keys.OemPeriod);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
         }
 
         private static IList<SBBYZXX> Validate(ReportOperationContext context, bool passes)
@@ -139,12 +72,12 @@ namespace Tax.Tests
             Assert.Equal("2026 年度", cell.GetCellString(4, 4, 2));
 
             // Cash 1000 (opening 800) against a loan of 600 and an institution fund of 400; opening side left out.
-            Type(cell, 3, 8, 0, "1000");
-            Type(cell, 4, 8, 0, "800");
-            Type(cell, 7, 8, 0, "600");
-            Type(cell, 7, 25, 0, "400");
-            Type(cell, 5, 8, 1, "500");
-            Type(cell, 4, 7, 2, "300");
+            Type(cell, 0, 3, 8, "1000");
+            Type(cell, 0, 4, 8, "800");
+            Type(cell, 0, 7, 8, "600");
+            Type(cell, 0, 7, 25, "400");
+            Type(cell, 1, 5, 8, "500");
+            Type(cell, 2, 4, 7, "300");
             Assert.Equal(1000, cell.GetCellDouble(3, 35, 0));
             Assert.Equal(1000, cell.GetCellDouble(7, 35, 0));
             Assert.Equal(500, cell.GetCellDouble(5, 7, 1));
@@ -157,7 +90,7 @@ namespace Tax.Tests
             Assert.Single(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
             Assert.Empty(new SBXMLBLL().GetModelList(" SBXXID = " + id));
 
-            Type(cell, 8, 8, 0, "800");
+            Type(cell, 0, 8, 8, "800");
             Assert.Empty(Validate(context, true));
             Assert.True(context.SaveData(id.ToString()));
             SBXX saved = new SBXXBLL().GetModel(id);
