@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
@@ -42,17 +41,6 @@ namespace Tax.Tests
         private int NewDeclaration(string ssqq, string ssqz)
         {
             return NewDeclaration("10101", "增值税纳税申报表（一般纳税人适用）", ssqq, ssqz, 1, "");
-        }
-
-        private static XDocument Stored(int id, string fileName)
-        {
-            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
-            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
-        }
-
-        private static string Element(XDocument xml, string name)
-        {
-            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
         }
 
         [Fact]

@@ -44,25 +44,6 @@ namespace Tax.Tests
             return NewDeclaration("10401", "企业所得税月（季）度预缴纳税申报表（A类）", "2024年01月01日", "2024年01月31日", 1, "");
         }
 
-        private static IList<SBBYZXX> Validate(ReportOperationContext context, bool ok)
-        {
-            IList<SBBYZXX> valst = new List<SBBYZXX>();
-            Assert.Equal(ok, context.ValidateData(ref valst));
-            return valst;
-        }
-
-        /// <summary>The stored file of one sheet, as GetXmlFileInfoByData would read it back (GBK XML in Base64).</summary>
-        private static XDocument StoredXml(int id, string fileName)
-        {
-            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
-            return XDocument.Parse(System.Text.Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
-        }
-
-        private static string Value(XContainer x, string name)
-        {
-            return x.Descendants().First(e => e.Name.LocalName == name).Value;
-        }
-
         [Fact]
         public void FiledFiguresAreValidatedSavedAndReopened()
         {
@@ -103,13 +84,13 @@ namespace Tax.Tests
             Assert.Equal("1", saved.CELLVERSION);
             Assert.Empty(new SBBYZXXBLL().GetModelList(" SBXXID = " + id));
             Assert.Equal("10401_001", Assert.Single(new SBXMLBLL().GetModelList(" SBXXID = " + id)).FileName);
-            XDocument doc = StoredXml(id, "10401_001");
+            XDocument doc = Stored(id, "10401_001");
             XElement cumulative = doc.Descendants().First(x => x.Name.LocalName == "ljjeNsrJsYj");
-            Assert.Equal("80000", Value(cumulative, "sjlre"));
-            Assert.Equal("12000", Value(cumulative, "fhtjdxxwlqyjmsdse"));
-            Assert.Equal("8000", Value(cumulative, "ybtSdse"));
-            Assert.Equal("Y", Value(doc, "dymm"));
-            Assert.Equal("20240101", Value(doc, "rqQ"));
+            Assert.Equal("80000", Element(cumulative, "sjlre"));
+            Assert.Equal("12000", Element(cumulative, "fhtjdxxwlqyjmsdse"));
+            Assert.Equal("8000", Element(cumulative, "ybtSdse"));
+            Assert.Equal("Y", Element(doc, "dymm"));
+            Assert.Equal("20240101", Element(doc, "rqQ"));
 
             // Reopened as the editor does with a saved workbook, the figures are back.
             AxCell reopened = NewCell();
@@ -171,8 +152,8 @@ namespace Tax.Tests
             Assert.True(context.SaveData(id.ToString()));
 
             Assert.Equal(25000m, new SBXXBLL().GetModel(id).SBSE);
-            Assert.Equal("5000", Value(StoredXml(id, "10401_002"), "fzjgFtsdse"));
-            Assert.Equal("25000", Value(StoredXml(id, "10401_001").Descendants().First(x => x.Name.LocalName == "sndPjeYj"), "bqjeBjSjsdse"));
+            Assert.Equal("5000", Element(Stored(id, "10401_002"), "fzjgFtsdse"));
+            Assert.Equal("25000", Element(Stored(id, "10401_001").Descendants().First(x => x.Name.LocalName == "sndPjeYj"), "bqjeBjSjsdse"));
         }
 
         /// <summary>
@@ -214,16 +195,16 @@ namespace Tax.Tests
             Validate(context, true);
             Assert.True(context.SaveData(id.ToString()));
 
-            XDocument foreign = StoredXml(id, "10401_003");
-            Assert.Equal("样例海外有限公司", Value(foreign, "wgqymc"));
-            Assert.Equal("王五", Value(foreign, "jbrmc"));
-            Assert.Equal("01", Value(foreign, "cglx"));
-            Assert.Equal("20200101", Value(foreign, "qsrq"));
-            Assert.Equal("20231231", Value(foreign, "rzrqZ"));
-            XElement depreciation = StoredXml(id, "10401_005").Descendants().Where(x => x.Name.LocalName == "gdzcjszjMx").ElementAt(1);
-            Assert.Equal("2", Value(depreciation, "ewbhxh"));
-            Assert.Equal("1000000", Value(depreciation, "hjyz"));
-            Assert.Equal("50000", Value(depreciation, "hjbqzjkcebqzje"));
+            XDocument foreign = Stored(id, "10401_003");
+            Assert.Equal("样例海外有限公司", Element(foreign, "wgqymc"));
+            Assert.Equal("王五", Element(foreign, "jbrmc"));
+            Assert.Equal("01", Element(foreign, "cglx"));
+            Assert.Equal("20200101", Element(foreign, "qsrq"));
+            Assert.Equal("20231231", Element(foreign, "rzrqZ"));
+            XElement depreciation = Stored(id, "10401_005").Descendants().Where(x => x.Name.LocalName == "gdzcjszjMx").ElementAt(1);
+            Assert.Equal("2", Element(depreciation, "ewbhxh"));
+            Assert.Equal("1000000", Element(depreciation, "hjyz"));
+            Assert.Equal("50000", Element(depreciation, "hjbqzjkcebqzje"));
         }
     }
 }

@@ -58,25 +58,6 @@ namespace Tax.Tests
             cell.SetDroplistCellKey(4, 51, 9, "01");
         }
 
-        private static IList<SBBYZXX> Validate(ReportOperationContext context, bool expected)
-        {
-            IList<SBBYZXX> valst = new List<SBBYZXX>();
-            bool ok = context.ValidateData(ref valst);
-            Assert.True(ok == expected, string.Join("\n", valst.Select(v => v.SheetInx + "/" + v.Col + "/" + v.Row + " " + v.ErrorContent)));
-            return valst;
-        }
-
-        private static XDocument StoredXml(int id, string fileName)
-        {
-            SBXML xml = new SBXMLBLL().GetModelList(string.Format(" SBXXID = {0} and FILENAME = '{1}'", id, fileName)).Single();
-            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
-        }
-
-        private static string Element(XDocument xml, string name)
-        {
-            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
-        }
-
         [Fact]
         public void FiguresAreValidatedSavedReopenedExportedAndASettlementFileIsImported()
         {
@@ -123,11 +104,11 @@ namespace Tax.Tests
             Assert.Equal("1", saved.CELLVERSION);
             Assert.Equal(new[] { "001", "002", "005", "008", "009", "010", "011", "012", "013", "014", "015", "016" }.Select(n => "10403_" + n),
                 new SBXMLBLL().GetModelList(" SBXXID = " + id).Select(x => x.FileName).OrderBy(n => n));
-            XDocument zb = StoredXml(id, "10403_001");
+            XDocument zb = Stored(id, "10403_001");
             Assert.Equal("1000000", Element(zb, "yysrTfby"));
             Assert.Equal("249000", Element(zb, "ynsSde"));
             Assert.Equal("1", Element(zb, "hzsbms"));
-            Assert.Equal("01", Element(StoredXml(id, "10403_010"), "sshyGyQt"));
+            Assert.Equal("01", Element(Stored(id, "10403_010"), "sshyGyQt"));
 
             AxCell reopened = NewCell();
             reopened.ReadFromBase64Str(saved.SBBWJ);
@@ -162,7 +143,7 @@ namespace Tax.Tests
             Assert.Equal("转回", cell.GetCellString(12, cell.GetRows(15) - 9, 15));
             Assert.Equal("2026年03月01日", cell.GetCellString(8, 2, 0));
             Assert.True(context.SaveData(id.ToString()));
-            Assert.Equal("转回", Element(StoredXml(id, "10403_016"), "beizhu"));
+            Assert.Equal("转回", Element(Stored(id, "10403_016"), "beizhu"));
 
             // A file of another period is passed over.
             string other = Path.Combine(renvaNex, "taxML_Qysds2008Nd_20240101_20241231_" + Nsrsbh + "_V10.xml");

@@ -45,13 +45,6 @@ namespace Tax.Tests
             return NewDeclaration(sbzlcode, "非居民企业所得税年度纳税申报表", "2025年01月01日", "2025年12月31日", 3);
         }
 
-        private static IList<SBBYZXX> Validate(ReportOperationContext context)
-        {
-            IList<SBBYZXX> valst = new List<SBBYZXX>();
-            context.ValidateData(ref valst);
-            return valst;
-        }
-
         /// <summary>The stored XML of one sheet (SBXML, Base64 of the GBK file), and one element's text in it.</summary>
         private static Func<string, string> StoredXml(int id, string fileName)
         {

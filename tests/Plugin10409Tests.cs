@@ -69,13 +69,6 @@ namespace Tax.Tests
             return Enumerable.Range(0, cell.GetTotalSheets()).Select(cell.IsSheetVisible).ToArray();
         }
 
-        private static IList<SBBYZXX> Validate(ReportOperationContext context)
-        {
-            IList<SBBYZXX> valst = new List<SBBYZXX>();
-            context.ValidateData(ref valst);
-            return valst;
-        }
-
         private static string[] Stored(int id)
         {
             return new SBXMLBLL().GetModelList(" SBXXID = " + id).Select(x => x.FileName).OrderBy(x => x).ToArray();

@@ -48,11 +48,6 @@ namespace Tax.Tests
             return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(record.SBXMLData)));
         }
 
-        private static string Element(XDocument xml, string name)
-        {
-            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
-        }
-
         /// <summary>The main table's figures of an ordinary enterprise, line 34 (prepaid tax) left empty.</summary>
         private static void MainFigures(AxCell cell)
         {

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using Xunit;
@@ -46,12 +44,10 @@ namespace Tax.Tests
         }
 
         /// <summary>The month's declaration as the download leaves it.</summary>
-        private static int NewMonth(int year, int month)
+        private int NewMonth(int year, int month)
         {
             DateTime start = new DateTime(year, month, 1);
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) "
-                + "values('{0}','重点税源','12101','重点税源企业监控报表','{1:yyyy年MM月dd日}','{2:yyyy年MM月dd日}',1,'11','','','','','','','','','')", Nsrsbh, start, start.AddMonths(1).AddDays(-1)));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+            return NewDeclaration("12101", "重点税源企业监控报表", start.ToString("yyyy年MM月dd日"), start.AddMonths(1).AddDays(-1).ToString("yyyy年MM月dd日"), 1, null, "重点税源");
         }
 
         /// <summary>Types into a cell as the keyboard does: the editor opens, the text goes in, the edit ends.</summary>
@@ -119,24 +115,6 @@ namespace Tax.Tests
             ComboBox dropper = cell.Controls.OfType<ComboBox>().Single(c => c.Visible);
             dropper.SelectedIndex = text == null ? 0 : dropper.Items.IndexOf(text);
             typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dropper, new object[] { EventArgs.Empty });
-        }
-
-        private static IList<SBBYZXX> Validate(ReportOperationContext context)
-        {
-            IList<SBBYZXX> list = new List<SBBYZXX>();
-            context.ValidateData(ref list);
-            return list;
-        }
-
-        private static XDocument Stored(int id, string fileName)
-        {
-            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
-            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
-        }
-
-        private static string Element(XContainer xml, string name)
-        {
-            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
         }
 
         /// <summary>A product row of sheet 2: the product picked, stock, output and sales typed, the other figures 0.</summary>

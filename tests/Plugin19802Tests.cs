@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.declare;
@@ -34,14 +33,12 @@ namespace Tax.Tests
         }
 
         /// <summary>A declaration as the download leaves it: monthly (SSQLX 1) or annual (3), not filled in.</summary>
-        private static int NewDeclaration(DateTime start, DateTime end, int ssqlx)
+        private int NewDeclaration(DateTime start, DateTime end, int ssqlx)
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) "
-                + "values('{0}','财务报表','19802','银行业财务报表','{1:yyyy年MM月dd日}','{2:yyyy年MM月dd日}',{3},'11','','','','','','','','','')", Nsrsbh, start, end, ssqlx));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+            return NewDeclaration("19802", "银行业财务报表", start.ToString("yyyy年MM月dd日"), end.ToString("yyyy年MM月dd日"), ssqlx, null, "财务报表");
         }
 
-        private static int NewMonth(int year, int month)
+        private int NewMonth(int year, int month)
         {
             DateTime start = new DateTime(year, month, 1);
             return NewDeclaration(start, start.AddMonths(1).AddDays(-1), 1);
@@ -80,12 +77,6 @@ namespace Tax.Tests
         private static double Value(XElement item, string name)
         {
             return double.Parse(item.Elements().Single(x => x.Name.LocalName == name).Value);
-        }
-
-        private static XDocument Stored(int id, string fileName)
-        {
-            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
-            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
         }
 
         /// <summary>

@@ -38,19 +38,6 @@ namespace Tax.Tests
             return new SBXXBLL().Add(new SBXX { NSRSBH = Nsrsbh, SZ = "财务报表", SBZLCODE = sbzlcode, SBZLMC = "事业单位财务报表", SSQQ = ssqq, SSQZ = ssqz, SSQLX = 1, BBZT = "11", SBJSZT = "" });
         }
 
-        private static IList<SBBYZXX> Validate(ReportOperationContext context, bool passes)
-        {
-            IList<SBBYZXX> valst = new List<SBBYZXX>();
-            Assert.Equal(passes, context.ValidateData(ref valst));
-            return valst;
-        }
-
-        private static XDocument SavedXml(int id, string fileName)
-        {
-            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
-            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
-        }
-
         private static string Line(XDocument xml, string code, string name)
         {
             XElement line = xml.Descendants().First(x => x.Name.LocalName == "cwbb_fblc_dm" && x.Value == code).Parent;
@@ -100,7 +87,7 @@ namespace Tax.Tests
 
             // One sheet file each, the lines by their codes: the totals (21, 47) and the income statement's
             // column 5 as this year's amount; the fiscal-subsidy sheet's column 4 as this year's.
-            XDocument zcfzb = SavedXml(id, "19817_001");
+            XDocument zcfzb = Stored(id, "19817_001");
             Assert.Equal("1000", Line(zcfzb, "1", "qmye"));
             Assert.Equal("800", Line(zcfzb, "1", "ncye"));
             Assert.Null(Line(zcfzb, "2", "qmye"));
@@ -108,8 +95,8 @@ namespace Tax.Tests
             Assert.Equal("400", Line(zcfzb, "37", "qmye"));
             Assert.Equal("800", Line(zcfzb, "47", "ncye"));
             Assert.Equal("20261101", zcfzb.Descendants().Single(x => x.Name.LocalName == "rqQ").Value);
-            Assert.Equal("500", Line(SavedXml(id, "19817_002"), "2", "bns"));
-            Assert.Equal("300", Line(SavedXml(id, "19817_003"), "1", "bns"));
+            Assert.Equal("500", Line(Stored(id, "19817_002"), "2", "bns"));
+            Assert.Equal("300", Line(Stored(id, "19817_003"), "1", "bns"));
 
             // Reopened as the editor does with a saved workbook, the figures are back.
             AxCell reopened = NewCell();

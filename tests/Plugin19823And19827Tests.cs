@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Resources;
-using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using Xunit;
@@ -22,70 +17,31 @@ namespace Tax.Tests
     /// template from the plug-in's resource, the declaration (SBXX) in the taxpayer database made the program's way.
     /// </summary>
     [Collection("WinForms")]
-    public class Plugin19823And19827Tests : IDisposable
+    public class Plugin19823And19827Tests : PluginTest
     {
         private const string Nsrsbh = "12110000PLUG9823";
         private const string Shxydm = "12110000CRED9823";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin19823-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin19823And19827Tests()
+        public Plugin19823And19827Tests() : base(Nsrsbh, "测试单位", null, Shxydm)
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
-                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.SHXYDM = Shxydm;
-            GlobalValue.NSRMC = "测试单位";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-            Directory.CreateDirectory(GlobalValue.TempPath);
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
+            setsSbxx = true;
         }
 
         /// <summary>November 2024's declaration as the download leaves it, not filled in.</summary>
-        private static int NewDeclaration(string code)
+        private int NewDeclaration(string code)
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) "
-                + "values('{0}','财务报表','{1}','财务报表','2024年11月01日','2024年11月30日',1,'11','','','','','','','','','')", Nsrsbh, code));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+            return NewDeclaration(code, "财务报表", "2024年11月01日", "2024年11月30日", 1, null, "财务报表");
         }
 
         /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook, in a cell on a shown form.</summary>
         private ReportOperationContext Open(string code, int id, out AxCell cell)
         {
-            Form form = new Form();
-            cell = new AxCell { Dock = DockStyle.Fill };
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            GlobalValue.SBXX = sbxx;
-            ReportOperationContext context = new ReportOperationContext(code);
-            ResourceManager rm = new ResourceManager("belbelix._" + code + ".Resource", Assembly.Load("belbelix." + code));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_" + code)));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
+            cell = NewCell();
+            return Open(code, id, cell);
         }
 
         /// <summary>Types a figure into a cell as the keyboard does: the editor opens, the text goes in, the edit ends.</summary>
-        private static void Type(AxCell cell, int col, int row, int sheet, string text)
+        private static new void Type(AxCell cell, int col, int row, int sheet, string text)
         {
             cell.SetCurSheet(sheet);
             cell.StartEdit(col, row);
@@ -93,19 +49,6 @@ namespace Tax.Tests
             Assert.True(editor.Visible, string.Format("cell ({0},{1},{2}) does not open for typing", col, row, sheet));
             editor.Text = text;
             cell.SaveEdit();
-        }
-
-        private static IList<SBBYZXX> Validate(ReportOperationContext context, bool ok)
-        {
-            IList<SBBYZXX> valst = new List<SBBYZXX>();
-            Assert.Equal(ok, context.ValidateData(ref valst));
-            return valst;
-        }
-
-        private static XDocument Stored(int id, string fileName)
-        {
-            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
-            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
         }
 
         private static XElement[] Items(XDocument xml)

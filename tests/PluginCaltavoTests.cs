@@ -1,16 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
@@ -23,93 +20,23 @@ namespace Tax.Tests
     /// a ReportOperationContext over an AxCell, the plug-in's own template, the assessment and the declaration in
     /// the taxpayer database made the program's way. Sheet 1 lists the forms, sheet 2 is A000000, sheet 3 A100000.
     /// </summary>
-    public class PluginCaltavoTests : IDisposable
+    public class PluginCaltavoTests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUGCALT";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugincaltavo-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public PluginCaltavoTests()
+        public PluginCaltavoTests() : base(Nsrsbh, "测试制造有限公司", "caltavo", Nsrsbh)
         {
-            string path = DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex);
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", path);
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.SHXYDM = Nsrsbh;
-            GlobalValue.NSRMC = "测试制造有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
+            formSize = new Size(2200, 1400);
 
             // The assessment as the download stores it: a general enterprise (QYLX 0) in paint manufacturing.
             T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "caltavo", SBZLMC = "企业所得税年度纳税申报表（A类，2014年版）" };
-            item.WSXXS = new[] { new T_HDXXSBZLWSXX { CODE = "QYLX", VALUE = "0" }, new T_HDXXSBZLWSXX { CODE = "HYDM", VALUE = "2641" } };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+            item.WSXXS = new[] { Wsxx("QYLX", "0"), Wsxx("HYDM", "2641") };
+            StoreAssessment(item);
         }
 
-        public void Dispose()
+        private int NewDeclaration(string ssqq)
         {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
-        }
-
-        private static int NewDeclaration(string ssqq)
-        {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','caltavo','企业所得税年度纳税申报表（A类，2014年版）','{1}年01月01日','{1}年12月31日',3,'11','')", Nsrsbh, ssqq));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            form.Size = new Size(2200, 1400);
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            ReportOperationContext context = new ReportOperationContext("caltavo");
-            ResourceManager rm = new ResourceManager("belbelix._caltavo.Resource", Assembly.Load("belbelix.caltavo"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_caltavo")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int sheet, int col, int row, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : Keys.A;
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
+            return NewDeclaration("caltavo", "企业所得税年度纳税申报表（A类，2014年版）", ssqq + "年01月01日", ssqq + "年12月31日", 3);
         }
 
         /// <summary>Clicks a cell with the mouse, as the user ticks a check box.</summary>
@@ -127,11 +54,6 @@ namespace Tax.Tests
         private static XDocument Xml(SBXML record)
         {
             return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(record.SBXMLData)));
-        }
-
-        private static string Element(XDocument xml, string name)
-        {
-            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
         }
 
         /// <summary>The answers of A000000 (sheet 2) an ordinary enterprise gives, headcount left out.</summary>

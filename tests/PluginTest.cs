@@ -6,7 +6,9 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
+using System.Text;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
 using belbelix.DBUtility;
@@ -81,12 +83,17 @@ namespace Tax.Tests
             StoreAssessment(new T_HDXX { SBZL = items });
         }
 
-        /// <summary>A declaration as the download leaves it, not filled in (BBZT 11); BBTXCS stays NULL where none is given.</summary>
-        protected int NewDeclaration(string sbzlcode, string sbzlmc, string ssqq, string ssqz, int ssqlx, string bbtxcs = null)
+        /// <summary>
+        /// A declaration as the download leaves it, not filled in (BBZT 11); BBTXCS stays NULL where none is given. With a
+        /// tax kind (SZ), the whole row the download writes: GZSB, SheetZT, SBBWJ, SBBWJBAK, SBLSH, DYMM, CELLVERSION and FileName empty.
+        /// </summary>
+        protected int NewDeclaration(string sbzlcode, string sbzlmc, string ssqq, string ssqz, int ssqlx, string bbtxcs = null, string sz = null)
         {
-            SQLiteHelper.ExecuteNonQuery("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS) values(@a,@b,@c,@d,@e,@f,'11','',@g)",
+            SQLiteHelper.ExecuteNonQuery("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,BBTXCS,SZ" + (sz == null ? ") values(@a,@b,@c,@d,@e,@f,'11','',@g,@h)"
+                : ",GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) values(@a,@b,@c,@d,@e,@f,'11','',@g,@h,'','','','','','','','')"),
                 new SQLiteParameter("@a", nsrsbh), new SQLiteParameter("@b", sbzlcode), new SQLiteParameter("@c", sbzlmc), new SQLiteParameter("@d", ssqq),
-                new SQLiteParameter("@e", ssqz), new SQLiteParameter("@f", ssqlx), new SQLiteParameter("@g", (object)bbtxcs ?? DBNull.Value));
+                new SQLiteParameter("@e", ssqz), new SQLiteParameter("@f", ssqlx), new SQLiteParameter("@g", (object)bbtxcs ?? DBNull.Value),
+                new SQLiteParameter("@h", (object)sz ?? DBNull.Value));
             return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
         }
 
@@ -154,6 +161,33 @@ namespace Tax.Tests
         {
             cell.SetCurSheet(sheet);
             Type(cell, col, row, text);
+        }
+
+        protected static IList<SBBYZXX> Validate(ReportOperationContext context)
+        {
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            context.ValidateData(ref valst);
+            return valst;
+        }
+
+        /// <summary>Validates, expecting it to pass or not; the errors found.</summary>
+        protected static IList<SBBYZXX> Validate(ReportOperationContext context, bool ok)
+        {
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst) == ok, string.Join("\n", valst.Select(v => v.SheetInx + "/" + v.Col + "/" + v.Row + " " + v.ErrorContent)));
+            return valst;
+        }
+
+        /// <summary>The stored file of one sheet, as GetXmlFileInfoByData reads it back (GBK XML in Base64).</summary>
+        protected static XDocument Stored(int id, string fileName)
+        {
+            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
+            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
+        }
+
+        protected static string Element(XContainer xml, string name)
+        {
+            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
         }
     }
 }

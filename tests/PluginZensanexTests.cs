@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -24,50 +22,26 @@ namespace Tax.Tests
     /// branch screens (FrmBranchOrganManage_New, FrmBranchOrganAdd_New) store them in NSRZJG and NSRFZJG.
     /// </summary>
     [Collection("WinForms")]
-    public class PluginZensanexTests : IDisposable
+    public class PluginZensanexTests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUGZSNX";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "pluginzensanex-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public PluginZensanexTests()
+        public PluginZensanexTests() : base(Nsrsbh, "测试集团有限公司", "zensanex")
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
-                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = "测试集团有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
         }
 
         /// <summary>The assessment as the download stores it: zensanex with the given details.</summary>
-        private static void Assess(params string[] details)
+        private void Assess(params string[] details)
         {
             List<T_HDXXSBZLWSXX> wsxx = new List<T_HDXXSBZLWSXX>();
             for (int i = 0; i + 1 < details.Length; i += 2)
-                wsxx.Add(new T_HDXXSBZLWSXX { CODE = details[i], VALUE = details[i + 1] });
-            T_HDXXSBZL item = new T_HDXXSBZL { SBZLCODE = "zensanex", SBZLMC = "企业所得税月（季）度预缴纳税申报表（A类）", WSXXS = wsxx.ToArray() };
+                wsxx.Add(Wsxx(details[i], details[i + 1]));
             SQLiteHelper.ExecuteSql("delete from HDXX");
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SBZL = new[] { item } }) });
+            StoreAssessment(new T_HDXXSBZL { SBZLCODE = "zensanex", SBZLMC = "企业所得税月（季）度预缴纳税申报表（A类）", WSXXS = wsxx.ToArray() });
         }
 
         /// <summary>A head office taxed together with its branches across regions, prepaying on actual profit.</summary>
-        private static void AssessHeadOffice()
+        private void AssessHeadOffice()
         {
             Assess("HDXXZTBZ", "0", "HZNSQYLBDM", "1", "KDQSSZYQYBZ", "2", "YJFS", "01", "BQYJ", "1000",
                 "ZJGYJBL", "0.25", "ZYCZYJBL", "0.25", "FZJGYJBL", "0.5");
@@ -93,33 +67,20 @@ namespace Tax.Tests
             bll.ComputeScale("2025", Nsrsbh, 6);
         }
 
-        private static int NewDeclaration()
+        private int NewDeclaration()
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT) values('{0}','zensanex','企业所得税月（季）度预缴纳税申报表（A类）','2025年10月01日','2025年12月31日',2,'11','')", Nsrsbh));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+            return NewDeclaration("zensanex", "企业所得税月（季）度预缴纳税申报表（A类）", "2025年10月01日", "2025年12月31日", 2);
         }
 
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
+        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook; a declaration the plug-in refuses is not opened.</summary>
         private static ReportOperationContext Open(int id, AxCell cell)
         {
             SBXX sbxx = new SBXXBLL().GetModel(id);
             ReportOperationContext context = new ReportOperationContext("zensanex");
-            ResourceManager rm = new ResourceManager("belbelix._zensanex.Resource", Assembly.Load("belbelix.zensanex"));
             context.SSQ_Q = sbxx.SSQQ;
             context.SSQ_Z = sbxx.SSQZ;
             context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_zensanex")));
+            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])Resource("zensanex").GetObject("_zensanex")));
             context.InitReportData(id.ToString(), true);
             return context;
         }
@@ -143,26 +104,6 @@ namespace Tax.Tests
                 action();
             }
             return shown;
-        }
-
-        /// <summary>Types text into a cell as the keyboard does: the editor opens, every key goes through KeyDown2.</summary>
-        private static void Type(AxCell cell, int sheet, int col, int row, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
-            editor.Text = string.Empty;
-            MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (char c in text)
-            {
-                Keys key = char.IsDigit(c) ? Keys.D0 + (c - '0') : c == '.' ? Keys.OemPeriod : c == '-' ? Keys.OemMinus : (Keys)char.ToUpperInvariant(c);
-                KeyEventArgs e = new KeyEventArgs(key);
-                onKeyDown.Invoke(editor, new object[] { e });
-                if (!e.SuppressKeyPress)
-                    editor.AppendText(c.ToString());
-            }
-            cell.SaveEdit();
         }
 
         private static string Element(SBXML record, string name)

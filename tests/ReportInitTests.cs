@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Text;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.Model;
@@ -18,36 +16,17 @@ namespace Tax.Tests
     /// a sheet of the statement's layout in an AxCell becomes the statement's taxML, returned as the SBXML
     /// record (Base64 of the GBK file) that the caller stores.
     /// </summary>
-    public class ReportInitTests : IDisposable
+    public class ReportInitTests : PluginTest
     {
         private const string Nsrsbh = "91110000REPINIT1";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "reportinit-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public ReportInitTests()
+        public ReportInitTests() : base(Nsrsbh, "测试制造有限公司")
         {
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = "测试制造有限公司";
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
         }
 
         private AxCell NewCell(string sheets)
         {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
+            AxCell cell = NewCell();
             cell.ReadFromBuffer(Encoding.UTF8.GetBytes("<workbook>" + sheets + "</workbook>"));
             return cell;
         }

@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using DevComponents.DotNetBar;
 using milera.common;
@@ -24,44 +23,29 @@ namespace Tax.Tests
     /// copy of the sample records with this taxpayer's invoices, on a free port) and writes the report into the sheets.
     /// </summary>
     [Collection("WinForms")]
-    public class YbjcTests : IDisposable
+    public class YbjcTests : PluginTest
     {
         private const string Nsrsbh = "91110000YBJC0001";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "ybjc-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
         private readonly DateTime period = DateTime.Today.AddMonths(-1);
         private readonly string records;
         private TaxServer.Server server;
         private FrmReportEdit_New editor;
 
-        public YbjcTests()
+        public YbjcTests() : base(Nsrsbh, "一表集成测试有限公司", null, Nsrsbh)
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
-                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.SHXYDM = Nsrsbh;
-            GlobalValue.NSRMC = "一表集成测试有限公司";
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
             new NSRXXBLL().Add(new NSRXX { NSRSBH = Nsrsbh, NSRMC = GlobalValue.NSRMC, FDDBRMC = "李四", ZCDZ = "测试市工业路1号", YYDZ = "测试市工业路1号", DHHM = "010-00000001", TSYHLX = "00" });
             new NSRXXGSBLL().Add(new NSRXXGS { NSRSBH = Nsrsbh, SSHY = "2641", SSHY_MC = "涂料制造", QYDJZCL_MC = "其他有限责任公司", ZGSWJG = "11100000000", ZGSWJG_MC = "测试市税务局第一税务所" });
             records = Path.Combine(renvaNex, "taxserver.xml");
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             if (editor != null)
                 editor.Dispose();
             if (server != null)
                 server.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
+            base.Dispose();
         }
 
         /// <summary>The stand-in on a free port with the given invoices of this taxpayer (FX, FPLX, day, LB, SL, JE, SE), and the editor's service address pointed at it.</summary>
@@ -91,16 +75,15 @@ namespace Tax.Tests
             T_HDXXSBZL item = new T_HDXXSBZL
             {
                 SBZLCODE = "10104", SBZLMC = "增值税纳税申报表（一般纳税人适用）", HDFS = "0", ZSXMBM = "10101", ZSXMMC = "增值税",
-                WSXXS = new[] { new T_HDXXSBZLWSXX { CODE = "NSRLX", VALUE = "01" }, new T_HDXXSBZLWSXX { CODE = "HYMXDM", VALUE = "2641" }, new T_HDXXSBZLWSXX { CODE = "HYMXMC", VALUE = "2641--涂料制造" }, new T_HDXXSBZLWSXX { CODE = "HDXXZTBZ", VALUE = "0" } },
+                WSXXS = new[] { Wsxx("NSRLX", "01"), Wsxx("HYMXDM", "2641"), Wsxx("HYMXMC", "2641--涂料制造"), Wsxx("HDXXZTBZ", "0") },
                 ZSPMS = new[] { new T_HDXXSBZLZSPM { SMMC = "增值税", PMMC = "货物", SL = 0.16, SLLX = "01" } },
                 LSXXS = new[] { new T_HDXXSBZLLSXX { CODE = "ZZSZYFP_GDZCJXSELJ", VALUE = "0" } }
             };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(new T_HDXX { SSSQ = period.ToString("yyyyMM"), SBZL = new[] { item } }) });
+            StoreAssessment(new T_HDXX { SSSQ = period.ToString("yyyyMM"), SBZL = new[] { item } });
             string ssqq = period.ToString("yyyy年MM月01日"), ssqz = new DateTime(period.Year, period.Month, 1).AddMonths(1).AddDays(-1).ToString("yyyy年MM月dd日");
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) "
-                + "values('{0}','增值税','10104','增值税纳税申报表（一般纳税人适用）','{1}','{2}',1,'11','','','','','','','','','')", Nsrsbh, ssqq, ssqz));
+            int id = NewDeclaration("10104", "增值税纳税申报表（一般纳税人适用）", ssqq, ssqz, 1, null, "增值税");
             editor = new FrmReportEdit_New();
-            editor.DeclarationId = Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+            editor.DeclarationId = id;
             editor.LoadDate(true, ssqq, ssqz);
             return (AxCell)editor.Controls.Find("axCell1", true)[0];
         }
