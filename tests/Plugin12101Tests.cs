@@ -50,17 +50,6 @@ namespace Tax.Tests
             return NewDeclaration("12101", "重点税源企业监控报表", start.ToString("yyyy年MM月dd日"), start.AddMonths(1).AddDays(-1).ToString("yyyy年MM月dd日"), 1, null, "重点税源");
         }
 
-        /// <summary>Types into a cell as the keyboard does: the editor opens, the text goes in, the edit ends.</summary>
-        private static new void Type(AxCell cell, int sheet, int col, int row, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
-            editor.Text = text;
-            cell.SaveEdit();
-        }
-
         private static MouseEventArgs At(AxCell cell, int sheet, int col, int row)
         {
             cell.SetCurSheet(sheet);
@@ -123,9 +112,9 @@ namespace Tax.Tests
             Pick(cell, 2, 1, row, find);
             for (int col = 3; col <= 24; col++)
                 cell.SetCellDouble(col, row, 2, 0);
-            Type(cell, 2, 3, row, stock);
-            Type(cell, 2, 5, row, output);
-            Type(cell, 2, 7, row, sales);
+            Put(cell, 2, 3, row, stock);
+            Put(cell, 2, 5, row, output);
+            Put(cell, 2, 7, row, sales);
         }
 
         [Fact]
@@ -143,9 +132,9 @@ namespace Tax.Tests
             Assert.Equal(Year + "年", cell.GetCellString(4, 5, 1));
 
             // Offset against arrears larger than the credit carried over: the rule's message, kept on saving.
-            Type(cell, 1, 4, 15, "1000");
-            Type(cell, 1, 4, 16, "1200");
-            Type(cell, 1, 5, 15, "3000");
+            Put(cell, 1, 4, 15, "1000");
+            Put(cell, 1, 4, 16, "1200");
+            Put(cell, 1, 5, 15, "3000");
             SBBYZXX error = Assert.Single(Validate(context));
             Assert.Equal("国内增值税指标_用留抵税额抵顶欠税(" + Year + "年本月数)数额不能大于上期留抵税额。", error.ErrorContent);
             Assert.Equal(new[] { 4, 16, 1 }, new[] { error.Col, error.Row, error.SheetInx });
@@ -161,7 +150,7 @@ namespace Tax.Tests
             Assert.Equal("吨", cell.GetCellString(2, 8, 2));
             Product(cell, 8, "水性", "10", "5", "12");
             Product(cell, 14, "水性", "10", "20", "25");
-            Type(cell, 1, 4, 16, "800");
+            Put(cell, 1, 4, 16, "800");
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(id.ToString()));
 
@@ -198,8 +187,8 @@ namespace Tax.Tests
             int january = NewMonth(Year, 1);
             AxCell cell = NewCell();
             ReportOperationContext context = Open(january, cell);
-            Type(cell, 1, 5, 15, "3000");
-            Type(cell, 1, 5, 67, "450.5");
+            Put(cell, 1, 5, 15, "3000");
+            Put(cell, 1, 5, 67, "450.5");
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(january.ToString()));
 
@@ -222,7 +211,7 @@ namespace Tax.Tests
                 "本月值填报内容的产品名称（代码）水性涂料（264102）与累计值填报内容的同一行的产品名称（代码）不一致，请检查。" },
                 Validate(context).Select(v => v.ErrorContent).ToArray());
 
-            Type(cell, 2, 7, 8, "12");
+            Put(cell, 2, 7, 8, "12");
             Product(cell, 14, "溶剂", "10", "20", "25");
             Assert.Equal(new[] { "本月值填报内容的产品名称（代码）水性涂料（264102）与累计值填报内容的同一行的产品名称（代码）溶剂型涂料（264101）不一致，请检查。" },
                 Validate(context).Select(v => v.ErrorContent).ToArray());
@@ -272,8 +261,8 @@ namespace Tax.Tests
             Click(cell, 0, 4, 17);
             Assert.Equal(new[] { 0.0, 1.0 }, new[] { cell.GetCellDouble(3, 17, 0), cell.GetCellDouble(4, 17, 0) });
             Click(cell, 0, 3, 30);
-            Type(cell, 0, 3, 8, "2010-05-20");
-            Type(cell, 0, 3, 24, "赵六");
+            Put(cell, 0, 3, 8, "2010-05-20");
+            Put(cell, 0, 3, 24, "赵六");
             foreach (int row in new[] { 10, 11, 12, 13, 14, 15, 16, 18, 29 })
                 Choose(cell, 0, 3, row);
             foreach (int row in new[] { 5, 6, 7, 10, 11, 12, 14, 15, 19, 20, 22, 23, 30, 31, 32, 33 })
@@ -301,9 +290,9 @@ namespace Tax.Tests
 
             // Wages paid above the staff's pay, a project row half filled, the import questions asked where the
             // taxpayer has a customs code.
-            Type(cell, 3, 3, 31, "100");
-            Type(cell, 3, 3, 32, "120");
-            Type(cell, 4, 2, 7, "测试家园一期");
+            Put(cell, 3, 3, 31, "100");
+            Put(cell, 3, 3, 32, "120");
+            Put(cell, 4, 2, 7, "测试家园一期");
             GlobalValue.QYHGDM = "1101000001";
             foreach (int row in new[] { 5, 6, 7, 10, 11, 12, 14, 15, 19, 20, 22, 23, 30, 31, 32, 33 })
                 Click(cell, 5, 3, row);
@@ -315,14 +304,14 @@ namespace Tax.Tests
             Click(cell, 5, 4, 5);
             Assert.Equal(new[] { 0.0, 1.0, 0.0 }, new[] { 3, 4, 5 }.Select(c => cell.GetCellDouble(c, 5, 5)).ToArray());
             GlobalValue.QYHGDM = string.Empty;
-            Type(cell, 3, 3, 32, "90");
+            Put(cell, 3, 3, 32, "90");
             Choose(cell, 4, 3, 7, "　（14）普通住宅");
             Choose(cell, 4, 4, 7, "不缴纳营业税的纳税人");
-            Type(cell, 4, 5, 7, "2025-03-01");
+            Put(cell, 4, 5, 7, "2025-03-01");
             for (int col = 6; col <= 31; col++)
                 cell.SetCellDouble(col, 7, 4, col);
-            Type(cell, 5, 3, 36, "5000000");
-            Type(cell, 5, 5, 44, "-2000");
+            Put(cell, 5, 3, 36, "5000000");
+            Put(cell, 5, 5, 44, "-2000");
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(id.ToString()));
 

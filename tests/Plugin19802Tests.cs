@@ -44,29 +44,18 @@ namespace Tax.Tests
             return NewDeclaration(start, start.AddMonths(1).AddDays(-1), 1);
         }
 
-        /// <summary>Types a number into a cell as the keyboard does: the editor opens, the keys go in, the edit ends.</summary>
-        private static new void Type(AxCell cell, int col, int row, int sheet, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1},{2}) does not open for typing", col, row, sheet));
-            editor.Text = text;
-            cell.SaveEdit();
-        }
-
         /// <summary>Opening and closing balances on the balance sheet, this month's figures on the income statement.</summary>
         private static void Fill(AxCell cell)
         {
-            Type(cell, 4, 6, 0, "1000");   // 现金及银行存款, opening
-            Type(cell, 5, 6, 0, "2000");   // closing
-            Type(cell, 5, 13, 0, "500");   // 短期贷款, closing
-            Type(cell, 8, 6, 0, "800");    // 短期存款, opening
-            Type(cell, 10, 6, 0, "1500");  // closing
-            Type(cell, 10, 46, 0, "1000"); // 实收资本, closing
-            Type(cell, 4, 6, 1, "300");    // 利息收入
-            Type(cell, 4, 15, 1, "100");   // 利息支出
-            Type(cell, 4, 28, 1, "50");    // 所得税
+            Put(cell, 0, 4, 6, "1000");   // 现金及银行存款, opening
+            Put(cell, 0, 5, 6, "2000");   // closing
+            Put(cell, 0, 5, 13, "500");   // 短期贷款, closing
+            Put(cell, 0, 8, 6, "800");    // 短期存款, opening
+            Put(cell, 0, 10, 6, "1500");  // closing
+            Put(cell, 0, 10, 46, "1000"); // 实收资本, closing
+            Put(cell, 1, 4, 6, "300");    // 利息收入
+            Put(cell, 1, 4, 15, "100");   // 利息支出
+            Put(cell, 1, 4, 28, "50");    // 所得税
         }
 
         private static XElement Item(XDocument xml, string code)
@@ -244,7 +233,7 @@ namespace Tax.Tests
             Assert.Equal(1000, march.GetCellDouble(4, 6, 0));
             Assert.Equal(0, march.GetCellDouble(4, 13, 0));
             Assert.Equal(800, march.GetCellDouble(8, 6, 0));
-            Type(march, 4, 6, 1, "200");
+            Put(march, 1, 4, 6, "200");
             Assert.Equal(500, march.GetCellDouble(6, 6, 1));
             Assert.Equal(100, march.GetCellDouble(6, 15, 1));
             Assert.Equal(350, march.GetCellDouble(6, 29, 1));

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
@@ -40,17 +39,6 @@ namespace Tax.Tests
             return Open(code, id, cell);
         }
 
-        /// <summary>Types a figure into a cell as the keyboard does: the editor opens, the text goes in, the edit ends.</summary>
-        private static new void Type(AxCell cell, int col, int row, int sheet, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1},{2}) does not open for typing", col, row, sheet));
-            editor.Text = text;
-            cell.SaveEdit();
-        }
-
         private static XElement[] Items(XDocument xml)
         {
             return xml.Descendants().Where(x => x.Name.LocalName == "mxxx").ToArray();
@@ -79,30 +67,30 @@ namespace Tax.Tests
 
             // Balance sheet: cash 1000 (opening 800), fixed assets 5000 less 1000 depreciation; a loan of 2000 and the
             // fund of 2500: the closing totals differ by the period's surplus, which is missing.
-            Type(cell, 3, 9, 0, "1000");
-            Type(cell, 4, 9, 0, "800");
-            Type(cell, 3, 24, 0, "5000");
-            Type(cell, 3, 25, 0, "1000");
-            Type(cell, 7, 8, 0, "2000");
-            Type(cell, 7, 27, 0, "2500");
-            Type(cell, 8, 27, 0, "800");
+            Put(cell, 0, 3, 9, "1000");
+            Put(cell, 0, 4, 9, "800");
+            Put(cell, 0, 3, 24, "5000");
+            Put(cell, 0, 3, 25, "1000");
+            Put(cell, 0, 7, 8, "2000");
+            Put(cell, 0, 7, 27, "2500");
+            Put(cell, 0, 8, 27, "800");
             Assert.Equal(5000, cell.GetCellDouble(3, 35, 0));
             Assert.Equal(4500, cell.GetCellDouble(7, 35, 0));
             SBBYZXX error = Assert.Single(Validate(context, false));
             Assert.Equal("第25行“资产总计”-“期末余额”【5000】应等于第51行“负债和净资产总计”-“期末余额”【4500】。", error.ErrorContent);
             Assert.Equal(new[] { 3, 35, 0 }, new[] { error.Col, error.Row, error.SheetInx });
 
-            Type(cell, 7, 32, 0, "500");
-            Type(cell, 3, 7, 1, "300");    // 医疗收入, this month
-            Type(cell, 4, 7, 1, "3000");   // the year to date
-            Type(cell, 3, 9, 1, "100");    // 医疗业务成本
-            Type(cell, 4, 9, 2, "10");     // 挂号收入: this month in D, the year to date in C on the left
-            Type(cell, 3, 9, 2, "100");
-            Type(cell, 7, 8, 2, "20");     // 人员经费: this month in G, the year to date in H on the right
-            Type(cell, 8, 8, 2, "200");
-            Type(cell, 3, 8, 3, "50");     // 开展医疗服务活动收到的现金
-            Type(cell, 3, 8, 4, "10");     // 基本支出结转, this year
-            Type(cell, 4, 8, 4, "5");      // last year
+            Put(cell, 0, 7, 32, "500");
+            Put(cell, 1, 3, 7, "300");    // 医疗收入, this month
+            Put(cell, 1, 4, 7, "3000");   // the year to date
+            Put(cell, 1, 3, 9, "100");    // 医疗业务成本
+            Put(cell, 2, 4, 9, "10");     // 挂号收入: this month in D, the year to date in C on the left
+            Put(cell, 2, 3, 9, "100");
+            Put(cell, 2, 7, 8, "20");     // 人员经费: this month in G, the year to date in H on the right
+            Put(cell, 2, 8, 8, "200");
+            Put(cell, 3, 3, 8, "50");     // 开展医疗服务活动收到的现金
+            Put(cell, 4, 3, 8, "10");     // 基本支出结转, this year
+            Put(cell, 4, 4, 8, "5");      // last year
             Assert.Empty(Validate(context, true));
             Assert.True(context.SaveData(id.ToString()));
 
@@ -157,26 +145,26 @@ namespace Tax.Tests
             Assert.Equal("测试单位", cell.GetCellString(2, 4, 2));
 
             // Balance sheet: cash 1000 at the start of the year and 1200 at its end, fixed assets 500; shares 1500.
-            Type(cell, 3, 7, 0, "1000");
-            Type(cell, 4, 7, 0, "1200");
-            Type(cell, 3, 18, 0, "500");
-            Type(cell, 4, 18, 0, "500");
-            Type(cell, 7, 19, 0, "1500");
-            Type(cell, 8, 19, 0, "1500");
+            Put(cell, 0, 3, 7, "1000");
+            Put(cell, 0, 4, 7, "1200");
+            Put(cell, 0, 3, 18, "500");
+            Put(cell, 0, 4, 18, "500");
+            Put(cell, 0, 7, 19, "1500");
+            Put(cell, 0, 8, 19, "1500");
             SBBYZXX error = Assert.Single(Validate(context, false));
             Assert.Equal("资产总计的年末数应该等于负债和所有者权益总计年末数", error.ErrorContent);
             Assert.Equal(new[] { 4, 28, 0 }, new[] { error.Col, error.Row, error.SheetInx });
 
-            Type(cell, 8, 23, 0, "200");   // 未分配盈余 at the end of the year
-            Type(cell, 3, 32, 0, "1500");  // supplementary 1: 成员出资总额
-            Type(cell, 3, 34, 0, "300");   // supplementary 3: 本年接受国家财政直接补助
-            Type(cell, 3, 7, 1, "800");    // 经营收入
-            Type(cell, 3, 9, 1, "500");    // 经营支出
-            Type(cell, 6, 11, 1, "30");    // 提取盈余公积
+            Put(cell, 0, 8, 23, "200");   // 未分配盈余 at the end of the year
+            Put(cell, 0, 3, 32, "1500");  // supplementary 1: 成员出资总额
+            Put(cell, 0, 3, 34, "300");   // supplementary 3: 本年接受国家财政直接补助
+            Put(cell, 1, 3, 7, "800");    // 经营收入
+            Put(cell, 1, 3, 9, "500");    // 经营支出
+            Put(cell, 1, 6, 11, "30");    // 提取盈余公积
             Assert.Equal(300, cell.GetCellDouble(6, 7, 1));
-            Type(cell, 3, 6, 2, "1000");   // 股金 at the start of the year
-            Type(cell, 4, 10, 2, "500");   // of which 成员增加出资
-            Type(cell, 13, 12, 2, "100");  // 按交易量（额）分配的盈余
+            Put(cell, 2, 3, 6, "1000");   // 股金 at the start of the year
+            Put(cell, 2, 4, 10, "500");   // of which 成员增加出资
+            Put(cell, 2, 13, 12, "100");  // 按交易量（额）分配的盈余
             Assert.Equal(1500, cell.GetCellDouble(3, 14, 2));
             Assert.Empty(Validate(context, true));
             Assert.True(context.SaveData(id.ToString()));
@@ -229,8 +217,8 @@ namespace Tax.Tests
             Assert.Equal(new[] { 3, 8, 0 }, new[] { blank.Col, blank.Row, blank.SheetInx });
 
             // Figures on the right side alone count as filled; both totals are then compared.
-            Type(cell, 7, 8, 0, "100");
-            Type(cell, 8, 8, 0, "50");
+            Put(cell, 0, 7, 8, "100");
+            Put(cell, 0, 8, 8, "50");
             Assert.Equal(new[]
             {
                 "第25行“资产总计”-“期末余额”【0】应等于第51行“负债和净资产总计”-“期末余额”【100】。",
@@ -240,7 +228,7 @@ namespace Tax.Tests
             // A blank cooperative balance sheet is refused with its one message, and the save files nothing.
             int coop = NewDeclaration("19827");
             context = Open("19827", coop, out cell);
-            Type(cell, 3, 7, 1, "800");
+            Put(cell, 1, 3, 7, "800");
             SBBYZXX refused = Assert.Single(Validate(context, false));
             Assert.Equal("资产负债表必须填写", refused.ErrorContent);
             Assert.Equal(new[] { 3, 7, 0 }, new[] { refused.Col, refused.Row, refused.SheetInx });

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
@@ -50,17 +49,6 @@ namespace Tax.Tests
             return context;
         }
 
-        /// <summary>Types into a cell as the keyboard does: the editor opens, the text goes in, the edit ends.</summary>
-        private static new void Type(AxCell cell, int col, int row, int sheet, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1},{2}) does not open for typing", col, row, sheet));
-            editor.Text = text;
-            cell.SaveEdit();
-        }
-
         private static new string[] Validate(ReportOperationContext context)
         {
             IList<SBBYZXX> valst = new List<SBBYZXX>();
@@ -99,17 +87,17 @@ namespace Tax.Tests
             Assert.Equal(Nsrmc, cell.GetCellString(4, 6, 1));
 
             // 货币资金 against 短期借款: the opening figures balance, the closing ones do not.
-            Type(cell, 5, 11, 0, "1000");
-            Type(cell, 7, 11, 0, "2000");
-            Type(cell, 13, 11, 0, "1000");
-            Type(cell, 15, 11, 0, "1500");
+            Put(cell, 0, 5, 11, "1000");
+            Put(cell, 0, 7, 11, "2000");
+            Put(cell, 0, 13, 11, "1000");
+            Put(cell, 0, 15, 11, "1500");
             Assert.Equal(new[] { "第60行“资产总计”-“期末数”【2000】应等于第120行“负债和净资产总计”-“期末数”【1500】。" }, Validate(context));
 
-            Type(cell, 15, 31, 0, "500");    // 非限定性净资产, closing
-            Type(cell, 5, 11, 1, "300");     // 捐赠收入, unrestricted, this month
-            Type(cell, 5, 20, 1, "120");     // 业务活动成本
-            Type(cell, 2, 21, 1, "助学项目"); // of which the first line the organisation names
-            Type(cell, 5, 21, 1, "120");
+            Put(cell, 0, 15, 31, "500");    // 非限定性净资产, closing
+            Put(cell, 1, 5, 11, "300");     // 捐赠收入, unrestricted, this month
+            Put(cell, 1, 5, 20, "120");     // 业务活动成本
+            Put(cell, 1, 2, 21, "助学项目"); // of which the first line the organisation names
+            Put(cell, 1, 5, 21, "120");
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(id.ToString()));
 
@@ -148,16 +136,16 @@ namespace Tax.Tests
             // Setting up the schedule hides sheet 2, which is then neither validated nor filed.
             Assert.False(cell.IsSheetVisible(2));
 
-            Type(cell, 2, 8, 0, "1000");     // 货币资金, closing
-            Type(cell, 3, 8, 0, "800");      // opening
-            Type(cell, 5, 8, 0, "600");      // 短期借款, closing
-            Type(cell, 6, 8, 0, "800");
+            Put(cell, 0, 2, 8, "1000");     // 货币资金, closing
+            Put(cell, 0, 3, 8, "800");      // opening
+            Put(cell, 0, 5, 8, "600");      // 短期借款, closing
+            Put(cell, 0, 6, 8, "800");
             Assert.Equal(new[] { "“资产总计”-“期末余额”【1000】应等于“负债和净资产总计”-“期末余额”【600】。" }, Validate(context));
 
-            Type(cell, 5, 24, 0, "400");     // 事业基金, closing
-            Type(cell, 2, 8, 1, "500");      // 财政补助收入, this month
-            Type(cell, 5, 10, 1, "200");     // 事业支出, this month
-            Type(cell, 2, 7, 3, "100");      // 财政补助收入支出表, line 1, this year
+            Put(cell, 0, 5, 24, "400");     // 事业基金, closing
+            Put(cell, 1, 2, 8, "500");      // 财政补助收入, this month
+            Put(cell, 1, 5, 10, "200");     // 事业支出, this month
+            Put(cell, 3, 2, 7, "100");      // 财政补助收入支出表, line 1, this year
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(id.ToString()));
 
@@ -191,16 +179,16 @@ namespace Tax.Tests
             Assert.Equal(Nsrsbh, cell.GetCellString(2, 3, 3));
             Assert.Equal("所属期：2024年11月01日-2024年11月30日", cell.GetCellString(5, 2, 0));
 
-            Type(cell, 3, 7, 0, "1000");     // 货币资金, closing
-            Type(cell, 4, 7, 0, "800");      // opening
-            Type(cell, 7, 7, 0, "600");      // 短期借款, closing
-            Type(cell, 8, 7, 0, "800");
+            Put(cell, 0, 3, 7, "1000");     // 货币资金, closing
+            Put(cell, 0, 4, 7, "800");      // opening
+            Put(cell, 0, 7, 7, "600");      // 短期借款, closing
+            Put(cell, 0, 8, 7, "800");
             Assert.Equal(new[] { "资产总计的年末数应该等于负债和所有者权益总计年末数" }, Validate(context));
 
-            Type(cell, 7, 24, 0, "400");     // 事业基金, closing
-            Type(cell, 3, 6, 1, "300");      // 财政补助收入, this month
-            Type(cell, 3, 7, 1, "100");      // 事业支出（财政补助支出）
-            Type(cell, 1, 6, 4, "本单位执行《高等学校会计制度》。");
+            Put(cell, 0, 7, 24, "400");     // 事业基金, closing
+            Put(cell, 1, 3, 6, "300");      // 财政补助收入, this month
+            Put(cell, 1, 3, 7, "100");      // 事业支出（财政补助支出）
+            Put(cell, 4, 1, 6, "本单位执行《高等学校会计制度》。");
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(id.ToString()));
 

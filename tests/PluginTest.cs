@@ -163,6 +163,17 @@ namespace Tax.Tests
             Type(cell, col, row, text);
         }
 
+        /// <summary>Puts text into a cell of the given sheet as a paste does: the editor opens, the text goes in at once, the edit ends.</summary>
+        protected static void Put(AxCell cell, int sheet, int col, int row, string text)
+        {
+            cell.SetCurSheet(sheet);
+            cell.StartEdit(col, row);
+            TextBox editor = cell.Controls.OfType<TextBox>().Single();
+            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
+            editor.Text = text;
+            cell.SaveEdit();
+        }
+
         protected static IList<SBBYZXX> Validate(ReportOperationContext context)
         {
             IList<SBBYZXX> valst = new List<SBBYZXX>();
