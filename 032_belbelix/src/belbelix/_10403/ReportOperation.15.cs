@@ -5,7 +5,7 @@ using belbelix.Model;
 using System.Windows.Forms;
 using belbelix._10421_HSQJ;
 using AnnualTaxReturnRequest = belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest;
-using belbelix._10403._008;
+using Attachment7Document = belbelix._10421._008.AppendixSheet7Xml;
 namespace belbelix._10403
 {
     public partial class ReportOperation : ReportOperationBase

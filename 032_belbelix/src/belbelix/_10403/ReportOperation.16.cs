@@ -1,7 +1,7 @@
 using milera.common;
-using belbelix._10403._009;
-using belbelix._10403._010;
-using belbelix._10403._011;
+using Attachment8Document = belbelix._10421._009.AppendixSheet8Xml;
+using Attachment9Document = belbelix._10421._010.AppendixSheet9Xml;
+using Attachment10Document = belbelix._10421._011.AppendixSheet10Xml;
 using belbelix._10421_HSQJ;
 using AnnualTaxReturnRequest = belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest;
 using CountryTaxDetail = belbelix._10421_HSQJ.CountryDetailEntry;

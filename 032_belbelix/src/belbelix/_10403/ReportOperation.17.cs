@@ -17,7 +17,7 @@ namespace belbelix._10403
         /// If a schedule row changes after this runs, the request keeps the older value until the
         /// method is called again.
         /// </summary>
-        private void MapFb11ToRequest(belbelix._10403._012.Attachment11Document fb11, ref AnnualTaxReturnRequest NdAReuest)
+        private void MapFb11ToRequest(belbelix._10421._012.AppendixSheet11Xml fb11, ref AnnualTaxReturnRequest NdAReuest)
         {
 
             #region 附表11关联计算
@@ -99,7 +99,7 @@ namespace belbelix._10403
         /// calculation, so deduction limits and carried amounts reach the request exactly as the
         /// schedule computed them.
         /// </summary>
-        private void MapFb12ToRequest(belbelix._10403._013.Attachment12Document fb12, ref AnnualTaxReturnRequest NdAReuest)
+        private void MapFb12ToRequest(belbelix._10421._013.AppendixSheet12Xml fb12, ref AnnualTaxReturnRequest NdAReuest)
         {
             #region 附表12关联计算
 

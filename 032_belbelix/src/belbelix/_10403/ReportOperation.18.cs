@@ -1,5 +1,5 @@
 using milera.common;
-using belbelix._10403._014;
+using Attachment13Document = belbelix._10421._014.AppendixSheet13Xml;
 using belbelix._10421_HSQJ;
 using AnnualTaxReturnRequest = belbelix._10421_HSQJ.slSbbtjQysds2008NdARequest;
 namespace belbelix._10403

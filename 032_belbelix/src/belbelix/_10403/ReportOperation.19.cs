@@ -20,7 +20,7 @@ namespace belbelix._10403
         /// target section is null, a NullReferenceException is thrown partway through, and the
         /// fields already assigned stay assigned.
         /// </summary>
-        private void CopyBalanceSections(_015.Attachment14Document fb14, ref AnnualTaxReturnRequest NdAReuest)
+        private void CopyBalanceSections(belbelix._10421._015.AppendixSheet14Xml fb14, ref AnnualTaxReturnRequest NdAReuest)
         {
             // Opening balances. Every line in a section copies the field with the same name in the
             // same section, so a field added to the schema has to be added to each section by
@@ -127,7 +127,7 @@ namespace belbelix._10403
         /// paths is null, a NullReferenceException is thrown, and the work already done stays in
         /// the request.
         /// </summary>
-        private void CopyTaxAdjustmentDetails(_016.Attachment15Document fb15, ref AnnualTaxReturnRequest NdAReuest)
+        private void CopyTaxAdjustmentDetails(belbelix._10421._016.AppendixSheet15Xml fb15, ref AnnualTaxReturnRequest NdAReuest)
         {
             // Rows and the totals block are copied only when the source has at least one row. When
             // blxx is null or empty, the target's blxx and hjxx are left exactly as they were, so
@@ -235,7 +235,7 @@ namespace belbelix._10403
         /// <summary>
         /// 分支机构信息
         /// </summary>
-        private void CopyBranchAllocation(_016.Attachment15Document fb15, ref AnnualTaxReturnRequest NdAReuest)
+        private void CopyBranchAllocation(belbelix._10421._016.AppendixSheet15Xml fb15, ref AnnualTaxReturnRequest NdAReuest)
         {
         }
     }

@@ -42,7 +42,7 @@ namespace belbelix._10403
                             // Every field the XML needs is assigned below from cells or global
                             // values. Any field not assigned here keeps the value it had when the
                             // document object was created.
-                            belbelix._10403._001.MainFormDocument f_10403_001 = new belbelix._10403._001.MainFormDocument();
+                            belbelix._10421._001.MainSheetXml f_10403_001 = new belbelix._10421._001.MainSheetXml();
                             //表头
                             f_10403_001.sbbQysdsNdAZb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_001",cell.GetCellString(7, 2, 0));
                             // The taxpayer ID and name come from global values, not from the
@@ -150,7 +150,7 @@ namespace belbelix._10403
                         // is produced for it.
                         if (cell.IsSheetVisible(1))
                         {
-                            belbelix._10403._002.Attachment1Document f_10403_002 = new belbelix._10403._002.Attachment1Document();
+                            belbelix._10421._002.AppendixSheet1Xml f_10403_002 = new belbelix._10421._002.AppendixSheet1Xml();
                             // One header cell, column 2 row 3, feeds both this password and the
                             // fill date below. Moving that cell in the template changes both
                             // values.
@@ -206,7 +206,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(2))
                         {
-                            belbelix._10403._003.Attachment2Document f_10403_003 = new belbelix._10403._003.Attachment2Document();
+                            belbelix._10421._003.AppendixSheet2Xml f_10403_003 = new belbelix._10421._003.AppendixSheet2Xml();
                             f_10403_003.sbbQysdsNdAJrqySrmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_003",cell.GetCellString(2, 3, 2));
                             f_10403_003.sbbQysdsNdAJrqySrmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_003.sbbQysdsNdAJrqySrmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -281,7 +281,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(3))
                         {
-                            belbelix._10403._004.Attachment3Document f_10403_004 = new belbelix._10403._004.Attachment3Document();
+                            belbelix._10421._004.AppendixSheet3Xml f_10403_004 = new belbelix._10421._004.AppendixSheet3Xml();
                             f_10403_004.sbbQysdsNdAFqySrmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_004",cell.GetCellString(2, 3, 3));
                             f_10403_004.sbbQysdsNdAFqySrmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_004.sbbQysdsNdAFqySrmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -323,7 +323,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(4))
                         {
-                            belbelix._10403._005.Attachment4Document f_10403_005 = new belbelix._10403._005.Attachment4Document();
+                            belbelix._10421._005.AppendixSheet4Xml f_10403_005 = new belbelix._10421._005.AppendixSheet4Xml();
                             f_10403_005.sbbQysdsNdACbfymxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_005",cell.GetCellString(2, 3, 4));
                             f_10403_005.sbbQysdsNdACbfymxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_005.sbbQysdsNdACbfymxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -377,7 +377,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(5))
                         {
-                            belbelix._10403._006.Attachment5Document f_10403_006 = new belbelix._10403._006.Attachment5Document();
+                            belbelix._10421._006.AppendixSheet5Xml f_10403_006 = new belbelix._10421._006.AppendixSheet5Xml();
                             f_10403_006.sbbQysdsNdAJrqyCbmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_006",cell.GetCellString(2, 3, 5));
                             f_10403_006.sbbQysdsNdAJrqyCbmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_006.sbbQysdsNdAJrqyCbmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -454,7 +454,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(6))
                         {
-                            belbelix._10403._007.Attachment6Document f_10403_007 = new belbelix._10403._007.Attachment6Document();
+                            belbelix._10421._007.AppendixSheet6Xml f_10403_007 = new belbelix._10421._007.AppendixSheet6Xml();
                             f_10403_007.sbbQysdsNdAFqyZcmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_007",cell.GetCellString(2, 3, 6));
                             f_10403_007.sbbQysdsNdAFqyZcmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_007.sbbQysdsNdAFqyZcmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -494,7 +494,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(7))
                         {
-                            belbelix._10403._008.Attachment7Document f_10403_008 = new belbelix._10403._008.Attachment7Document();
+                            belbelix._10421._008.AppendixSheet7Xml f_10403_008 = new belbelix._10421._008.AppendixSheet7Xml();
                             // On this sheet the header cells sit one column further right. The
                             // password and the fill date both read column 3, row 3.
                             f_10403_008.sbbQysdsNdANstzxmmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_007",cell.GetCellString(3, 3, 7));
@@ -669,7 +669,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(8))
                         {
-                            belbelix._10403._009.Attachment8Document f_10403_009 = new belbelix._10403._009.Attachment8Document();
+                            belbelix._10421._009.AppendixSheet8Xml f_10403_009 = new belbelix._10421._009.AppendixSheet8Xml();
                             f_10403_009.sbbQysdsNdAMbksmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_007",cell.GetCellString(4, 3, 8));
                             f_10403_009.sbbQysdsNdAMbksmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_009.sbbQysdsNdAMbksmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -759,7 +759,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(9))
                         {
-                            belbelix._10403._010.Attachment9Document f_10403_010 = new belbelix._10403._010.Attachment9Document();
+                            belbelix._10421._010.AppendixSheet9Xml f_10403_010 = new belbelix._10421._010.AppendixSheet9Xml();
                             f_10403_010.sbbQysdsNdASsyhmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_007",cell.GetCellString(2, 3, 9));
                             f_10403_010.sbbQysdsNdASsyhmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_010.sbbQysdsNdASsyhmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -839,7 +839,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(10))
                         {
-                            belbelix._10403._011.Attachment10Document f_10403_011 = new belbelix._10403._011.Attachment10Document();
+                            belbelix._10421._011.AppendixSheet10Xml f_10403_011 = new belbelix._10421._011.AppendixSheet10Xml();
                             f_10403_011.sbbQysdsNdAYwsdsDmmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_011",cell.GetCellString(3, 10, 10));
                             f_10403_011.sbbQysdsNdAYwsdsDmmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_011.sbbQysdsNdAYwsdsDmmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -858,7 +858,7 @@ namespace belbelix._10403
                             f_10403_011.sbbQysdsNdAYwsdsDmmxb.head.privateHead.ynskdkff = ynskdkff == "分国不分项抵扣" ? "01" : "02";
                             //main
                             //国家地区明细行（四行：“合计”、捐赠.....抵免税额....的数据)
-                            List<belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyZjdm> zjdmList = new List<belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyZjdm>();
+                            List<belbelix._10421._011.CollectionCodeRow> zjdmList = new List<belbelix._10421._011.CollectionCodeRow>();
                             // The bounds and j start at 0, and a successful lookup overwrites
                             // them. i and j are declared here so that both area loops can share
                             // them.
@@ -882,7 +882,7 @@ namespace belbelix._10403
                                     // by the area lookup, while the field values below are read
                                     // from sheet 10.
                                     if (string.IsNullOrEmpty(gjhdqStr)) { continue; }
-                                    belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyZjdm zjdm = new belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyZjdm();
+                                    belbelix._10421._011.CollectionCodeRow zjdm = new belbelix._10421._011.CollectionCodeRow();
                                     zjdm.gjhdqMc = cell.GetCellString(2, i, 10);
                                     //国家和地区代码的处理
                                     string temptype = cell.GetDroplistCellKey(2, i, 10);
@@ -934,16 +934,16 @@ namespace belbelix._10403
                             // in row order.
                             if (zjdmList.Count > 0)
                             {
-                                belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyZjdm[] bodyarr = new belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyZjdm[zjdmList.Count];
+                                belbelix._10421._011.CollectionCodeRow[] bodyarr = new belbelix._10421._011.CollectionCodeRow[zjdmList.Count];
                                 zjdmList.CopyTo(bodyarr, 0);
                                 f_10403_011.sbbQysdsNdAYwsdsDmmxb.body.zjdm = bodyarr;
                             }
                             else
                             {
-                                belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyZjdm[] bodyarr = new belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyZjdm[0];
+                                belbelix._10421._011.CollectionCodeRow[] bodyarr = new belbelix._10421._011.CollectionCodeRow[0];
                                 f_10403_011.sbbQysdsNdAYwsdsDmmxb.body.zjdm = bodyarr;
                             }
-                            List<belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyJjdm> jjdmList = new List<belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyJjdm>();
+                            List<belbelix._10421._011.ReliefCodeRow> jjdmList = new List<belbelix._10421._011.ReliefCodeRow>();
                             // The second list is built from the named area "jjdm". It uses the
                             // same skip-on-empty-name rule and the same ref variables as the first
                             // list. A failed lookup leaves this list empty.
@@ -953,7 +953,7 @@ namespace belbelix._10403
                                 {
                                     string gjhdqStr = cell.GetCellString(2, i, j);       //国家或地区名称
                                     if (string.IsNullOrEmpty(gjhdqStr)) { continue; }
-                                    belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyJjdm jjdm = new belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyJjdm();
+                                    belbelix._10421._011.ReliefCodeRow jjdm = new belbelix._10421._011.ReliefCodeRow();
                                     jjdm.gjhdqMc = cell.GetCellString(2, i, 10);
                                     //国家和地区代码的处理
                                     string temptype = cell.GetDroplistCellKey(2, i, 10);
@@ -984,13 +984,13 @@ namespace belbelix._10403
                             // not null.
                             if (jjdmList.Count > 0)
                             {
-                                belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyJjdm[] bodyarr = new belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyJjdm[jjdmList.Count];
+                                belbelix._10421._011.ReliefCodeRow[] bodyarr = new belbelix._10421._011.ReliefCodeRow[jjdmList.Count];
                                 jjdmList.CopyTo(bodyarr, 0);
                                 f_10403_011.sbbQysdsNdAYwsdsDmmxb.body.jjdm = bodyarr;
                             }
                             else
                             {
-                                belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyJjdm[] bodyarr = new belbelix._10403._011.T_taxMLSbbQysdsNdAYwsdsDmmxbBodyJjdm[0];
+                                belbelix._10421._011.ReliefCodeRow[] bodyarr = new belbelix._10421._011.ReliefCodeRow[0];
                                 f_10403_011.sbbQysdsNdAYwsdsDmmxb.body.jjdm = bodyarr;
                             }
                             //国家地区明细表合计行数据
@@ -1028,7 +1028,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(11))
                         {
-                            belbelix._10403._012.Attachment11Document f_10403_012 = new belbelix._10403._012.Attachment11Document();
+                            belbelix._10421._012.AppendixSheet11Xml f_10403_012 = new belbelix._10421._012.AppendixSheet11Xml();
                             f_10403_012.sbbQysdsNdAGyjzNstzb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_012",cell.GetCellString(2, 3, 11));
                             f_10403_012.sbbQysdsNdAGyjzNstzb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_012.sbbQysdsNdAGyjzNstzb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -1104,7 +1104,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(12))//表13
                         {
-                            belbelix._10403._013.Attachment12Document f_10403_013 = new belbelix._10403._013.Attachment12Document();
+                            belbelix._10421._013.AppendixSheet12Xml f_10403_013 = new belbelix._10421._013.AppendixSheet12Xml();
                             f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_013",cell.GetCellString(3, 2, 13));
                             f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -1141,7 +1141,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(13))
                         {
-                            belbelix._10403._014.Attachment13Document f_10403_014 = new belbelix._10403._014.Attachment13Document();
+                            belbelix._10421._014.AppendixSheet13Xml f_10403_014 = new belbelix._10421._014.AppendixSheet13Xml();
                             f_10403_014.sbbQysdsNdAZczjTzmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_014",cell.GetCellString(3, 3, 13));
                             f_10403_014.sbbQysdsNdAZczjTzmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_014.sbbQysdsNdAZczjTzmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -1287,7 +1287,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(14))
                         {
-                            belbelix._10403._015.Attachment14Document f_10403_015 = new belbelix._10403._015.Attachment14Document();
+                            belbelix._10421._015.AppendixSheet14Xml f_10403_015 = new belbelix._10421._015.AppendixSheet14Xml();
                             f_10403_015.sbbQysdsNdAZcjzTzmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_015",cell.GetCellString(2, 3, 14));
                             f_10403_015.sbbQysdsNdAZcjzTzmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_015.sbbQysdsNdAZcjzTzmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -1399,7 +1399,7 @@ namespace belbelix._10403
                     {
                         if (cell.IsSheetVisible(15))
                         {
-                            belbelix._10403._016.Attachment15Document f_10403_016 = new belbelix._10403._016.Attachment15Document();
+                            belbelix._10421._016.AppendixSheet15Xml f_10403_016 = new belbelix._10421._016.AppendixSheet15Xml();
                             f_10403_016.sbbQysdsNdATzsdmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_015",cell.GetCellString(2, 3, 15));
                             f_10403_016.sbbQysdsNdATzsdmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_016.sbbQysdsNdATzsdmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
@@ -1409,7 +1409,7 @@ namespace belbelix._10403
                             f_10403_016.sbbQysdsNdATzsdmxb.head.publicHead.tbr = cell.GetCellString(3, 23, 15);
                             //body
                             //被投资企业行数据，被投资企业信息data
-                            List<belbelix._10403._016.T_taxMLSbbQysdsNdATzsdmxbBodyBlxx> zxblList = new List<belbelix._10403._016.T_taxMLSbbQysdsNdATzsdmxbBodyBlxx>();
+                            List<belbelix._10421._016.InvestmentDetailRow> zxblList = new List<belbelix._10421._016.InvestmentDetailRow>();
                             int i = 0, startRow = 0, endRow = 0, startCol = 0, endCol = 0, j = 0;
                             // Investee rows come from the named area "A10403_15_1". If the lookup
                             // fails, the loop does not run and blxx becomes a zero-length array.
@@ -1424,7 +1424,7 @@ namespace belbelix._10403
                                     // skipped, so the array holds only filled rows, in sheet
                                     // order.
                                     if (string.IsNullOrEmpty(bydljymcValStr)) { continue; }//若被投资企业为空即不是保存的数据，跳过此行
-                                    belbelix._10403._016.T_taxMLSbbQysdsNdATzsdmxbBodyBlxx data = new belbelix._10403._016.T_taxMLSbbQysdsNdATzsdmxbBodyBlxx();
+                                    belbelix._10421._016.InvestmentDetailRow data = new belbelix._10421._016.InvestmentDetailRow();
                                     // The empty check above reads from sheet j, returned by the
                                     // area lookup, but the name and the amounts stored here are
                                     // read from sheet 15.
@@ -1479,13 +1479,13 @@ namespace belbelix._10403
                                 // The list is copied into an array because the body field is an
                                 // array. With no rows, a zero-length array is assigned, so blxx is
                                 // never null.
-                                belbelix._10403._016.T_taxMLSbbQysdsNdATzsdmxbBodyBlxx[] bodyarr = new belbelix._10403._016.T_taxMLSbbQysdsNdATzsdmxbBodyBlxx[zxblList.Count];
+                                belbelix._10421._016.InvestmentDetailRow[] bodyarr = new belbelix._10421._016.InvestmentDetailRow[zxblList.Count];
                                 zxblList.CopyTo(bodyarr, 0);
                                 f_10403_016.sbbQysdsNdATzsdmxb.body.blxx = bodyarr;
                             }
                             else
                             {
-                                belbelix._10403._016.T_taxMLSbbQysdsNdATzsdmxbBodyBlxx[] bodyarr = new belbelix._10403._016.T_taxMLSbbQysdsNdATzsdmxbBodyBlxx[0];
+                                belbelix._10421._016.InvestmentDetailRow[] bodyarr = new belbelix._10421._016.InvestmentDetailRow[0];
                                 f_10403_016.sbbQysdsNdATzsdmxb.body.blxx = bodyarr;
                             }
 
