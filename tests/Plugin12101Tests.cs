@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
-using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using Xunit;
@@ -24,91 +20,34 @@ namespace Tax.Tests
     /// way; the code pickers answered as the user answers them.
     /// </summary>
     [Collection("WinForms")]
-    public class Plugin12101Tests : IDisposable
+    public class Plugin12101Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG2101";
         private const string Nsrmc = "测试涂料制造有限公司";
         private static readonly int Year = DateTime.Today.Year;
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin12101-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin12101Tests()
+        public Plugin12101Tests() : base(Nsrsbh, Nsrmc, "12101", Nsrsbh)
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
-                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = Nsrmc;
-            GlobalValue.SHXYDM = Nsrsbh;
+            formSize = new Size(1200, 800);
+            setsSbxx = true;
             GlobalValue.QYHGDM = string.Empty;
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-            Directory.CreateDirectory(GlobalValue.TempPath);
             // The registration as the download of the taxpayer's information stores it.
             new NSRXXBLL().Add(new NSRXX { NSRSBH = Nsrsbh, NSRMC = Nsrmc, FDDBRMC = "李四", YYDZ = "测试市工业路1号", DHHM = "010-00000001", YB = "100000" });
             new NSRXXGSBLL().Add(new NSRXXGS { NSRSBH = Nsrsbh, SSHY = "2641", QYDJZCL = "159", ZGSWJG = "11100000000", ZGSWJG_MC = "测试市税务局第一税务所" });
             new NSRXXDSBLL().Add(new NSRXXDS { NSRSBH = Nsrsbh, ZGSWJG = "21100000000" });
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             GlobalValue.QYHGDM = string.Empty;
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
+            base.Dispose();
         }
 
         /// <summary>The month's declaration as the download leaves it.</summary>
-        private static int NewMonth(int year, int month)
+        private int NewMonth(int year, int month)
         {
             DateTime start = new DateTime(year, month, 1);
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) "
-                + "values('{0}','重点税源','12101','重点税源企业监控报表','{1:yyyy年MM月dd日}','{2:yyyy年MM月dd日}',1,'11','','','','','','','','','')", Nsrsbh, start, start.AddMonths(1).AddDays(-1)));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
-        }
-
-        private AxCell NewCell()
-        {
-            Form form = new Form { Size = new Size(1200, 800) };
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private static ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            GlobalValue.SBXX = sbxx;
-            ReportOperationContext context = new ReportOperationContext("12101");
-            ResourceManager rm = new ResourceManager("belbelix._12101.Resource", Assembly.Load("belbelix.12101"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_12101")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types into a cell as the keyboard does: the editor opens, the text goes in, the edit ends.</summary>
-        private static void Type(AxCell cell, int sheet, int col, int row, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1}) of sheet {2} does not open for typing", col, row, sheet));
-            editor.Text = text;
-            cell.SaveEdit();
+            return NewDeclaration("12101", "重点税源企业监控报表", start.ToString("yyyy年MM月dd日"), start.AddMonths(1).AddDays(-1).ToString("yyyy年MM月dd日"), 1, null, "重点税源");
         }
 
         private static MouseEventArgs At(AxCell cell, int sheet, int col, int row)
@@ -167,33 +106,15 @@ namespace Tax.Tests
             typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dropper, new object[] { EventArgs.Empty });
         }
 
-        private static IList<SBBYZXX> Validate(ReportOperationContext context)
-        {
-            IList<SBBYZXX> list = new List<SBBYZXX>();
-            context.ValidateData(ref list);
-            return list;
-        }
-
-        private static XDocument Stored(int id, string fileName)
-        {
-            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
-            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
-        }
-
-        private static string Element(XContainer xml, string name)
-        {
-            return xml.Descendants().First(x => x.Name.LocalName == name).Value;
-        }
-
         /// <summary>A product row of sheet 2: the product picked, stock, output and sales typed, the other figures 0.</summary>
         private static void Product(AxCell cell, int row, string find, string stock, string output, string sales)
         {
             Pick(cell, 2, 1, row, find);
             for (int col = 3; col <= 24; col++)
                 cell.SetCellDouble(col, row, 2, 0);
-            Type(cell, 2, 3, row, stock);
-            Type(cell, 2, 5, row, output);
-            Type(cell, 2, 7, row, sales);
+            Put(cell, 2, 3, row, stock);
+            Put(cell, 2, 5, row, output);
+            Put(cell, 2, 7, row, sales);
         }
 
         [Fact]
@@ -211,9 +132,9 @@ namespace Tax.Tests
             Assert.Equal(Year + "年", cell.GetCellString(4, 5, 1));
 
             // Offset against arrears larger than the credit carried over: the rule's message, kept on saving.
-            Type(cell, 1, 4, 15, "1000");
-            Type(cell, 1, 4, 16, "1200");
-            Type(cell, 1, 5, 15, "3000");
+            Put(cell, 1, 4, 15, "1000");
+            Put(cell, 1, 4, 16, "1200");
+            Put(cell, 1, 5, 15, "3000");
             SBBYZXX error = Assert.Single(Validate(context));
             Assert.Equal("国内增值税指标_用留抵税额抵顶欠税(" + Year + "年本月数)数额不能大于上期留抵税额。", error.ErrorContent);
             Assert.Equal(new[] { 4, 16, 1 }, new[] { error.Col, error.Row, error.SheetInx });
@@ -229,7 +150,7 @@ namespace Tax.Tests
             Assert.Equal("吨", cell.GetCellString(2, 8, 2));
             Product(cell, 8, "水性", "10", "5", "12");
             Product(cell, 14, "水性", "10", "20", "25");
-            Type(cell, 1, 4, 16, "800");
+            Put(cell, 1, 4, 16, "800");
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(id.ToString()));
 
@@ -266,8 +187,8 @@ namespace Tax.Tests
             int january = NewMonth(Year, 1);
             AxCell cell = NewCell();
             ReportOperationContext context = Open(january, cell);
-            Type(cell, 1, 5, 15, "3000");
-            Type(cell, 1, 5, 67, "450.5");
+            Put(cell, 1, 5, 15, "3000");
+            Put(cell, 1, 5, 67, "450.5");
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(january.ToString()));
 
@@ -290,7 +211,7 @@ namespace Tax.Tests
                 "本月值填报内容的产品名称（代码）水性涂料（264102）与累计值填报内容的同一行的产品名称（代码）不一致，请检查。" },
                 Validate(context).Select(v => v.ErrorContent).ToArray());
 
-            Type(cell, 2, 7, 8, "12");
+            Put(cell, 2, 7, 8, "12");
             Product(cell, 14, "溶剂", "10", "20", "25");
             Assert.Equal(new[] { "本月值填报内容的产品名称（代码）水性涂料（264102）与累计值填报内容的同一行的产品名称（代码）溶剂型涂料（264101）不一致，请检查。" },
                 Validate(context).Select(v => v.ErrorContent).ToArray());
@@ -340,8 +261,8 @@ namespace Tax.Tests
             Click(cell, 0, 4, 17);
             Assert.Equal(new[] { 0.0, 1.0 }, new[] { cell.GetCellDouble(3, 17, 0), cell.GetCellDouble(4, 17, 0) });
             Click(cell, 0, 3, 30);
-            Type(cell, 0, 3, 8, "2010-05-20");
-            Type(cell, 0, 3, 24, "赵六");
+            Put(cell, 0, 3, 8, "2010-05-20");
+            Put(cell, 0, 3, 24, "赵六");
             foreach (int row in new[] { 10, 11, 12, 13, 14, 15, 16, 18, 29 })
                 Choose(cell, 0, 3, row);
             foreach (int row in new[] { 5, 6, 7, 10, 11, 12, 14, 15, 19, 20, 22, 23, 30, 31, 32, 33 })
@@ -369,9 +290,9 @@ namespace Tax.Tests
 
             // Wages paid above the staff's pay, a project row half filled, the import questions asked where the
             // taxpayer has a customs code.
-            Type(cell, 3, 3, 31, "100");
-            Type(cell, 3, 3, 32, "120");
-            Type(cell, 4, 2, 7, "测试家园一期");
+            Put(cell, 3, 3, 31, "100");
+            Put(cell, 3, 3, 32, "120");
+            Put(cell, 4, 2, 7, "测试家园一期");
             GlobalValue.QYHGDM = "1101000001";
             foreach (int row in new[] { 5, 6, 7, 10, 11, 12, 14, 15, 19, 20, 22, 23, 30, 31, 32, 33 })
                 Click(cell, 5, 3, row);
@@ -383,14 +304,14 @@ namespace Tax.Tests
             Click(cell, 5, 4, 5);
             Assert.Equal(new[] { 0.0, 1.0, 0.0 }, new[] { 3, 4, 5 }.Select(c => cell.GetCellDouble(c, 5, 5)).ToArray());
             GlobalValue.QYHGDM = string.Empty;
-            Type(cell, 3, 3, 32, "90");
+            Put(cell, 3, 3, 32, "90");
             Choose(cell, 4, 3, 7, "　（14）普通住宅");
             Choose(cell, 4, 4, 7, "不缴纳营业税的纳税人");
-            Type(cell, 4, 5, 7, "2025-03-01");
+            Put(cell, 4, 5, 7, "2025-03-01");
             for (int col = 6; col <= 31; col++)
                 cell.SetCellDouble(col, 7, 4, col);
-            Type(cell, 5, 3, 36, "5000000");
-            Type(cell, 5, 5, 44, "-2000");
+            Put(cell, 5, 3, 36, "5000000");
+            Put(cell, 5, 5, 44, "-2000");
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(id.ToString()));
 

@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
-using milera.common.taxMLslHdxxcxResponse;
 using milera.declare;
 using Xunit;
 
@@ -25,102 +22,40 @@ namespace Tax.Tests
     /// software writes them.
     /// </summary>
     [Collection("WinForms")]
-    public class Plugin19802Tests : IDisposable
+    public class Plugin19802Tests : PluginTest
     {
         private const string Nsrsbh = "91110000PLUG9802";
         private const string Nsrmc = "测试商业银行股份有限公司";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin19802-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin19802Tests()
+        public Plugin19802Tests() : base(Nsrsbh, Nsrmc, "19802")
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
-                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = Nsrmc;
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-            Directory.CreateDirectory(GlobalValue.TempPath);
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
+            setsSbxx = true;
         }
 
         /// <summary>A declaration as the download leaves it: monthly (SSQLX 1) or annual (3), not filled in.</summary>
-        private static int NewDeclaration(DateTime start, DateTime end, int ssqlx)
+        private int NewDeclaration(DateTime start, DateTime end, int ssqlx)
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) "
-                + "values('{0}','财务报表','19802','银行业财务报表','{1:yyyy年MM月dd日}','{2:yyyy年MM月dd日}',{3},'11','','','','','','','','','')", Nsrsbh, start, end, ssqlx));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+            return NewDeclaration("19802", "银行业财务报表", start.ToString("yyyy年MM月dd日"), end.ToString("yyyy年MM月dd日"), ssqlx, null, "财务报表");
         }
 
-        private static int NewMonth(int year, int month)
+        private int NewMonth(int year, int month)
         {
             DateTime start = new DateTime(year, month, 1);
             return NewDeclaration(start, start.AddMonths(1).AddDays(-1), 1);
         }
 
-        private AxCell NewCell()
-        {
-            Form form = new Form();
-            AxCell cell = new AxCell();
-            cell.Dock = DockStyle.Fill;
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
-            return cell;
-        }
-
-        /// <summary>As FrmReportEdit_New opens a declaration with no saved workbook.</summary>
-        private ReportOperationContext Open(int id, AxCell cell)
-        {
-            SBXX sbxx = new SBXXBLL().GetModel(id);
-            GlobalValue.SBXX = sbxx;
-            ReportOperationContext context = new ReportOperationContext("19802");
-            ResourceManager rm = new ResourceManager("belbelix._19802.Resource", Assembly.Load("belbelix.19802"));
-            context.SSQ_Q = sbxx.SSQQ;
-            context.SSQ_Z = sbxx.SSQZ;
-            context.Cell = cell;
-            cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_19802")));
-            Assert.True(context.InitReportData(id.ToString(), true));
-            return context;
-        }
-
-        /// <summary>Types a number into a cell as the keyboard does: the editor opens, the keys go in, the edit ends.</summary>
-        private static void Type(AxCell cell, int col, int row, int sheet, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1},{2}) does not open for typing", col, row, sheet));
-            editor.Text = text;
-            cell.SaveEdit();
-        }
-
         /// <summary>Opening and closing balances on the balance sheet, this month's figures on the income statement.</summary>
         private static void Fill(AxCell cell)
         {
-            Type(cell, 4, 6, 0, "1000");   // 现金及银行存款, opening
-            Type(cell, 5, 6, 0, "2000");   // closing
-            Type(cell, 5, 13, 0, "500");   // 短期贷款, closing
-            Type(cell, 8, 6, 0, "800");    // 短期存款, opening
-            Type(cell, 10, 6, 0, "1500");  // closing
-            Type(cell, 10, 46, 0, "1000"); // 实收资本, closing
-            Type(cell, 4, 6, 1, "300");    // 利息收入
-            Type(cell, 4, 15, 1, "100");   // 利息支出
-            Type(cell, 4, 28, 1, "50");    // 所得税
+            Put(cell, 0, 4, 6, "1000");   // 现金及银行存款, opening
+            Put(cell, 0, 5, 6, "2000");   // closing
+            Put(cell, 0, 5, 13, "500");   // 短期贷款, closing
+            Put(cell, 0, 8, 6, "800");    // 短期存款, opening
+            Put(cell, 0, 10, 6, "1500");  // closing
+            Put(cell, 0, 10, 46, "1000"); // 实收资本, closing
+            Put(cell, 1, 4, 6, "300");    // 利息收入
+            Put(cell, 1, 4, 15, "100");   // 利息支出
+            Put(cell, 1, 4, 28, "50");    // 所得税
         }
 
         private static XElement Item(XDocument xml, string code)
@@ -131,12 +66,6 @@ namespace Tax.Tests
         private static double Value(XElement item, string name)
         {
             return double.Parse(item.Elements().Single(x => x.Name.LocalName == name).Value);
-        }
-
-        private static XDocument Stored(int id, string fileName)
-        {
-            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
-            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
         }
 
         /// <summary>
@@ -304,7 +233,7 @@ namespace Tax.Tests
             Assert.Equal(1000, march.GetCellDouble(4, 6, 0));
             Assert.Equal(0, march.GetCellDouble(4, 13, 0));
             Assert.Equal(800, march.GetCellDouble(8, 6, 0));
-            Type(march, 4, 6, 1, "200");
+            Put(march, 1, 4, 6, "200");
             Assert.Equal(500, march.GetCellDouble(6, 6, 1));
             Assert.Equal(100, march.GetCellDouble(6, 15, 1));
             Assert.Equal(350, march.GetCellDouble(6, 29, 1));

@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Resources;
-using System.Text;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
-using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using Xunit;
@@ -22,88 +16,40 @@ namespace Tax.Tests
     /// template from the plug-in's resource, the declaration (SBXX) in the taxpayer database made the program's way.
     /// </summary>
     [Collection("WinForms")]
-    public class Plugin1982xTests : IDisposable
+    public class Plugin1982xTests : PluginTest
     {
         private const string Nsrsbh = "12110000PLUG9820";
         private const string Nsrmc = "测试学校";
-        private readonly string renvaNex = Path.Combine(Path.GetTempPath(), "plugin1982x-" + Guid.NewGuid().ToString("N"));
-        private readonly string logDir = Path.Combine(Path.Combine(Application.StartupPath, "Log"), Nsrsbh);
-        private readonly List<Form> forms = new List<Form>();
 
-        public Plugin1982xTests()
+        public Plugin1982xTests() : base(Nsrsbh, Nsrmc, null, Nsrsbh)
         {
-            SQLiteHelper.connectionString = string.Format(
-                "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
-                DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
-            GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.SHXYDM = Nsrsbh;
-            GlobalValue.NSRMC = Nsrmc;
-            GlobalValue.UserName = "tester";
-            GlobalValue.RenvaNex = renvaNex;
-            GlobalValue.TempPath = Path.Combine(renvaNex, "temp");
-            GlobalValue.ClientCheck = "1";
-            ReportOperationBase.ReportOpenType = "1";
-            Directory.CreateDirectory(GlobalValue.TempPath);
-        }
-
-        public void Dispose()
-        {
-            foreach (Form f in forms)
-                f.Dispose();
-            System.Data.SQLite.SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
-            if (Directory.Exists(logDir))
-                Directory.Delete(logDir, true);
+            setsSbxx = true;
         }
 
         /// <summary>November 2024's declaration of the form as the download leaves it, not filled in.</summary>
-        private static int NewDeclaration(string code)
+        private int NewDeclaration(string code)
         {
-            SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) "
-                + "values('{0}','财务报表','{1}','财务报表','2024年11月01日','2024年11月30日',1,'11','','','','','','','','','')", Nsrsbh, code));
-            return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+            return NewDeclaration(code, "财务报表", "2024年11月01日", "2024年11月30日", 1, null, "财务报表");
         }
 
         /// <summary>As FrmReportEdit_New opens a declaration: with no saved workbook the template, else the workbook saved.</summary>
         private ReportOperationContext Open(string code, int id, out AxCell cell)
         {
-            Form form = new Form();
-            cell = new AxCell { Dock = DockStyle.Fill };
-            form.Controls.Add(cell);
-            form.Show();
-            forms.Add(form);
+            cell = NewCell();
             SBXX sbxx = new SBXXBLL().GetModel(id);
+            if (sbxx.SBBWJ.Length == 0)
+                return Open(code, id, cell);
             GlobalValue.SBXX = sbxx;
             ReportOperationContext context = new ReportOperationContext(code);
             context.SSQ_Q = sbxx.SSQQ;
             context.SSQ_Z = sbxx.SSQZ;
             context.Cell = cell;
-            if (sbxx.SBBWJ.Length == 0)
-            {
-                ResourceManager rm = new ResourceManager("belbelix._" + code + ".Resource", Assembly.Load("belbelix." + code));
-                cell.ReadFromBase64Str(Convert.ToBase64String((byte[])rm.GetObject("_" + code)));
-                Assert.True(context.InitReportData(id.ToString(), true));
-            }
-            else
-            {
-                cell.ReadFromBase64Str(sbxx.SBBWJ);
-                context.InitReportData(id.ToString(), false);
-            }
+            cell.ReadFromBase64Str(sbxx.SBBWJ);
+            context.InitReportData(id.ToString(), false);
             return context;
         }
 
-        /// <summary>Types into a cell as the keyboard does: the editor opens, the text goes in, the edit ends.</summary>
-        private static void Type(AxCell cell, int col, int row, int sheet, string text)
-        {
-            cell.SetCurSheet(sheet);
-            cell.StartEdit(col, row);
-            TextBox editor = cell.Controls.OfType<TextBox>().Single();
-            Assert.True(editor.Visible, string.Format("cell ({0},{1},{2}) does not open for typing", col, row, sheet));
-            editor.Text = text;
-            cell.SaveEdit();
-        }
-
-        private static string[] Validate(ReportOperationContext context)
+        private static new string[] Validate(ReportOperationContext context)
         {
             IList<SBBYZXX> valst = new List<SBBYZXX>();
             context.ValidateData(ref valst);
@@ -113,12 +59,6 @@ namespace Tax.Tests
         private static string[] Files(int id)
         {
             return new SBXMLBLL().GetModelList(" SBXXID = " + id).Select(x => x.FileName).OrderBy(n => n).ToArray();
-        }
-
-        private static XDocument Stored(int id, string fileName)
-        {
-            SBXML xml = new SBXMLBLL().GetModelList(" SBXXID = " + id).Single(x => x.FileName == fileName);
-            return XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(xml.SBXMLData)));
         }
 
         private static List<XElement> Items(XDocument xml)
@@ -147,17 +87,17 @@ namespace Tax.Tests
             Assert.Equal(Nsrmc, cell.GetCellString(4, 6, 1));
 
             // 货币资金 against 短期借款: the opening figures balance, the closing ones do not.
-            Type(cell, 5, 11, 0, "1000");
-            Type(cell, 7, 11, 0, "2000");
-            Type(cell, 13, 11, 0, "1000");
-            Type(cell, 15, 11, 0, "1500");
+            Put(cell, 0, 5, 11, "1000");
+            Put(cell, 0, 7, 11, "2000");
+            Put(cell, 0, 13, 11, "1000");
+            Put(cell, 0, 15, 11, "1500");
             Assert.Equal(new[] { "第60行“资产总计”-“期末数”【2000】应等于第120行“负债和净资产总计”-“期末数”【1500】。" }, Validate(context));
 
-            Type(cell, 15, 31, 0, "500");    // 非限定性净资产, closing
-            Type(cell, 5, 11, 1, "300");     // 捐赠收入, unrestricted, this month
-            Type(cell, 5, 20, 1, "120");     // 业务活动成本
-            Type(cell, 2, 21, 1, "助学项目"); // of which the first line the organisation names
-            Type(cell, 5, 21, 1, "120");
+            Put(cell, 0, 15, 31, "500");    // 非限定性净资产, closing
+            Put(cell, 1, 5, 11, "300");     // 捐赠收入, unrestricted, this month
+            Put(cell, 1, 5, 20, "120");     // 业务活动成本
+            Put(cell, 1, 2, 21, "助学项目"); // of which the first line the organisation names
+            Put(cell, 1, 5, 21, "120");
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(id.ToString()));
 
@@ -196,16 +136,16 @@ namespace Tax.Tests
             // Setting up the schedule hides sheet 2, which is then neither validated nor filed.
             Assert.False(cell.IsSheetVisible(2));
 
-            Type(cell, 2, 8, 0, "1000");     // 货币资金, closing
-            Type(cell, 3, 8, 0, "800");      // opening
-            Type(cell, 5, 8, 0, "600");      // 短期借款, closing
-            Type(cell, 6, 8, 0, "800");
+            Put(cell, 0, 2, 8, "1000");     // 货币资金, closing
+            Put(cell, 0, 3, 8, "800");      // opening
+            Put(cell, 0, 5, 8, "600");      // 短期借款, closing
+            Put(cell, 0, 6, 8, "800");
             Assert.Equal(new[] { "“资产总计”-“期末余额”【1000】应等于“负债和净资产总计”-“期末余额”【600】。" }, Validate(context));
 
-            Type(cell, 5, 24, 0, "400");     // 事业基金, closing
-            Type(cell, 2, 8, 1, "500");      // 财政补助收入, this month
-            Type(cell, 5, 10, 1, "200");     // 事业支出, this month
-            Type(cell, 2, 7, 3, "100");      // 财政补助收入支出表, line 1, this year
+            Put(cell, 0, 5, 24, "400");     // 事业基金, closing
+            Put(cell, 1, 2, 8, "500");      // 财政补助收入, this month
+            Put(cell, 1, 5, 10, "200");     // 事业支出, this month
+            Put(cell, 3, 2, 7, "100");      // 财政补助收入支出表, line 1, this year
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(id.ToString()));
 
@@ -239,16 +179,16 @@ namespace Tax.Tests
             Assert.Equal(Nsrsbh, cell.GetCellString(2, 3, 3));
             Assert.Equal("所属期：2024年11月01日-2024年11月30日", cell.GetCellString(5, 2, 0));
 
-            Type(cell, 3, 7, 0, "1000");     // 货币资金, closing
-            Type(cell, 4, 7, 0, "800");      // opening
-            Type(cell, 7, 7, 0, "600");      // 短期借款, closing
-            Type(cell, 8, 7, 0, "800");
+            Put(cell, 0, 3, 7, "1000");     // 货币资金, closing
+            Put(cell, 0, 4, 7, "800");      // opening
+            Put(cell, 0, 7, 7, "600");      // 短期借款, closing
+            Put(cell, 0, 8, 7, "800");
             Assert.Equal(new[] { "资产总计的年末数应该等于负债和所有者权益总计年末数" }, Validate(context));
 
-            Type(cell, 7, 24, 0, "400");     // 事业基金, closing
-            Type(cell, 3, 6, 1, "300");      // 财政补助收入, this month
-            Type(cell, 3, 7, 1, "100");      // 事业支出（财政补助支出）
-            Type(cell, 1, 6, 4, "本单位执行《高等学校会计制度》。");
+            Put(cell, 0, 7, 24, "400");     // 事业基金, closing
+            Put(cell, 1, 3, 6, "300");      // 财政补助收入, this month
+            Put(cell, 1, 3, 7, "100");      // 事业支出（财政补助支出）
+            Put(cell, 4, 1, 6, "本单位执行《高等学校会计制度》。");
             Assert.Empty(Validate(context));
             Assert.True(context.SaveData(id.ToString()));
 
