@@ -835,7 +835,7 @@ uid  nvarchar(20),dqr  nvarchar(20))";
             get { return cpTips; }
             set { cpTips = value; }
         }
-        public static string FileSavePath = SetFileSavePath();
+        public static string FileSavePath = milera.common.GlobalValue.Setting("RenvaNex", string.Empty).Length > 0 ? milera.common.GlobalValue.Setting("RenvaNex", string.Empty) : SetFileSavePath();
         public static string AppOpenLoadPath = FileSavePath + "\\apps\\SOLMERENApps\\";
         public static string AppDownLoadPath = FileSavePath + "\\apps\\SOLMERENDownLoad\\";
         public static string AppDSImage = FileSavePath + "\\apps\\AppDSImage\\";

@@ -1,3 +1,4 @@
+using RenvaNexFacade = ElvaBex.Common.Facade;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,39 +6,29 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Chromium;
 using Chromium.Remote.Event;
-using Chromium.WebBrowser.Event;
 using System.Drawing;
-using SOLMEREN.Ays;
-using SOLMEREN4Ays;
 using SOLMEREN.Tools;
 using System.Web;
 using ChromiumBrowser;
 using System.Timers;
-using ALLETRO.Frames;
 using ALLETRO.Domain;
 using System.IO;
 using ALLETRO.Controls;
 using System.Diagnostics;
-using ALLETRO.Ays;
 using ALLETRO.Znsb;
-using ALLETRO.Znsb.V10;
 using Ui.Screens;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 using milera.CWBBImport;
-using LocalUser = SOLMEREN.Tools.LocalUser;
 using System.Web.Security;
 using DevComponents.DotNetBar;
 using System.Data;
 using System.Data.SQLite;
-using ALLETRO.Controls.V10;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DevComponents.DotNetBar.Metro.ColorTables;
 using System.Security.Principal;
 using ALLETRO.Fxsm;
-using ALLETRO.Db;
-using ALLETRO.Check;
 
 namespace ALLETRO
 {
@@ -255,7 +246,7 @@ namespace ALLETRO
             return value;
         }
 
-        public static string GetToken(string uid, string type, string nsrsbh, string exp_time = "")
+        public static string GetToken(string uid, string type, string nsrsbh = "", string exp_time = "")
         {
             string token = null;
             string sql = "select token from app_token where uid='{0}' and type='{1}' and nsrsbh='{2}' and   ( expired_time=0 or  expired_time>='{3}') ";
@@ -438,7 +429,7 @@ namespace ALLETRO
             return new HttpSystemWebRequest();
         }
 
-        public static void CsptLog(string appName, string feature, string ruleCode)
+        public static void CsptLog(string appName, string feature, string ruleCode = "")
         {
             JavaScriptObject obj = new JavaScriptObject();
             obj["appName"] = "财税客户端";
@@ -534,7 +525,7 @@ namespace ALLETRO
             }
         }
 
-        public static void ApplySkin(Form form, PanelEx header, PanelEx footer, StyleManager manager)
+        public static void ApplySkin(Form form, PanelEx header, PanelEx footer, StyleManager manager = null)
         {
             try
             {

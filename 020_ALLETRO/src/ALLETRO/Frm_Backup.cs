@@ -1,3 +1,4 @@
+using RenvaNexFacade = ElvaBex.Common.Facade;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -25,7 +25,7 @@ namespace ALLETRO
         protected PanelEx _pan_Body;
         protected LabelX _Lab_Title;
         protected PanelEx panel_progress;
-        private CircularProgress circularProgress1;
+        private DevComponents.DotNetBar.Controls.CircularProgress circularProgress1;
         private Timer timer_progress;
         private LabelX label1;
         public FormButtons formButtons1;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using SOLMEREN.Tools;
 using ALLETRO.Controls;
 using SHDocVw;
+using WebBrowser = System.Windows.Forms.WebBrowser;
 
 namespace ALLETRO
 {
@@ -356,6 +357,17 @@ namespace ALLETRO
             catch (Exception ex)
             {
                 Log.Write(ex);
+            }
+        }
+
+        void Ie_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            // The tab (the browser's Tag) takes the page's title.
+            var browser = sender as WebBrowser;
+            var tab = browser.Tag as DevComponents.DotNetBar.TabItem;
+            if (tab != null)
+            {
+                tab.Text = browser.DocumentTitle;
             }
         }
 

@@ -1,3 +1,4 @@
+using RenvaNexFacade = ElvaBex.Common.Facade;
 using SOLMEREN.Tools;
 using ALLETRO.Controls;
 using ALLETRO.Domain;

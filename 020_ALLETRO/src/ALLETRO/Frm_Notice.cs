@@ -11,11 +11,25 @@ using Chromium.Event;
 using ALLETRO.Domain;
 using Newtonsoft.Json;
 using ALLETRO.Controls;
+using Chromium.WebBrowser;
 
 namespace ALLETRO
 {
     public partial class Frm_Notice : Frm_CefBrowser
     {
+        public Frm_Notice(string url) : base(url)
+        {
+            InitializeComponent();
+            this.Msg = ALLETRO.Domain.CsppMessage.GetOne();
+            timer = new Timer { Interval = 20 };
+            timer.Tick += Timer_Tick;
+            JSObject loc = Browser.GlobalObject["loc"] as JSObject;
+            loc.AddFunction("NextMsg").Execute += CefBrowser_NextMsg;
+            loc.AddFunction("ReadMsg").Execute += CefBrowser_ReadMsg;
+            loc.AddFunction("OpenUrl").Execute += Frm_Notice_Execute;
+            Browser.LoadHandler.OnLoadEnd += LoadHandler_OnLoadEnd;
+        }
+
         private JavaScriptObject currentMsg;
 
         public JavaScriptObject Msg

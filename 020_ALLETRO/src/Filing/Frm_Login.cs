@@ -7,7 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace Filing
+namespace ALLETRO.Znsb
 {
     public partial class Frm_Login : Frm_CefBrowser
     {

@@ -1,4 +1,4 @@
-namespace Filing
+namespace ALLETRO.Znsb
 {
     partial class Frm_Znsb
     {

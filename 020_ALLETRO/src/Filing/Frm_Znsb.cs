@@ -1,6 +1,5 @@
 using Chromium.Remote;
 using Chromium.Remote.Event;
-using Chromium.WebBrowser.Event;
 using ALLETRO;
 using ALLETRO.Controls;
 using ALLETRO.Domain;
@@ -14,10 +13,21 @@ using milera.CWBBImport;
 using SOLMEREN.Tools;
 using System.Web;
 
-namespace Filing
+namespace ALLETRO.Znsb
 {
     public partial class Frm_Znsb : Frm_CefBrowser
     {
+        public Frm_Znsb(string url, string uid, string sbh, string belbelixToken) : base("", null, null)
+        {
+            InitializeComponent();
+            this.Url = url;
+            this.uid = uid;
+            this.sbh = sbh;
+            this.belbelixToken = belbelixToken;
+            IniDataTable();
+            AddFunction();
+        }
+
 
         public DataTable znsbData;
         public String Url;

@@ -1,3 +1,4 @@
+using Mask = milera.common.Mask;
 using SOLMEREN.Tools;
 using Chromium;
 using DevComponents.DotNetBar;
@@ -13,11 +14,9 @@ using ALLETRO;
 using ALLETRO.Controls;
 using ALLETRO.HSQJ;
 using ALLETRO.Domain;
-using ALLETRO.Interface.EBB;
-using ALLETRO.Common;
 using System.Text.RegularExpressions;
 
-namespace Filing
+namespace ALLETRO.Znsb
 {
     public partial class Frm_Znsb_Tb : MetroAppForm
     {

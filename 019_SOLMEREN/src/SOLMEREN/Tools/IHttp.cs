@@ -10,5 +10,6 @@ namespace SOLMEREN.Tools
         string Get(string url, Dictionary<string, string> heads = null);
         JavaScriptObject GetJSON(string url, Dictionary<string, string> heads = null);
         JavaScriptObject PostJSON(string url, string data, Dictionary<string, string> heads = null);
+        JavaScriptObject PutJSON(string url, string data, Dictionary<string, string> heads = null);
     }
 }

@@ -1,8 +1,9 @@
-// Own code of 019 missing from the first commit, written from its callers (Frm_Glass, Funs): the
-// Win32 API calls they make (user32/gdi32, Windows only).
+// Own code of 019 missing from the first commit, written from its callers (Frm_Glass, Funs, and 020's
+// windows): the Win32 API calls they make (user32/gdi32, Windows only).
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
+using System.Windows.Forms;
 
 namespace SOLMEREN.Tools
 {
@@ -76,5 +77,22 @@ namespace SOLMEREN.Tools
         public static extern bool ShowWindowAsync(IntPtr hWnd, int nCmdShow);
         [DllImport("user32.dll")]
         public static extern bool SetForegroundWindow(IntPtr hWnd);
+        [DllImport("user32.dll", CharSet = CharSet.Auto)]
+        public static extern int GetClassName(IntPtr hWnd, StringBuilder lpClassName, int nMaxCount);
+        [DllImport("user32.dll")]
+        public static extern bool ReleaseCapture();
+        [DllImport("user32.dll")]
+        public static extern IntPtr SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
+        [DllImport("user32.dll")]
+        public static extern bool PostMessage(IntPtr hWnd, int msg, int wParam, int lParam);
+
+        /// <summary>
+        /// 拖动无边框窗体：按下鼠标后交给系统的移动（WM_SYSCOMMAND, SC_MOVE + HTCAPTION）
+        /// </summary>
+        public static void MoveWindow(Form form)
+        {
+            ReleaseCapture();
+            SendMessage(form.Handle, 0x112, 0xF010 + 0x2, 0);
+        }
     }
 }

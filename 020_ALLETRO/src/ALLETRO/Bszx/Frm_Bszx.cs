@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using SOLMEREN.Tools;
+using Chromium.Remote;
 using Chromium.Remote.Event;
 using Chromium.WebBrowser;
 using ALLETRO.Controls;
@@ -14,7 +15,6 @@ using Newtonsoft.Json;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.Metro.ColorTables;
 using DevComponents.DotNetBar;
-using ALLETRO.Domain.Dal.AppMode;
 using ALLETRO.Domain;
 
 namespace ALLETRO.Bszx

@@ -1,3 +1,4 @@
+using RenvaNexFacade = ElvaBex.Common.Facade;
 using SOLMEREN.Tools;
 using BelbeFen;
 using Chromium.Remote;
@@ -5,7 +6,6 @@ using Chromium.Remote.Event;
 using Chromium.WebBrowser;
 using ALLETRO.Controls;
 using ALLETRO.Domain;
-using ALLETRO.Helper;
 using ALLETRO.Properties;
 using ALLETRO.Znsb;
 using DevComponents.DotNetBar;

@@ -7,6 +7,7 @@ using System;
 using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
+using ALLETRO;
 using ALLETRO.Controls;
 using ALLETRO.Domain;
 using System.Threading;
@@ -121,17 +122,17 @@ namespace Ui.Screens
         public static IntPtr HasWindows(string WindowTitle)
         {
             //通过桌面句柄获取第一个子窗体的句柄
-            IntPtr hwnd = Tools.Win32.GetDesktopWindow();
+            IntPtr hwnd = SOLMEREN.Tools.Win32.GetDesktopWindow();
             //循环判断窗体句柄是否为空
             //为空则返回0并退出函数
             //如果不为空，则遍历该窗体的所有兄弟子窗体
-            hwnd = Tools.Win32.GetWindow(hwnd, SOLMEREN.Tools.GetWindowCmd.GW_CHILD);
+            hwnd = SOLMEREN.Tools.Win32.GetWindow(hwnd, SOLMEREN.Tools.GetWindowCmd.GW_CHILD);
 
             while (hwnd != IntPtr.Zero)
             {
-                hwnd = Tools.Win32.GetWindow(hwnd, SOLMEREN.Tools.GetWindowCmd.GW_HWNDNEXT);
+                hwnd = SOLMEREN.Tools.Win32.GetWindow(hwnd, SOLMEREN.Tools.GetWindowCmd.GW_HWNDNEXT);
                 StringBuilder s = new StringBuilder(1000);
-                Tools.Win32.GetWindowText(hwnd, s, 1000);
+                SOLMEREN.Tools.Win32.GetWindowText(hwnd, s, 1000);
                 //如果遍历到的窗体标题等于查询窗体的标题则返回该窗体句柄
                 if (s.ToString().Trim() == WindowTitle.Trim())
                 {
@@ -215,7 +216,7 @@ namespace Ui.Screens
             // A press within 300 ms of the previous one is not turned into a drag, so DoubleClick
             // can still fire.
             if ((now - this.PreClickTime).TotalMilliseconds >= 300)
-                Tools.Win32.MoveWindow(this);
+                SOLMEREN.Tools.Win32.MoveWindow(this);
             this.PreClickTime = now;
         }
 

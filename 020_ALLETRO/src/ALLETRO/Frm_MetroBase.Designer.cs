@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 namespace ALLETRO
 {
-    public partial class Frm_SystemBase
+    public partial class Frm_MetroBase
     {
         /// <summary>
         /// Required designer variable.
@@ -31,9 +31,9 @@ namespace ALLETRO
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_SystemBase));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_MetroBase));
             this.Pan_Header = new DevComponents.DotNetBar.PanelEx();
-            this.windowTools1 = new ALLETRO.Controls.FormButtons();
+            this.FormButtons1 = new ALLETRO.Controls.FormButtons();
             this.Lab_Title = new DevComponents.DotNetBar.LabelX();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.Pan_Body = new DevComponents.DotNetBar.PanelEx();
@@ -45,7 +45,7 @@ namespace ALLETRO
             // 
             this.Pan_Header.CanvasColor = System.Drawing.SystemColors.Control;
             this.Pan_Header.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
-            this.Pan_Header.Controls.Add(this.windowTools1);
+            this.Pan_Header.Controls.Add(this.FormButtons1);
             this.Pan_Header.Controls.Add(this.Lab_Title);
             this.Pan_Header.Controls.Add(this.pictureBox1);
             this.Pan_Header.Dock = System.Windows.Forms.DockStyle.Top;
@@ -61,20 +61,20 @@ namespace ALLETRO
             this.Pan_Header.Text = "panelEx1";
             this.Pan_Header.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Pan_Header_MouseDown);
             // 
-            // windowTools1
+            // FormButtons1
             // 
-            this.windowTools1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.windowTools1.ForeColor = System.Drawing.Color.Black;
-            this.windowTools1.Location = new System.Drawing.Point(860, 3);
-            this.windowTools1.Name = "windowTools1";
-            this.windowTools1.ShowClose = true;
-            this.windowTools1.ShowHelp = true;
-            this.windowTools1.ShowMax = true;
-            this.windowTools1.ShowMin = true;
-            this.windowTools1.ShowSkin = true;
-            this.windowTools1.Size = new System.Drawing.Size(140, 31);
-            this.windowTools1.TabIndex = 2;
-            this.windowTools1.Win = null;
+            this.FormButtons1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.FormButtons1.ForeColor = System.Drawing.Color.Black;
+            this.FormButtons1.Location = new System.Drawing.Point(860, 3);
+            this.FormButtons1.Name = "FormButtons1";
+            this.FormButtons1.ShowClose = true;
+            this.FormButtons1.ShowHelp = true;
+            this.FormButtons1.ShowMax = true;
+            this.FormButtons1.ShowMin = true;
+            this.FormButtons1.ShowSkin = true;
+            this.FormButtons1.Size = new System.Drawing.Size(140, 31);
+            this.FormButtons1.TabIndex = 2;
+            this.FormButtons1.Win = null;
             // 
             // Lab_Title
             // 
@@ -114,7 +114,7 @@ namespace ALLETRO
             this.Pan_Body.TabIndex = 1;
             this.Pan_Body.Text = "panelEx1";
             // 
-            // Frm_SystemBase
+            // Frm_MetroBase
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -125,7 +125,7 @@ namespace ALLETRO
             this.Controls.Add(this.Pan_Header);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.Name = "Frm_SystemBase";
+            this.Name = "Frm_MetroBase";
             this.Padding = new System.Windows.Forms.Padding(1);
             this.Text = "Frm_BaseMe";
             this.Pan_Header.ResumeLayout(false);
@@ -140,6 +140,6 @@ namespace ALLETRO
         protected PictureBox pictureBox1;
         protected LabelX Lab_Title;
         protected PanelEx Pan_Body;
-        public Controls.FormButtons windowTools1;
+        public Controls.FormButtons FormButtons1;
     }
 }

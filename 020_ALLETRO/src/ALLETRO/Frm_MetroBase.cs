@@ -4,9 +4,9 @@ using System.Windows.Forms;
 
 namespace ALLETRO
 {
-    public partial class Frm_SystemBase : Form
+    public partial class Frm_MetroBase : Form
     {
-        public Frm_SystemBase()
+        public Frm_MetroBase()
         {
             InitializeComponent();
         }

@@ -1,0 +1,118 @@
+// Own code of 020 missing from the first commit, written from its callers (Frm_Load, App, FormButtons and the
+// service windows): the shell's main window. It shows the home page (Config.SERVERURL index.html) in its browser,
+// asks for the login (Frm_Login) and keeps the user it returns, opens the addresses the windows hand it, and has a
+// button for each service window, with the window's own picture; the help menu opens the settings, the
+// feedback, the backup (FormButtons) and exits.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using ALLETRO.Bszx;
+using ALLETRO.CustomsVoucher;
+using ALLETRO.Domain;
+using ALLETRO.Fxsm;
+using ALLETRO.Gdzcjszj;
+using ALLETRO.Lsbbcx;
+using ALLETRO.Properties;
+using ALLETRO.Znsb;
+using DevComponents.DotNetBar;
+using Ui.Screens;
+
+namespace ALLETRO
+{
+    public class Frm_Main : Frm_CefBrowser
+    {
+        private Frm_Login login;
+
+        public Frm_Main() : base(App.BuildServerUrl("index.html"))
+        {
+            Text = App.GetVerTitle();
+            setTitle(Text);
+            formButtons1.ShowHelp = true;
+            formButtons1.OnSet += () => new Frm_Set().ShowDialog();
+            formButtons1.OnFeed += () => new Frm_FeedBack(App.BuildServerUrl("feedback.html"), null, Browser).Show();
+            formButtons1.OnExit += Close;
+            ItemPanel nav = new ItemPanel { Dock = DockStyle.Left, Width = 140, LayoutOrientation = eOrientation.Vertical };
+            AddButton(nav, "办税中心", Resources.logo1, () => new Frm_Bszx("").Show());
+            AddButton(nav, "小艾卫士", Resources.小艾卫士, () => new Frm_Fxsm("").Show());
+            AddButton(nav, "固定资产加速折旧", null, () => new Frm_Gdzcjszj().Show());
+            AddButton(nav, "海关完税凭证采集", Resources.hgwspzcjd, () => new CustomsVoucherForm().Show());
+            AddButton(nav, "艾易税", Resources.ays_logo, () => new Frm_Znsb_Loc("").Show());
+            AddButton(nav, "艾易票", Resources.艾易票_专业版, () => new Frm_AYP("").Show());
+            AddButton(nav, "申报信息管理", Resources.sbxxcx, () => new Frm_Lsbbcx().Show());
+            AddButton(nav, "税收贷", Resources.税收贷, () => new TaxLoanForm(Vars.UID, UserInfo()).Show());
+            AddButton(nav, "易企开户", Resources.组62, () => new Frm_YQKH(Vars.UID, UserInfo()).Show());
+            AddButton(nav, "智能申报", null, () => new Frm_Znsb(Config.HSQJURL + "hsqj-accept/", Vars.UID, "", Vars.BelbelixToken).Show());
+            AddButton(nav, "消息", null, () => new Frm_Notice(App.BuildServerUrl("notice.html")).AnimaShow());
+            _pan_Body.Controls.Add(nav);
+            FormClosed += (s, e) => Application.Exit();
+        }
+
+        private void AddButton(ItemPanel nav, string text, Image image, Action open)
+        {
+            ButtonItem button = new ButtonItem { Text = text, Image = image, ImagePosition = eImagePosition.Top };
+            button.Click += (s, e) => open();
+            nav.Items.Add(button);
+        }
+
+        /// <summary>
+        /// 登录页存入的用户信息
+        /// </summary>
+        private static string UserInfo()
+        {
+            return App.Get(new Uri(Config.SERVERURL).DnsSafeHost, "u", "") ?? "";
+        }
+
+        public void SOLMERENShow()
+        {
+            Show();
+            Activate();
+            if (!IsLogin())
+            {
+                Login();
+            }
+        }
+
+        public bool IsLogin()
+        {
+            return !string.IsNullOrEmpty(Vars.UID);
+        }
+
+        /// <summary>
+        /// 打开登录页；登录成功后记下用户与凭证
+        /// </summary>
+        public void Login()
+        {
+            if (login != null && !login.IsDisposed)
+            {
+                login.Activate();
+                return;
+            }
+            login = new Frm_Login(null, null, Browser);
+            login.Success += (user) =>
+            {
+                Vars.UID = user["uid"];
+                Vars.UserToken = App.GetToken(user["uid"], "1", "");
+                Vars.BelbelixToken = user["stoken"];
+            };
+            login.Show(this);
+        }
+
+        public void Logout()
+        {
+            Vars.UID = null;
+            Vars.UserToken = null;
+            Vars.BelbelixToken = null;
+            App.ClearToken();
+            Login();
+        }
+
+        /// <summary>
+        /// 在浏览器窗口中打开地址
+        /// </summary>
+        public void OpenCwsUrl(string url, string isNew = "", string title = "")
+        {
+            App.OpenInBrowser(url, Browser);
+        }
+    }
+}
