@@ -106,6 +106,21 @@ namespace ALLETRO
             {
                 cs();
             }
+            ApplySettings();
+        }
+        /// <summary>
+        /// 程序 .config 的 appSettings 中与字段同名的值（如 SOAURL）替换上面的地址
+        /// </summary>
+        private static void ApplySettings()
+        {
+            foreach (string key in System.Configuration.ConfigurationManager.AppSettings.AllKeys)
+            {
+                FieldInfo field = typeof(Config).GetField(key, BindingFlags.Static | BindingFlags.Public);
+                if (field != null)
+                {
+                    field.SetValue(null, System.Configuration.ConfigurationManager.AppSettings[key]);
+                }
+            }
         }
         /// <summary>
         /// Differs from ApplyNorm only in HSQJURL, which points to the secure gateway here. Calling
@@ -118,6 +133,7 @@ namespace ALLETRO
             HGPZCJURL = "https://etax.hunan.chinatax.gov.cn/";
             ZXSBCSURL = "https://etax.hunan.chinatax.gov.cn/";
             GDZCJSZJURL = "https://etax.hunan.chinatax.gov.cn/";
+            ApplySettings();
         }
         /// <summary>
         /// Restores every filing link to the regional e-tax portal, matching the production
@@ -130,6 +146,7 @@ namespace ALLETRO
             HGPZCJURL = "https://etax.hunan.chinatax.gov.cn/";
             ZXSBCSURL = "https://etax.hunan.chinatax.gov.cn/";
             GDZCJSZJURL = "https://etax.hunan.chinatax.gov.cn/";
+            ApplySettings();
         }
         /// <summary>
         /// Production endpoints. WDURL and SBURL are not set here, so they stay empty in
