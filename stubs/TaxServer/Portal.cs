@@ -1,7 +1,9 @@
 // Stands in for the vendor's portal and cloud, a sign-in service: the JRXT service (SOAP process/status at
 // JRXTWebServiceUrl: AM01 user login with the taxpayers bound to the account, DS01 the national-tax figures for the
 // local-tax form), the REST calls of milera.common.CSPTClient (app token, taxpayer login and binding, usage log) and
-// the launcher's app list (RenvaNex.php). It answers from what the client sent and what the records keep.
+// the launcher's app list (RenvaNex.php), and the same calls of ALLETRO's SOAClient with its sub-account login, login
+// notice and messages read, the server time of its e-filing pages and its invoice window's menu. It answers from what
+// the client sent and what the records keep.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -132,6 +134,12 @@ namespace TaxServer
                     return new JObject { { "code", 0 }, { "data", new JObject { { "ip", clientIp }, { "country", "" }, { "region", "" }, { "city", "" } } } }.ToString();
                 case "/uc/app/login":
                     return AppLogin(send).ToString();
+                case "/ticket/init":
+                case "/ticket/menu":
+                    // ALLETRO's invoice window (Frm_AYP) tells the invoice service the menu it shows
+                    return Code("2000", "成功").ToString();
+                case "/hsqj-accept/wssb/system/date.html":
+                    return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
             JObject reply;
             lock (records)
@@ -147,7 +155,11 @@ namespace TaxServer
                         reply["exponent"] = BitConverter.ToString(key.Exponent).Replace("-", "");
                         break;
                     case "/uc/v2/admin/alletro/nsrlogin/shb":
+                    case "/uc/v2/admin/alletro/nsrlogin/zzh":
                         reply = TaxpayerLogin(send);
+                        break;
+                    case "/uc/login/todo":
+                        reply = Code("2000", "成功");
                         break;
                     case "/uc/nsrbind/solmeren4000/list":
                         reply = Code("2000", "成功");
@@ -162,7 +174,11 @@ namespace TaxServer
                         reply = Code("2000", "成功");
                         break;
                     default:
-                        return null;
+                        // ALLETRO's message pop-up marks a message read (message/user/msg/{id}, message/business/{id})
+                        if (!path.StartsWith("/message/"))
+                            return null;
+                        reply = Code("2000", "成功");
+                        break;
                 }
                 records.Save();
             }
@@ -223,7 +239,9 @@ namespace TaxServer
 
         /// <summary>
         /// nsrlogin/shb: the taxpayer (by its number or credit code) signs in with its declaration password, sent
-        /// RSA-encrypted with the key of uc/v2/rsa/public; the login token is kept with the taxpayer.
+        /// RSA-encrypted with the key of uc/v2/rsa/public; the login token is kept with the taxpayer. ALLETRO's
+        /// sub-account login (nsrlogin/zzh) is the same. The edition (version) is the unpaid standard one: the stand-in
+        /// sells none.
         /// </summary>
         private JObject TaxpayerLogin(JObject send)
         {
@@ -250,7 +268,7 @@ namespace TaxServer
             {
                 { "logintoken", nsr["LOGINTOKEN"].ToString() }, { "y_NSRSBH", nsr["NSRSBH"].ToString() }, { "shxydm", nsr["SHXYDM"].ToString() },
                 { "djxh", nsr["NSRSBH"].ToString() }, { "swjgmc", nsr["ZGSWJG_MC"].ToString() }, { "frxm", nsr["FRXM"].ToString() },
-                { "frzjh", "" }, { "nsrlx", nsr["NSLX"].ToString() }, { "sfgtjzh", "N" }
+                { "frzjh", "" }, { "nsrlx", nsr["NSLX"].ToString() }, { "sfgtjzh", "N" }, { "version", "standard" }
             };
             return reply;
         }
