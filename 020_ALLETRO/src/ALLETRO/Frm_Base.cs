@@ -107,8 +107,8 @@ namespace ALLETRO
 
         private bool CheckAeroEnabled()
         {
-            // dwmapi.dll exists only from Windows 6.x on, so the call is skipped on older systems.
-            if (Environment.OSVersion.Version.Major >= 6)
+            // dwmapi.dll exists only from Windows 6.x on, so the call is skipped on older systems and off Windows.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6)
             {
                 int enabled = 0;
                 DwmIsCompositionEnabled(ref enabled);
