@@ -24,6 +24,11 @@ namespace ALLETRO
     {
         private Frm_Login login;
 
+        /// <summary>
+        /// 登录页交回的用户（uid、snsrsbh、stoken、gsdjxh、dsdjxh、ver、gszzhbz、dszzhbz）
+        /// </summary>
+        private Dictionary<string, string> user = new Dictionary<string, string>();
+
         public Frm_Main() : base(App.BuildServerUrl("index.html"))
         {
             Text = App.GetVerTitle();
@@ -33,16 +38,16 @@ namespace ALLETRO
             formButtons1.OnFeed += () => new Frm_FeedBack(App.BuildServerUrl("feedback.html"), null, Browser).Show();
             formButtons1.OnExit += Close;
             ItemPanel nav = new ItemPanel { Dock = DockStyle.Left, Width = 140, LayoutOrientation = eOrientation.Vertical };
-            AddButton(nav, "办税中心", Resources.logo1, () => new Frm_Bszx("").Show());
-            AddButton(nav, "小艾卫士", Resources.小艾卫士, () => new Frm_Fxsm("").Show());
+            AddButton(nav, "办税中心", Resources.logo1, () => new Frm_Bszx("") { UID = U("uid"), Nsrsbh = U("snsrsbh"), BelbelixToken = U("stoken") }.Show());
+            AddButton(nav, "小艾卫士", Resources.小艾卫士, () => new Frm_Fxsm("") { UID = U("uid"), Nsrsbh = U("snsrsbh"), BelbelixToken = U("stoken"), Ver = U("ver") }.Show());
             AddButton(nav, "固定资产加速折旧", null, () => new Frm_Gdzcjszj().Show());
             AddButton(nav, "海关完税凭证采集", Resources.hgwspzcjd, () => new CustomsVoucherForm().Show());
-            AddButton(nav, "艾易税", Resources.ays_logo, () => new Frm_Znsb_Loc("").Show());
-            AddButton(nav, "艾易票", Resources.艾易票_专业版, () => new Frm_AYP("").Show());
-            AddButton(nav, "申报信息管理", Resources.sbxxcx, () => new Frm_Lsbbcx().Show());
-            AddButton(nav, "税收贷", Resources.税收贷, () => new TaxLoanForm(Vars.UID, UserInfo()).Show());
-            AddButton(nav, "易企开户", Resources.组62, () => new Frm_YQKH(Vars.UID, UserInfo()).Show());
-            AddButton(nav, "智能申报", null, () => new Frm_Znsb(Config.HSQJURL + "hsqj-accept/", Vars.UID, "", Vars.BelbelixToken).Show());
+            AddButton(nav, "艾易税", Resources.ays_logo, () => new Frm_Znsb_Loc("") { UID = U("uid"), Nsrsbh = U("snsrsbh"), BelbelixToken = U("stoken"), Gsdjxh = U("gsdjxh"), Dsdjxh = U("dsdjxh"), Ver = U("ver"), Gszzhbz = U("gszzhbz"), Dszzhbz = U("dszzhbz") }.Show());
+            AddButton(nav, "艾易票", Resources.艾易票_专业版, () => new Frm_AYP("") { UID = U("uid"), Nsrsbh = U("snsrsbh"), BelbelixToken = U("stoken"), Gsdjxh = U("gsdjxh"), Dsdjxh = U("dsdjxh"), Ver = U("ver"), Gszzhbz = U("gszzhbz"), Dszzhbz = U("dszzhbz") }.Show());
+            AddButton(nav, "申报信息管理", Resources.sbxxcx, () => new Frm_Lsbbcx(U("snsrsbh")) { uid = U("uid"), belbelixToken = U("stoken") }.Show());
+            AddButton(nav, "税收贷", Resources.税收贷, () => new TaxLoanForm(U("uid"), UserInfo()).Show());
+            AddButton(nav, "易企开户", Resources.组62, () => new Frm_YQKH(U("uid"), UserInfo()).Show());
+            AddButton(nav, "智能申报", null, () => new Frm_Znsb(Config.HSQJURL + "hsqj-accept/", U("uid"), U("snsrsbh"), U("stoken")).Show());
             AddButton(nav, "消息", null, () => new Frm_Notice(App.BuildServerUrl("notice.html")).AnimaShow());
             _pan_Body.Controls.Add(nav);
             FormClosed += (s, e) => Application.Exit();
@@ -50,9 +55,15 @@ namespace ALLETRO
 
         private void AddButton(ItemPanel nav, string text, Image image, Action open)
         {
-            ButtonItem button = new ButtonItem { Text = text, Image = image, ImagePosition = eImagePosition.Top };
+            ButtonItem button = new ButtonItem { Text = text, Image = image, ImageFixedSize = new Size(48, 32), ImagePosition = eImagePosition.Top };
             button.Click += (s, e) => open();
             nav.Items.Add(button);
+        }
+
+        private string U(string key)
+        {
+            string value;
+            return user.TryGetValue(key, out value) ? value ?? "" : "";
         }
 
         /// <summary>
@@ -89,11 +100,12 @@ namespace ALLETRO
                 return;
             }
             login = new Frm_Login(null, null, Browser);
-            login.Success += (user) =>
+            login.Success += (logined) =>
             {
-                Vars.UID = user["uid"];
-                Vars.UserToken = App.GetToken(user["uid"], "1", "");
-                Vars.BelbelixToken = user["stoken"];
+                user = logined;
+                Vars.UID = U("uid");
+                Vars.UserToken = App.GetToken(U("uid"), "1", "");
+                Vars.BelbelixToken = U("stoken");
             };
             login.Show(this);
         }
@@ -103,6 +115,7 @@ namespace ALLETRO
             Vars.UID = null;
             Vars.UserToken = null;
             Vars.BelbelixToken = null;
+            user = new Dictionary<string, string>();
             App.ClearToken();
             Login();
         }

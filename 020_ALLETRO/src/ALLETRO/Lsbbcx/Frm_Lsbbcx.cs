@@ -59,6 +59,13 @@ namespace ALLETRO.Lsbbcx
         public Frm_Lsbbcx(string nsrsbh = "")
         {
             InitializeComponent();
+            sbh = nsrsbh;
+            cef = new CefBrowser(this);
+            cef.Dock = DockStyle.Fill;
+            Pan_Body.Controls.Add(cef);
+            cef.GlobalObject.AddObject("znsb");
+            IniDataTable();
+            AddFunction();
             SetSkin ();
             
             Timer time = new Timer();
@@ -613,6 +620,8 @@ namespace ALLETRO.Lsbbcx
             ReSetImage();
             buttonItem1.Image = Resources.本地报表查询11;
             Item_Nav.RecalcLayout();
+            report.Show();
+            cef.Hide();
         }
 
         private void Pan_Header_MouseDoubleClick(object sender, MouseEventArgs e)
