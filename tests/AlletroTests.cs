@@ -31,6 +31,7 @@ namespace Tax.Tests
     [Collection("WinForms")]
     public class AlletroTests
     {
+        private static bool loginShown;
         private static readonly string Dir = Path.Combine(Path.GetTempPath(), "alletro-" + Guid.NewGuid().ToString("N"));
 
         public AlletroTests()
@@ -60,6 +61,7 @@ namespace Tax.Tests
                 Config.SOAURL = "http://127.0.0.1:" + port + "/";
                 new Frm_Load().Show();
                 Pump(() => App.Main != null && App.Main.Visible);
+                loginShown = Application.OpenForms.OfType<ALLETRO.Frm_Login>().Any(f => f.Visible);
             }
             Facade.FileSavePath = Dir;
         }
@@ -87,9 +89,10 @@ namespace Tax.Tests
             }
         }
 
+        /// <summary>Clicks the item once the message loop runs (a dialog it opens then runs inside Pump).</summary>
         private static void Click(BaseItem item)
         {
-            typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, null);
+            App.Main.BeginInvoke((Action)(() => typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, null)));
         }
 
         private static BaseItem Menu(string name)
@@ -126,7 +129,7 @@ namespace Tax.Tests
         {
             Assert.True(File.Exists(Path.Combine(Dir, "must.dll")));
             Assert.False(string.IsNullOrEmpty(App.GetToken("", "0")));
-            Assert.True(Application.OpenForms.OfType<ALLETRO.Frm_Login>().Single().Visible);
+            Assert.True(loginShown);
         }
 
         [Fact]

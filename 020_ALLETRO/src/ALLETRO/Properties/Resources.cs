@@ -6,7 +6,7 @@ namespace ALLETRO.Properties
     using System.IO;
     using System.Resources;
 
-    /// <summary>The shell's images, the local-store template (must), the certificate (belbelix) and the message sound (Resources.resx).</summary>
+    /// <summary>The shell's images, the local-store template (must), the certificate (belbelix) and the message sound (dd, not shipped) (Resources.resx).</summary>
     internal class Resources
     {
         private static ResourceManager resourceMan;
@@ -46,9 +46,9 @@ namespace ALLETRO.Properties
             get { return (byte[])ResourceManager.GetObject("belbelix", resourceCulture); }
         }
 
-        internal static Stream dd
+        internal static UnmanagedMemoryStream dd
         {
-            get { return new MemoryStream((byte[])ResourceManager.GetObject("dd", resourceCulture)); }
+            get { return ResourceManager.GetStream("dd", resourceCulture); }
         }
 
         internal static Bitmap add
