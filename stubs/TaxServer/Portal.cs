@@ -130,6 +130,8 @@ namespace TaxServer
                     return query.Contains("mod=getCilentIp") ? clientIp : Apps(query);
                 case "/appcate.php":
                     return AppTypes();
+                case "/IPShare/info":
+                    return new JObject { { "ip", clientIp }, { "location", "" } }.ToString();
                 case "/service/getIpInfo.php":
                     return new JObject { { "code", 0 }, { "data", new JObject { { "ip", clientIp }, { "country", "" }, { "region", "" }, { "city", "" } } } }.ToString();
                 case "/uc/app/login":

@@ -571,7 +571,7 @@ namespace ALLETRO
                 {
                     // This is the first lookup. The second service is tried only if Vars.IP is
                     // still empty afterwards.
-                    ipinfo = App.CreateHttp().GetJSON("http://ip.360.cn/IPShare/info");
+                    ipinfo = App.CreateHttp().GetJSON(milera.common.GlobalValue.Setting("IpShareUrl", "http://ip.360.cn/IPShare/info"));
                     if (ipinfo != null && ipinfo.ContainsKey("ip"))
                     {
                         Vars.IP = ipinfo["ip"].ToString();
@@ -589,7 +589,7 @@ namespace ALLETRO
             {
                 try
                 {
-                    ipinfo = App.CreateHttp().GetJSON("http://ip.taobao.com/service/getIpInfo.php?ip=myip");
+                    ipinfo = App.CreateHttp().GetJSON(milera.common.GlobalValue.Setting("IpInfoUrl", "http://ip.taobao.com/service/getIpInfo.php?ip=myip"));
                     // A code of "0" marks a successful reply. Only then is "data" read.
                     if (ipinfo["code"].ToString() == "0")
                     {
