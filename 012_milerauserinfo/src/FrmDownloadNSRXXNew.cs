@@ -89,6 +89,7 @@ namespace milera.userinfo
                 nsrxx.YB = jbxx.GeneralInfo.PostalCode;
                 nsrxx.TSYHLX = jbxx.GeneralInfo.PreferentialType;
                 nsrxx.hzqynsr = jbxx.GeneralInfo.JointEnterpriseTaxId;
+                nsrxx.SHXYDM = jbxx.GeneralInfo.SHXYDM;
                 nsrxx.SBMM = sbmm;
                 if (jbxx.CompanyInfo != null)
                     nsrxx.SWJGKSMC = jbxx.CompanyInfo.SupervisingTaxOfficeName;

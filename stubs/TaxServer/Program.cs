@@ -12,7 +12,7 @@ namespace TaxServer
     /// <summary>
     /// TaxServer [port] [data file]: listens on http://127.0.0.1:port/ (default 8000) and keeps its records in the
     /// data file (default taxserver.xml beside the program). SOAP requests (accept/status, process/status) go by the
-    /// element in the body, REST calls by their path.
+    /// element in the body, REST calls and the data-collection site's pages (/ and /gdzc/) by their path.
     /// </summary>
     public class Server : IDisposable
     {
@@ -74,17 +74,28 @@ namespace TaxServer
             int status = 200;
             string contentType = "application/json; charset=utf-8";
             string reply;
+            byte[] file = null;
             try
             {
                 string body = new StreamReader(request.InputStream, request.ContentEncoding ?? Encoding.UTF8).ReadToEnd();
+                string path = request.Url.AbsolutePath;
                 if (body.TrimStart().StartsWith("<"))
                 {
                     contentType = "text/xml; charset=utf-8";
                     reply = Soap(body);
                 }
+                else if (path == "/" || path.StartsWith("/gdzc/"))
+                {
+                    TaxBureau.WebPage page = TaxBureau.Collect(path, request.Url.Query, body) ?? new TaxBureau.WebPage { Text = "not found", Status = 404 };
+                    status = page.Status;
+                    contentType = page.Type;
+                    reply = page.Text;
+                    file = page.Body;
+                    if (page.Location != null)
+                        context.Response.RedirectLocation = page.Location;
+                }
                 else
                 {
-                    string path = request.Url.AbsolutePath;
                     reply = path.StartsWith("/smrz/") ? TaxBureau.Smrz(path.Substring("/smrz/".Length), body)
                         : path.StartsWith("/ybjc/") ? TaxBureau.Ybjc(path, request.Url.Query, body)
                         : Portal.Rest(path, request.Url.Query, body, request.Headers["Access-Token"], request.RemoteEndPoint.Address.ToString());
@@ -101,7 +112,7 @@ namespace TaxServer
                 contentType = "text/xml; charset=utf-8";
                 reply = Envelope("soap:Fault", "", "<faultcode>soap:Server</faultcode><faultstring>" + System.Security.SecurityElement.Escape(ex.Message) + "</faultstring>");
             }
-            byte[] bytes = Encoding.UTF8.GetBytes(reply);
+            byte[] bytes = file ?? Encoding.UTF8.GetBytes(reply);
             context.Response.StatusCode = status;
             context.Response.ContentType = contentType;
             context.Response.ContentLength64 = bytes.Length;

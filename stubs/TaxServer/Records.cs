@@ -17,7 +17,10 @@ namespace TaxServer
     /// YH portal users; BD their bound taxpayers; APP the portal's app list and APPTYPE its kinds; YY the app accounts
     /// of the portal; RZ the usage log. HDLS holds the assessed items' running totals (CODE, NAME, VALUE). FP the
     /// taxpayers' VAT invoices (FX XS sales or JX input, FPLX 01 special or other, RQ the day it counts from: issued or
-    /// certified, LB 货物/劳务/服务, SL rate, JE amount, SE tax).
+    /// certified, LB 货物/劳务/服务, SL rate, JE amount, SE tax). GDZC the taxpayers' fixed assets (ZCBH number, ZCMC
+    /// name, ZCLB kind, QDRQ taken yyyy-MM-dd, YZ original value, CZL residual rate, depreciation years KJNX in the
+    /// books, SSNX for tax (0 deducted at once), ZCNX the normal ones for tax); HGWS their customs payment certificates
+    /// (JKSH number, TFRQ issued, SE tax, JHJG audit result).
     /// </summary>
     public class Records
     {
@@ -29,6 +32,8 @@ namespace TaxServer
             new[] { "HDPM", "NSRSBH", "SBZLCODE", "SWJG_DM", "SMMC", "PMBM", "PMMC", "SL", "ZSL", "SLLX" },
             new[] { "HDLS", "NSRSBH", "SBZLCODE", "CODE", "NAME", "VALUE" },
             new[] { "FP", "NSRSBH", "FX", "FPLX", "RQ", "LB", "SL", "JE", "SE" },
+            new[] { "GDZC", "NSRSBH", "ZCBH", "ZCMC", "ZCLB", "QDRQ", "YZ", "CZL", "KJNX", "SSNX", "ZCNX" },
+            new[] { "HGWS", "NSRSBH", "JKSH", "TFRQ", "SE", "JHJG" },
             new[] { "SB", "NSRSBH", "FWLX", "SBZL", "SSQQ", "SSQZ", "SBWJ", "JYLSH", "JMM", "SBFSSJ", "SBCLSJ", "SBSE", "SBCS", "FKDM", "FKXX",
                 "KKJYLSH", "KKZT", "KKJE", "KKSJ", "KKXX", "YHDM", "YHZH", "ZFJYLSH", "ZFZT", "ZFSJ", "ZFXX" },
             new[] { "BSRY", "gxruuid", "nsrsbh", "djxh", "xm", "gxrlxmc", "sfzjlxmc", "sfzjhm", "yddh", "gddh", "rzyxqq", "rzyxqz", "sjlymc", "rzztmc", "shztmc", "shbtgyy" },

@@ -225,7 +225,8 @@ namespace TaxServer
                 PhoneNumber = Value(nsr, "DHHM"),
                 PostalCode = Value(nsr, "YB"),
                 PreferentialType = Value(nsr, "TSYHLX"),
-                JointEnterpriseTaxId = Value(nsr, "HZQYNSR")
+                JointEnterpriseTaxId = Value(nsr, "HZQYNSR"),
+                SHXYDM = Value(nsr, "SHXYDM")
             };
             jbxx.CompanyInfo = new milera.common.taxMLslJbxxcxResponse.T_JBXXGS
             {

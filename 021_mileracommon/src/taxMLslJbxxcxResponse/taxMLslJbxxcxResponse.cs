@@ -224,6 +224,10 @@ namespace milera.common.taxMLslJbxxcxResponse {
                 this.tSYHLXField = value;
             }
         }
+        
+        /// <summary>社会信用代码 (the main window and 企业信息 show it from NSRXX).</summary>
+        [System.Xml.Serialization.XmlElementAttribute("SHXYDM")]
+        public string SHXYDM { get; set; }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
