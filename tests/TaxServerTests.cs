@@ -103,6 +103,7 @@ namespace Tax.Tests
 
             NSRXX nsrxx = new NSRXXBLL().GetModel(Nsrsbh);
             Assert.Equal("样例涂料有限公司", nsrxx.NSRMC);
+            Assert.Equal("91110000SAMPLE0001", nsrxx.SHXYDM);
             Assert.Equal(Sbmm, nsrxx.SBMM);
             Assert.Equal("样例市税务局第一税务所", nsrxx.SWJGKSMC);
             Assert.Equal("11100000000", new NSRXXDSBLL().GetModel(Nsrsbh).ZGSWJG);
