@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using AxCELL50Lib;
@@ -9,8 +11,8 @@ using belbelix.DBUtility;
 using belbelix.Model;
 using DevComponents.AdvTree;
 using milera.common;
-using milera.common.taxMLslHdxxcxResponse;
 using milera.declare;
+using milera.userinfo;
 using Xunit;
 
 namespace Tax.Tests
@@ -18,17 +20,18 @@ namespace Tax.Tests
     /// <summary>
     /// 申报缴税 as the main window opens it: the manager page (sbjsclient.html, written by
     /// FacadeSBJS.DrawRes) played through its script bridge, and the report editor with the
-    /// 10424 plug-in, on a taxpayer database made by DataFileHelper with the approved items (HDXX)
-    /// and the declaration the download leaves.
+    /// 10424 plug-in, on a taxpayer database made by DataFileHelper, with the assessed items (HDXX)
+    /// and the declarations that the download from the server stand-in leaves.
     /// </summary>
     [Collection("WinForms")]
     public class DeclareTests : IDisposable
     {
-        private const string Nsrsbh = "91430100DECL0001";
+        private const string Nsrsbh = "91110000SAMPLE0001";
         private readonly string renvaNex = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "declare-" + Guid.NewGuid().ToString("N"));
         private readonly List<string> messages = new List<string>();
         private readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         private readonly int sbxxid;
+        private readonly string year;
         private FrmReportManage_New manager;
         private WebKitSOLMEREN page;
 
@@ -40,30 +43,36 @@ namespace Tax.Tests
                 "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false",
                 DataFileHelper.GetDataFilePath(Nsrsbh, renvaNex));
             GlobalValue.NSRSBH = Nsrsbh;
-            GlobalValue.NSRMC = "长沙申报测试有限公司";
             GlobalValue.UserName = "admin";
             // The user's browser setting (066 UserGXSZ): not the IE control.
             GlobalValue.SOLMEREN4000BROWSER = "1";
             // As the main window does before it opens 申报缴税.
             FacadeSBJS.DrawRes(renvaNex);
 
-            // The approved items as downloaded for 202501, and the 2024 annual return they call for.
-            T_HDXX hdxx = new T_HDXX();
-            hdxx.SSSQ = "202501";
-            hdxx.SBZL = new T_HDXXSBZL[]
+            // The month's first download of the assessed items from the server stand-in (on a free port, pointed at by the
+            // network settings), which creates the declarations: 10424 for the year the annual returns are filed for.
+            string records = System.IO.Path.Combine(renvaNex, "taxserver.xml");
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            System.Data.DataSet network = WLSZHelper.GetDataSet(renvaNex);
+            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
+            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
+            using (new TaxServer.Server(port, records))
+            using (FrmDownloadNSRXXNew form = new FrmDownloadNSRXXNew())
             {
-                new T_HDXXSBZL
-                {
-                    SBZLCODE = "10424",
-                    SBZLMC = "企业所得税年度纳税申报表（B类）",
-                    SBQX = "2025-05-31",
-                    WSXXS = new T_HDXXSBZLWSXX[] { new T_HDXXSBZLWSXX { CODE = "HDXXZTBZ", VALUE = "0" } }
-                }
-            };
-            new HDXXBLL().Add(new HDXX { NSRSBH = Nsrsbh, SZFL = 0, HDXXXML = XmlHelper.CreateXMLString(hdxx), GXSJ = "20250101" });
-            SQLiteHelper.ExecuteSql("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,BBZT,SBJSZT,GZSB,SheetZT,SBBWJ,SBBWJBAK,SBLSH,DYMM,CELLVERSION,FileName) "
-                + "values('" + Nsrsbh + "','企业所得税','10424','企业所得税年度纳税申报表（B类）','2024年01月01日','2024年12月31日',3,'11','','','','','','','','','')");
-            sbxxid = Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
+                form.Show();
+                form.Controls.Find("textSBMM", true)[0].Text = "12345678";
+                string msg, code;
+                Assert.True(form.DownloadNSRXX(out msg, out code), msg);
+                form.DialogResult = DialogResult.OK;
+                form.Close();
+            }
+            SBXX sbxx = new SBXXBLL().GetModelList(" SBZLCODE='10424'").Single();
+            sbxxid = sbxx.SBXXID;
+            year = sbxx.SSQQ.Substring(0, 4);
         }
 
         public void Dispose()
@@ -191,11 +200,11 @@ namespace Tax.Tests
         {
             OpenManager();
 
-            Assert.Contains(page.Scripts, s => s.StartsWith("AddNode('2024','0','2024年'"));
-            Assert.Contains(page.Scripts, s => s.StartsWith("AddNode('2024nb','2','年度申报','2024'"));
-            PageCalls("ClientTreeClick", "2024", "2024年", "0");
+            Assert.Contains(page.Scripts, s => s.StartsWith("AddNode('" + year + "','0','" + year + "年'"));
+            Assert.Contains(page.Scripts, s => s.StartsWith("AddNode('" + year + "nb','2','年度申报','" + year + "'"));
+            PageCalls("ClientTreeClick", year, year + "年", "0");
 
-            string row = Assert.Single(TableRows());
+            string row = Assert.Single(TableRows(), r => r.Contains("（B类）"));
             Assert.Contains("'企业所得税年度纳税申报表（B类）'", row);
             Assert.Contains("未填写", row);
             Assert.Contains("AllFunction(\\'open\\',\\'" + sbxxid + "\\')", row);
@@ -223,7 +232,7 @@ namespace Tax.Tests
 
             Run(() => editor.Close());
             Assert.True(manager.itemPanel_Button.Visible);
-            Assert.Contains("待申报", Assert.Single(TableRows()));
+            Assert.Contains("待申报", Assert.Single(TableRows(), r => r.Contains("（B类）")));
 
             AxCell reopened = Field<AxCell>(OpenReport(), "axCell1");
             Assert.Equal(800000, reopened.GetCellDouble(6, 7, 0));
@@ -254,7 +263,7 @@ namespace Tax.Tests
             Assert.Contains("删除成功！", messages);
             Assert.Null(new SBXXBLL().GetModel(sbxxid));
             Assert.Empty(new SBBYZXXBLL().GetModelList(" SBXXID = " + sbxxid));
-            Assert.Empty(TableRows());
+            Assert.DoesNotContain(TableRows(), r => r.Contains("（B类）"));
         }
 
         [Fact]

@@ -85,7 +85,8 @@ namespace Tax.Tests
 
         /// <summary>
         /// A declaration as the download leaves it, not filled in (BBZT 11); BBTXCS stays NULL where none is given. With a
-        /// tax kind (SZ), the whole row the download writes: GZSB, SheetZT, SBBWJ, SBBWJBAK, SBLSH, DYMM, CELLVERSION and FileName empty.
+        /// tax kind (SZ), the whole row as the manager's listing leaves it (SBXXBLL.InitState): GZSB, SheetZT, SBBWJ, SBBWJBAK, SBLSH,
+        /// DYMM, CELLVERSION and FileName empty.
         /// </summary>
         protected int NewDeclaration(string sbzlcode, string sbzlmc, string ssqq, string ssqz, int ssqlx, string bbtxcs = null, string sz = null)
         {

@@ -249,10 +249,10 @@ namespace Tax.Tests
         {
             StartWithServer();
 
-            // The stand-in assesses 10312 monthly for the month before; the declaration manager lists it by default.
+            // The stand-in assesses 10101 monthly for the month before; the declaration manager lists it by default.
             DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
-            SBXX sbxx = new SBXXBLL().GetModelList(" SBZLCODE='10312'").Single();
-            Assert.Equal(new[] { "91110000SAMPLE0001", "消费税", "消费税（涂料）申报表", month.ToString("yyyy年MM月dd日"), month.AddMonths(1).AddDays(-1).ToString("yyyy年MM月dd日"), "11" },
+            SBXX sbxx = new SBXXBLL().GetModelList(" SBZLCODE='10101'").Single();
+            Assert.Equal(new[] { "91110000SAMPLE0001", "增值税", "增值税纳税申报表（一般纳税人适用）", month.ToString("yyyy年MM月dd日"), month.AddMonths(1).AddDays(-1).ToString("yyyy年MM月dd日"), "11" },
                 new[] { sbxx.NSRSBH, sbxx.SZ, sbxx.SBZLMC, sbxx.SSQQ, sbxx.SSQZ, sbxx.BBZT });
             Assert.Equal(1, sbxx.SSQLX);
             Assert.Equal(new[] { "", "", "" }, new[] { sbxx.SheetZT, sbxx.SBLSH, sbxx.DYMM }); // the editor reads them as text
@@ -274,7 +274,7 @@ namespace Tax.Tests
                 setting.Delete("SOLMEREN4000AutoReport", "91110000SAMPLE0001");
             }
 
-            Assert.NotNull(GlobalValue.GetHDXXSBZL("10312"));
+            Assert.NotNull(GlobalValue.GetHDXXSBZL("10101"));
             Assert.Empty(new SBXXBLL().GetModelList(""));
         }
 

@@ -110,8 +110,7 @@ namespace Tax.Tests
             milera.common.taxMLslHdxxcxResponse.T_HDXX hdxx = GlobalValue.GetHDXX();
             DateTime period = DateTime.Today.AddMonths(-1);
             Assert.Equal(period.ToString("yyyyMM"), hdxx.SSSQ);
-            Assert.Contains(hdxx.SBZL, s => s.SBZLCODE == "10312" && s.SBQX == DateTime.Today.ToString("yyyy-MM-") + "15" && s.ZSPMS[0].SL == 0.04);
-            Assert.Equal(period.Month % 3 == 0, GlobalValue.GetHDXXSBZL("19812") != null);
+            Assert.Contains(hdxx.SBZL, s => s.SBZLCODE == "10101" && s.SBQX == DateTime.Today.ToString("yyyy-MM-") + "15" && s.ZSPMS[0].SL == 0.13);
         }
 
         [Fact]

@@ -170,9 +170,10 @@ namespace milera.userinfo
 
         /// <summary>
         /// 当月首次下载核定信息时自动创建报表 (066 UserGXSZ: setting SOLMEREN4000AutoReport of the taxpayer, on when
-        /// not set): a declaration not filled in yet (BBZT 11) of each assessed kind for the assessment's period,
-        /// unless it stands already. The period is the month SSSQ; the enterprise income tax annual kinds (QYSDSNB)
-        /// take the year before, or SSSQ's year when SSSQ is December, as the declaration manager lists them.
+        /// not set): a declaration not filled in yet (BBZT 11; the text columns the editor reads, SBJSZT, SheetZT,
+        /// SBLSH and DYMM, empty) of each assessed kind for the assessment's period, unless it stands already. The
+        /// period is the month SSSQ; the enterprise income tax annual kinds (QYSDSNB) take the year before, or SSSQ's
+        /// year when SSSQ is December, as the declaration manager lists them.
         /// </summary>
         private static void CreateReports(string nsrsbh, T_HDXX hdxx)
         {
@@ -191,14 +192,11 @@ namespace milera.userinfo
                 {
                     NSRSBH = nsrsbh, DLZH = GlobalValue.UserName, SZ = sbzl.ZSXMMC, SBZLCODE = sbzl.SBZLCODE, SBZLMC = sbzl.SBZLMC,
                     SSQLX = annual ? 3 : 1, SSQQ = start.ToString("yyyy年MM月dd日"), SSQZ = start.AddMonths(annual ? 12 : 1).AddDays(-1).ToString("yyyy年MM月dd日"),
-                    BBZT = "11", SBJSZT = ""
+                    BBZT = "11", SBJSZT = "", SheetZT = "", SBLSH = "", DYMM = ""
                 };
                 if (sbxxBLL.GetModel(sbxx) == null)
                     sbxxBLL.Add(sbxx);
             }
-            // The editor reads the state and file columns as text, also when a declaration is opened from
-            // the manager's first listing, before a tree click has run InitState.
-            sbxxBLL.InitState(nsrsbh);
         }
     }
 }

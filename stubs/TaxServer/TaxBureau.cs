@@ -304,7 +304,8 @@ namespace TaxServer
                     SBQX = Deadline(r, month),
                     HDFS = Value(r, "HDFS"),
                     WSXXS = records.Find("HDWS", "NSRSBH", Value(r, "NSRSBH"), "SBZLCODE", Value(r, "SBZLCODE"))
-                        .Select(w => new milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLWSXX { CODE = Value(w, "CODE"), NAME = Value(w, "NAME"), VALUE = Value(w, "VALUE") }).ToArray(),
+                        .Select(w => new milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLWSXX { CODE = Value(w, "CODE"), NAME = Value(w, "NAME"), VALUE = Value(w, "VALUE") })
+                        .Concat(State(nsr, r, period)).ToArray(),
                     ZSPMS = records.Find("HDPM", "NSRSBH", Value(r, "NSRSBH"), "SBZLCODE", Value(r, "SBZLCODE"))
                         .Select(p => new milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLZSPM
                         {
@@ -316,6 +317,21 @@ namespace TaxServer
                 }).ToArray()
             };
             return new Answer().Add("HDXX_" + Value(nsr, "NSRSBH") + ".xml", hdxx);
+        }
+
+        /// <summary>
+        /// The item's state flag HDXXZTBZ and its message HDXXZTXX: 0 while no declaration of its kind for a period
+        /// ending in the assessed month stands received and not void; 2 (declared) once one does.
+        /// </summary>
+        private milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLWSXX[] State(DataRow nsr, DataRow item, DateTime period)
+        {
+            bool declared = Declarations(nsr).Any(d => Value(d, "SBZL") == Value(item, "SBZLCODE") && Value(d, "SSQZ").StartsWith(period.ToString("yyyyMM"))
+                && Value(d, "FKDM").Length == 0 && Value(d, "ZFZT") != "1");
+            return new[]
+            {
+                new milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLWSXX { CODE = "HDXXZTBZ", NAME = "核定信息状态标志", VALUE = declared ? "2" : "0" },
+                new milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLWSXX { CODE = "HDXXZTXX", NAME = "核定信息状态信息", VALUE = declared ? Value(item, "SBZLMC") + "所属期" + period.ToString("yyyyMM") + "已申报" : "" }
+            };
         }
 
         private Answer AssessmentSB07(DataRow nsr, string xml)
