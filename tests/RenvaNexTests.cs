@@ -98,7 +98,7 @@ namespace Tax.Tests
         public void MainWindowListsTheAppsAndTheBoundTaxpayers()
         {
             // Shown as the program shows it: its load logs in and fills the apps. Its warning that the
-            // message helper (helperservice.exe, not here) can't be started is closed.
+            // message helper (helperservice.exe, not beside the test runner) can't be started is closed.
             ZZMainForm main = ZZMainForm.GetInstance();
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
             {

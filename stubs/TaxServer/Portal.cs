@@ -2,6 +2,7 @@
 // JRXTWebServiceUrl: AM01 user login with the taxpayers bound to the account, DS01 the national-tax figures for the
 // local-tax form), the REST calls of milera.common.CSPTClient (app token, taxpayer login and binding, usage log) and
 // the launcher's app list (RenvaNex.php). It answers from what the client sent and what the records keep.
+// AM07 (JRXT) gives the launcher's message helper the user's messages; update.php the updaters the newest version.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -52,6 +53,8 @@ namespace TaxServer
                         xml = Login((ElvaBex.Common.AM01Request.T_REQUEST)XmlHelper.ReadXMLString(new ElvaBex.Common.AM01Request.T_REQUEST(), content), reply.returnState);
                     else if (request.identity.serviceId == "DS01")
                         xml = NationalTax((ElvaBex.Common.DS01Request.T_REQUEST)XmlHelper.ReadXMLString(new ElvaBex.Common.DS01Request.T_REQUEST(), content), reply.returnState);
+                    else if (request.identity.serviceId == "AM07")
+                        xml = Messages((ElvaBex.Common.AM07Request.T_REQUEST)XmlHelper.ReadXMLString(new ElvaBex.Common.AM07Request.T_REQUEST(), content), reply.returnState);
                     else
                         Refuse(reply.returnState, "10000004", "不支持的服务：" + request.identity.serviceId);
                 }
@@ -105,6 +108,15 @@ namespace TaxServer
             return XmlHelper.CreateXMLString(new ElvaBex.Common.DS01Response.T_DSDATA { GSNSRSBH = request.GSNSRSBH, GSNSRMC = nsr["NSRMC"].ToString(), ZZS = sum("101"), XFS = sum("103") });
         }
 
+        /// <summary>AM07: the messages (XX) of the user named (YHM), each as a YHXX of the fields it has.</summary>
+        private string Messages(ElvaBex.Common.AM07Request.T_REQUEST request, returnStateType state)
+        {
+            if (records.Find("YH", "YHBH", request.YHM ?? "").Length == 0)
+                return Refuse(state, "10000001", "用户不存在");
+            return new XElement("YHMSG", records.Find("XX", "YHBH", request.YHM).Select(r => new XElement("YHXX",
+                r.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "YHBH" && r[c].ToString().Length > 0).Select(c => new XElement(c.ColumnName, r[c]))))).ToString();
+        }
+
         private static string Digits(string date)
         {
             string digits = new string((date ?? "").Where(char.IsDigit).ToArray());
@@ -132,6 +144,8 @@ namespace TaxServer
                     return new JObject { { "code", 0 }, { "data", new JObject { { "ip", clientIp }, { "country", "" }, { "region", "" }, { "city", "" } } } }.ToString();
                 case "/uc/app/login":
                     return AppLogin(send).ToString();
+                case "/update.php":
+                    return Newest(System.Web.HttpUtility.ParseQueryString(query)["app"]);
             }
             JObject reply;
             lock (records)
@@ -202,6 +216,13 @@ namespace TaxServer
                     type["AppCount"] = records.Find("APP", "Type", r["AppTypeCode"].ToString()).Length.ToString();
                     return type;
                 })).ToString();
+        }
+
+        /// <summary>update.php?app=: the newest release of that program (BB), empty when there is none.</summary>
+        private string Newest(string app)
+        {
+            lock (records)
+                return records.Find("BB", "app", app ?? "").Select(r => new Version(r["version"].ToString())).OrderBy(v => v).Select(v => v.ToString()).LastOrDefault() ?? "";
         }
 
         /// <summary>uc/app/login: the app account (YY) whose password's MD5 was sent gets a token.</summary>

@@ -506,7 +506,7 @@ uid  nvarchar(20),dqr  nvarchar(20))";
 
             Process.Start(new ProcessStartInfo()
             {
-                FileName = Application.StartupPath + @"\helperservice.exe",
+                FileName = Path.Combine(Application.StartupPath, "helperservice.exe"),
                 Arguments = SOLMERENGlobalValue.UID + @" " + SOLMERENGlobalValue.PayUrl + @" " + SOLMERENGlobalValue.UNAME + @" " + SOLMERENGlobalValue.YHBH + @" " + SOLMERENGlobalValue.tokenid
             });
         }
@@ -1580,7 +1580,7 @@ uid  nvarchar(20),dqr  nvarchar(20))";
             try
             {
                 Process.Start(
-                    string.Format(@"{0}\update\RenvaNexUpdate.exe", Application.StartupPath)
+                    Path.Combine(Application.StartupPath, "update", "RenvaNexUpdate.exe")
                     , " /NoReport " + updateArgs);
             }
             catch (Exception)
@@ -1606,7 +1606,7 @@ uid  nvarchar(20),dqr  nvarchar(20))";
             try
             {
                 Process.Start(
-                  string.Format(@"{0}\SOLMEREN4000\update\SOLMEREN4000Upd.exe", Application.StartupPath)
+                  Path.Combine(Application.StartupPath, "SOLMEREN4000", "update", "SOLMEREN4000Upd.exe")
                   ,  updateArgs);
             }
             catch (Exception)
