@@ -1,8 +1,7 @@
-// Stands in for the vendor's updaters that 在线升级 starts: update/RenvaNexUpdate.exe for the launcher and, the same
-// program copied, SOLMEREN4000/update/SOLMEREN4000Upd.exe for the e-filing client. It asks the portal (AppResonseURL,
-// update.php) for the newest version of its program and says whether that is newer than the installed one, which the
-// version file solmeren_sn.solmeren in the launcher's folder holds (launcher&client). It downloads nothing; its
-// arguments (/NoReport, /SilentCheck...) are not read.
+// Stands in for update/RenvaNexUpdate.exe, the vendor's updater of the launcher that 在线升级 starts: it asks the portal
+// (AppResonseURL, update.php) for the newest version of the launcher and says whether that is newer than the installed
+// one, the first part of the version file solmeren_sn.solmeren beside the launcher. It downloads nothing; its arguments
+// (/NoReport...) are not read.
 using System;
 using System.Configuration;
 using System.IO;
@@ -16,19 +15,17 @@ namespace RenvaNexUpdate
         [STAThread]
         private static void Main()
         {
-            bool launcher = Path.GetFileNameWithoutExtension(Application.ExecutablePath) == "RenvaNexUpdate";
-            string app = launcher ? "RenvaNex" : "SOLMEREN4000";
             try
             {
-                string file = Path.Combine(Application.StartupPath, launcher ? ".." : Path.Combine("..", ".."), "solmeren_sn.solmeren");
-                Version installed = new Version(File.ReadAllLines(file)[0].Split('&')[launcher ? 0 : 1]);
-                string newest = new WebClient().DownloadString(ConfigurationManager.AppSettings["AppResonseURL"] + "/update.php?app=" + app);
+                string file = Path.Combine(Application.StartupPath, "..", "solmeren_sn.solmeren");
+                Version installed = new Version(File.ReadAllLines(file)[0].Split('&')[0]);
+                string newest = new WebClient().DownloadString(ConfigurationManager.AppSettings["AppResonseURL"] + "/update.php?app=RenvaNex");
                 MessageBox.Show(newest.Length > 0 && new Version(newest) > installed ? "发现新版本 " + newest + "，当前版本 " + installed + "。"
-                    : "当前版本 " + installed + " 已是最新版本。", app + " 在线升级");
+                    : "当前版本 " + installed + " 已是最新版本。", "在线升级");
             }
             catch (Exception ex)
             {
-                MessageBox.Show("检查更新失败：" + ex.Message, app + " 在线升级");
+                MessageBox.Show("检查更新失败：" + ex.Message, "在线升级");
             }
         }
     }

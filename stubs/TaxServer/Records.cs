@@ -39,7 +39,7 @@ namespace TaxServer
             new[] { "APPTYPE", "AppTypeCode", "AppTypeName", "SeqOrder" },
             new[] { "YY", "name", "password" },
             new[] { "RZ", "userId", "pageTitle", "ruleCode", "browseDate", "ip", "region" },
-            // XX the portal users' messages (YHBH, the fields of AM07's YHXX); BB the programs' releases (app RenvaNex or SOLMEREN4000).
+            // XX the portal users' messages (YHBH, the fields of AM07's YHXX); BB the programs' releases (app, version).
             new[] { "XX", "YHBH", "XXBH", "MSGTITLE", "MSGZY", "MSGCONTENT", "FSSJ", "MSGYSQ_Q", "MSGYSQ_Z", "MSGGLURL", "SOURCEID", "MessageType",
                 "CSZJSHOWTYPE", "CSZJSHOWSIZE", "CSZJSHOWTIME", "ISMUSTREAD", "related" },
             new[] { "BB", "app", "version" },

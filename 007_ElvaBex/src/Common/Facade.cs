@@ -1606,7 +1606,7 @@ uid  nvarchar(20),dqr  nvarchar(20))";
             try
             {
                 Process.Start(
-                  Path.Combine(Application.StartupPath, "SOLMEREN4000", "update", "SOLMEREN4000Upd.exe")
+                  string.Format(@"{0}\SOLMEREN4000\update\SOLMEREN4000Upd.exe", Application.StartupPath)
                   ,  updateArgs);
             }
             catch (Exception)
