@@ -1,10 +1,16 @@
 // Stand-in for the Cell 5.0 spreadsheet ActiveX (AxCell), written from the project's calls: loading and
-// saving workbooks (the XML format of FORMAT.md), and the parts that are a device's or the host's work
-// (printing, Excel export, the licence login), which are plain stand-ins here.
+// saving workbooks (the XML format of FORMAT.md), the Excel export (handed on to the NPOI package), and the
+// parts that are a device's or the host's work (printing, the licence login), which are plain stand-ins here.
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
+using NPOI.XSSF.UserModel;
 
 namespace AxCELL50Lib
 {
@@ -90,11 +96,10 @@ namespace AxCELL50Lib
             }
         }
 
-        /// <summary>Closes the workbook; the control then shows an empty one.</summary>
+        /// <summary>Ends the workbook's tie to its file (the password SaveFile stores); the control keeps showing the workbook.</summary>
         public void closefile()
         {
             filePassword = null;
-            Use(Workbook.Blank());
         }
 
         /// <summary>Inserts count sheets of a workbook file, from its sheet first on, before sheet index at.</summary>
@@ -174,18 +179,62 @@ namespace AxCELL50Lib
         }
         #endregion
 
-        #region Excel export and printing (plain stand-ins: nothing is written or printed)
-        /// <summary>Excel export is the host's work: nothing is written; answers 1 as done.</summary>
+        #region Excel export
+        /// <summary>Writes every sheet to an Excel file; 1 when done, 0 when it cannot be written.</summary>
         public int ExportExcelFile(string fileName)
         {
-            return 1;
+            return ExportExcelFileEx(fileName, -1);
         }
 
+        /// <summary>
+        /// Writes one sheet (every sheet for -1) to an Excel file, .xlsx when the name ends so, else .xls: the sheet
+        /// labels, the cells' values (numbers as numbers, formulas by their value, other cells as they show) and the
+        /// merges. 1 when done, 0 when it cannot be written.
+        /// </summary>
         public int ExportExcelFileEx(string fileName, int sheet)
         {
-            return 1;
+            if (sheet >= wb.Sheets.Count) return 0;
+            CommitEdit();
+            ComputeAll();
+            try
+            {
+                IWorkbook book = fileName.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase) ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
+                for (int i = 0; i < wb.Sheets.Count; i++)
+                    if (sheet < 0 || sheet == i) ExportSheet(book, wb.Sheets[i]);
+                using (FileStream file = new FileStream(fileName, FileMode.Create, FileAccess.Write))
+                    book.Write(file);
+                return 1;
+            }
+            catch (Exception)
+            {
+                return 0;
+            }
         }
 
+        private void ExportSheet(IWorkbook book, Sheet s)
+        {
+            ISheet target = book.CreateSheet(WorkbookUtil.CreateSafeSheetName(s.Label));
+            foreach (KeyValuePair<long, CellData> pair in s.Cells)
+            {
+                int col = Sheet.ColOf(pair.Key), row = Sheet.RowOf(pair.Key);
+                CellData c = pair.Value;
+                if (col < 1 || !c.HasValue) continue;
+                ICell cell = (target.GetRow(row - 1) ?? target.CreateRow(row - 1)).CreateCell(col - 1);
+                if (c.Number.HasValue && c.NumType != 3) cell.SetCellValue(c.Number.Value);
+                else cell.SetCellValue(c.Number.HasValue ? DisplayText(s, c) : c.Text);
+            }
+            // Where merges overlap, the first one holds the cell, as on the grid (Sheet.MergeAt).
+            List<Rectangle> merged = new List<Rectangle>();
+            foreach (Rectangle m in s.Merges)
+                if (m.Width * m.Height > 1 && !merged.Exists(m.IntersectsWith))
+                {
+                    merged.Add(m);
+                    target.AddMergedRegion(new CellRangeAddress(m.Y - 1, m.Bottom - 2, m.X - 1, m.Right - 2));
+                }
+        }
+        #endregion
+
+        #region Printing (plain stand-ins: nothing is printed)
         private string printer;
         private short printCopies = 1;
         private double printScale = 1d;
