@@ -26,7 +26,7 @@ namespace Tax.Tests
     /// FrmMain_New) is looked at once it has loaded and then closed.
     /// </summary>
     [Collection("WinForms")]
-    public class StartTests : IDisposable
+    public partial class StartTests : IDisposable
     {
         private const string Company = "/e:91430100TEST0001;示例科技有限公司";
         private const string Agent = "/a:91430100TEST0001;示例科技有限公司,91430100TEST0002;示例商贸有限公司";
@@ -49,7 +49,8 @@ namespace Tax.Tests
         public void Dispose()
         {
             SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(renvaNex))
+                Directory.Delete(renvaNex, true);
         }
 
         // One start of the program, as a new process begins it: no taxpayer yet.
@@ -151,6 +152,9 @@ namespace Tax.Tests
             Assert.Equal("pwd002", User("agent01", "91430100TEST0002").DLMM);
             Assert.Equal(new[] { "FrmXZDLNSRNew", "FrmMain_New", "FrmXZDLNSRNew" }, shown);
             Assert.Equal("91430100TEST0001", started);
+            // The main window marked the login in the first taxpayer's file, not in the second's, in use since the switch.
+            Assert.Null(User("agent01", started).DLZT);
+            GlobalValue.OpenDataFile(started);
             Assert.Equal("Y", User("agent01", started).DLZT);
             Assert.Equal("91430100TEST0002", GlobalValue.NSRSBH);
             Assert.Equal("示例商贸有限公司", GlobalValue.NSRMC);
@@ -284,7 +288,7 @@ namespace Tax.Tests
             Start("/u:zhangsan", "/p:pwd001");
 
             Assert.Empty(shown);
-            Assert.Empty(new NSRXXBLL().GetModelList(""));
+            Assert.False(Directory.Exists(renvaNex)); // no database file
         }
     }
 }

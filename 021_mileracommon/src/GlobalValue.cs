@@ -127,6 +127,11 @@ namespace milera.common
         }
         /// <summary>纳税人数据库密码</summary>
         public static string SS = Setting("SS", "YOUR_DB_PASSWORD");
+        /// <summary>打开纳税人的数据库文件（没有时由模板复制），此后的数据都存取于该文件</summary>
+        public static void OpenDataFile(string nsrsbh)
+        {
+            SQLiteHelper.connectionString = string.Format("Data Source={0};Password=\"{1}\";Pooling=true;FailIfMissing=false;Read Only=false", DataFileHelper.GetDataFilePath(nsrsbh, RenvaNex), SS);
+        }
         #endregion
 
         #region 报文

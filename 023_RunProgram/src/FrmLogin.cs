@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
@@ -11,9 +13,9 @@ using milera.common;
 namespace SOLMEREN4000
 {
     /// <summary>
-    /// 用户登录: the start without arguments. A user of the database (UserInfo, saved by earlier
-    /// /e or /a starts) logs in to one of the taxpayers with its password; OK makes that user and
-    /// taxpayer the current ones.
+    /// 用户登录: the start without arguments. A user of a taxpayer's database file (UserInfo, saved
+    /// by earlier /e or /a starts) logs in to that taxpayer with its password; OK makes that user and
+    /// taxpayer (and its file) the current ones.
     /// </summary>
     public class FrmLogin : BaseForm
     {
@@ -45,7 +47,16 @@ namespace SOLMEREN4000
         {
             this.cmbNSR.DisplayMember = "NSRMC";
             this.cmbNSR.ValueMember = "NSRSBH";
-            this.cmbNSR.DataSource = new NSRXXBLL().GetModelList("");
+            // Each taxpayer has its database file, dll/{NSRSBH}.dll: the list holds each file's taxpayer.
+            List<NSRXX> list = new List<NSRXX>();
+            foreach (FileInfo file in Directory.CreateDirectory(Path.Combine(GlobalValue.RenvaNex, "dll")).GetFiles("*.dll"))
+            {
+                GlobalValue.OpenDataFile(Path.GetFileNameWithoutExtension(file.Name));
+                NSRXX nsrxx = new NSRXXBLL().GetModel(Path.GetFileNameWithoutExtension(file.Name));
+                if (nsrxx != null)
+                    list.Add(nsrxx);
+            }
+            this.cmbNSR.DataSource = list;
         }
 
         private void btOK_Click(object sender, EventArgs e)
@@ -62,6 +73,7 @@ namespace SOLMEREN4000
                 return;
             }
             NSRXX nsrxx = (NSRXX)this.cmbNSR.SelectedItem;
+            GlobalValue.OpenDataFile(nsrxx.NSRSBH);
             UserInfo userInfo = new UserInfoBLL().GetModel(this.txtDLZH.Text.Trim(), nsrxx.NSRSBH);
             if (userInfo == null || userInfo.DLMM != this.txtDLMM.Text)
             {

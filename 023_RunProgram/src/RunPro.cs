@@ -42,15 +42,7 @@ namespace RunProgram
 
                     dlcs = dlcs.Trim();
 
-                    string path = DataFileHelper.GetDataFilePath(GlobalValue.NSRSBH, GlobalValue.RenvaNex);
-
-                    // The connection string has to be set before any BLL or SQLiteHelper call,
-                    // because the argument handlers open connections with it. FailIfMissing=false
-                    // creates an empty database file when none exists.
-                    SQLiteHelper.connectionString = string.Format(
-                        "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", 
-                        path);
-
+                    // The argument handlers open the taxpayer's database file once they know it.
                     int iLogState = SetInfoByArguments(args);
                     if (iLogState > 0)
                     {
@@ -62,12 +54,7 @@ namespace RunProgram
                 }
                 else
                 {
-                    string path = DataFileHelper.GetDataFilePath(GlobalValue.NSRSBH, GlobalValue.RenvaNex);
-
-                    SQLiteHelper.connectionString = string.Format(
-                        "Data Source={0};Password=\"YOUR_DB_PASSWORD\";Pooling=true;FailIfMissing=false;Read Only=false", 
-                        path);
-
+                    // The login opens the database file of the taxpayer picked.
                     FrmLogin frmLogin = new FrmLogin();
 
                     if (frmLogin.ShowDialog() == DialogResult.OK)
@@ -167,13 +154,20 @@ namespace RunProgram
 
                 if (flag == "e")
                 {
+                    GlobalValue.OpenDataFile(Bdnsrsbh.Split(';')[0]);
                     int result = SetEnterpriseInfo(Bdnsrsbh, UID, PWD);
 
                     return result;
                 }
                 else if (flag == "a")
                 {
-                    SetAgencyInfo(Dlnsrsbh, UID, PWD);
+                    // Every taxpayer's file holds the agent's list, which 切换纳税人 reads from the
+                    // file in use; the taxpayer picked then opens its own.
+                    foreach (string nsr in Dlnsrsbh.Split(','))
+                    {
+                        GlobalValue.OpenDataFile(nsr.Split(';')[0]);
+                        SetAgencyInfo(Dlnsrsbh, UID, PWD);
+                    }
 
                     FrmXZDLNSRNew frm = new FrmXZDLNSRNew();
                     frm.UID = UID;

@@ -70,6 +70,7 @@ namespace milera
 
                 if (type == "e")
                 {
+                    GlobalValue.OpenDataFile(bdnsrsbh.Split(';')[0]);
                     var res = SetEnterpriseInfo(bdnsrsbh, uid, pwd);
                     return res;
                 }
@@ -78,7 +79,13 @@ namespace milera
                     // The agency path shows the taxpayer selection dialog even if SetAgencyInfo
                     // logged a failure and rolled back, and returns 2 only when that dialog is
                     // confirmed.
-                    SetAgencyInfo(strTradeCode, uid, pwd);
+                    // Every taxpayer's database file holds the agent's list, which the selection
+                    // dialog reads from the file in use; the taxpayer picked then opens its own.
+                    foreach (string nsr in strTradeCode.Split(','))
+                    {
+                        GlobalValue.OpenDataFile(nsr.Split(';')[0]);
+                        SetAgencyInfo(strTradeCode, uid, pwd);
+                    }
                     FrmXZDLNSRNew frm = new FrmXZDLNSRNew();
                     frm.UID = uid;
                     var res = frm.ShowDialog();
@@ -377,14 +384,8 @@ namespace milera
             if (para != null && para.Length > 0)
             {
                 string[] strArr = para.Split(' ');
-                
-                // The connection string must be set before SetInfoByArguments opens any
-                // connection. It is built from the NSRSBH already held in GlobalValue, not the one
-                // parsed from para.
-                string dataPath = DataFileHelper.GetDataFilePath(GlobalValue.NSRSBH, GlobalValue.RenvaNex);
-                SQLiteHelper.connectionString = string.Format("Data Source={0};Password=\"{1}\";Pooling=true;FailIfMissing=false;Read Only=false", dataPath, GlobalValue.SS);
 
-
+                // SetInfoByArguments opens the taxpayer's database file once it knows it.
                 res = SetInfoByArguments(strArr);
             }
             return res;

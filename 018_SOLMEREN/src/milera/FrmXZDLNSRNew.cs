@@ -12,7 +12,7 @@ namespace milera
 {
     /// <summary>
     /// 选择纳税人: an agent login (UID) picks one of the taxpayers it acts for (DLNSRXX). OK makes
-    /// the picked taxpayer the current one (GlobalValue.NSRSBH and NSRMC); No reports a taxpayer
+    /// the picked taxpayer the current one (its database file, GlobalValue.NSRSBH and NSRMC); No reports a taxpayer
     /// that could not be set. SourceState 1 is the switch from the main window.
     /// </summary>
     public class FrmXZDLNSRNew : BaseForm
@@ -75,6 +75,7 @@ namespace milera
             }
             try
             {
+                GlobalValue.OpenDataFile(this.dgvNSR.CurrentRow.Cells[0].Value.ToString());
                 NSRXX nsrxx = new NSRXXBLL().GetModel(this.dgvNSR.CurrentRow.Cells[0].Value.ToString());
                 GlobalValue.UserName = this.UID;
                 GlobalValue.NSRSBH = nsrxx.NSRSBH;
