@@ -1,7 +1,9 @@
 // Stands in for the vendor's portal and cloud, a sign-in service: the JRXT service (SOAP process/status at
 // JRXTWebServiceUrl: AM01 user login with the taxpayers bound to the account, DS01 the national-tax figures for the
 // local-tax form), the REST calls of milera.common.CSPTClient (app token, taxpayer login and binding, usage log) and
-// the launcher's app list (RenvaNex.php). It answers from what the client sent and what the records keep.
+// the launcher's app list (RenvaNex.php), and the same calls of ALLETRO's SOAClient with its sub-account login, login
+// notice and messages read, the server time of its e-filing pages and its invoice window's menu. It answers from what
+// the client sent and what the records keep.
 // AM07 (JRXT) gives the launcher's message helper the user's messages; update.php the updaters the newest version.
 using System;
 using System.Collections.Generic;
@@ -140,12 +142,20 @@ namespace TaxServer
                     return query.Contains("mod=getCilentIp") ? clientIp : Apps(query);
                 case "/appcate.php":
                     return AppTypes();
+                case "/IPShare/info":
+                    return new JObject { { "ip", clientIp }, { "location", "" } }.ToString();
                 case "/service/getIpInfo.php":
                     return new JObject { { "code", 0 }, { "data", new JObject { { "ip", clientIp }, { "country", "" }, { "region", "" }, { "city", "" } } } }.ToString();
                 case "/uc/app/login":
                     return AppLogin(send).ToString();
                 case "/update.php":
                     return Newest(System.Web.HttpUtility.ParseQueryString(query)["app"]);
+                case "/ticket/init":
+                case "/ticket/menu":
+                    // ALLETRO's invoice window (Frm_AYP) tells the invoice service the menu it shows
+                    return Code("2000", "成功").ToString();
+                case "/hsqj-accept/wssb/system/date.html":
+                    return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
             JObject reply;
             lock (records)
@@ -161,7 +171,11 @@ namespace TaxServer
                         reply["exponent"] = BitConverter.ToString(key.Exponent).Replace("-", "");
                         break;
                     case "/uc/v2/admin/alletro/nsrlogin/shb":
+                    case "/uc/v2/admin/alletro/nsrlogin/zzh":
                         reply = TaxpayerLogin(send);
+                        break;
+                    case "/uc/login/todo":
+                        reply = Code("2000", "成功");
                         break;
                     case "/uc/nsrbind/solmeren4000/list":
                         reply = Code("2000", "成功");
@@ -176,7 +190,11 @@ namespace TaxServer
                         reply = Code("2000", "成功");
                         break;
                     default:
-                        return null;
+                        // ALLETRO's message pop-up marks a message read (message/user/msg/{id}, message/business/{id})
+                        if (!path.StartsWith("/message/"))
+                            return null;
+                        reply = Code("2000", "成功");
+                        break;
                 }
                 records.Save();
             }
@@ -244,7 +262,9 @@ namespace TaxServer
 
         /// <summary>
         /// nsrlogin/shb: the taxpayer (by its number or credit code) signs in with its declaration password, sent
-        /// RSA-encrypted with the key of uc/v2/rsa/public; the login token is kept with the taxpayer.
+        /// RSA-encrypted with the key of uc/v2/rsa/public; the login token is kept with the taxpayer. ALLETRO's
+        /// sub-account login (nsrlogin/zzh) is the same. The edition (version) is the unpaid standard one: the stand-in
+        /// sells none.
         /// </summary>
         private JObject TaxpayerLogin(JObject send)
         {
@@ -271,7 +291,7 @@ namespace TaxServer
             {
                 { "logintoken", nsr["LOGINTOKEN"].ToString() }, { "y_NSRSBH", nsr["NSRSBH"].ToString() }, { "shxydm", nsr["SHXYDM"].ToString() },
                 { "djxh", nsr["NSRSBH"].ToString() }, { "swjgmc", nsr["ZGSWJG_MC"].ToString() }, { "frxm", nsr["FRXM"].ToString() },
-                { "frzjh", "" }, { "nsrlx", nsr["NSLX"].ToString() }, { "sfgtjzh", "N" }
+                { "frzjh", "" }, { "nsrlx", nsr["NSLX"].ToString() }, { "sfgtjzh", "N" }, { "version", "standard" }
             };
             return reply;
         }

@@ -25,7 +25,7 @@ namespace ALLETRO
         protected PanelEx _pan_Body;
         protected LabelX _Lab_Title;
         protected PanelEx panel_progress;
-        private CircularProgress circularProgress1;
+        private DevComponents.DotNetBar.Controls.CircularProgress circularProgress1;
         private Timer timer_progress;
         private LabelX label1;
         public FormButtons formButtons1;
@@ -107,8 +107,8 @@ namespace ALLETRO
 
         private bool CheckAeroEnabled()
         {
-            // dwmapi.dll exists only from Windows 6.x on, so the call is skipped on older systems.
-            if (Environment.OSVersion.Version.Major >= 6)
+            // dwmapi.dll exists only from Windows 6.x on, so the call is skipped on older systems and off Windows.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6)
             {
                 int enabled = 0;
                 DwmIsCompositionEnabled(ref enabled);
