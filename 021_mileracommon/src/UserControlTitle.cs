@@ -9,9 +9,6 @@ namespace milera.common
         public UserControlTitle()
         {
             InitializeComponent();
-            // Keep the designer position of the button strip, so Load can shift it from that point
-            // and not from an already moved one.
-            x = this.item_Btn.Location.X;
         }
         const int Band = 5;
         const int MinWidth = 10;
@@ -45,8 +42,6 @@ namespace milera.common
             MouseDrag = 9,
         }
 
-        int x = 959;
-
         public SOLMEREN4000Commands _Commands = null;
         
 
@@ -59,10 +54,11 @@ namespace milera.common
             this.re_Title.Size = Must_TitleImage.Size;
             if (!Must_ShowSkin)
             {
-                // Without the skin button the strip is 16 pixels narrower (61 to 45), so it moves
-                // right by 16 to keep its right edge in place: 959 + 61 = 975 + 45 = 1020.
+                // Without the skin button the strip is 16 pixels narrower (61 to 45) and keeps its
+                // right edge where it is now (959 + 61 = 975 + 45 = 1020 at the designer's size; the
+                // strip is anchored right, so the form's scaling and docking may have moved it).
+                this.item_Btn.Location = new Point(this.item_Btn.Right - 45, this.item_Btn.Location.Y);
                 this.item_Btn.Width = 45;
-                this.item_Btn.Location = new Point(x + 16, this.item_Btn.Location.Y);
             }
             // Only "pf2" selects the alternate header; any other value, including an unset one,
             // gets the default header.
