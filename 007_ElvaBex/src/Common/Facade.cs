@@ -506,7 +506,7 @@ uid  nvarchar(20),dqr  nvarchar(20))";
 
             Process.Start(new ProcessStartInfo()
             {
-                FileName = Application.StartupPath + @"\helperservice.exe",
+                FileName = Path.Combine(Application.StartupPath, "helperservice.exe"),
                 Arguments = SOLMERENGlobalValue.UID + @" " + SOLMERENGlobalValue.PayUrl + @" " + SOLMERENGlobalValue.UNAME + @" " + SOLMERENGlobalValue.YHBH + @" " + SOLMERENGlobalValue.tokenid
             });
         }
@@ -835,7 +835,7 @@ uid  nvarchar(20),dqr  nvarchar(20))";
             get { return cpTips; }
             set { cpTips = value; }
         }
-        public static string FileSavePath = SetFileSavePath();
+        public static string FileSavePath = milera.common.GlobalValue.Setting("RenvaNex", string.Empty).Length > 0 ? milera.common.GlobalValue.Setting("RenvaNex", string.Empty) : SetFileSavePath();
         public static string AppOpenLoadPath = FileSavePath + "\\apps\\SOLMERENApps\\";
         public static string AppDownLoadPath = FileSavePath + "\\apps\\SOLMERENDownLoad\\";
         public static string AppDSImage = FileSavePath + "\\apps\\AppDSImage\\";
@@ -1580,7 +1580,7 @@ uid  nvarchar(20),dqr  nvarchar(20))";
             try
             {
                 Process.Start(
-                    string.Format(@"{0}\update\RenvaNexUpdate.exe", Application.StartupPath)
+                    Path.Combine(Application.StartupPath, "update", "RenvaNexUpdate.exe")
                     , " /NoReport " + updateArgs);
             }
             catch (Exception)
