@@ -1,7 +1,10 @@
 // Stands in for the vendor's portal and cloud, a sign-in service: the JRXT service (SOAP process/status at
 // JRXTWebServiceUrl: AM01 user login with the taxpayers bound to the account, DS01 the national-tax figures for the
 // local-tax form), the REST calls of milera.common.CSPTClient (app token, taxpayer login and binding, usage log) and
-// the launcher's app list (RenvaNex.php). It answers from what the client sent and what the records keep.
+// the launcher's app list (RenvaNex.php), and the same calls of ALLETRO's SOAClient with its sub-account login, login
+// notice and messages read, the server time of its e-filing pages and its invoice window's menu. It answers from what
+// the client sent and what the records keep.
+// AM07 (JRXT) gives the launcher's message helper the user's messages; update.php the updaters the newest version.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -52,6 +55,8 @@ namespace TaxServer
                         xml = Login((ElvaBex.Common.AM01Request.T_REQUEST)XmlHelper.ReadXMLString(new ElvaBex.Common.AM01Request.T_REQUEST(), content), reply.returnState);
                     else if (request.identity.serviceId == "DS01")
                         xml = NationalTax((ElvaBex.Common.DS01Request.T_REQUEST)XmlHelper.ReadXMLString(new ElvaBex.Common.DS01Request.T_REQUEST(), content), reply.returnState);
+                    else if (request.identity.serviceId == "AM07")
+                        xml = Messages((ElvaBex.Common.AM07Request.T_REQUEST)XmlHelper.ReadXMLString(new ElvaBex.Common.AM07Request.T_REQUEST(), content), reply.returnState);
                     else
                         Refuse(reply.returnState, "10000004", "不支持的服务：" + request.identity.serviceId);
                 }
@@ -105,6 +110,15 @@ namespace TaxServer
             return XmlHelper.CreateXMLString(new ElvaBex.Common.DS01Response.T_DSDATA { GSNSRSBH = request.GSNSRSBH, GSNSRMC = nsr["NSRMC"].ToString(), ZZS = sum("101"), XFS = sum("103") });
         }
 
+        /// <summary>AM07: the messages (XX) of the user named (YHM), each as a YHXX of the fields it has.</summary>
+        private string Messages(ElvaBex.Common.AM07Request.T_REQUEST request, returnStateType state)
+        {
+            if (records.Find("YH", "YHBH", request.YHM ?? "").Length == 0)
+                return Refuse(state, "10000001", "用户不存在");
+            return new XElement("YHMSG", records.Find("XX", "YHBH", request.YHM).Select(r => new XElement("YHXX",
+                r.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "YHBH" && r[c].ToString().Length > 0).Select(c => new XElement(c.ColumnName, r[c]))))).ToString();
+        }
+
         private static string Digits(string date)
         {
             string digits = new string((date ?? "").Where(char.IsDigit).ToArray());
@@ -128,10 +142,20 @@ namespace TaxServer
                     return query.Contains("mod=getCilentIp") ? clientIp : Apps(query);
                 case "/appcate.php":
                     return AppTypes();
+                case "/IPShare/info":
+                    return new JObject { { "ip", clientIp }, { "location", "" } }.ToString();
                 case "/service/getIpInfo.php":
                     return new JObject { { "code", 0 }, { "data", new JObject { { "ip", clientIp }, { "country", "" }, { "region", "" }, { "city", "" } } } }.ToString();
                 case "/uc/app/login":
                     return AppLogin(send).ToString();
+                case "/update.php":
+                    return Newest(System.Web.HttpUtility.ParseQueryString(query)["app"]);
+                case "/ticket/init":
+                case "/ticket/menu":
+                    // ALLETRO's invoice window (Frm_AYP) tells the invoice service the menu it shows
+                    return Code("2000", "成功").ToString();
+                case "/hsqj-accept/wssb/system/date.html":
+                    return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
             JObject reply;
             lock (records)
@@ -147,7 +171,11 @@ namespace TaxServer
                         reply["exponent"] = BitConverter.ToString(key.Exponent).Replace("-", "");
                         break;
                     case "/uc/v2/admin/alletro/nsrlogin/shb":
+                    case "/uc/v2/admin/alletro/nsrlogin/zzh":
                         reply = TaxpayerLogin(send);
+                        break;
+                    case "/uc/login/todo":
+                        reply = Code("2000", "成功");
                         break;
                     case "/uc/nsrbind/solmeren4000/list":
                         reply = Code("2000", "成功");
@@ -162,7 +190,11 @@ namespace TaxServer
                         reply = Code("2000", "成功");
                         break;
                     default:
-                        return null;
+                        // ALLETRO's message pop-up marks a message read (message/user/msg/{id}, message/business/{id})
+                        if (!path.StartsWith("/message/"))
+                            return null;
+                        reply = Code("2000", "成功");
+                        break;
                 }
                 records.Save();
             }
@@ -204,6 +236,13 @@ namespace TaxServer
                 })).ToString();
         }
 
+        /// <summary>update.php?app=: the newest release of that program (BB), empty when there is none.</summary>
+        private string Newest(string app)
+        {
+            lock (records)
+                return records.Find("BB", "app", app ?? "").Select(r => new Version(r["version"].ToString())).OrderBy(v => v).Select(v => v.ToString()).LastOrDefault() ?? "";
+        }
+
         /// <summary>uc/app/login: the app account (YY) whose password's MD5 was sent gets a token.</summary>
         private JObject AppLogin(JObject send)
         {
@@ -223,7 +262,9 @@ namespace TaxServer
 
         /// <summary>
         /// nsrlogin/shb: the taxpayer (by its number or credit code) signs in with its declaration password, sent
-        /// RSA-encrypted with the key of uc/v2/rsa/public; the login token is kept with the taxpayer.
+        /// RSA-encrypted with the key of uc/v2/rsa/public; the login token is kept with the taxpayer. ALLETRO's
+        /// sub-account login (nsrlogin/zzh) is the same. The edition (version) is the unpaid standard one: the stand-in
+        /// sells none.
         /// </summary>
         private JObject TaxpayerLogin(JObject send)
         {
@@ -250,7 +291,7 @@ namespace TaxServer
             {
                 { "logintoken", nsr["LOGINTOKEN"].ToString() }, { "y_NSRSBH", nsr["NSRSBH"].ToString() }, { "shxydm", nsr["SHXYDM"].ToString() },
                 { "djxh", nsr["NSRSBH"].ToString() }, { "swjgmc", nsr["ZGSWJG_MC"].ToString() }, { "frxm", nsr["FRXM"].ToString() },
-                { "frzjh", "" }, { "nsrlx", nsr["NSLX"].ToString() }, { "sfgtjzh", "N" }
+                { "frzjh", "" }, { "nsrlx", nsr["NSLX"].ToString() }, { "sfgtjzh", "N" }, { "version", "standard" }
             };
             return reply;
         }
