@@ -188,8 +188,8 @@ namespace AxCELL50Lib
 
         /// <summary>
         /// Writes one sheet (every sheet for -1) to an Excel file, .xlsx when the name ends so, else .xls: the sheet
-        /// labels, the cells' values (numbers as numbers, formulas by their value, other cells as they show) and the
-        /// merges. 1 when done, 0 when it cannot be written.
+        /// labels, the cells' values (numbers as numbers, formulas by their value, other cells as they show), the
+        /// hidden columns and rows and the merges. 1 when done, 0 when it cannot be written.
         /// </summary>
         public int ExportExcelFileEx(string fileName, int sheet)
         {
@@ -223,6 +223,11 @@ namespace AxCELL50Lib
                 if (c.Number.HasValue && c.NumType != 3) cell.SetCellValue(c.Number.Value);
                 else cell.SetCellValue(c.Number.HasValue ? DisplayText(s, c) : c.Text);
             }
+            // Hidden columns and rows stay hidden (the editor hides and shows columns for the export).
+            foreach (int col in s.HiddenCols)
+                if (col >= 1) target.SetColumnHidden(col - 1, true);
+            foreach (int row in s.HiddenRows)
+                if (row >= 1) (target.GetRow(row - 1) ?? target.CreateRow(row - 1)).ZeroHeight = true;
             // Where merges overlap, the first one holds the cell, as on the grid (Sheet.MergeAt).
             List<Rectangle> merged = new List<Rectangle>();
             foreach (Rectangle m in s.Merges)
