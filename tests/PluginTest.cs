@@ -62,7 +62,9 @@ namespace Tax.Tests
             foreach (Form f in forms)
                 f.Dispose();
             SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
+            // a worker of the program may still be writing a file there: try once more
+            try { Directory.Delete(renvaNex, true); }
+            catch (IOException) { System.Threading.Thread.Sleep(500); Directory.Delete(renvaNex, true); }
             if (Directory.Exists(logDir))
                 Directory.Delete(logDir, true);
         }
