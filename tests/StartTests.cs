@@ -26,7 +26,7 @@ namespace Tax.Tests
     /// FrmMain_New) is looked at once it has loaded and then closed.
     /// </summary>
     [Collection("WinForms")]
-    public class StartTests : IDisposable
+    public partial class StartTests : IDisposable
     {
         private const string Company = "/e:91430100TEST0001;示例科技有限公司";
         private const string Agent = "/a:91430100TEST0001;示例科技有限公司,91430100TEST0002;示例商贸有限公司";
@@ -49,7 +49,8 @@ namespace Tax.Tests
         public void Dispose()
         {
             SQLiteConnection.ClearAllPools();
-            Directory.Delete(renvaNex, true);
+            if (Directory.Exists(renvaNex))
+                Directory.Delete(renvaNex, true);
         }
 
         // One start of the program, as a new process begins it: no taxpayer yet.
@@ -151,6 +152,9 @@ namespace Tax.Tests
             Assert.Equal("pwd002", User("agent01", "91430100TEST0002").DLMM);
             Assert.Equal(new[] { "FrmXZDLNSRNew", "FrmMain_New", "FrmXZDLNSRNew" }, shown);
             Assert.Equal("91430100TEST0001", started);
+            // The main window marked the login in the first taxpayer's file, not in the second's, in use since the switch.
+            Assert.Null(User("agent01", started).DLZT);
+            GlobalValue.OpenDataFile(started);
             Assert.Equal("Y", User("agent01", started).DLZT);
             Assert.Equal("91430100TEST0002", GlobalValue.NSRSBH);
             Assert.Equal("示例商贸有限公司", GlobalValue.NSRMC);
@@ -249,10 +253,10 @@ namespace Tax.Tests
         {
             StartWithServer();
 
-            // The stand-in assesses 10312 monthly for the month before; the declaration manager lists it by default.
+            // The stand-in assesses 10101 monthly for the month before; the declaration manager lists it by default.
             DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
-            SBXX sbxx = new SBXXBLL().GetModelList(" SBZLCODE='10312'").Single();
-            Assert.Equal(new[] { "91110000SAMPLE0001", "消费税", "消费税（涂料）申报表", month.ToString("yyyy年MM月dd日"), month.AddMonths(1).AddDays(-1).ToString("yyyy年MM月dd日"), "11" },
+            SBXX sbxx = new SBXXBLL().GetModelList(" SBZLCODE='10101'").Single();
+            Assert.Equal(new[] { "91110000SAMPLE0001", "增值税", "增值税纳税申报表（一般纳税人适用）", month.ToString("yyyy年MM月dd日"), month.AddMonths(1).AddDays(-1).ToString("yyyy年MM月dd日"), "11" },
                 new[] { sbxx.NSRSBH, sbxx.SZ, sbxx.SBZLMC, sbxx.SSQQ, sbxx.SSQZ, sbxx.BBZT });
             Assert.Equal(1, sbxx.SSQLX);
             Assert.Equal(new[] { "", "", "" }, new[] { sbxx.SheetZT, sbxx.SBLSH, sbxx.DYMM }); // the editor reads them as text
@@ -274,7 +278,7 @@ namespace Tax.Tests
                 setting.Delete("SOLMEREN4000AutoReport", "91110000SAMPLE0001");
             }
 
-            Assert.NotNull(GlobalValue.GetHDXXSBZL("10312"));
+            Assert.NotNull(GlobalValue.GetHDXXSBZL("10101"));
             Assert.Empty(new SBXXBLL().GetModelList(""));
         }
 
@@ -284,7 +288,7 @@ namespace Tax.Tests
             Start("/u:zhangsan", "/p:pwd001");
 
             Assert.Empty(shown);
-            Assert.Empty(new NSRXXBLL().GetModelList(""));
+            Assert.False(Directory.Exists(renvaNex)); // no database file
         }
     }
 }

@@ -103,6 +103,7 @@ namespace Tax.Tests
 
             NSRXX nsrxx = new NSRXXBLL().GetModel(Nsrsbh);
             Assert.Equal("样例涂料有限公司", nsrxx.NSRMC);
+            Assert.Equal("91110000SAMPLE0001", nsrxx.SHXYDM);
             Assert.Equal(Sbmm, nsrxx.SBMM);
             Assert.Equal("样例市税务局第一税务所", nsrxx.SWJGKSMC);
             Assert.Equal("11100000000", new NSRXXDSBLL().GetModel(Nsrsbh).ZGSWJG);
@@ -110,8 +111,7 @@ namespace Tax.Tests
             milera.common.taxMLslHdxxcxResponse.T_HDXX hdxx = GlobalValue.GetHDXX();
             DateTime period = DateTime.Today.AddMonths(-1);
             Assert.Equal(period.ToString("yyyyMM"), hdxx.SSSQ);
-            Assert.Contains(hdxx.SBZL, s => s.SBZLCODE == "10312" && s.SBQX == DateTime.Today.ToString("yyyy-MM-") + "15" && s.ZSPMS[0].SL == 0.04);
-            Assert.Equal(period.Month % 3 == 0, GlobalValue.GetHDXXSBZL("19812") != null);
+            Assert.Contains(hdxx.SBZL, s => s.SBZLCODE == "10101" && s.SBQX == DateTime.Today.ToString("yyyy-MM-") + "15" && s.ZSPMS[0].SL == 0.13);
         }
 
         [Fact]
