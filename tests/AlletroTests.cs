@@ -29,16 +29,21 @@ namespace Tax.Tests
     /// the service windows. Pages are not rendered; their calls into the program are made as the page makes them.
     /// </summary>
     [Collection("WinForms")]
-    public class AlletroTests
+    public class AlletroTests : IClassFixture<AlletroTests.Started>
     {
-        private static bool loginShown;
         private static readonly string Dir = Path.Combine(Path.GetTempPath(), "alletro-" + Guid.NewGuid().ToString("N"));
 
-        public AlletroTests()
+        /// <summary>The program started once for the class; at the end its windows go and its data folder with them.</summary>
+        public class Started : IDisposable
         {
-            if (App.Main == null)
+            /// <summary>Answers the message boxes the windows open (OK).</summary>
+            private readonly Timer answer = new Timer { Interval = 100 };
+            private readonly string fileSavePath = Facade.FileSavePath;
+            public readonly bool LoginShown;
+
+            public Started()
             {
-                Answer.Tick += delegate
+                answer.Tick += delegate
                 {
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && (f is Frm_Message || f.GetType().Name == "MessageBoxForm")).ToList())
                     {
@@ -48,7 +53,7 @@ namespace Tax.Tests
                             box.Close();
                     }
                 };
-                Answer.Start();
+                answer.Start();
                 Facade.FileSavePath = Dir;
                 Directory.CreateDirectory(Dir);
                 string records = Path.Combine(Dir, "taxserver.xml");
@@ -61,13 +66,28 @@ namespace Tax.Tests
                 Config.SOAURL = "http://127.0.0.1:" + port + "/";
                 new Frm_Load().Show();
                 Pump(() => App.Main != null && App.Main.Visible);
-                loginShown = Application.OpenForms.OfType<ALLETRO.Frm_Login>().Any(f => f.Visible);
+                LoginShown = Application.OpenForms.OfType<ALLETRO.Frm_Login>().Any(f => f.Visible);
             }
-            Facade.FileSavePath = Dir;
+
+            public void Dispose()
+            {
+                answer.Dispose();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Assembly == typeof(App).Assembly).ToList())
+                {
+                    f.Dispose();
+                }
+                App.Main = null;
+                Facade.FileSavePath = fileSavePath;
+                SQLiteConnection.ClearAllPools();
+            }
         }
 
-        /// <summary>Answers the message boxes the windows open (OK), all through the tests.</summary>
-        private static readonly Timer Answer = new Timer { Interval = 100 };
+        private readonly Started started;
+
+        public AlletroTests(Started started)
+        {
+            this.started = started;
+        }
 
         /// <summary>Runs the message loop until done holds; act runs on each tick.</summary>
         private static void Pump(Func<bool> done, Action act = null)
@@ -129,7 +149,7 @@ namespace Tax.Tests
         {
             Assert.True(File.Exists(Path.Combine(Dir, "must.dll")));
             Assert.False(string.IsNullOrEmpty(App.GetToken("", "0")));
-            Assert.True(loginShown);
+            Assert.True(started.LoginShown);
         }
 
         [Fact]
