@@ -52,6 +52,18 @@ namespace ALLETRO
                 this.SetStyle();
             }
         }
+        protected override void OnLoad(EventArgs e)
+        {
+            // Mono scales the form's controls once more when a derived form's InitializeComponent sets
+            // its scaling and size again (Frm_Login), but not the form: the head, anchored to both
+            // sides, is then wider than the window and takes the title-bar buttons past its right edge.
+            // The head keeps the window's right edge.
+            if (this._Pan_Head.Right > this.ClientSize.Width)
+            {
+                this._Pan_Head.Width = this.ClientSize.Width;
+            }
+            base.OnLoad(e);
+        }
         public void setTitle(string title)
         {
             // The title is wrapped in DotNetBar markup to draw it in white, so markup in the title

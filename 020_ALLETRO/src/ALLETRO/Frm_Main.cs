@@ -34,6 +34,8 @@ namespace ALLETRO
             Text = App.GetVerTitle();
             setTitle(Text);
             formButtons1.ShowHelp = true;
+            // The help menu (54 wide and its arrow) stands left of the window's buttons: the strip widens to the left.
+            formButtons1.SetBounds(formButtons1.Left - 63, formButtons1.Top, formButtons1.Width + 63, formButtons1.Height);
             formButtons1.OnSet += () => new Frm_Set().ShowDialog();
             formButtons1.OnFeed += () => new Frm_FeedBack(App.BuildServerUrl("feedback.html"), null, Browser).Show();
             formButtons1.OnExit += Close;
