@@ -2,12 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
 using belbelix.Model;
+using DevComponents.DotNetBar;
 using milera.common;
+using milera.common.taxMLslHdxxcxResponse;
+using milera.declare;
 using Xunit;
 
 namespace Tax.Tests
@@ -16,12 +23,15 @@ namespace Tax.Tests
     /// The plug-in of form 19817 (public-institution statements: balance sheet, income and expenditure,
     /// fiscal subsidies) as 011's report editor drives it: a ReportOperationContext over an AxCell in a form,
     /// the template from the plug-in's resource, the declaration (SBXX) in the taxpayer database made the
-    /// program's way.
+    /// program's way. The editor's 获取年初数 asks the tax bureau stand-in (stubs/TaxServer, a copy of the sample
+    /// records on a free port) for the opening balances (FZ02).
     /// </summary>
+    [Collection("WinForms")]
     public class Plugin19817Tests : PluginTest
     {
         private const string Nsrsbh = "12110000PLUG9817";
         private readonly string workingDirectory = Directory.GetCurrentDirectory();
+        private TaxServer.Server server;
 
         public Plugin19817Tests() : base(Nsrsbh, "测试市人民医院", "19817", Nsrsbh)
         {
@@ -29,6 +39,8 @@ namespace Tax.Tests
 
         public override void Dispose()
         {
+            if (server != null)
+                server.Dispose();
             Directory.SetCurrentDirectory(workingDirectory);
             base.Dispose();
         }
@@ -187,6 +199,87 @@ namespace Tax.Tests
             AxCell november = NewCell();
             Open(NewDeclaration("19817", "2025年11月01日", "2025年11月30日"), november);
             Assert.Equal("", november.GetCellString(3, 8, 0));
+        }
+
+        /// <summary>
+        /// The stand-in on a free port, keeping this taxpayer (declaration password 12345678) and its opening balances
+        /// of 19817 for 2026 (line, balance); the client's network settings point at it.
+        /// </summary>
+        private void Serve(params string[][] balances)
+        {
+            string records = Path.Combine(renvaNex, "taxserver.xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+            TaxServer.Records kept = new TaxServer.Records(records);
+            kept.Add("NSR", "NSRSBH", Nsrsbh, "SBMM", "12345678", "NSRMC", GlobalValue.NSRMC);
+            foreach (string[] b in balances)
+                kept.Add("NCS", "NSRSBH", Nsrsbh, "SBZLCODE", "19817", "ND", "2026", "ZBDM", "001", "CODE", b[0], "VALUE", b[1]);
+            kept.Save();
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            server = new TaxServer.Server(port, records);
+            System.Data.DataSet network = WLSZHelper.GetDataSet(renvaNex);
+            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
+            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
+            GlobalValue.SetNetWorkURL();
+        }
+
+        /// <summary>
+        /// Clicks 获取年初数 of the editor as a user does: the declaration password is entered and confirmed, the progress
+        /// window runs the query, and the message boxes that follow are closed, their texts given back.
+        /// </summary>
+        private static List<string> FetchOpeningBalances(FrmReportEdit_New editor)
+        {
+            ButtonItem button = (ButtonItem)typeof(FrmReportEdit_New).GetField("btnhis", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+            Assert.True(button.Visible);
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && !(f is FrmProgressLoad)).ToList())
+                    {
+                        if (form is DeclarationPasswordForm)
+                        {
+                            Button ok = (Button)form.Controls.Find("btRegister", true)[0];
+                            if (ok.Enabled)
+                            {
+                                form.Controls.Find("textSBMM", true)[0].Text = "12345678";
+                                ok.PerformClick();
+                            }
+                            continue;
+                        }
+                        shown.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, null);
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void TheEditorFetchesTheOpeningBalancesTheBureauKeeps()
+        {
+            // The bureau's balances of 2026: cash, fixed assets at cost and depreciation, staff pay owed, non-current asset fund.
+            Serve(new[] { "1", "350000" }, new[] { "13", "1800000" }, new[] { "14", "600000" }, new[] { "26", "42000" }, new[] { "38", "1200000" });
+            StoreAssessment(new T_HDXXSBZL { SBZLCODE = "19817", SBZLMC = "事业单位财务报表", WSXXS = new[] { Wsxx("HDXXZTBZ", "0") } });
+            int id = NewDeclaration("19817", "事业单位财务报表", "2026年11月01日", "2026年11月30日", 1, null, "财务报表");
+            FrmReportEdit_New editor = new FrmReportEdit_New { DeclarationId = id };
+            forms.Add(editor);
+            editor.LoadDate(true, "2026年11月01日", "2026年11月30日");
+            editor.Show();
+
+            Assert.Equal(new[] { "获取年初数成功。" }, FetchOpeningBalances(editor));
+
+            // Each line's opening balance in its row of the balance sheet (年初余额, D for assets, H for the other side),
+            // the totals computed from them.
+            AxCell cell = (AxCell)editor.Controls.Find("axCell1", true)[0];
+            Assert.Equal(new double[] { 350000, 1800000, 600000, 1200000, 1550000 }, new[] { 8, 21, 22, 20, 35 }.Select(r => cell.GetCellDouble(4, r, 0)));
+            Assert.Equal(new double[] { 42000, 42000, 1200000, 1242000 }, new[] { 12, 23, 26, 35 }.Select(r => cell.GetCellDouble(8, r, 0)));
+            Assert.Equal(0, cell.GetCellDouble(3, 8, 0));
         }
     }
 }

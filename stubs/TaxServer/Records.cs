@@ -20,7 +20,8 @@ namespace TaxServer
     /// certified, LB 货物/劳务/服务, SL rate, JE amount, SE tax). GDZC the taxpayers' fixed assets (ZCBH number, ZCMC
     /// name, ZCLB kind, QDRQ taken yyyy-MM-dd, YZ original value, CZL residual rate, depreciation years KJNX in the
     /// books, SSNX for tax (0 deducted at once), ZCNX the normal ones for tax); HGWS their customs payment certificates
-    /// (JKSH number, TFRQ issued, SE tax, JHJG audit result).
+    /// (JKSH number, TFRQ issued, SE tax, JHJG audit result). NCS the opening balances (年初数) of the taxpayers' statement
+    /// forms (SBZLCODE, ND the year they open, ZBDM the indicator, CODE the line, NAME its item, VALUE).
     /// </summary>
     public class Records
     {
@@ -34,6 +35,7 @@ namespace TaxServer
             new[] { "FP", "NSRSBH", "FX", "FPLX", "RQ", "LB", "SL", "JE", "SE" },
             new[] { "GDZC", "NSRSBH", "ZCBH", "ZCMC", "ZCLB", "QDRQ", "YZ", "CZL", "KJNX", "SSNX", "ZCNX" },
             new[] { "HGWS", "NSRSBH", "JKSH", "TFRQ", "SE", "JHJG" },
+            new[] { "NCS", "NSRSBH", "SBZLCODE", "ND", "ZBDM", "CODE", "NAME", "VALUE" },
             new[] { "SB", "NSRSBH", "FWLX", "SBZL", "SSQQ", "SSQZ", "SBWJ", "JYLSH", "JMM", "SBFSSJ", "SBCLSJ", "SBSE", "SBCS", "FKDM", "FKXX",
                 "KKJYLSH", "KKZT", "KKJE", "KKSJ", "KKXX", "YHDM", "YHZH", "ZFJYLSH", "ZFZT", "ZFSJ", "ZFXX" },
             new[] { "BSRY", "gxruuid", "nsrsbh", "djxh", "xm", "gxrlxmc", "sfzjlxmc", "sfzjhm", "yddh", "gddh", "rzyxqq", "rzyxqz", "sjlymc", "rzztmc", "shztmc", "shbtgyy" },

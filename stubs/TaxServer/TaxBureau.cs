@@ -120,6 +120,7 @@ namespace TaxServer
                 case "SB05":
                 case "GZ03": return Feedback(nsr, parts[0].Text);
                 case "XW01": return SmallProfitCheck(nsr, parts[0].Text);
+                case "FZ02": return OpeningBalances(nsr, parts[0].Text);
                 default: return Answer.Refuse("10000004", "不支持的服务：" + serviceId);
             }
         }
