@@ -53,11 +53,14 @@ namespace Tax.Tests
             return path => path.Split('/').Aggregate(xml.Root, (e, name) => e.Descendants(name).First()).Value;
         }
 
-        /// <summary>Fills the 10407 return so that every rule holds but the declarant's name on the main table.</summary>
+        /// <summary>
+        /// Fills the 10407 return so that every rule holds but the declarant's name on the main table; the schedule's
+        /// totals come to 1000 (3000 the period costs), line 23 to 12000: (800000 - 712000 - 20000) x 25% - 5000.
+        /// </summary>
         private static void Fill10407(AxCell cell)
         {
             cell.SetCurSheet(1);
-            foreach (int row in new[] { 4, 5, 12, 16, 17, 33, 49 })
+            foreach (int row in new[] { 6, 13, 17, 33, 49 })
             {
                 Type(cell, 4, row, "1000");
                 Type(cell, 5, row, "1000");
@@ -70,7 +73,8 @@ namespace Tax.Tests
             cell.SetDroplistCellKey(7, 6, 0, "344");
             Type(cell, 4, 8, "800000");
             Type(cell, 5, 8, "800000");
-            Type(cell, 5, 30, "12000");
+            Type(cell, 5, 9, "712000");
+            Type(cell, 5, 23, "0.25");
             Type(cell, 3, 34, "Wang");
         }
 
@@ -105,7 +109,7 @@ namespace Tax.Tests
             Assert.Equal("1", version);
             Assert.True(context.SaveData(id.ToString()));
 
-            // Saved: the amount due of line 23, the fill dates, one XML per sheet with the figures.
+            // Saved: the amount due computed on line 23, the fill dates, one XML per sheet with the figures.
             SBXX saved = new SBXXBLL().GetModel(id);
             Assert.Equal("12", saved.BBZT);
             Assert.Equal(12000m, saved.SBSE);
@@ -140,10 +144,10 @@ namespace Tax.Tests
             Fill10407(cell);
             Type(cell, 6, 32, "Wang");
 
-            // Schedule: a negative total passes, a zero one does not.
+            // Schedule: a negative figure passes, a zero total does not (the period costs' -2000 + 1000 + 1000).
             cell.SetCurSheet(1);
             Type(cell, 5, 49, "-300");
-            Type(cell, 4, 16, "0");
+            Type(cell, 4, 17, "-2000");
             cell.SetCurSheet(2);
             // First year: a year with its required figures but the one made up in the second year (column 5).
             Type(cell, 3, 7, "2020");
@@ -166,6 +170,50 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void Return10407ComputesItsLinesAsTheirLabelsState()
+        {
+            int id = NewDeclaration("10407");
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open("10407", id, cell);
+
+            // Main table, lines 1-6, 8, 9 in both columns; 11, the actual rate, the foreign tax and 22 declared. The loss
+            // to make up (20000) and the prepaid tax (5000) are the assessed ones.
+            string[] figures = { "1000000", "600000", "10000", "50000", "80000", "10000" };
+            for (int i = 0; i < figures.Length; i++)
+                foreach (int col in new[] { 4, 5 })
+                    Type(cell, 0, col, 8 + i, figures[i]);
+            foreach (int col in new[] { 4, 5 })
+            {
+                Type(cell, col, 15, "20000");
+                Type(cell, col, 16, "5000");
+            }
+            Type(cell, 5, 18, "15000");
+            Type(cell, 5, 23, "0.2");
+            Type(cell, 5, 26, "2000");
+            Type(cell, 5, 29, "1000");
+            // 7 = 1-2-3-4-5-6, 10 = 7+8-9 in both columns; 13 = 10+11-12, 15 = 13 x 25%, 17 = 13 x 16, 18 = 15-17,
+            // 20 = 17-19, 23 = 20-21+22.
+            Assert.Equal(new double[] { 250000, 265000 }, new[] { cell.GetCellDouble(4, 14, 0), cell.GetCellDouble(4, 17, 0) });
+            Assert.Equal(new double[] { 250000, 265000, 260000, 0.25, 65000, 52000, 13000, 50000, 46000 },
+                new[] { 14, 17, 20, 21, 22, 24, 25, 27, 30 }.Select(row => cell.GetCellDouble(5, row, 0)).ToArray());
+            Assert.All(new[] { 14, 17, 20, 21, 22, 24, 25, 27, 30 }, row => Assert.True(cell.GetCellInput(5, row, 0) >= 5));
+
+            // Schedule: the revenue, cost and period-cost totals from their lines.
+            foreach (int row in new[] { 6, 7, 8, 9, 13, 14, 15, 17, 33, 49 })
+                Type(cell, 1, 5, row, (row * 100).ToString());
+            Assert.Equal(new double[] { 3000, 2100, 4200, 9900 }, new[] { 4, 5, 12, 16 }.Select(row => cell.GetCellDouble(5, row, 1)).ToArray());
+            Assert.True(cell.GetCellInput(4, 16, 1) >= 5);
+
+            // Loss table: a year's losses made up in the years after, and the losses still to carry forward.
+            foreach (int col in new[] { 5, 6, 7, 8 })
+                Type(cell, 2, col, 7, "100");
+            Type(cell, 8, 10, "50");
+            foreach (int row in new[] { 8, 12 })
+                Type(cell, 11, row, "3000");
+            Assert.Equal(new double[] { 400, 50, 6000 }, new[] { cell.GetCellDouble(9, 7, 2), cell.GetCellDouble(9, 10, 2), cell.GetCellDouble(11, 13, 2) });
+        }
+
+        [Fact]
         public void Return10408IsFilledValidatedSavedAndReopened()
         {
             int id = NewDeclaration("10408");
@@ -181,9 +229,10 @@ namespace Tax.Tests
             Assert.Equal(8000, cell.GetCellDouble(6, 48, 0));
 
             cell.SetDroplistCellKey(7, 6, 0, "840");
+            // The first item's income at its rate, at the actual rate of 25%, less the prepaid tax: 7000 due.
             Type(cell, 6, 8, "400000");
-            Type(cell, 6, 10, "60000");
-            Type(cell, 6, 49, "7000");
+            Type(cell, 6, 45, "0.25");
+            Assert.Equal(60000, cell.GetCellDouble(6, 10, 0));
             Type(cell, 5, 51, "Smith");
 
             // No handler: the one message, at the taxpayer's handler cell.
