@@ -192,9 +192,9 @@ namespace Tax.Tests
             Type(cell, 5, 26, "2000");
             Type(cell, 5, 29, "1000");
             // 7 = 1-2-3-4-5-6, 10 = 7+8-9 in both columns; 13 = 10+11-12, 15 = 13 x 25%, 17 = 13 x 16, 18 = 15-17,
-            // 20 = 17-19, 23 = 20-21+22.
+            // 20 = 17+19, 23 = 20-21+22.
             Assert.Equal(new double[] { 250000, 265000 }, new[] { cell.GetCellDouble(4, 14, 0), cell.GetCellDouble(4, 17, 0) });
-            Assert.Equal(new double[] { 250000, 265000, 260000, 0.25, 65000, 52000, 13000, 50000, 46000 },
+            Assert.Equal(new double[] { 250000, 265000, 260000, 0.25, 65000, 52000, 13000, 54000, 50000 },
                 new[] { 14, 17, 20, 21, 22, 24, 25, 27, 30 }.Select(row => cell.GetCellDouble(5, row, 0)).ToArray());
             Assert.All(new[] { 14, 17, 20, 21, 22, 24, 25, 27, 30 }, row => Assert.True(cell.GetCellInput(5, row, 0) >= 5));
 
