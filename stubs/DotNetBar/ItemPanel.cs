@@ -111,8 +111,8 @@ namespace DevComponents.DotNetBar
                 }
                 return;
             }
-            // Rows from the left (or right, for right-to-left or right alignment), wrapping when full.
-            bool fromRight = RightToLeft == RightToLeft.Yes || HorizontalItemAlignment == eHorizontalItemsAlignment.Right;
+            // Rows from the left (or from the right, reversed, for right-to-left), wrapping when full; right alignment keeps the order.
+            bool fromRight = RightToLeft == RightToLeft.Yes;
             var rows = new List<List<KeyValuePair<Control, Size>>> { new List<KeyValuePair<Control, Size>>() };
             int x = pad, width = Math.Max(1, area.Width - 2 * pad);
             foreach (Control v in near)
@@ -128,7 +128,7 @@ namespace DevComponents.DotNetBar
                 int h = 0, total = 0;
                 foreach (var p in row) { h = Math.Max(h, p.Value.Height); total += p.Value.Width + spacing; }
                 int cx = HorizontalItemAlignment == eHorizontalItemsAlignment.Center ? area.Left + (area.Width - total) / 2
-                    : fromRight ? area.Right - pad : area.Left + pad;
+                    : fromRight ? area.Right - pad : HorizontalItemAlignment == eHorizontalItemsAlignment.Right ? area.Right - pad - total + spacing : area.Left + pad;
                 foreach (var p in row)
                 {
                     int y = rows.Count == 1 ? area.Top + (area.Height - p.Value.Height) / 2 : top;
