@@ -64,9 +64,16 @@ namespace Tax.Tests
                 free.Stop();
                 new TaxServer.Server(port, records);
                 Config.SOAURL = "http://127.0.0.1:" + port + "/";
+                Start();
+                LoginShown = Application.OpenForms.OfType<ALLETRO.Frm_Login>().Any(f => f.Visible);
+            }
+
+            /// <summary>Starts the program as a new process would, with no user.</summary>
+            public static void Start()
+            {
+                Vars.UID = null;
                 new Frm_Load().Show();
                 Pump(() => App.Main != null && App.Main.Visible);
-                LoginShown = Application.OpenForms.OfType<ALLETRO.Frm_Login>().Any(f => f.Visible);
             }
 
             public void Dispose()
@@ -245,6 +252,47 @@ namespace Tax.Tests
             finally
             {
                 Directory.Delete(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "apps"), true);
+            }
+        }
+
+        [Fact]
+        public void FixedAssetAndCustomsWindowsSignTheUserIntoTheirPages()
+        {
+            LogIn();
+            foreach (int i in new[] { 2, 3 })
+            {
+                Click(Nav().Items[i]);
+                Form window = null;
+                Pump(() => (window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f is ALLETRO.Gdzcjszj.Frm_Gdzcjszj || f is ALLETRO.CustomsVoucher.CustomsVoucherForm))) != null);
+                using (window)
+                {
+                    string[] pars = Descendants(window).OfType<CefBrowser>().Single().GlobalObject.InvokeFunction("loc.JM", "SER1").StringValue.Split('|');
+                    string key = SOLMEREN.Tools.Safe.RSADecrypt(pars[1]).Substring("SER1".Length);
+                    Assert.Equal("91430100SAMPLE0020----login-token----u0000001", SOLMEREN.Tools.Safe.DecryptDES(pars[0], key));
+                }
+            }
+        }
+
+        [Fact]
+        public void ExitBacksUpTheEppDataOfTheUser()
+        {
+            string apps = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "apps");
+            foreach (string f in new[] { "Data/appdata.db", "AppModules/GRSDS/Data/data.db", "AppModules/ITSKHD/Data/itskhd2019.db" })
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(apps, "EPP", f)));
+                File.WriteAllText(Path.Combine(apps, "EPP", f), f);
+            }
+            try
+            {
+                LogIn();
+                Click(Menu("btn_exit"));
+                Pump(() => App.Main.IsDisposed);
+                Assert.Single(Directory.GetFiles(Path.Combine(Dir, "backup")), f => System.Text.RegularExpressions.Regex.IsMatch(Path.GetFileName(f), @"^solmeren-u0000001-grsds-\d{14}\.bak$"));
+            }
+            finally
+            {
+                Directory.Delete(apps, true);
+                Started.Start();
             }
         }
 

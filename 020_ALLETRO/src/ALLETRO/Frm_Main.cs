@@ -2,7 +2,7 @@
 // service windows): the shell's main window. It shows the home page (Config.SERVERURL index.html) in its browser,
 // asks for the login (Frm_Login) and keeps the user it returns, opens the addresses the windows hand it, and has a
 // button for each service window, with the window's own picture; the help menu opens the settings, the
-// feedback, the backup (FormButtons) and exits.
+// feedback, the backup (FormButtons) and exits; at exit the logged-in user's EPP data is backed up (App.BackData).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -42,8 +42,8 @@ namespace ALLETRO
             ItemPanel nav = new ItemPanel { Dock = DockStyle.Left, Width = 140, LayoutOrientation = eOrientation.Vertical };
             AddButton(nav, "办税中心", Resources.logo1, () => new Frm_Bszx("") { UID = U("uid"), Nsrsbh = U("snsrsbh"), BelbelixToken = U("stoken") }.Show());
             AddButton(nav, "小艾卫士", Resources.小艾卫士, () => new Frm_Fxsm("") { UID = U("uid"), Nsrsbh = U("snsrsbh"), BelbelixToken = U("stoken"), Ver = U("ver") }.Show());
-            AddButton(nav, "固定资产加速折旧", null, () => new Frm_Gdzcjszj().Show());
-            AddButton(nav, "海关完税凭证采集", Resources.hgwspzcjd, () => new CustomsVoucherForm().Show());
+            AddButton(nav, "固定资产加速折旧", null, () => new Frm_Gdzcjszj { sbh = U("snsrsbh"), belbelixToken = U("stoken"), uid = U("uid") }.Show());
+            AddButton(nav, "海关完税凭证采集", Resources.hgwspzcjd, () => new CustomsVoucherForm { TaxpayerId = U("snsrsbh"), belbelixToken = U("stoken"), uid = U("uid") }.Show());
             AddButton(nav, "艾易税", Resources.ays_logo, () => new Frm_Znsb_Loc("") { UID = U("uid"), Nsrsbh = U("snsrsbh"), BelbelixToken = U("stoken"), Gsdjxh = U("gsdjxh"), Dsdjxh = U("dsdjxh"), Ver = U("ver"), Gszzhbz = U("gszzhbz"), Dszzhbz = U("dszzhbz") }.Show());
             AddButton(nav, "艾易票", Resources.艾易票_专业版, () => new Frm_AYP("") { UID = U("uid"), Nsrsbh = U("snsrsbh"), BelbelixToken = U("stoken"), Gsdjxh = U("gsdjxh"), Dsdjxh = U("dsdjxh"), Ver = U("ver"), Gszzhbz = U("gszzhbz"), Dszzhbz = U("dszzhbz") }.Show());
             AddButton(nav, "申报信息管理", Resources.sbxxcx, () => new Frm_Lsbbcx(U("snsrsbh")) { uid = U("uid"), belbelixToken = U("stoken") }.Show());
@@ -52,7 +52,15 @@ namespace ALLETRO
             AddButton(nav, "智能申报", null, () => new Frm_Znsb(Config.HSQJURL + "hsqj-accept/", U("uid"), U("snsrsbh"), U("stoken")).Show());
             AddButton(nav, "消息", null, () => new Frm_Notice(App.BuildServerUrl("notice.html")).AnimaShow());
             _pan_Body.Controls.Add(nav);
-            FormClosed += (s, e) => Application.Exit();
+            FormClosed += (s, e) =>
+            {
+                // 每次退出时自动备份自然人税收扣缴客户端数据（备份按用户命名，须已登录）
+                if (IsLogin())
+                {
+                    App.BackData();
+                }
+                Application.Exit();
+            };
         }
 
         private void AddButton(ItemPanel nav, string text, Image image, Action open)
