@@ -14,6 +14,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using milera;
 using milera.common;
+using milera.declare;
 using milera.userinfo;
 using RunProgram;
 using Xunit;
@@ -223,6 +224,30 @@ namespace Tax.Tests
                 StartAndClick(button[0]);
                 Assert.Equal(button[1], shown.Last());
             }
+        }
+
+        [Fact]
+        public void DeclarationManagerClosedByItsCloseButton_MainWindowAnswersAgain()
+        {
+            bool enabled = false;
+            answers[typeof(FrmReportManage_New)] = form =>
+            {
+                // The close button is enabled once the manager has loaded.
+                ButtonItem close = Find<UserControlTitle>(form, "userControlTitle1").btn_GB;
+                for (DateTime end = DateTime.Now.AddSeconds(20); !close.Enabled && DateTime.Now < end; )
+                    Application.DoEvents();
+                typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(close, null);
+            };
+            answers[typeof(FrmMain_New)] = form =>
+            {
+                Click((FrmMain_New)form, "申报缴税");
+                enabled = form.Enabled;
+                form.Dispose();
+            };
+            Start(Company, "/u:zhangsan", "/p:pwd001");
+
+            Assert.Equal("FrmReportManage_New", shown[2]);
+            Assert.True(enabled);
         }
 
         // The company start of the tax bureau stand-in's sample taxpayer, with the stand-in on a free port that the

@@ -1,8 +1,10 @@
 // Stand-in for DevComponents DotNetBar, written from the project's calls: the Metro forms, their
 // border settings, the status bar, and the Metro colour parameters with the named themes.
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar.Metro
@@ -41,6 +43,29 @@ namespace DevComponents.DotNetBar.Metro
         public Thickness BorderThickness { get; set; }
         public BorderColors BorderColor { get; set; }
         public bool Sizable { get; set; }
+
+        // Mono enables the forms that a dialog disabled (its list disabled_by_showdialog) only when the dialog closes;
+        // one hidden or disposed ends too, and they work again, as on Windows.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Modal && !Visible) EnableFormsDisabledByDialog();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (Modal) EnableFormsDisabledByDialog();
+            base.Dispose(disposing);
+        }
+
+        private void EnableFormsDisabledByDialog()
+        {
+            FieldInfo field = typeof(Form).GetField("disabled_by_showdialog", BindingFlags.Instance | BindingFlags.NonPublic);
+            IList disabled = field == null ? null : field.GetValue(this) as IList;
+            if (disabled == null) return;
+            foreach (Form form in disabled) form.Enabled = true;
+            disabled.Clear();
+        }
     }
 
     /// <summary>The Metro application main form.</summary>
