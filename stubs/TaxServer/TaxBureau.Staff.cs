@@ -49,7 +49,7 @@ namespace TaxServer
                         if (person == null && gxruuid.Length > 0)
                             return Staff("001", "办税人员不存在").ToString();
                         if (person == null)
-                            person = records.Add("BSRY", "gxruuid", Guid.NewGuid().ToString("N"), "nsrsbh", nsrsbh, "sjlymc", "电子税务局", "rzztmc", "未认证", "shztmc", "审核通过");
+                            person = records.Add("BSRY", "gxruuid", Guid.NewGuid().ToString("N"), "nsrsbh", nsrsbh, "sjlymc", "电子税务局", "rzztmc", "未认证", "shztmc", "未审核");
                         foreach (string field in StaffFields)
                             person[field] = (string)send[field] ?? "";
                         reply = Staff("000", "保存成功");
