@@ -168,6 +168,46 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void MessageViewedInTheBoxIsListedUnderRead()
+        {
+            BLLNEWMSG bll = new BLLNEWMSG();
+            string mid = Guid.NewGuid().ToString();
+            bll.Add(new NEWMSG { Mid = mid, MSGTITLE = "待阅读通知", MSGCONTENT = "内容", MSGSTATUS = "未阅读", ISMUSTREAD = "0", UID = SOLMERENGlobalValue.UNAME, FSSJ = "2024-01-02" });
+            try
+            {
+                using (FrmMsgList box = new FrmMsgList())
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    // 查看 shows the message modally; it is closed once shown.
+                    timer.Tick += delegate
+                    {
+                        foreach (FrmNewShow shown in Application.OpenForms.OfType<FrmNewShow>().Where(f => f.Visible).ToList())
+                            shown.Close();
+                    };
+                    timer.Start();
+                    box.Show();
+                    DataGridViewX grid = Find<DataGridViewX>(box, "dg_NsrBDXX");
+                    // The message's tab is opened and its 查看 clicked.
+                    ((System.Windows.Forms.TabControl)grid.Parent.Parent).SelectedTab = (TabPage)grid.Parent;
+                    int row = ((List<NEWMSG>)grid.DataSource).FindIndex(m => m.Mid == mid);
+                    grid.CurrentCell = grid.Rows[row].Cells["cl_look"];
+                    typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row) });
+
+                    // Then its status filter is set to 已阅读 and queried.
+                    ComboBoxEx status = Find<ComboBoxEx>(box, "com_XXZT");
+                    status.SelectedItem = status.Items.Cast<object>().Single(i => i.ToString() == "已阅读");
+                    Find<ButtonX>(box, "btn_Sel").PerformClick();
+                    Assert.Contains((List<NEWMSG>)grid.DataSource, m => m.Mid == mid);
+                }
+            }
+            finally
+            {
+                bll.Delete(mid);
+            }
+        }
+
+        [Fact]
         public void SystemSettingIsKept()
         {
             using (SytemSetFrom set = new SytemSetFrom { P_MainForm = ZZMainForm.GetInstance() })

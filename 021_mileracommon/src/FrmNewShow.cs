@@ -1,12 +1,13 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using ElvaBex.BLL;
 using ElvaBex.Model;
 
 namespace milera.common
 {
     /// <summary>
-    /// 消息详情：标题、发送时间与内容。
+    /// 消息详情：标题、发送时间与内容；显示即记为已阅读。
     /// </summary>
     public class FrmNewShow : BaseForm
     {
@@ -34,6 +35,9 @@ namespace milera.common
                 {
                     lblTitle.Text = newmsg.MSGTITLE + "\r\n" + newmsg.FSSJ;
                     txtContent.Text = newmsg.MSGCONTENT;
+                    // Shown in full the message is read; the notice's 查看 marks it only 已查看.
+                    newmsg.MSGSTATUS = "已阅读";
+                    new BLLNEWMSG().Update(newmsg);
                 }
             };
         }
