@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -77,25 +78,47 @@ namespace DevComponents.AdvTree
         protected override void ClearItems() { base.ClearItems(); owner.RefreshText(); }
     }
 
-    /// <summary>The child nodes of a tree or node, typed as Node.</summary>
+    /// <summary>The child nodes of a tree or node, typed as Node: all of them, while the tree shows the visible ones.
+    /// A change made from another thread (the editor's save runs in a worker) is made on the tree's own, as the
+    /// control's messages would be.</summary>
     public class NodeCollection : IEnumerable
     {
         private readonly TreeNodeCollection nodes;
-        internal NodeCollection(TreeNodeCollection nodes) { this.nodes = nodes; }
+        private readonly Func<TreeView> tree;
+        private readonly List<Node> all = new List<Node>();
+        internal NodeCollection(TreeNodeCollection nodes, Func<TreeView> tree) { this.nodes = nodes; this.tree = tree; }
 
-        public int Count { get { return nodes.Count; } }
-        public Node this[int index] { get { return (Node)nodes[index]; } }
-        public Node this[string name] { get { return nodes[name] as Node; } }
+        public int Count { get { return all.Count; } }
+        public Node this[int index] { get { return all[index]; } }
+        public Node this[string name] { get { return all.Find(n => string.Equals(n.Name, name, StringComparison.OrdinalIgnoreCase)); } }
 
-        public int Add(Node node) { int i = nodes.Add(node); AdvTree.CheckBoxesFor(node); return i; }
+        public int Add(Node node) { Insert(all.Count, node); return all.IndexOf(node); }
         public void AddRange(Node[] items) { foreach (Node n in items) Add(n); }
-        public void Insert(int index, Node node) { nodes.Insert(index, node); AdvTree.CheckBoxesFor(node); }
-        public void Remove(Node node) { nodes.Remove(node); }
-        public void RemoveAt(int index) { nodes.RemoveAt(index); }
-        public void Clear() { nodes.Clear(); }
-        public bool Contains(Node node) { return nodes.Contains(node); }
-        public int IndexOf(Node node) { return nodes.IndexOf(node); }
-        public IEnumerator GetEnumerator() { return nodes.GetEnumerator(); }
+        public void Insert(int index, Node node) { Run(() => { all.Insert(index, node); node.Owner = this; Show(node); }); }
+        public void Remove(Node node) { Run(() => { all.Remove(node); node.Owner = null; nodes.Remove(node); }); }
+        public void RemoveAt(int index) { Remove(all[index]); }
+        public void Clear() { Run(() => { all.ForEach(n => n.Owner = null); all.Clear(); nodes.Clear(); }); }
+        public bool Contains(Node node) { return all.Contains(node); }
+        public int IndexOf(Node node) { return all.IndexOf(node); }
+        public IEnumerator GetEnumerator() { return all.GetEnumerator(); }
+
+        /// <summary>A visible node stands in the tree after the visible nodes before it; a hidden one takes no line.</summary>
+        internal void Show(Node node)
+        {
+            Run(() =>
+            {
+                if (!node.Visible) { nodes.Remove(node); return; }
+                if (nodes.Contains(node)) return;
+                nodes.Insert(all.Take(all.IndexOf(node)).Count(n => n.Visible), node);
+                AdvTree.CheckBoxesFor(node);
+            });
+        }
+
+        private void Run(Action change)
+        {
+            TreeView t = tree();
+            if (t != null && t.IsHandleCreated && t.InvokeRequired) t.Invoke(change); else change();
+        }
     }
 
     /// <summary>A tree node with cells, an enabled state and a string tag.</summary>
@@ -107,12 +130,14 @@ namespace DevComponents.AdvTree
         {
             Cells = new CellCollection(this);
             Cells.Add(new Cell());
-            Nodes = new NodeCollection(base.Nodes);
+            Nodes = new NodeCollection(base.Nodes, () => TreeView);
         }
 
+        internal NodeCollection Owner;
         public CellCollection Cells { get; private set; }
         public new NodeCollection Nodes { get; private set; }
         public new Node Parent { get { return base.Parent as Node; } }
+        public new int Index { get { return Owner != null ? Owner.IndexOf(this) : base.Index; } }
         public new string Text { get { return Cells.Count > 0 ? Cells[0].Text : ""; } set { if (Cells.Count == 0) Cells.Add(new Cell()); Cells[0].Text = value; } }
         public string TagString { get; set; }
         public Image Image { get; set; }
@@ -130,8 +155,8 @@ namespace DevComponents.AdvTree
             set { enabled = value; ForeColor = value ? Color.Empty : SystemColors.GrayText; }
         }
 
-        /// <summary>A hidden node keeps its place but shows nothing.</summary>
-        public bool Visible { get { return visible; } set { visible = value; TreeView?.Invalidate(); } }
+        /// <summary>A hidden node keeps its place among the nodes but takes no line in the tree.</summary>
+        public bool Visible { get { return visible; } set { visible = value; Owner?.Show(this); } }
 
         public bool Expanded
         {
@@ -154,7 +179,7 @@ namespace DevComponents.AdvTree
     {
         public AdvTree()
         {
-            Nodes = new NodeCollection(base.Nodes);
+            Nodes = new NodeCollection(base.Nodes, () => this);
             Columns = new Collection<ColumnHeader>();
             Styles = new Collection<ElementStyle>();
             BackgroundStyle = new ElementStyle();
@@ -174,13 +199,14 @@ namespace DevComponents.AdvTree
         public int NodeHorizontalSpacing { get; set; }
         public string LicenseKey { get; set; }
 
-        public new Node SelectedNode { get { return base.SelectedNode as Node; } set { base.SelectedNode = value; } }
+        /// <summary>A hidden node, which is not in the tree, is not selected.</summary>
+        public new Node SelectedNode { get { return base.SelectedNode as Node; } set { base.SelectedNode = value != null && value.TreeView == this ? value : null; } }
 
         /// <summary>Index of the selected node among the top-level nodes.</summary>
         public int SelectedIndex
         {
-            get { return SelectedNode == null ? -1 : base.Nodes.IndexOf(SelectedNode); }
-            set { base.SelectedNode = value >= 0 && value < base.Nodes.Count ? base.Nodes[value] : null; }
+            get { return SelectedNode == null ? -1 : Nodes.IndexOf(SelectedNode); }
+            set { SelectedNode = value >= 0 && value < Nodes.Count ? Nodes[value] : null; }
         }
 
         public new event AdvTreeCellEventHandler AfterCheck;
@@ -192,7 +218,7 @@ namespace DevComponents.AdvTree
 
         public void SelectNode(Node node, eTreeAction action)
         {
-            base.SelectedNode = node;
+            SelectedNode = node;
             if (node != null && action == eTreeAction.Expand) node.Expand();
         }
 
@@ -230,6 +256,14 @@ namespace DevComponents.AdvTree
                 AfterCheck(this, new AdvTreeCellEventArgs(e.Action == TreeViewAction.ByMouse ? eTreeAction.Mouse : e.Action == TreeViewAction.ByKeyboard ? eTreeAction.Keyboard : eTreeAction.Code, node.Cells[0]));
         }
 
+        /// <summary>A press selects the node under it, so the tree's Click already sees it.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            var node = GetNodeAt(e.X, e.Y) as Node;
+            if (node != null) base.SelectedNode = node;
+            base.OnMouseDown(e);
+        }
+
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
@@ -250,7 +284,6 @@ namespace DevComponents.AdvTree
         {
             var node = e.Node as Node;
             if (node == null) { e.DrawDefault = true; base.OnDrawNode(e); return; }
-            if (!node.Visible) return;
             bool selected = (e.State & TreeNodeStates.Selected) != 0;
             Rectangle r = new Rectangle(e.Bounds.X, e.Bounds.Y, Math.Max(e.Bounds.Width, ClientSize.Width - e.Bounds.X), e.Bounds.Height);
             if (selected) using (var b = new SolidBrush(SystemColors.Highlight)) e.Graphics.FillRectangle(b, e.Bounds);
