@@ -356,9 +356,11 @@ namespace AxCELL50Lib
             UpdateScrollBars();
         }
 
-        /// <summary>Redraws after a change; layout too when sizes, sheets or options changed.</summary>
+        /// <summary>Redraws after a change; layout too when sizes, sheets or options changed. A change made from
+        /// another thread (the editor's save runs in a worker) is redrawn on the control's own, as the ActiveX's calls are.</summary>
         private void RefreshView(bool layout = false)
         {
+            if (IsHandleCreated && InvokeRequired) { BeginInvoke((Action)(() => RefreshView(layout))); return; }
             if (layout) UpdateScrollBars();
             Invalidate();
         }
@@ -824,12 +826,20 @@ namespace AxCELL50Lib
             CellData c = Find(col, row, curSheet);
             if (c == null || c.Kind != 3 || !CanEdit(col, row, curSheet) || !ApproveEdit(col, row)) return false;
             dropper.Items.Clear();
+            dropper.Font = SharedFont(c, SheetAt(curSheet).Scale);
             List<string[]> items = CellData.ItemsOf(c.Items);
-            foreach (string[] item in items) dropper.Items.Add(item[0]);
+            // Mono makes the list's lines as tall as Latin text and leaves blank the text that is taller (Chinese,
+            // drawn in a fallback font): the lines take the items' own height.
+            int height = dropper.Font.Height;
+            foreach (string[] item in items)
+            {
+                dropper.Items.Add(item[0]);
+                height = Math.Max(height, TextRenderer.MeasureText(item[0], dropper.Font).Height);
+            }
+            dropper.ItemHeight = height;
             dropCol = col;
             dropRow = row;
             dropSheet = curSheet;
-            dropper.Font = SharedFont(c, SheetAt(curSheet).Scale);
             dropper.Visible = true;
             PlaceEditor();
             dropper.SelectedIndex = items.FindIndex(i => i[1] == (c.Key ?? CellData.FindItem(c.Items, c.Text ?? "", false)));
