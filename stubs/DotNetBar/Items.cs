@@ -440,7 +440,8 @@ namespace DevComponents.DotNetBar
         public override string Text { get { return box.Text; } set { box.Text = value; } }
         public override bool Enabled { get { return box.Enabled; } set { box.Enabled = value; } }
         public int SelectedIndex { get { return box.SelectedIndex; } set { box.SelectedIndex = value; } }
-        public object SelectedItem { get { return box.SelectedItem; } set { box.SelectedItem = value; } }
+        /// <summary>An item not in the list changes nothing, as on Windows (Mono's ComboBox would clear the selection).</summary>
+        public object SelectedItem { get { return box.SelectedItem; } set { if (value == null || box.Items.Contains(value)) box.SelectedItem = value; } }
         public int ComboWidth { get { return box.Width; } set { box.Width = value; OnChanged(); } }
         public int DropDownHeight { get { return box.DropDownHeight; } set { box.DropDownHeight = value; } }
         public int DropDownWidth { get { return box.DropDownWidth; } set { box.DropDownWidth = value; } }
