@@ -326,7 +326,7 @@ namespace DevComponents.DotNetBar
             set
             {
                 wantedIndex = value;
-                if (value >= 0 && value < Tabs.Count) SelectedTab = Tabs[value] as SuperTabItem;
+                SyncPages();
             }
         }
 
@@ -335,9 +335,15 @@ namespace DevComponents.DotNetBar
 
         internal void SyncPages()
         {
+            if (busy) return;
             TabSync.Sync(this, Tabs, i => (i as SuperTabItem)?.AttachedControl as TabPage, i => Markup.Strip(i.Text), ref busy);
-            if (wantedIndex >= 0 && wantedIndex < Tabs.Count && SelectedTab == null)
-                SelectedTab = Tabs[wantedIndex] as SuperTabItem;
+            // The index the designer sets before the tabs are added is selected once its page stands.
+            var wanted = wantedIndex >= 0 && wantedIndex < Tabs.Count ? Tabs[wantedIndex] as SuperTabItem : null;
+            if (wanted != null && wanted.AttachedControl is TabPage && TabPages.Contains((TabPage)wanted.AttachedControl))
+            {
+                SelectedTab = wanted;
+                wantedIndex = -1;
+            }
         }
 
         protected override void OnControlAdded(ControlEventArgs e)
