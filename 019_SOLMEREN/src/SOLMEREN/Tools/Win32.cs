@@ -79,12 +79,19 @@ namespace SOLMEREN.Tools
         public static extern bool SetForegroundWindow(IntPtr hWnd);
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
         public static extern int GetClassName(IntPtr hWnd, StringBuilder lpClassName, int nMaxCount);
-        [DllImport("user32.dll")]
-        public static extern bool ReleaseCapture();
-        [DllImport("user32.dll")]
-        public static extern IntPtr SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
-        [DllImport("user32.dll")]
-        public static extern bool PostMessage(IntPtr hWnd, int msg, int wParam, int lParam);
+        [DllImport("user32.dll", EntryPoint = "ReleaseCapture")]
+        private static extern bool ReleaseCaptureUser32();
+        [DllImport("user32.dll", EntryPoint = "SendMessage")]
+        private static extern IntPtr SendMessageUser32(IntPtr hWnd, int msg, int wParam, int lParam);
+        [DllImport("user32.dll", EntryPoint = "PostMessage")]
+        private static extern bool PostMessageUser32(IntPtr hWnd, int msg, int wParam, int lParam);
+
+        // The window drags and resizes hand the mouse to Windows' own move loop; off Windows there is no user32 and no
+        // such loop, so they do nothing there (the call would end the program).
+        private static bool OnWindows { get { return Environment.OSVersion.Platform == PlatformID.Win32NT; } }
+        public static bool ReleaseCapture() { return OnWindows && ReleaseCaptureUser32(); }
+        public static IntPtr SendMessage(IntPtr hWnd, int msg, int wParam, int lParam) { return OnWindows ? SendMessageUser32(hWnd, msg, wParam, lParam) : IntPtr.Zero; }
+        public static bool PostMessage(IntPtr hWnd, int msg, int wParam, int lParam) { return OnWindows && PostMessageUser32(hWnd, msg, wParam, lParam); }
 
         /// <summary>
         /// 拖动无边框窗体：按下鼠标后交给系统的移动（WM_SYSCOMMAND, SC_MOVE + HTCAPTION）
