@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -31,12 +29,10 @@ namespace Tax.Tests
     {
         private const string Nsrsbh = "91110000SAMPLE0001";
         private readonly string records;
-        private TaxServer.Server server;
 
         public Plugin10435Tests() : base(Nsrsbh, "样例涂料有限公司", "10435", Nsrsbh)
         {
-            records = Path.Combine(renvaNex, "taxserver.xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+            records = SampleRecords();
         }
 
         /// <summary>The stand-in on a free port, keeping the sample taxpayer's small-profit status (SFXWQYBZ) as given.</summary>
@@ -45,22 +41,7 @@ namespace Tax.Tests
             TaxServer.Records kept = new TaxServer.Records(records);
             kept.Find("HDWS", "NSRSBH", Nsrsbh, "SBZLCODE", "10435", "CODE", "SFXWQYBZ").Single()["VALUE"] = smallProfit;
             kept.Save();
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            server = new TaxServer.Server(port, records);
-            DataSet network = WLSZHelper.GetDataSet(renvaNex);
-            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
-            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
-            GlobalValue.SetNetWorkURL();
-        }
-
-        public override void Dispose()
-        {
-            if (server != null)
-                server.Dispose();
-            base.Dispose();
+            StartServer(records);
         }
 
         /// <summary>The assessment as the download stores it: the sample's 10435 item with the given details.</summary>

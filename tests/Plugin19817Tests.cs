@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -31,7 +29,6 @@ namespace Tax.Tests
     {
         private const string Nsrsbh = "12110000PLUG9817";
         private readonly string workingDirectory = Directory.GetCurrentDirectory();
-        private TaxServer.Server server;
 
         public Plugin19817Tests() : base(Nsrsbh, "测试市人民医院", "19817", Nsrsbh)
         {
@@ -39,8 +36,6 @@ namespace Tax.Tests
 
         public override void Dispose()
         {
-            if (server != null)
-                server.Dispose();
             Directory.SetCurrentDirectory(workingDirectory);
             base.Dispose();
         }
@@ -207,22 +202,13 @@ namespace Tax.Tests
         /// </summary>
         private void Serve(params string[][] balances)
         {
-            string records = Path.Combine(renvaNex, "taxserver.xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+            string records = SampleRecords();
             TaxServer.Records kept = new TaxServer.Records(records);
             kept.Add("NSR", "NSRSBH", Nsrsbh, "SBMM", "12345678", "NSRMC", GlobalValue.NSRMC);
             foreach (string[] b in balances)
                 kept.Add("NCS", "NSRSBH", Nsrsbh, "SBZLCODE", "19817", "ND", "2026", "ZBDM", "001", "CODE", b[0], "VALUE", b[1]);
             kept.Save();
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            server = new TaxServer.Server(port, records);
-            System.Data.DataSet network = WLSZHelper.GetDataSet(renvaNex);
-            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
-            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
-            GlobalValue.SetNetWorkURL();
+            StartServer(records);
         }
 
         /// <summary>

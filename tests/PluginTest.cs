@@ -4,6 +4,8 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Resources;
 using System.Text;
@@ -34,6 +36,7 @@ namespace Tax.Tests
         /// <summary>Whether Open first sets GlobalValue.SBXX to the declaration, as the editor does.</summary>
         protected bool setsSbxx;
         private readonly string nsrsbh, code, logDir;
+        private TaxServer.Server server;
 
         /// <summary>The taxpayer logged in; code, the plug-in Open opens; shxydm, the credit code where the login sets one.</summary>
         protected PluginTest(string nsrsbh, string nsrmc, string code = null, string shxydm = null)
@@ -59,6 +62,8 @@ namespace Tax.Tests
 
         public virtual void Dispose()
         {
+            if (server != null)
+                server.Dispose();
             foreach (Form f in forms)
                 f.Dispose();
             SQLiteConnection.ClearAllPools();
@@ -67,6 +72,29 @@ namespace Tax.Tests
             catch (IOException) { System.Threading.Thread.Sleep(500); Directory.Delete(renvaNex, true); }
             if (Directory.Exists(logDir))
                 Directory.Delete(logDir, true);
+        }
+
+        /// <summary>A copy of the server stand-in's sample records in the test's folder.</summary>
+        protected string SampleRecords()
+        {
+            string records = Path.Combine(renvaNex, "taxserver.xml");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+            return records;
+        }
+
+        /// <summary>The server stand-in on a free port with these records, the client's network settings pointing at it;
+        /// it ends with the test.</summary>
+        protected void StartServer(string records)
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            server = new TaxServer.Server(port, records);
+            System.Data.DataSet network = WLSZHelper.GetDataSet(renvaNex);
+            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
+            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
+            GlobalValue.SetNetWorkURL();
         }
 
         protected static T_HDXXSBZLWSXX Wsxx(string code, string value)
