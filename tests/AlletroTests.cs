@@ -72,6 +72,7 @@ namespace Tax.Tests
             public static void Start()
             {
                 Vars.UID = null;
+                belbelix.DBUtility.SQLiteHelper.connectionString = string.Empty;
                 new Frm_Load().Show();
                 Pump(() => App.Main != null && App.Main.Visible);
             }
@@ -155,6 +156,16 @@ namespace Tax.Tests
         public void StartReachesTheMainWindowWithTheLocalStoreAndTheAccessToken()
         {
             Assert.True(File.Exists(Path.Combine(Dir, "must.dll")));
+            using (SQLiteDataReader tables = milera.common.SQLiteHelperRenvaNex.ExecuteReader("select name from sqlite_master where type='table'"))
+            {
+                List<string> names = new List<string>();
+                while (tables.Read())
+                {
+                    names.Add(tables.GetString(0));
+                }
+                Assert.Contains("Table_AppInfo", names);
+                Assert.Contains("Table_NSRXX", names);
+            }
             Assert.False(string.IsNullOrEmpty(App.GetToken("", "0")));
             Assert.True(started.LoginShown);
         }

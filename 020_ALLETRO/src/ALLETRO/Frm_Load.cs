@@ -181,6 +181,7 @@ namespace ALLETRO
             //检查系统类型，WINXP
             this.CheckSystem();
             // 从资源里创建数据表
+            belbelix.DBUtility.SQLiteHelper.connectionString = milera.common.SQLiteHelperRenvaNex.connectionString;
             RenvaNexFacade.CreatAppJsonDB();
             // CreateDataBase must run before ApplyConfig and UpdateDataBase, because the
             // connection string points at must.dll and UpdateDataBase alters its tables.
