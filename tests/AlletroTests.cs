@@ -156,15 +156,12 @@ namespace Tax.Tests
         public void StartReachesTheMainWindowWithTheLocalStoreAndTheAccessToken()
         {
             Assert.True(File.Exists(Path.Combine(Dir, "must.dll")));
-            using (SQLiteDataReader tables = milera.common.SQLiteHelperRenvaNex.ExecuteReader("select name from sqlite_master where type='table'"))
+            // RenvaNex's app database in the data folder; a missing file fails to open here.
+            using (SQLiteConnection conn = new SQLiteConnection(milera.common.SQLiteHelperRenvaNex.connectionString.Replace("FailIfMissing=false", "FailIfMissing=true")))
+            using (SQLiteCommand cmd = new SQLiteCommand("select count(*) from sqlite_master where name in ('Table_AppInfo','Table_NSRXX')", conn))
             {
-                List<string> names = new List<string>();
-                while (tables.Read())
-                {
-                    names.Add(tables.GetString(0));
-                }
-                Assert.Contains("Table_AppInfo", names);
-                Assert.Contains("Table_NSRXX", names);
+                conn.Open();
+                Assert.Equal(2L, cmd.ExecuteScalar());
             }
             Assert.False(string.IsNullOrEmpty(App.GetToken("", "0")));
             Assert.True(started.LoginShown);
