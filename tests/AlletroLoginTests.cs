@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Data.SQLite;
@@ -30,12 +29,8 @@ namespace Tax.Tests
         public AlletroLoginTests()
         {
             Directory.CreateDirectory(dir);
-            string records = Path.Combine(dir, "taxserver.xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            string records = TestServer.SampleRecords(dir);
+            int port = TestServer.FreePort();
             server = new TaxServer.Server(port, records);
             Facade.FileSavePath = dir;
             Config.SOAURL = "http://127.0.0.1:" + port + "/";

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
@@ -26,17 +24,11 @@ namespace Tax.Tests
         public DataCollectionTests()
         {
             Directory.CreateDirectory(Path.Combine(renvaNex, "dll"));
-            string records = Path.Combine(renvaNex, "taxserver.xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            string records = TestServer.SampleRecords(renvaNex);
+            int port = TestServer.FreePort();
             server = new TaxServer.Server(port, records);
             GlobalValue.RenvaNex = renvaNex;
-            DataSet network = WLSZHelper.GetDataSet(renvaNex);
-            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
-            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
+            TestServer.PointNetworkAt(renvaNex, port);
             GlobalValue.SetNetWorkURL();
         }
 

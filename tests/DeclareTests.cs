@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
@@ -51,15 +50,9 @@ namespace Tax.Tests
 
             // The month's first download of the assessed items from the server stand-in (on a free port, pointed at by the
             // network settings), which creates the declarations: 10424 for the year the annual returns are filed for.
-            string records = System.IO.Path.Combine(renvaNex, "taxserver.xml");
-            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            System.Data.DataSet network = WLSZHelper.GetDataSet(renvaNex);
-            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
-            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
+            string records = TestServer.SampleRecords(renvaNex);
+            int port = TestServer.FreePort();
+            TestServer.PointNetworkAt(renvaNex, port);
             using (new TaxServer.Server(port, records))
             using (FrmDownloadNSRXXNew form = new FrmDownloadNSRXXNew())
             {

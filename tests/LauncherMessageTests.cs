@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using belbelix.DBUtility;
@@ -34,16 +33,10 @@ namespace Tax.Tests
         {
             Facade.FileSavePath = dir;
             Directory.CreateDirectory(Path.Combine(dir, "dll"));
-            string records = Path.Combine(dir, "taxserver.xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            string records = TestServer.SampleRecords(dir);
+            int port = TestServer.FreePort();
             portal = new TaxServer.Server(port, records);
-            System.Data.DataSet ds = WLSZHelper.GetDataSet(dir);
-            ds.Tables[0].Rows[0]["FWQDK"] = port.ToString();
-            ds.WriteXml(WLSZHelper.GetFilePath(dir));
+            TestServer.PointNetworkAt(dir, port);
         }
 
         public void Dispose()

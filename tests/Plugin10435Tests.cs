@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -32,7 +31,7 @@ namespace Tax.Tests
 
         public Plugin10435Tests() : base(Nsrsbh, "样例涂料有限公司", "10435", Nsrsbh)
         {
-            records = SampleRecords();
+            records = TestServer.SampleRecords(renvaNex);
         }
 
         /// <summary>The stand-in on a free port, keeping the sample taxpayer's small-profit status (SFXWQYBZ) as given.</summary>

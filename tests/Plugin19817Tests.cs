@@ -202,7 +202,7 @@ namespace Tax.Tests
         /// </summary>
         private void Serve(params string[][] balances)
         {
-            string records = SampleRecords();
+            string records = TestServer.SampleRecords(renvaNex);
             TaxServer.Records kept = new TaxServer.Records(records);
             kept.Add("NSR", "NSRSBH", Nsrsbh, "SBMM", "12345678", "NSRMC", GlobalValue.NSRMC);
             foreach (string[] b in balances)

@@ -4,7 +4,6 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Resources;
@@ -74,26 +73,13 @@ namespace Tax.Tests
                 Directory.Delete(logDir, true);
         }
 
-        /// <summary>A copy of the server stand-in's sample records in the test's folder.</summary>
-        protected string SampleRecords()
-        {
-            string records = Path.Combine(renvaNex, "taxserver.xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
-            return records;
-        }
-
         /// <summary>The server stand-in on a free port with these records, the client's network settings pointing at it;
         /// it ends with the test.</summary>
         protected void StartServer(string records)
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            int port = TestServer.FreePort();
             server = new TaxServer.Server(port, records);
-            System.Data.DataSet network = WLSZHelper.GetDataSet(renvaNex);
-            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
-            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
+            TestServer.PointNetworkAt(renvaNex, port);
             GlobalValue.SetNetWorkURL();
         }
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
@@ -38,17 +36,11 @@ namespace Tax.Tests
             {
                 Facade.FileSavePath = Dir;
                 Directory.CreateDirectory(Path.Combine(Dir, "dll"));
-                string records = Path.Combine(Dir, "taxserver.xml");
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
-                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-                free.Start();
-                int port = ((IPEndPoint)free.LocalEndpoint).Port;
-                free.Stop();
+                string records = TestServer.SampleRecords(Dir);
+                int port = TestServer.FreePort();
                 portal = new TaxServer.Server(port, records);
                 Facade.AppResonseURL = "http://127.0.0.1:" + port;
-                DataSet ds = WLSZHelper.GetDataSet(Dir);
-                ds.Tables[0].Rows[0]["FWQDK"] = port.ToString();
-                ds.WriteXml(WLSZHelper.GetFilePath(Dir));
+                TestServer.PointNetworkAt(Dir, port);
             }
             if (!loggedIn)
             {

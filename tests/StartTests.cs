@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
@@ -254,16 +253,10 @@ namespace Tax.Tests
         // network settings point at, and the download dialog answered with its declaration password.
         private void StartWithServer()
         {
-            string records = Path.Combine(renvaNex, "taxserver.xml");
             Directory.CreateDirectory(Path.Combine(renvaNex, "dll"));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            System.Data.DataSet network = WLSZHelper.GetDataSet(renvaNex);
-            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
-            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
+            string records = TestServer.SampleRecords(renvaNex);
+            int port = TestServer.FreePort();
+            TestServer.PointNetworkAt(renvaNex, port);
             answers[typeof(FrmDownloadNSRXXNew)] = form =>
             {
                 Find<TextBoxX>(form, "textSBMM").Text = "12345678";

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using belbelix.BLL;
@@ -31,20 +29,14 @@ namespace Tax.Tests
         public TaxServerTests()
         {
             Directory.CreateDirectory(Path.Combine(dir, "dll"));
-            string records = Path.Combine(dir, "taxserver.xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            string records = TestServer.SampleRecords(dir);
+            int port = TestServer.FreePort();
             server = new TaxServer.Server(port, records);
 
             GlobalValue.RenvaNex = dir;
             GlobalValue.NSRSBH = Nsrsbh;
             GlobalValue.TempPath = Path.Combine(dir, "temp");
-            DataSet network = WLSZHelper.GetDataSet(dir);
-            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
-            network.WriteXml(WLSZHelper.GetFilePath(dir));
+            TestServer.PointNetworkAt(dir, port);
             SQLiteHelper.connectionString = string.Format("Data Source={0};Password=\"{1}\";Pooling=true;FailIfMissing=false",
                 DataFileHelper.GetDataFilePath(Nsrsbh, dir), GlobalValue.SS);
         }

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Reflection;
@@ -46,22 +44,16 @@ namespace Tax.Tests
 
             // Besides the sample's legal representative (certified), a staff member the screen may delete and one
             // whose certification has lapsed.
-            records = Path.Combine(renvaNex, "taxserver.xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+            records = TestServer.SampleRecords(renvaNex);
             TaxServer.Records staff = new TaxServer.Records(records);
             staff.Add("BSRY", "gxruuid", "2", "nsrsbh", Nsrsbh, "xm", "赵六", "gxrlxmc", "办税人", "sfzjlxmc", "居民身份证", "sfzjhm", "110000199202023456",
                 "rzyxqq", "2024-01-01", "rzyxqz", "2026-12-31", "sjlymc", "电子税务局", "rzztmc", "未认证", "shztmc", "未审核");
             staff.Add("BSRY", "gxruuid", "3", "nsrsbh", Nsrsbh, "xm", "钱七", "gxrlxmc", "办税人", "sfzjhm", "110000199001015678",
                 "sjlymc", "电子税务局", "rzztmc", "认证失效", "shztmc", "审核通过");
             staff.Save();
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            int port = TestServer.FreePort();
             server = new TaxServer.Server(port, records);
-            DataSet network = WLSZHelper.GetDataSet(renvaNex);
-            network.Tables[0].Rows[0]["FWQDK"] = port.ToString();
-            network.WriteXml(WLSZHelper.GetFilePath(renvaNex));
+            TestServer.PointNetworkAt(renvaNex, port);
             GlobalValue.SetNetWorkURL();
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
@@ -35,8 +34,7 @@ namespace Tax.Tests
         {
             new NSRXXBLL().Add(new NSRXX { NSRSBH = Nsrsbh, NSRMC = GlobalValue.NSRMC, FDDBRMC = "李四", ZCDZ = "测试市工业路1号", YYDZ = "测试市工业路1号", DHHM = "010-00000001", TSYHLX = "00" });
             new NSRXXGSBLL().Add(new NSRXXGS { NSRSBH = Nsrsbh, SSHY = "2641", SSHY_MC = "涂料制造", QYDJZCL_MC = "其他有限责任公司", ZGSWJG = "11100000000", ZGSWJG_MC = "测试市税务局第一税务所" });
-            records = Path.Combine(renvaNex, "taxserver.xml");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxserver.xml"), records);
+            records = TestServer.SampleRecords(renvaNex);
         }
 
         public override void Dispose()
@@ -55,10 +53,7 @@ namespace Tax.Tests
             foreach (string[] i in invoices)
                 kept.Add("FP", "NSRSBH", Nsrsbh, "FX", i[0], "FPLX", i[1], "RQ", i[2], "LB", i[3], "SL", i[4], "JE", i[5], "SE", i[6]);
             kept.Save();
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            int port = TestServer.FreePort();
             server = new TaxServer.Server(port, records);
             typeof(FrmReportEdit_New).GetField("YBJCBaseUrl", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "http://127.0.0.1:" + port + "/");
         }
