@@ -43,17 +43,6 @@ namespace Tax.Tests
             return (WebKitSOLMEREN)typeof(Frm_ZCSJCJ).GetField("webKit1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
-        private static void WaitFor(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-            Assert.True(done());
-        }
-
         [Fact]
         public void OpensWithTheTaxpayersFixedAssets()
         {
@@ -62,9 +51,9 @@ namespace Tax.Tests
             {
                 form.Show();
                 // Initialised, it goes to the site's sign-in page; 新增记录 opens the base data of the records' assets.
-                WaitFor(() => Browser(form).DocumentTitle == "数据采集");
+                MessageLoop.RunUntil(() => Browser(form).DocumentTitle == "数据采集");
                 typeof(Frm_ZCSJCJ).GetMethod("btn_XZJL_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
-                WaitFor(() => Browser(form).DocumentTitle == "固定资产基础数据");
+                MessageLoop.RunUntil(() => Browser(form).DocumentTitle == "固定资产基础数据");
                 Assert.Contains("<td>GD002</td><td>调漆生产线</td>", Browser(form).DocumentText);
                 Assert.Contains("<td>一次性扣除</td>", Browser(form).DocumentText);
                 Assert.False(form.IsDisposed);
@@ -89,7 +78,7 @@ namespace Tax.Tests
                 };
                 timer.Start();
                 form.Show();
-                WaitFor(() => form.IsDisposed || !form.Visible);
+                MessageLoop.RunUntil(() => form.IsDisposed || !form.Visible);
                 Assert.Equal(new[] { "固定资产数据采集初始化失败，请检查您的网络配置后再试！" }, shown);
                 Assert.Null(Browser(form).Url);
             }

@@ -109,17 +109,6 @@ namespace Tax.Tests
             }
         }
 
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while (!done())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
         private static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
@@ -134,9 +123,9 @@ namespace Tax.Tests
             Run(() =>
             {
                 manager.Show();
-                Pump(() => manager.Controls.Find("webKitSOLMEREN1", true).Length > 0);
+                MessageLoop.RunUntil(() => manager.Controls.Find("webKitSOLMEREN1", true).Length > 0);
                 page = (WebKitSOLMEREN)manager.Controls.Find("webKitSOLMEREN1", true)[0];
-                Pump(() => page.Scripts.Count(s => s.StartsWith("ZtreeClickDefault(")) == 2);
+                MessageLoop.RunUntil(() => page.Scripts.Count(s => s.StartsWith("ZtreeClickDefault(")) == 2);
             });
         }
 

@@ -59,17 +59,6 @@ namespace Tax.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
-        private static void WaitFor(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-            Assert.True(done());
-        }
-
         private static int NewDeclaration(string ssqq, string ssqz, string sbjszt)
         {
             SQLiteHelper.ExecuteSql(string.Format("insert into SBXX(NSRSBH,SZ,SBZLCODE,SBZLMC,SSQQ,SSQZ,SSQLX,SBSE,BBZT,SBJSZT,SBFSSJ,SBLSH,DYMM,FileName) values('{0}','增值税','10102','增值税纳税申报表（小规模纳税人适用）','{1}','{2}',1,1200.5,'2','{3}','2024-04-10 09:00:00','LSH0001','DY0001','SB_10102_20240101_20240331_{0}.zip')", Nsrsbh, ssqq, ssqz, sbjszt));
@@ -95,7 +84,7 @@ namespace Tax.Tests
                 frm.Show();
                 // The online query page is not there, so the window falls back to the local query.
                 PanelEx body = Field<PanelEx>(frm, "bodypanel");
-                WaitFor(() => body.Controls.OfType<UserControlSbcx>().Any());
+                MessageLoop.RunUntil(() => body.Controls.OfType<UserControlSbcx>().Any());
                 UserControlSbcx sbcx = body.Controls.OfType<UserControlSbcx>().Single();
                 Field<DateTimePicker>(sbcx, "dtpSSQQ").Value = new DateTime(2024, 1, 1);
                 Field<DateTimePicker>(sbcx, "dtpSSQZ").Value = new DateTime(2024, 6, 30);
@@ -157,12 +146,12 @@ namespace Tax.Tests
             {
                 frm.Show();
                 PanelEx body = Field<PanelEx>(frm, "bodypanel");
-                WaitFor(() => body.Controls.OfType<UserControlSbcx_CefWeb>().Any());
+                MessageLoop.RunUntil(() => body.Controls.OfType<UserControlSbcx_CefWeb>().Any());
                 ChromiumWebBrowser browser = Field<ChromiumWebBrowser>(body.Controls.OfType<UserControlSbcx_CefWeb>().Single(), "chromiumWebBrowser1");
-                WaitFor(() => browser.Browser.HasDocument);
+                MessageLoop.RunUntil(() => browser.Browser.HasDocument);
                 // The login page submits itself and the query page comes up with the feedback in a layer.
                 browser.LoadUrl(new Uri(Path.Combine(common, "bbcx.html")).AbsoluteUri);
-                WaitFor(() => browser.Visible);
+                MessageLoop.RunUntil(() => browser.Visible);
 
                 // The print window's progress runs by itself; the print dialog is answered with OK.
                 using (Timer timer = new Timer { Interval = 200 })
@@ -182,7 +171,7 @@ namespace Tax.Tests
                     };
                     timer.Start();
                     browser.GlobalObject.InvokeFunction("external.ReportPrint", "sbjg:210:297", "print.css");
-                    WaitFor(() => shown.Count > 0);
+                    MessageLoop.RunUntil(() => shown.Count > 0);
                 }
             }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
-using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using AxCELL50Lib;
@@ -174,7 +173,7 @@ namespace Tax.Tests
                 timer.Start();
                 frm.Show();
                 DataGridView staff = Field<DataGridView>(frm, "dataGridView1");
-                WaitFor(() => staff.Rows.Count == 2);
+                MessageLoop.RunUntil(() => staff.Rows.Count == 2);
                 Assert.Equal("赵六", staff.Rows[1].Cells["col_sm_xm"].Value.ToString());
                 Assert.Equal("11000********3456", staff.Rows[1].Cells["col_sm_zjhm"].Value);
                 Assert.Equal("2024-01-01至2026-12-31", staff.Rows[1].Cells["col_sm_yxq"].Value);
@@ -182,21 +181,10 @@ namespace Tax.Tests
                 typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(staff,
                     new object[] { new DataGridViewCellMouseEventArgs(1, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
                 Field<Button>(frm, "btn_smrz_del").PerformClick();
-                WaitFor(() => staff.Rows.Count == 1);
+                MessageLoop.RunUntil(() => staff.Rows.Count == 1);
             }
             Assert.Equal(new[] { "1", "3" }, new TaxServer.Records(records).Find("BSRY", "nsrsbh", Nsrsbh).Select(r => r["gxruuid"].ToString()));
             Assert.Equal(new[] { "confirm", "message" }, answered);
-        }
-
-        private static void WaitFor(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(done());
         }
     }
 }
