@@ -92,6 +92,7 @@ namespace JALRINIX
             // Only the first 10 characters of the ID are parsed as the numeric key ID, so the ID
             // must start with 10 digits or uint.Parse throws. GlobalValue.cutUKeyID is set only
             // when the key opens.
+            CloseUKey();
             Hud = OpenTUD(uint.Parse(TUD_ID.Substring(0, 10)));
             if (Hud > -1)
             {
@@ -244,7 +245,7 @@ namespace JALRINIX
                 if (GetUKeyCount() > 0)
                 {
                     status = OpenUKey(UKeyID);
-                    StringBuilder databuf = new StringBuilder(131072);
+                    StringBuilder databuf = new StringBuilder(Math.Max(131072, System.Convert.ToInt32(uCount * 512)));
                     if (status)
                     {
                         if (Hud > -1)
@@ -339,7 +340,7 @@ namespace JALRINIX
                             }
                             for (int i = 0; i < loop; i++)
                             {
-                                start += System.Convert.ToUInt32((i * 65536));
+                                start += System.Convert.ToUInt32(i > 0 ? 65536 : 0);
                                 StringBuilder tmp1 = null;
                                 if (i < loop - 1)
                                 {
@@ -863,9 +864,10 @@ namespace JALRINIX
                                     {
                                         md6 = strBuilder.ToString().Substring(i * 65536 * 512, strBuilder.Length - (i * 65536 * 512));
                                     }
-                                    tempN += i * 65536;//每次向前推进
-                                    WriteHide(Hud, (uint)tempN, 65536, new StringBuilder(""));
-                                    re = WriteHide(Hud, (uint)tempN, 65536, new StringBuilder(md6));
+                                    tempN += i > 0 ? 65536 : 0;//每次向前推进
+                                    uint blockCount = (i < Count - 1) ? 65536u : num - System.Convert.ToUInt32(i * 65536);
+                                    WriteHide(Hud, (uint)tempN, blockCount, new StringBuilder(""));
+                                    re = WriteHide(Hud, (uint)tempN, blockCount, new StringBuilder(md6));
                                 }
                             }
                             if (re == 0)
