@@ -290,8 +290,8 @@ namespace JALRINIX
                 if (!System.IO.Directory.Exists(temp))
                 {
                     System.IO.Directory.CreateDirectory(temp);
-                    // An existing copy is never overwritten, so a copy left by a failed earlier
-                    // run is zipped instead of the current database.
+                    // A copy left by a failed earlier run is removed first, so the current
+                    // database is always the one zipped.
                     if (!System.IO.File.Exists(fileName))
                     {
                         System.IO.File.Copy(filePath, fileName, true);
@@ -299,6 +299,10 @@ namespace JALRINIX
                 }
                 else
                 {
+                    if (System.IO.File.Exists(fileName))
+                    {
+                        System.IO.File.Delete(fileName);
+                    }
                     if (!System.IO.File.Exists(fileName))
                     {
                         System.IO.File.Copy(filePath, fileName, true);
