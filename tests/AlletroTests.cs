@@ -11,6 +11,7 @@ using ALLETRO.Controls;
 using ALLETRO.Domain;
 using ALLETRO.Lsbbcx;
 using ALLETRO.Znsb;
+using AxCELL50Lib;
 using BelbeFen;
 using Chromium.WebBrowser;
 using DevComponents.DotNetBar;
@@ -353,6 +354,23 @@ namespace Tax.Tests
             {
                 Assert.Equal(Dir, Descendants(lsbbcx).OfType<BelbeFenControl>().Single().dirPath);
                 Assert.False(Descendants(lsbbcx).OfType<CefBrowser>().Single().Visible);
+            }
+        }
+
+        [Fact]
+        public void ViewerPrintOfTypedPagesPassesOverAPageWithAMinus()
+        {
+            // The viewer's print dialog lets the minus key into its page box; "1-2" is no page number.
+            using (AxCell cell = new AxCell())
+            using (FrmPrint_New print = new FrmPrint_New(cell) { VisibleSheetInx = new[] { "0" } })
+            {
+                ComboBox printer = Find<ComboBox>(print, "cmbPrintName");
+                printer.Items.Add("printer");
+                printer.SelectedIndex = 0;
+                Find<RadioButton>(print, "radZDDY").Checked = true;
+                Find<TextBoxX>(print, "textBoxX1").Text = "1,1-2";
+                typeof(FrmPrint_New).GetMethod("btnDY_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(print, new object[] { null, EventArgs.Empty });
+                Assert.Equal(DialogResult.OK, print.DialogResult);
             }
         }
 

@@ -182,10 +182,11 @@ namespace BelbeFen
                 // Each entry is a 1-based position in VisibleSheetInx, not a sheet index: typing
                 // "2" prints the sheet index stored at VisibleSheetInx[1]. Blank entries from ",,"
                 // or a trailing comma are skipped above.
-                int iPageInx = int.Parse(pageList[j].ToString());
-                // The upper bound is checked against the workbook's total sheet count, while the
-                // lookup below indexes VisibleSheetInx, whose length can differ from that count.
-                if (iPageInx - 1 < _cell.GetTotalSheets() && iPageInx > 0)
+                int iPageInx;
+                if (!int.TryParse(pageList[j].ToString(), out iPageInx)) continue;
+                // The upper bound is checked against the length of VisibleSheetInx, which the
+                // lookup below indexes.
+                if (iPageInx - 1 < VisibleSheetInx.Length && iPageInx > 0)
                 {
                     int iSheet = int.Parse(VisibleSheetInx[iPageInx - 1].ToString());
                     _cell.SetCurSheet(iSheet);
