@@ -10,14 +10,14 @@ namespace NORVERIA
             DS_GlobalValue.SetInnerHTML(tmpDoc, "jsyj_" + id, jsyj.ToString("F2"));
 
             string sl = DS_GlobalValue.GetInnerHTML(tmpDoc, "sl_" + id);//税率
-            double ynse = jsyj * Convert.ToDouble(sl);
+            double ynse = jsyj * (string.IsNullOrEmpty(sl) ? 0 : Convert.ToDouble(sl));
             DS_GlobalValue.SetInnerHTML(tmpDoc, "ynse_" + id, ynse.ToString("F2"));
 
             string jmse = DS_GlobalValue.GetInnerHTML(tmpDoc, "jmse_" + id);//免、减、退税额
             string yjnse = DS_GlobalValue.GetInnerHTML(tmpDoc, "yjnse_" + id);//已缴纳税额
             // Still owed is payable minus exemptions and tax already paid, e.g. 50 - (10 + 20) =
             // 20.00.
-            double ybse = ynse - (Convert.ToDouble(jmse)+Convert.ToDouble(yjnse));
+            double ybse = ynse - ((string.IsNullOrEmpty(jmse) ? 0 : Convert.ToDouble(jmse))+(string.IsNullOrEmpty(yjnse) ? 0 : Convert.ToDouble(yjnse)));
             DS_GlobalValue.SetInnerHTML(tmpDoc, "ybse_" + id, ybse.ToString("F2"));
         }
         #endregion
@@ -49,7 +49,7 @@ namespace NORVERIA
             if (elementTmp != null)
             {
                 mshtml.HTMLTableCell cell = elementTmp as mshtml.HTMLTableCell;
-                return cell.innerHTML;
+                return cell != null ? cell.innerHTML : "";
             }
             else return "";
         }
