@@ -157,13 +157,16 @@ namespace NORVERIA
                     if (data != null)
                     {
                         DS_GlobalValue.HQSJStatus = "2";
-                        hq_labGSNRSMC.Text = data.GSNSRMC;
-                        hq_labGSNRSSBH.Text = data.GSNSRSBH;
-                        if (string.IsNullOrEmpty(data.ZZS)) data.ZZS = "0";
-                        if (string.IsNullOrEmpty(data.XFS)) data.XFS = "0";
-                        hq_txtZZS.Text = Convert.ToDouble(data.ZZS).ToString();
-                        hq_txtXFS.Text = Convert.ToDouble(data.XFS).ToString();
-                        hq_txtHJ.Text = (Convert.ToDouble(data.ZZS) + Convert.ToDouble(data.XFS)).ToString();
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            hq_labGSNRSMC.Text = data.GSNSRMC;
+                            hq_labGSNRSSBH.Text = data.GSNSRSBH;
+                            if (string.IsNullOrEmpty(data.ZZS)) data.ZZS = "0";
+                            if (string.IsNullOrEmpty(data.XFS)) data.XFS = "0";
+                            hq_txtZZS.Text = Convert.ToDouble(data.ZZS).ToString();
+                            hq_txtXFS.Text = Convert.ToDouble(data.XFS).ToString();
+                            hq_txtHJ.Text = (Convert.ToDouble(data.ZZS) + Convert.ToDouble(data.XFS)).ToString();
+                        });
                     }
                     else
                     {
