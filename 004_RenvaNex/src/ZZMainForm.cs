@@ -994,7 +994,7 @@ namespace RenvaNex
                         return;
                     }
                     IsUnstall = true;
-                    AppJsonClass ajc = btnItem.Tag as AppJsonClass;
+                    AppJsonClass ajc = btnItem != null ? btnItem.Tag as AppJsonClass : null;
                     if (btnItem != null)
                     {
                         this.pageSlider_Main.SelectedPageIndex = 1;
@@ -1014,8 +1014,8 @@ namespace RenvaNex
                         this.pageSlider_Main.Refresh();
                     }
                     AppJsonClass delAjc = new AppJsonClass();
-                    delAjc.Delete(ajc.Appid, SOLMERENGlobalValue.UID);
-                    LogHelper.WriteOperationLog1(ajc.Appname, "添加应用");
+                    delAjc.Delete(ajc != null ? ajc.Appid : filename, SOLMERENGlobalValue.UID);
+                    LogHelper.WriteOperationLog1(ajc != null ? ajc.Appname : englishname, "添加应用");
                     IsUnstall = false;
                     this.AppButtonClickEvent(this.itemPanel_Button.Items["yingyongguanli"], EventArgs.Empty);
                     schedule = -1;
@@ -1397,7 +1397,7 @@ namespace RenvaNex
                 Stream st = response.GetResponseStream();
                 Stream so = new FileStream(iPath, FileMode.Create);
                 long totalDownloadedByte = 0;
-                byte[] by = new byte[(int)totalBytes / 100];
+                byte[] by = new byte[Math.Max((int)(totalBytes / 100), 4096)];
                 int osize = st.Read(by, 0, (int)by.Length);
                 while (osize > 0)
                 {
@@ -1865,7 +1865,7 @@ namespace RenvaNex
                     try
                     {
                         string[] absExeName = ajc.OOURL.Split(new char[] { '.' });
-                        Process[] _AddUserProccess = Process.GetProcessesByName(absExeName[absExeName.Length - 1]);
+                        Process[] _AddUserProccess = Process.GetProcessesByName(System.IO.Path.GetFileNameWithoutExtension(ajc.OOURL));
                         if (_AddUserProccess == null || _AddUserProccess.Length <= 0)
                         {
                             Process.Start(ajc.OOURL);
