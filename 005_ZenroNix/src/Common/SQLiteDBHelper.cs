@@ -123,7 +123,7 @@ namespace ZenroNix.Common
 					SQLiteDataAdapter adapter = new SQLiteDataAdapter(command);
 					DataTable table = new DataTable();
 					adapter.Fill(table);
-					return table;
+					return ((table.Rows.Count > 0 && table.Columns.Count > 0) ? table.Rows[0][0] : null);
 				}
 			}
 		}
@@ -133,6 +133,7 @@ namespace ZenroNix.Common
 			DataTable schema;
 			using (SQLiteConnection connection = new SQLiteConnection(this.connectionString))
 			{
+				connection.Open();
 				schema = connection.GetSchema("TABLES");
 			}
 			return schema;

@@ -171,12 +171,10 @@ namespace ElvaBex.Common
                     {
                         cmd.Parameters.AddRange(parameters);
                     }
-                    // Despite the name, this fills and returns the whole result as a DataTable,
-                    // not a single value.
                     SQLiteDataAdapter da = new SQLiteDataAdapter(cmd);
                     DataTable dt = new DataTable();
                     da.Fill(dt);
-                    return dt;
+                    return ((dt.Rows.Count > 0 && dt.Columns.Count > 0) ? dt.Rows[0][0] : null);
                 }
             }
         }
