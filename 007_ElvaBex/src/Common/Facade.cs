@@ -603,11 +603,11 @@ uid  nvarchar(20),dqr  nvarchar(20))";
 
         public static ButtonItem IsHaveButtonItem(string name, ItemPanel itemPanel_OtherInfo)
         {
-            foreach (ButtonItem item in itemPanel_OtherInfo.Items)
+            foreach (BaseItem item in itemPanel_OtherInfo.Items)
             {
                 if (item.GetType().Equals(typeof(ButtonItem)))
                     if (item.Text == name)
-                        return item;
+                        return (ButtonItem)item;
             }
             return null;
         }
