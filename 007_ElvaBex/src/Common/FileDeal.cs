@@ -126,6 +126,7 @@ namespace ElvaBex.Common
         public static string GetExtension(string fileName)
         {
             int pos = fileName.LastIndexOf(".");
+            if (pos < 0) return string.Empty;
             string houzui = fileName.Substring(pos, fileName.Length - pos);
             return houzui;
         }
