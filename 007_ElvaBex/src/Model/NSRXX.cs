@@ -232,7 +232,7 @@ namespace ElvaBex.Model
             parameters[1].Value = uid;
 
             NSRXX mr = new NSRXX();
-            SQLiteDataReader dr = SQLiteHelper.ExecuteReader(strSql.ToString(), parameters);
+            using (SQLiteDataReader dr = SQLiteHelper.ExecuteReader(strSql.ToString(), parameters))
             // Every matching row is read and each replaces the previous result, so the last row
             // returned wins. With no match the caller gets a fresh NSRXX with empty strings and
             // Xuhao 0, never null.
@@ -258,7 +258,7 @@ namespace ElvaBex.Model
             parameters[1].Value = uid;
 
             NSRXX mr = new NSRXX();
-            SQLiteDataReader dr = SQLiteHelper.ExecuteReader(strSql.ToString(), parameters);
+            using (SQLiteDataReader dr = SQLiteHelper.ExecuteReader(strSql.ToString(), parameters))
             // Same rule as ReadOne: the last matching row wins, and no match yields an empty NSRXX
             // rather than null.
             while (dr.Read())
@@ -282,7 +282,7 @@ namespace ElvaBex.Model
             parameters[1].Value = uid;
 
             NSRXX mr = new NSRXX();
-            SQLiteDataReader dr = SQLiteHelper.ExecuteReader(strSql.ToString(), parameters);
+            using (SQLiteDataReader dr = SQLiteHelper.ExecuteReader(strSql.ToString(), parameters))
             // The last matching row wins; no match yields an empty NSRXX rather than null.
             while (dr.Read())
             {
@@ -453,7 +453,7 @@ namespace ElvaBex.Model
             parameters[0].Value = uid;
 
             NSRXX mr = new NSRXX();
-            SQLiteDataReader dr = SQLiteHelper.ExecuteReader(strSql.ToString(), parameters);
+            using (SQLiteDataReader dr = SQLiteHelper.ExecuteReader(strSql.ToString(), parameters))
             // Every row of the user is read and only the last one is kept; a user with no rows
             // gets an empty NSRXX.
             while (dr.Read())
