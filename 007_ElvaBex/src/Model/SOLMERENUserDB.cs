@@ -143,10 +143,10 @@ namespace ElvaBex.Model
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from Table_ABCUSER ");
-            strSql.Append(" where id=@id and uid=@uid");
+            strSql.Append(" where id=@id and uname=@uname");
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@id", DbType.String,50),
-					new SQLiteParameter("@uid", DbType.Int32,20)			};
+					new SQLiteParameter("@uname", DbType.String,50)			};
             parameters[0].Value = id;
             parameters[1].Value = uname;
             return SQLiteHelper.ExecuteNonQuery(strSql.ToString(), parameters);
@@ -217,10 +217,10 @@ namespace ElvaBex.Model
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append(" SELECT * FROM Table_ABCUSER ");
-            strSql.Append(" where id=@id and uid=@uid ");
+            strSql.Append(" where id=@id and uname=@uname ");
             SQLiteParameter[] parameters = {
 					new SQLiteParameter("@id", DbType.String,50),
-					new SQLiteParameter("@uid", DbType.Int32,20)			};
+					new SQLiteParameter("@uname", DbType.String,50)			};
             parameters[0].Value = id;
             parameters[1].Value = uname;
             SOLMERENUserDB des = new SOLMERENUserDB();
