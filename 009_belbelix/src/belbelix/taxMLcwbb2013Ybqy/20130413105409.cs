@@ -19,7 +19,7 @@ namespace belbelix.taxMLcwbb2013Ybqy {
         public taxDoc() {
             this.versionField = "SW5001-2006";
             this.nameField = "slSbbtjCwbb2013YbqyRequest";
-            this.typeField = "slSbbtjCwbb2013XqyRequest";
+            this.typeField = "slSbbtjCwbb2013YbqyRequest";
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute("type")]
