@@ -339,6 +339,7 @@ namespace Tax.VatReturnData {
         private ProductVolumeGrid cpygxcslmxbGridField;
         
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("sbbheadVO")]
         public sbbheadVO sbbHead {
             get {
                 return this.sbbHeadField;
