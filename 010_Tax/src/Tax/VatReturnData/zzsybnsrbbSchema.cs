@@ -339,7 +339,7 @@ namespace Tax.VatReturnData {
         private DeductionItemVO inputTaxListItemField;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("qdjxseqkGridlbVO")]
+        [System.Xml.Serialization.XmlElementAttribute("qdjxseGridlbVO")]
         public DeductionItemVO InputTaxListItem {
             get {
                 return this.inputTaxListItemField;
