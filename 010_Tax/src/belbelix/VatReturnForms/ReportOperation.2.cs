@@ -1972,14 +1972,14 @@ namespace belbelix._10104
                                     if (y > 0)
                                     {
                                         belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx m = new belbelix._10104._026.T_taxMLSbbZzsybnsrsbJmssbmxbBodyMsxm_mxxx();
-                                        // The full-width comma is turned into ASCII only for this
-                                        // test. The split below uses the raw text, so a name with
-                                        // only a full-width comma fails the split.
+                                        // The full-width comma is turned into ASCII for this test
+                                        // and for the split below, so either comma separates the
+                                        // code from the name.
                                         string str = _cell.GetCellString(1, rowindex, endCol).Trim().Replace('，', ',');
                                         if (str.Contains(","))
                                         {
-                                            m.msxzdm = _cell.GetCellString(1, rowindex, endCol).Trim().Split(',')[0];
-                                            m.msxzmc = _cell.GetCellString(1, rowindex, endCol).Trim().Split(',')[1];
+                                            m.msxzdm = str.Split(',')[0];
+                                            m.msxzmc = str.Split(',')[1];
                                             m.lc = Convert.ToInt64(_cell.GetCellString(3, rowindex, endCol).Trim());
                                             m.mzzzsxmxse = this.GetCellDouble(4, rowindex, endCol);
                                             m.msxsekcxmBqsjkcje = this.GetCellDouble(6, rowindex, endCol);
