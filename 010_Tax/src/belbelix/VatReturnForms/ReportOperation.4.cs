@@ -103,7 +103,7 @@ namespace belbelix._10104
                 _DM_HYMX_BLL = new DM_HYMXBLL();
                 // Only an industry code longer than three characters yields a prefix. Otherwise
                 // DM_XZQH_DM stays empty, and SetVisibleSheetByHydm receives an empty string.
-                if (nsxxgs.SSHY.Length > 3)
+                if (nsxxgs != null && nsxxgs.SSHY.Length > 3)
                 {
                     DM_XZQH_DM = nsxxgs.SSHY.Substring(0, 2);
                 }
@@ -417,8 +417,8 @@ namespace belbelix._10104
             _cell.SetCellString(7, 4, 7, DateTime.Parse(SSQ_Q).ToString("yyyy年MM月"));
             _cell.SetCellString(3, 2, 7, GlobalValue.NSRMC);
             _cell.SetCellString(8, 2, 7, GlobalValue.NSRSBH);
-            _cell.SetCellString(3, 3, 7, nsxxgs.ZGSWJG_MC);
-            _cell.SetCellString(8, 3, 7, nsxxgs.ZGSWJG);
+            _cell.SetCellString(3, 3, 7, nsxxgs == null ? "" : nsxxgs.ZGSWJG_MC);
+            _cell.SetCellString(8, 3, 7, nsxxgs == null ? "" : nsxxgs.ZGSWJG);
             _cell.SetCellString(3, 4, 7, DateTime.Today.ToString("yyyy年MM月dd日"));
 
             SetCellLimited(_cell, 7);
@@ -462,7 +462,7 @@ namespace belbelix._10104
             _cell.SetCellString(16, 3, 13, DateTime.Today.ToString("yyyy年MM月dd日"));
             _cell.SetCellString(3, 4, 13, GlobalValue.NSRMC);
             _cell.SetCellString(3, 5, 13, GlobalValue.NSRSBH);
-            _cell.SetCellString(16, 4, 13, String.Format("{0}  {1}", nsxx.YYDZ, nsxx.DHHM));
+            if (nsxx != null) _cell.SetCellString(16, 4, 13, String.Format("{0}  {1}", nsxx.YYDZ, nsxx.DHHM));
             // The bank line is written only when both the name and the account are non-blank after
             // trimming.
             if (bankName.Trim().Length > 0 && bankAccount.Trim().Length > 0) _cell.SetCellString(16, 5, 13, bankName + bankAccount);
@@ -474,9 +474,12 @@ namespace belbelix._10104
             _cell.SetCellString(2, 4, 14, GlobalValue.NSRMC);
             _cell.SetCellString(2, 3, 14, GlobalValue.NSRSBH);
 
-            _cell.SetCellString(5, 4, 14, nsxx.FDDBRMC);
-            _cell.SetCellString(7, 4, 14, nsxx.YYDZ);
-            _cell.SetCellString(7, 5, 14, nsxx.DHHM);
+            if (nsxx != null)
+            {
+                _cell.SetCellString(5, 4, 14, nsxx.FDDBRMC);
+                _cell.SetCellString(7, 4, 14, nsxx.YYDZ);
+                _cell.SetCellString(7, 5, 14, nsxx.DHHM);
+            }
             if (bankName.Trim().Length > 0 && bankAccount.Trim().Length > 0)
             {
                 _cell.SetCellString(2, 5, 14, bankName + "\r\n" + bankAccount);
