@@ -42,10 +42,10 @@ namespace belbelix._10104
                 // Always blank here. The row name is never read from the file.
                 _1.hmc = "";
                 _1.qcye = item.qcye;
-                _1.bqfse = item.bqydjse;
-                _1.bqydjse = item.bqsjdjse;
-                _1.bqsjdjse = item.bqsjdjse1;
-                _1.bqsjdjse1 = item.bqfse;
+                _1.bqfse = item.bqfse;
+                _1.bqydjse = item.bqydjse;
+                _1.bqsjdjse = item.bqsjdjse;
+                _1.bqsjdjse1 = item.bqsjdjse1;
                 _1.qmye = item.qmye;
                 s.Add(_1);
             }
