@@ -33,16 +33,15 @@ namespace belbelix._10104
             T_taxMLSbbZzsybnsrYgzsffxcsmxb root1 = taxml.sbbZzsybnsrYgzsffxcsmxb;
             T_taxMLSbbZzsybnsrYgzsffxcsmxbMxxx[] body1 = root1.body;
             List<Tax.VatReturnData.ygzsffxcsmxbGridlbVO> s = new List<Tax.VatReturnData.ygzsffxcsmxbGridlbVO>();
-            // The loop starts at 1, so body1[0] is never copied. With n source rows, n - 1 grid
-            // rows result.
-            for (int i = 1; i < body1.Length; i++)
+            // Every source row is copied. With n source rows, n grid rows result.
+            for (int i = 0; i < body1.Length; i++)
             {
                 Tax.VatReturnData.ygzsffxcsmxbGridlbVO _1 = new Tax.VatReturnData.ygzsffxcsmxbGridlbVO();
                 T_taxMLSbbZzsybnsrYgzsffxcsmxbMxxx item = body1[i];
-                // Both the row number and the row name are the source index. Source row 3 becomes
-                // number 3 with name "3".
-                _1.ewbhxh = long.Parse((i).ToString());
-                _1.hmc = (i).ToString();
+                // Both the row number and the row name are the 1-based source position. Source row 3
+                // becomes number 3 with name "3".
+                _1.ewbhxh = long.Parse((i + 1).ToString());
+                _1.hmc = (i + 1).ToString();
                 // Only the text before the first comma is kept. If there is no comma, the whole
                 // hmc is kept. A null hmc throws here.
                 string[] head = item.hmc.Split(new char[] { ',' });
