@@ -79,6 +79,7 @@ namespace belbelix._10104
                 if (dlqycdd.SB_FLZL_DLQYZZSXXSETJXSECDD.JXXX.Length > rowNumber)
                 {
                     _cell.InsertRow2(endRow, dlqycdd.SB_FLZL_DLQYZZSXXSETJXSECDD.JXXX.Length - rowNumber, 14, 2);//插入剩余的行，并从SheetID2模板中复制相应的格式
+                    endRow += dlqycdd.SB_FLZL_DLQYZZSXXSETJXSECDD.JXXX.Length - rowNumber;
                 }
 
                 #region 计算减项信息表
@@ -190,6 +191,7 @@ namespace belbelix._10104
                 if (recordIndex > rowNumber)
                 {
                     _cell.InsertRow2(endRow, recordIndex - rowNumber, 7, 2);//插入剩余的行，并从SheetID2模板中复制相应的格式
+                    endRow += recordIndex - rowNumber;
                 }
 
                 #region 计算表列表
@@ -211,8 +213,8 @@ namespace belbelix._10104
                 #endregion
             }
             // The record count, rounded to a whole number, is written one row below the list area.
-            // Because endRow is read after the lookup, this row does not move when rows are
-            // inserted, since InsertRow2 does not update the local endRow.
+            // InsertRow2 does not update the local endRow, so endRow is moved down by the number
+            // of inserted rows and this row follows the list area.
             _cell.SetCellDouble(3, endRow + 1, 7,Math.Round(Convert.ToDouble(hgwspzdkqd.TAXPAYER.RECORDCOUNT),0,MidpointRounding.AwayFromZero));
 
             //设置序号
