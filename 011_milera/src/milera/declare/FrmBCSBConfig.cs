@@ -204,8 +204,9 @@ namespace milera.declare
 							case 1:
 								cellHdxxGS.SetCellString(col, row, sheet, aryItem[1]); break;
 							case 2:
-								// Throws on text that is not a number.
-								cellHdxxGS.SetCellDouble(col, row, sheet, double.Parse(aryItem[1])); break;
+								// Text that is not a number is skipped.
+								double dValue;
+								if (double.TryParse(aryItem[1], out dValue)) cellHdxxGS.SetCellDouble(col, row, sheet, dValue); break;
 							case 4:
 								// Checkboxes are stored as "Y"/"N". The neighbours are updated by
 								// hand because no change event is attached yet.
@@ -391,8 +392,8 @@ namespace milera.declare
 					sb.AppendFormat("{0}--{1}\t{0}\r\n", item.hydl_dm, item.hy_mc);
 				}
 				this.cellHdxxGS.SetDroplistCell(2, 4, 0, sb.ToString(), 4);
-				// The selection starts empty, so the user must choose. SaveHandle10104 rejects a
-				// blank value.
+				// The selection starts empty until saved values are restored, so the user must
+				// choose. SaveHandle10104 rejects a blank value.
 				this.cellHdxxGS.SetDroplistCellKey(2, 4, 0, "");
 				this.cellHdxxGS.DropCellSelected += (cell, e) =>
 				{
@@ -449,6 +450,7 @@ namespace milera.declare
 			string gdfs = "发电企业\t01\r\n供电企业\t02";
 			this.cellHdxxGS.SetDroplistCell(2, 10, 0, gdfs, 4);
 			this.cellHdxxGS.SetDroplistCellKey(2, 10, 0, "");
+			this.LoadHis();
 
 		}
 
