@@ -346,7 +346,7 @@ namespace milera.declare
             else
             {
                 string fzjgnsrsbh = e.ControlToValidate.Text;
-                string nd = lblNd.Text;
+                string nd = combNd.Visible ? combNd.Text : lblNd.Text;
                 belbelix.BLL.NSRFZJGBLL nsrBLL = new belbelix.BLL.NSRFZJGBLL();
                 // The lookup checks the branch ID and year across all head offices, not only the
                 // current taxpayer.
@@ -393,11 +393,11 @@ namespace milera.declare
                 {
                     //错误信息
                     customValidator2.ErrorMessage = "存在相同名称的分支机构信息，请修改分支机构名称。";
-                    e.IsValid = true;
+                    e.IsValid = false;
                 }
                 else
                 {
-                    e.IsValid = false;
+                    e.IsValid = true;
                     return;
                 }
             }
@@ -417,17 +417,17 @@ namespace milera.declare
             if (ds.Tables[0].Rows.Count > 0)
             {
                 string name = ds.Tables[0].Rows[0][2].ToString();
-                // A name is rejected only when the stored row with that name has the same branch
-                // ID as the one typed; a different ID passes.
+                // A name is rejected when the stored row with that name has another branch ID
+                // than the one typed; the same ID passes.
                 if (name != fzjgnsrsbh)
                 {
-                    e.IsValid = true;
+                    e.IsValid = false;
                     return;
                     
                 }
                 else
                 {
-                    e.IsValid = false;
+                    e.IsValid = true;
                     return;
                 }
             }
