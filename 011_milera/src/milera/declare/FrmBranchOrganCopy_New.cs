@@ -159,6 +159,14 @@ namespace milera.declare
 
         private void bgWorkerDownLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                milera.common.MsgHelper.ShowInfo(string.Format("复制失败!\r\n已复制【{0}】条分支机构。\r\n{1}", copycoun, e.Error.Message));
+                this.btnCancel.Enabled = true;
+                this.btnOK.Text = "保存";
+                this.btnOK.Enabled = true;
+                return;
+            }
             // When nothing was copied, no message is shown and DialogResult is left unset.
             if (copycoun > 0)
             {
