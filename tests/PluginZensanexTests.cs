@@ -246,6 +246,24 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void TheHeadOfficeScreenStoresTheFactorsEnteredForANewYear()
+        {
+            milera.declare.FrmBranchOrganManage_New screen = new milera.declare.FrmBranchOrganManage_New();
+            forms.Add(screen);
+            screen.Show();
+            screen.Controls.Find("txtKJZG", true)[0].Text = "王会计";
+            screen.Controls.Find("txtLXDH", true)[0].Text = "010-1";
+            ((DevComponents.Editors.DoubleInput)screen.Controls.Find("dblSrze", true)[0]).Value = 300;
+            ((DevComponents.Editors.DoubleInput)screen.Controls.Find("dblGzze", true)[0]).Value = 100;
+            ((DevComponents.Editors.DoubleInput)screen.Controls.Find("dblZcze", true)[0]).Value = 200;
+
+            Closing(() => screen.GetType().GetMethod("btnSave_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, EventArgs.Empty }));
+
+            NSRZJG head = new NSRZJGBLL().GetModelList("nsrsbh='" + Nsrsbh + "'").Single();
+            Assert.Equal(new[] { 300.0, 100.0, 200.0, 600.0 }, new[] { head.SRZE, head.GZZE, head.ZCZE, head.HJ }.Select(v => Convert.ToDouble(v)));
+        }
+
+        [Fact]
         public void PrepayingOnLastYearsIncomeTakesAQuarterOrATwelfthOfIt()
         {
             // Method 02: last year's taxable income (assessed history), a quarter of it for a quarter, a twelfth for a

@@ -96,6 +96,10 @@ namespace milera.declare
             nSRZJG.kjzg = this.txtKJZG.Text;
             nSRZJG.nsrsbh = GlobalValue.NSRSBH;
             nSRZJG.ND = this.comboND.Text;
+            nSRZJG.SRZE = dblSrze.Value.ToString();
+            nSRZJG.GZZE = dblGzze.Value.ToString();
+            nSRZJG.ZCZE = dblZcze.Value.ToString();
+            nSRZJG.HJ = Math.Round(dblSrze.Value + dblGzze.Value + dblZcze.Value, 2).ToString();
             try
             {
                 // An existing record for this year is updated together with its branch rows in one
@@ -438,7 +442,7 @@ namespace milera.declare
             {
                 DataGridViewRow row = dtGridVwFZJG.Rows[i];
                 // Every ratio cell must hold text that parses as a number, or double.Parse throws.
-                if(!string.IsNullOrEmpty(row.Cells["ColFpbl"].Value.ToString()))
+                if(!string.IsNullOrEmpty((row.Cells["ColFpbl"].Value ?? "").ToString()))
                     row.Cells["ColFpbl"].Value = double.Parse(row.Cells["ColFpbl"].Value.ToString()).ToString("0.0000000000");
             }
         }
@@ -529,6 +533,7 @@ namespace milera.declare
             LogHelper.WriteOperationLog(this.btnItemImport.Text, this.Text);
             FrmExcelImport excelImport = new FrmExcelImport();
             excelImport.ImportData += new FrmExcelImport.ImportDataEventHandler(excelImport_ImportData);
+            excelImport.ShowDialog(this);
         }
 
         private void excelImport_ImportData(object sender, ImporExcelEventArgs e)
