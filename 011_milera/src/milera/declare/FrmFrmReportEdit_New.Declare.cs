@@ -159,7 +159,7 @@ namespace milera.declare
 
                 taxMLslHdxxcxResponse.T_HDXXSBZL hdxxsbzl = GlobalValue.GetHDXXSBZL("caltavo");
                 taxMLslHdxxcxResponse.T_HDXXSBZLWSXX wsx = GlobalValue.GetSbzlWSXX(hdxxsbzl, "QYLX");
-                if (wsx.VALUE != null)
+                if (!string.IsNullOrEmpty(wsx.VALUE))
                 {
                     qylx = wsx.VALUE;
                 }
@@ -170,6 +170,7 @@ namespace milera.declare
                 // code is 2, 3 or 4. Either way the result is also written as 1 or 0 to cell
                 // (21,1) on sheet 2.
                 if (HZNSQYLBDM != null && HZNSQYLBDM.VALUE == "1"
+                  && KDQSSZYQYBZ != null && KDQSSZYQYBZ.VALUE != null
                   && (KDQSSZYQYBZ.VALUE.Equals("2")
                   || KDQSSZYQYBZ.VALUE.Equals("3")
                   || KDQSSZYQYBZ.VALUE.Equals("4")))
