@@ -174,12 +174,23 @@ namespace milera.declare
                         if (zfdy)
                         {
                             // In collated mode each pass prints every selected sheet once, and
-                            // PrintCellSheetSet forces one copy per job. The cover is not printed
-                            // separately in this mode. If "-1" is selected, it is parsed and sent
-                            // on with the other indexes.
+                            // PrintCellSheetSet forces one copy per job. If "-1" is selected, the
+                            // cover is printed first in each pass and "-1" is not sent on.
                             for (int i = 0; i < printCount; i++)
                             {
-                                PrintMorePages(pageInxs, m.SBZLCODE);
+                                if (pageInxs[0] == "-1")
+                                {
+                                    if (hasfm)
+                                    {
+                                        _cell.SetCurSheet(indexfm);
+                                        PrintCellSheetSet(indexfm);
+                                    }
+                                    PrintMorePages(Remove(pageInxs, 0), m.SBZLCODE);
+                                }
+                                else
+                                {
+                                    PrintMorePages(pageInxs, m.SBZLCODE);
+                                }
                             }
                         }
                         else
@@ -250,14 +261,13 @@ namespace milera.declare
             // read.
             if (c1L < 60 || c1L > 100) { c1L = 80; }
             if (c3R < 60 || c3R > 100) { c3R = 80; }
-            // The setter is called with the top value first and the left value second, the
-            // opposite of the order used by the reads above.
-            _cell.PrintSetMargin(c2T, c1L, c4B, c3R);
+            // The setter is called in the same order used by the reads above.
+            _cell.PrintSetMargin(c1L, c2T, c3R, c4B);
             // Lowers the scale by 0.01 per step until the sheet fits on one page. If it never
-            // fits, the loop keeps going and the scale passes zero.
-            while (_cell.PrintGetPages(inx) > 1)
+            // fits, the loop stops at the smallest step above zero.
+            while (_cell.PrintGetPages(inx) > 1 && s > 0.01)
             {
-                s -= 0.01;
+                s = Math.Round(s - 0.01, 2);
                 _cell.PrintSetScale(s);
             }
         }

@@ -889,7 +889,7 @@ namespace milera.declare
                         }
                         // Scale drops by 1% until the sheet fits on one page. Example: two pages
                         // at 1.00 and one page at 0.93 stops at 0.93.
-                        while (axCell1.PrintGetPages(axCell1.GetCurSheet()) > 1)
+                        while (axCell1.PrintGetPages(axCell1.GetCurSheet()) > 1 && Math.Round(value, 2) > 0.01)
                         {
                             value -= 0.01;
                             axCell1.PrintSetScale(value);
@@ -996,19 +996,20 @@ namespace milera.declare
         {
             double valueScale = 1.0;
             //上下边距不在60到100之间时设为80
-            int up = cell.PrintGetMargin(0);
-            int right = cell.PrintGetMargin(1);
-            int down = cell.PrintGetMargin(2);
-            int left = cell.PrintGetMargin(3);
+            int up = cell.PrintGetMargin(1);
+            int right = cell.PrintGetMargin(2);
+            int down = cell.PrintGetMargin(3);
+            int left = cell.PrintGetMargin(0);
             // A top or bottom margin outside 60–100 is replaced by 80. The left and right margins
             // are kept.
             if (up < 60 || up > 100) up = 80;
             if (down < 60 || down > 100) down = 80;
-            // PrintSetMargin takes its arguments in the order right, top, left, bottom.
-            cell.PrintSetMargin(right, up, left, down);
+            // PrintSetMargin takes its arguments in the order left, top, right, bottom, the order
+            // in which PrintGetMargin numbers them 0 to 3.
+            cell.PrintSetMargin(left, up, right, down);
 
             // As in the preview, the scale steps down by 0.01 until the sheet prints on one page.
-            while (cell.PrintGetPages(inx) > 1)
+            while (cell.PrintGetPages(inx) > 1 && Math.Round(valueScale, 2) > 0.01)
             {
                 valueScale -= 0.01;
                 cell.PrintSetScale(valueScale);
