@@ -514,6 +514,7 @@ namespace milera.declare
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
             }
         }
