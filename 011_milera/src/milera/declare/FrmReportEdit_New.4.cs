@@ -426,7 +426,7 @@ namespace milera.declare
             // workbook with two sheets or fewer can match the comparisons below.
             if (DeclarationInfo != null)
             {
-                if (DeclarationInfo.SBZLCODE.StartsWith("10401"))
+                if (DeclarationInfo.SBZLCODE.Equals("zensanex"))
                 {
                     if ((axCell1.GetTotalSheets() - 2) == ssp)
                     {
