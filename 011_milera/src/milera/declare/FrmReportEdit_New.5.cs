@@ -392,8 +392,8 @@ namespace milera.declare
 		}
 
 		/// <summary>
-		/// Resizes CellInfo to the current sheet count. Every sheet copies its old entry, except
-		/// the last one, which copies the entry of the sheet before it. This assumes the old array
+		/// Resizes CellInfo to the current sheet count. Every sheet that has an old entry copies
+		/// it; a sheet past the old array copies the entry of the sheet before it. This assumes the old array
 		/// has at least TotalSheets-1 entries.
 		/// </summary>
 		private void SetSheetCountRowHeight()
@@ -402,7 +402,7 @@ namespace milera.declare
 			this.CellInfo = new ColInfo_New[this.axCell1.GetTotalSheets()];
 			for (int i = 0; i < this.axCell1.GetTotalSheets(); i++)
 			{
-				if (i + 1 < this.axCell1.GetTotalSheets())
+				if (i < cellInfo.Length)
 				{
 					this.CellInfo[i] = cellInfo[i];
 				}
@@ -458,14 +458,13 @@ namespace milera.declare
 			{
 				string text = this.axCell1.SaveToBase64Str();
 				// SheetChanged is detached during the import and reattached at the end. The early
-				// returns below skip the reattach, so after a rejected import the handler stays
-				// detached.
+				// returns below reattach it before returning.
 				this.axCell1.SheetChanged -= this.axCell1_SheetChanged;
 				this.context.InitReportData(this.DeclarationId.ToString(), true);
 				this.SetSheet(-1);
 				ArrayList sheetIndex = this.GetSheetIndex(this.axCell1);
 				int num = this.axCell1.OpenFile(this.openFileDialog1.FileName, this.pwd);
-				// On an OpenFile error the message is shown, but the earlier workbook is not
+				// On an OpenFile error the message is shown and the earlier workbook is
 				// restored from text. Codes not listed leave the reason blank.
 				if (num < 0)
 				{
@@ -495,6 +494,7 @@ namespace milera.declare
 						break;
 					}
 					MsgHelper.ShowError("导入失败,错误原因:" + text2);
+					this.axCell1.ReadFromBase64Str(text);
 				}
 				else
 				{
@@ -506,6 +506,7 @@ namespace milera.declare
 					{
 						MsgHelper.ShowError("请将系统升级到最新版以后，再进行cll文件的导入和导出！");
 						this.axCell1.ReadFromBase64Str(text);
+						this.axCell1.SheetChanged += this.axCell1_SheetChanged;
 						return;
 					}
 					// Expected key: first 5 characters of the type code | taxpayer number | start
@@ -519,18 +520,21 @@ namespace milera.declare
 					{
 						MsgHelper.ShowError("导入文件的申报种类与当前报表的申报种类不一致！");
 						this.axCell1.ReadFromBase64Str(text);
+						this.axCell1.SheetChanged += this.axCell1_SheetChanged;
 						return;
 					}
 					if (num2 == 1)
 					{
 						MsgHelper.ShowError("导入文件的纳税人识别号与当前报表的纳税人识别号不一致！");
 						this.axCell1.ReadFromBase64Str(text);
+						this.axCell1.SheetChanged += this.axCell1_SheetChanged;
 						return;
 					}
 					if (num2 == 2)
 					{
 						MsgHelper.ShowError("导入文件的所属期与当前报表的所属期不一致！");
 						this.axCell1.ReadFromBase64Str(text);
+						this.axCell1.SheetChanged += this.axCell1_SheetChanged;
 						return;
 					}
 					// Once the import is accepted the edited-sheet list is cleared. Sheet
@@ -674,7 +678,7 @@ namespace milera.declare
                     this.axCell1.ShowSideLabel(1, i);
                     this.axCell1.ShowGridLine(1, i);
                 }
-                // This snapshot is what gets restored after a successful export. It undoes the
+                // This snapshot is what gets restored after the export. It undoes the
                 // check-mark text and hides the labels again.
                 string text = this.axCell1.SaveToBase64Str();
                 bool flag = false;
@@ -927,10 +931,9 @@ namespace milera.declare
                         }
                     }
                 }
-                // The restore runs only when ExportExcelFile returns 1. On failure, the check-mark
-                // text, the labels and the 10402 cells stay as set for export, and the success
-                // message is still shown.
-                if (this.axCell1.ExportExcelFile(this.saveFileDialog1.FileName) == 1)
+                // The restore runs whatever ExportExcelFile returns. The success message is shown
+                // only when it returns 1.
+                bool flag2 = this.axCell1.ExportExcelFile(this.saveFileDialog1.FileName) == 1;
                 {
                     if (this.DeclarationType == "10402")
                     {
@@ -968,7 +971,14 @@ namespace milera.declare
                 }
                 // The workbook is left editable, even after the restore above set it to read-only.
                 this.axCell1.WorkbookReadonly = false;
-                MsgHelper.ShowInfo("Excel文件导出成功！");
+                if (flag2)
+                {
+                    MsgHelper.ShowInfo("Excel文件导出成功！");
+                }
+                else
+                {
+                    MsgHelper.ShowError("Excel文件导出失败！");
+                }
             }
         }
     }
