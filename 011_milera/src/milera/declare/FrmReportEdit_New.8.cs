@@ -356,7 +356,7 @@ namespace milera.declare
                 {
                     // The head-office totals are read from columns 4 to 7 of row 6 on sheet 1.
                     String sql2 = "update NSRZJG set SRZE=" + cell.GetCellDouble(4, 6, 1).ToString() + ",GZZE=" + cell.GetCellDouble(5, 6, 1).ToString() +
-                       ",ZCZE=" + cell.GetCellDouble(6, 6, 1).ToString() + ",HJ=" + cell.GetCellDouble(7, 6, 1).ToString() + " where zjgNsrsbh='" + EscapeSqlText(zjgsbh) + "' and ND='" + DateTime.Parse(taxPeriodStart.ToString()).Year + "' order by NSRSBH";
+                       ",ZCZE=" + cell.GetCellDouble(6, 6, 1).ToString() + ",HJ=" + cell.GetCellDouble(7, 6, 1).ToString() + " where zjgNsrsbh='" + EscapeSqlText(zjgsbh) + "' and ND='" + DateTime.Parse(taxPeriodStart.ToString()).Year + "'";
                     headOfficeBll.Update(sql2, tran);
                     // The head-office record is written first, then the branch rows, all inside
                     // the same tran.
@@ -425,21 +425,21 @@ namespace milera.declare
                         }
                     }
                 }
-                // With exactly one branch, its data goes on the area's last row. If the area runs
+                // With exactly one branch, its data goes on the area's first row. If the area runs
                 // past row 9, the extra rows from 10 on are deleted and the area is reset to end
                 // at 9.
                 if (fzjgcount == 1)
                 {
                     if (cell.GetAreaVar("fzjgfp", ref iType, ref iOrow, ref iEcol, ref iErow, ref Count))
                     {
-                        cell.SetCellString(2, iErow, 47, zjgfzjg.Tables[0].Rows[0]["fzjgNsrsbh"].ToString());
-                        cell.SetCellString(3, iErow, 47, zjgfzjg.Tables[0].Rows[0]["fzjgMc"].ToString());
-                        int height = Convert.ToInt32(cell.GetRowBestHeight(iErow) * 1.2);
-                        cell.SetRowHeight(1, height, iErow, 47);
-                        cell.SetCellDouble(4, iErow, 47, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysSrze"].ToString()));
-                        cell.SetCellDouble(5, iErow, 47, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysGzze"].ToString()));
-                        cell.SetCellDouble(6, iErow, 47, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysZcze"].ToString()));
-                        cell.SetCellDouble(8, iErow, 47, double.Parse(zjgfzjg.Tables[0].Rows[0]["fpbl"].ToString()));
+                        cell.SetCellString(2, iOrow, 47, zjgfzjg.Tables[0].Rows[0]["fzjgNsrsbh"].ToString());
+                        cell.SetCellString(3, iOrow, 47, zjgfzjg.Tables[0].Rows[0]["fzjgMc"].ToString());
+                        int height = Convert.ToInt32(cell.GetRowBestHeight(iOrow) * 1.2);
+                        cell.SetRowHeight(1, height, iOrow, 47);
+                        cell.SetCellDouble(4, iOrow, 47, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysSrze"].ToString()));
+                        cell.SetCellDouble(5, iOrow, 47, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysGzze"].ToString()));
+                        cell.SetCellDouble(6, iOrow, 47, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysZcze"].ToString()));
+                        cell.SetCellDouble(8, iOrow, 47, double.Parse(zjgfzjg.Tables[0].Rows[0]["fpbl"].ToString()));
                         if (iErow > 9)
                         {
                             cell.DeleteRow(10, iErow - 9, 47);
@@ -478,14 +478,14 @@ namespace milera.declare
                     if (cell.GetAreaVar("fzjgfp", ref iType, ref iOrow, ref iEcol, ref iErow, ref Count))
                     {
                         // Each area row updates the NSRFZJG record matched by that row's branch id
-                        // in column 2, the tax year, and the head-office id in row 6, column 2.
+                        // in column 2, the tax year, and the head-office id in row 6, column 1.
                         // fpbl is stored as text and the other amounts as numbers.
                         for (int i = iOrow; i <= iErow; i++)
                         {
-                            String sql = "update NSRFZJG set sxysSrze=" + cell.GetCellDouble(4, i, 1).ToString() + ",sxysGzze=" + cell.GetCellDouble(5, i, 1).ToString() +
-                                ",sxysZcze=" + cell.GetCellDouble(6, i, 1).ToString() + ",sxysHj=" + cell.GetCellDouble(7, i, 1).ToString() +
-                                ",fpbl='" + EscapeSqlText(cell.GetCellString(8, i, 1).ToString()) + "',fpse=" + cell.GetCellDouble(9, i, 1).ToString() +
-                                " where fzjgNsrsbh='" + EscapeSqlText(cell.GetCellString(2, i, 1)) + "' and ND='" + DateTime.Parse(taxPeriodStart.ToString()).Year + "' and zjgNsrsbh='" + EscapeSqlText(cell.GetCellString(2, 6, 1)) + "'";
+                            String sql = "update NSRFZJG set sxysSrze=" + cell.GetCellDouble(4, i, 47).ToString() + ",sxysGzze=" + cell.GetCellDouble(5, i, 47).ToString() +
+                                ",sxysZcze=" + cell.GetCellDouble(6, i, 47).ToString() + ",sxysHj=" + cell.GetCellDouble(7, i, 47).ToString() +
+                                ",fpbl='" + EscapeSqlText(cell.GetCellString(8, i, 47).ToString()) + "',fpse=" + cell.GetCellDouble(9, i, 47).ToString() +
+                                " where fzjgNsrsbh='" + EscapeSqlText(cell.GetCellString(2, i, 47)) + "' and ND='" + DateTime.Parse(taxPeriodStart.ToString()).Year + "' and zjgNsrsbh='" + EscapeSqlText(cell.GetCellString(1, 6, 47)) + "'";
                             branchBll.Update(sql, tran);
                         }
                     }
