@@ -866,12 +866,14 @@ namespace milera.declare
                                   }
                                   else
                                   {
-                                      // Here InitReportData runs before the workbook is read back
-                                      // in, which is the opposite of the order used elsewhere in
-                                      // this method.
-                                      context.InitReportData(DeclarationId.ToString(), false);
-                                      axCell1.ReadFromBase64Str(DeclarationInfo.SBBWJ);
+                                      // Here the saved workbook, if any, is read back in before
+                                      // InitReportData, as elsewhere in this method.
+                                      if (!string.IsNullOrEmpty(DeclarationInfo.SBBWJ))
+                                      {
+                                          axCell1.ReadFromBase64Str(DeclarationInfo.SBBWJ);
+                                      }
                                       context.Cell = axCell1;
+                                      context.InitReportData(DeclarationId.ToString(), false);
                                   }
                               }
                               else
