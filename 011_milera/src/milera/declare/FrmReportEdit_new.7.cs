@@ -565,9 +565,9 @@ namespace milera.declare
                                                 else if (int.Parse(lsxx.CODE) == 29)//插入一行
                                                 {
                                                     if (lsxx.VALUE != "")
-                                                        axCell1.SetCellDouble(lsxxrow, int.Parse(lsxx.CODE) + 9 + 5, row, double.Parse(lsxx.VALUE));
+                                                        axCell1.SetCellDouble(lsxxrow, int.Parse(lsxx.CODE) + 10 + 5, row, double.Parse(lsxx.VALUE));
                                                     else
-                                                        axCell1.SetCellString(lsxxrow, int.Parse(lsxx.CODE) + 9 + 5, row, null);
+                                                        axCell1.SetCellString(lsxxrow, int.Parse(lsxx.CODE) + 10 + 5, row, null);
                                                 }
                                                 else if (int.Parse(lsxx.CODE) > 29 && int.Parse(lsxx.CODE) < 50)
                                                 {
@@ -949,9 +949,9 @@ namespace milera.declare
                                                 else if (int.Parse(lsxx.CODE) == 29)//插入一行
                                                 {
                                                     if (lsxx.VALUE != "")
-                                                        axCell1.SetCellDouble(lsxxrow, int.Parse(lsxx.CODE) + 9 + 5, row, double.Parse(lsxx.VALUE));
+                                                        axCell1.SetCellDouble(lsxxrow, int.Parse(lsxx.CODE) + 10 + 5, row, double.Parse(lsxx.VALUE));
                                                     else
-                                                        axCell1.SetCellString(lsxxrow, int.Parse(lsxx.CODE) + 9 + 5, row, null);
+                                                        axCell1.SetCellString(lsxxrow, int.Parse(lsxx.CODE) + 10 + 5, row, null);
                                                 }
                                                 else if (int.Parse(lsxx.CODE) > 29 && int.Parse(lsxx.CODE) < 50)
                                                 {
