@@ -194,6 +194,22 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void Manager_TheDefaultMonthNodeIsInTheTree()
+        {
+            SBXX monthly = new SBXXBLL().GetModel(sbxxid);
+            monthly.SBXXID = 0;
+            monthly.SSQLX = 1;
+            monthly.SSQQ = DateTime.Today.ToString("yyyy年MM月01日");
+            new SBXXBLL().Add(monthly);
+            string id = DateTime.Today.ToString("yyyy") + "yb" + DateTime.Today.ToString("MM");
+
+            OpenManager();
+
+            Assert.Contains("ZtreeClickDefault('" + id + "')", page.Scripts);
+            Assert.Contains(page.Scripts, s => s.StartsWith("AddNode('" + id + "','4'"));
+        }
+
+        [Fact]
         public void Editor_FiguresEnteredAndSaved_AreWrittenAndReopened()
         {
             OpenManager();

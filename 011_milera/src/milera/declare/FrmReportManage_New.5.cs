@@ -363,7 +363,7 @@ namespace milera.declare
                     string month = "";
                     try
                     {
-                        // Parse failures leave month empty, so the node id is empty for that row.
+                        // Parse failures leave month empty, so the node id has no month part for that row.
                         month = DateTime.Parse(ssqq).ToString("MM");
 
                     }
@@ -377,15 +377,14 @@ namespace milera.declare
                     }
                     catch (Exception ex)
                     { }     
-                    // Month node ids are just "MM", without the year, while defaltSelectId uses
-                    // year+"yb"+month.
+                    // Month node ids are year+"yb"+month, the same form defaltSelectId uses.
                     this.Invoke(new MethodInvoker(delegate
                     {
                         //月节点挂在月预警及月报下面
                         InvokeScript("AddNode",
                         new object[] 
                                                 { 
-                                                    month,"4",strSSQ,year+"yb",false,"","", 
+                                                    year+"yb"+month,"4",strSSQ,year+"yb",false,"","", 
                         });
                     }));
                     //添加月预警或月报选择逻辑
