@@ -632,6 +632,11 @@ namespace milera.common
                                 belbelix.BLL.HDXXBLL bll = new belbelix.BLL.HDXXBLL();
                                 belbelix.Model.HDXX model = new belbelix.Model.HDXX();
                                 model = bll.GetModel(NSRSBH, 0);
+                                if (model == null)
+                                {
+                                    model = new belbelix.Model.HDXX();
+                                    model.NSRSBH = NSRSBH;
+                                }
                                 model.HDXXXML = sub.content;
                                 model.GXSJ = System.DateTime.Today.ToString("yyyyMMdd");
 

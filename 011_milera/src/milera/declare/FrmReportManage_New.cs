@@ -720,9 +720,14 @@ namespace milera.declare
                             HDXXBLL hdxxBll = new HDXXBLL();
                             belbelix.Model.HDXX hdxxm = new belbelix.Model.HDXX();
                             // Each subpackage overwrites the same stored HDXX record, so only the
-                            // last subpackage's content remains. If GetModel returns null, the
-                            // next line throws.
+                            // last subpackage's content remains. If GetModel returns null, a
+                            // new record for the identifier is built.
                             hdxxm = hdxxBll.GetModel(NSRSBH, 0);
+                            if (hdxxm == null)
+                            {
+                                hdxxm = new belbelix.Model.HDXX();
+                                hdxxm.NSRSBH = NSRSBH;
+                            }
                             hdxxm.HDXXXML = sub.content;
                             hdxxm.GXSJ = (DateTime.Today).ToString("yyyyMMdd");
                             // The record is updated when one exists for the identifier and type 0,
