@@ -59,13 +59,38 @@ namespace milera.declare
             textBoxX1.Text = textBoxX1.Text??"";
             textBoxX1.Text += "开始处理……";
 
-            // Acceptance and polling run synchronously inside Load, so any exception from them
-            // propagates out of the Load handler.
+            // Acceptance and polling run on a worker thread, so the form stays responsive. Any
+            // exception from them is raised again on the UI thread.
+            Thread worker = new Thread(ProcessInBackground);
+            worker.IsBackground = true;
+            worker.Start();
+        }
+
+        private void AppendText(string text)
+        {
+            this.Invoke(new Action(() => textBoxX1.Text += text));
+        }
+
+        private void ProcessInBackground()
+        {
+            try
+            {
+                ProcessSteps();
+            }
+            catch (Exception ex)
+            {
+                if (IsHandleCreated && !IsDisposed)
+                    this.BeginInvoke(new Action(() => { throw ex; }));
+            }
+        }
+
+        private void ProcessSteps()
+        {
             _slcg = SBSL(_sbzlcode, _sbfl, _QQWJS, _SSSQ,_sbxxid,_SBMM);
 
             if (_slcg)
             {
-                textBoxX1.Text += "\r\n已受理，正在处理……";
+                AppendText("\r\n已受理，正在处理……");
                 //15秒内查到返回结果
                 for (int i = 0; i < 3; i++)
                 {
@@ -73,9 +98,9 @@ namespace milera.declare
                     _clcg = CLJG(_SSSQ, _sbfl,_SBMM);
                     if (_clcg)
                     {
-                        textBoxX1.Text += "\r\n作废处理成功！";
+                        AppendText("\r\n作废处理成功！");
                         Thread.Sleep(1000);
-                        this.Close();
+                        this.Invoke(new Action(this.Close));
                         return;
                     }
                     else
@@ -86,15 +111,16 @@ namespace milera.declare
                     }
                 }
 
-                textBoxX1.Text += "\r\n处理系统繁忙，稍后点击获取最新处理结果按钮查看处理结果！";
+                AppendText("\r\n处理系统繁忙，稍后点击获取最新处理结果按钮查看处理结果！");
                 
                 // The form closes after the busy message. On acceptance failure it stays open and
                 // the progress ring keeps running.
-                this.Close();
+                Thread.Sleep(1000);
+                this.Invoke(new Action(this.Close));
             }
             else
             {
-                textBoxX1.Text += "\r\n受理失败！！！";
+                AppendText("\r\n受理失败！！！");
             }
         }
 
@@ -390,8 +416,8 @@ namespace milera.declare
                                                         sbxx.BBZT = ((int)SBXXBLL.BBZTEnum.到达税务机关).ToString();
                                                         // BBZT is written back unchanged, since the guard
                                                         // already required 到达税务机关. Only SBJSZT moves, to
-                                                        // 征收中.
-                                                        sbxx.SBJSZT = ((int)SBXXBLL.SBJSZTEnum.征收中).ToString();
+                                                        // 作废.
+                                                        sbxx.SBJSZT = ((int)SBXXBLL.SBJSZTEnum.作废).ToString();
                                                         sbxxBLL.Update(sbxx, sqlTran);
 
                                                         sqlTran.Commit();
