@@ -140,10 +140,10 @@ namespace milera.declare
                         sssq = DateTime.ParseExact(HdxxEntity.SSSQ + "01", "yyyyMMdd", null).ToString("yyyyMM");
                     }
 
-                    // SSQZ is the last day of the SSSQ month, formatted to match the stored SSQZ
+                    // SSQZ is the last day of the sssq month, formatted to match the stored SSQZ
                     // text in the query below. Example: SSSQ "201602" gives first day 2016-02-01,
                     // plus one month minus one day is 2016-02-29, so "2016年02月29日".
-                    ssqz = (Utils.GetDateByStrWithNoSplit(HdxxEntity.SSSQ + "01").AddMonths(1).AddDays(-1)).ToString("yyyy年MM月dd日");
+                    ssqz = (Utils.GetDateByStrWithNoSplit(sssq + "01").AddMonths(1).AddDays(-1)).ToString("yyyy年MM月dd日");
                     // Single quotes in the code are doubled because the value is spliced into the
                     // SQL text. Rows are ordered by SSQQ descending, so the first row is the one
                     // with the latest start date.
@@ -435,19 +435,21 @@ namespace milera.declare
                             }
                             if (flag)
                             {
+                                bool paid = false;
                                 if (kklist != null && kklist.Count > 0)
                                 {
                                     foreach (KKCL kkmodel in kklist)
                                     {
-                                        if (kkmodel.SBZL.Equals(sblist[j].SBZL) && kkmodel.HZLX.Equals("KKHZ") && kkmodel.SBZL.Contains(Sbxxids))
+                                        if (kkmodel.SBZL.Equals(sblist[j].SBZL) && kkmodel.HZLX.Equals("KKHZ") && kkmodel.SBZL.Contains(SBZL[i]))
                                         {
                                             if (double.Parse(kkmodel.WJJE.ToString()) == 0)
                                             {
                                                 tsxx += string.Format("{0}已全额缴税，不能进行电子缴税！\r\n", sblist[j].SBBZLMC);
+                                                paid = true;
                                             }
-                                            else { if (kkmodel.SBZL.Contains(Sbxxids)) jsList.Add(sblist[j]); }
+                                            else { if (kkmodel.SBZL.Contains(SBZL[i]) && !jsList.Contains(sblist[j])) jsList.Add(sblist[j]); }
                                         }
-                                        else { if (kkmodel.SBZL.Contains(Sbxxids)) jsList.Add(sblist[j]); }
+                                        else { if (kkmodel.SBZL.Contains(SBZL[i]) && !jsList.Contains(sblist[j])) jsList.Add(sblist[j]); }
                                     }
                                 }
                                 else
@@ -455,9 +457,10 @@ namespace milera.declare
                                     jsList.Add(sblist[j]);
                                 }
                                 // This adds a row that was not added in the loop above, as long as
-                                // its SBZL contains Sbxxids. Contains stops the same row being
-                                // added twice here.
-                                if (!jsList.Contains(sblist[j]) && sblist[j].SBZL.Contains(Sbxxids)) jsList.Add(sblist[j]);
+                                // its SBZL contains the code being matched. Contains stops the same
+                                // row being added twice here.
+                                if (paid) jsList.Remove(sblist[j]);
+                                if (!paid && !jsList.Contains(sblist[j]) && sblist[j].SBZL.Contains(SBZL[i])) jsList.Add(sblist[j]);
                             }
                             else
                             {
