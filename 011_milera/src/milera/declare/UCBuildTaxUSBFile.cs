@@ -199,6 +199,7 @@ namespace milera.declare
                     {
                         progressBarX1.ProgressType = DevComponents.DotNetBar.eProgressItemType.Marquee;
                         txtmessage.Text = "";
+                        bool runFailed = false;
                         for (int i = 0; i < list.Count; i++)
                         {
 
@@ -282,7 +283,7 @@ namespace milera.declare
                                                     reports.Add(item);
                                                 }
                                             }
-                                            else
+                                            else if (reportJZSB != null)
                                             {
                                                 reports.Add(reportJZSB);
                                             }
@@ -333,16 +334,18 @@ namespace milera.declare
                                 {
                                     txtmessage.AppendText("\n没有生成可申报的数据文件!\r\n");
                                     isBuild = false;
+                                    runFailed = true;
                                 }
-                                // This line runs after both branches above, so it sets the final
-                                // value for a filing that did not throw.
-                                isBuild = true;
+                                // This line runs after both branches above and keeps isBuild false
+                                // once any filing has failed or produced no files.
+                                isBuild = !runFailed;
                                 txtmessage.AppendText("\n生成【" + list[i].SZ + "】--【" + list[i].SBZLMC + "】申报数据文件成功！\r\n\n");
 
                             }
                             catch (Exception ex)
                             {
                                 isBuild = false;
+                                runFailed = true;
                                 txtmessage.AppendText("\n生成【" + list[i].SZ + "】--【" + list[i].SBZLMC + "】申报数据文件失败！ \r\n 错误信息: " + ex.Message + "\r\n");
                             }
 
