@@ -754,6 +754,7 @@ namespace milera.declare
             DataTable dtMM = new DataTable();
             dtMM.Columns.Add("MM");
             dtYY.Columns.Add("MM");
+            dtYY.Rows.Add(new string[] { SSSQ.Year + "年" });
             DataRow drMM = null;
 
             //预缴缴款信息的默认值，如果在申报期限之内，那么就是当前的月份，如果超过的话，那么就是当前的下月份
