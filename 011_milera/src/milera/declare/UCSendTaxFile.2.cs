@@ -27,8 +27,8 @@ namespace milera.declare
         /// </summary>
         private bool SendBBJYTJXX(string sbxxids, string strSBMM, bool isCA)
         {
-            // SendBBJYTJXX returns false on every path in the shown code, including after a
-            // successful send; callers cannot use the result to tell success from failure.
+            // SendBBJYTJXX returns true only when the reply to the send is accepted; every other
+            // path returns false.
             bool retValue = false;
             belbelix.Model.SBXX sbxxModel = null;
             try
@@ -105,8 +105,20 @@ namespace milera.declare
                     {
                         msg = common.AcceptService.StructureMessage(common.GlobalValue.FZ04, common.GlobalValue.NSRSBH, strSBMM, sbmm_dcyt, CWBBSubPackage, isCA, common.GlobalValue.CertSN);
                     }
-                    // The reply is not parsed or stored.
+                    // The reply is parsed to decide the result but is not stored.
                     string MW = milera.common.AcceptService.Accept(msg, 0);
+                    tiripPackage.subPackageType[] subPackageDate = null;
+                    tiripPackage.returnStateType returnState = new tiripPackage.returnStateType();
+                    if (!isCA)
+                    {
+                        retValue = milera.common.AcceptService.AnalyticalMessageInMemory(MW, ref subPackageDate, ref returnState);
+                    }
+                    else
+                    {
+                        string fwqms = string.Empty;
+                        retValue = milera.common.AcceptService.AnalyticalMessageForCA(MW, ref subPackageDate, axAPP,
+                            milera.common.GlobalValue.GetFWQZS(milera.common.GlobalValue.NSRSBH), ref returnState, ref fwqms);
+                    }
 
                     #endregion
                 }
