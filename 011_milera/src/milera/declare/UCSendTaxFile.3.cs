@@ -89,14 +89,14 @@ namespace milera.declare
                             milera.common.tiripPackage.subPackageType[] subPackagesGetRQ = milera.common.AcceptService.GetSubPackage_CA(GlobalValue.TempFileName, EncryptPassword, axAPP, CertID);
                             iobjSb05Str = common.AcceptService.StructureMessage(GlobalValue.SB05, GlobalValue.NSRSBH, DeclarePassword, EncryptPassword, subPackagesGetRQ, true, GlobalValue.CertSN);
                         }
+                        gotNull = false;
                         try
                         {
                             // The response overwrites the parameter, so every later MW field
                             // stores the newest response. It is no longer the text the method was
                             // called with.
                             AcceptResponseStr = milera.common.AcceptService.Accept(iobjSb05Str, TaxCategory);
-                            // Set only when Accept returns. Once true, it stays true for every
-                            // later ID in the loop.
+                            // Set only when Accept returns. It is reset before each ID's query.
                             gotNull = true;
                         }
                         catch (Exception ex)
@@ -157,7 +157,8 @@ namespace milera.declare
                                     // transaction.
                                     if (addOrUpdate.Equals("UPDATE"))
                                         sbcl.Delete(sbxx.SBXXID, tx);
-                                    sbcl.Add(model, tx);
+                                    if (addOrUpdate.Length > 0)
+                                        sbcl.Add(model, tx);
 
                                     //申报信息更新
                                     sbxx.SBJSZT = ((int)milera.common.GlobalValue.SBJSZT.SBYC).ToString();//申报结束状态
@@ -407,9 +408,9 @@ namespace milera.declare
                                                                         declarationBll.Update(sbxx, tx);
                                                                         
 
-                                                                        // The failure branch below does not set
-                                                                        // isSendSuccess. A failed feedback alone therefore
-                                                                        // also triggers the "not received" record after the
+                                                                        // The failure branch below also sets
+                                                                        // isSendSuccess, so a failed feedback does not
+                                                                        // trigger the "not received" record after the
                                                                         // loop.
                                                                         isSendSuccess = true;
                                                                         tx.Commit();
@@ -441,6 +442,7 @@ namespace milera.declare
                                                                     //申报信息更新
                                                                     sbxx.SBJSZT = ((int)milera.common.GlobalValue.SBJSZT.SBSB).ToString();//申报结束状态
                                                                     sbxx.SBLSH = "";
+                                                                    isSendSuccess = true;
 
                                                                     declarationBll.Update(sbxx, tx);
                                                                     
@@ -524,7 +526,8 @@ namespace milera.declare
                                             tx = conn.BeginTransaction();
                                             if (addOrUpdate.Equals("UPDATE"))
                                                 sbcl.Delete(sbxx.SBXXID, tx);
-                                            sbcl.Add(model, tx);
+                                            if (addOrUpdate.Length > 0)
+                                                sbcl.Add(model, tx);
 
                                             //申报信息更新
                                             sbxx.SBJSZT = ((int)milera.common.GlobalValue.SBJSZT.SBJS).ToString();//申报结束状态
@@ -605,7 +608,8 @@ namespace milera.declare
                             {
                                 sbcl.Delete(sbxx.SBXXID, tx);
                             }
-                            sbcl.Add(model, tx);
+                            if (addOrUpdate.Length > 0)
+                                sbcl.Add(model, tx);
 
                             //申报信息更新
                             sbxx.SBJSZT = ((int)milera.common.GlobalValue.SBJSZT.SBJS).ToString();//申报结束状态
