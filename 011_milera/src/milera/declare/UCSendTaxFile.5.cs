@@ -325,7 +325,7 @@ namespace milera.declare
                                                     // anything. It covers codes 10404, 10421 and 10422,
                                                     // and any return whose CWBB file matches the
                                                     // receipt.
-                                                    if (sbx.SBZLCODE.Equals("10404") || sbx.SBZLCODE.Equals("10421") || sbx.SBZLCODE.Equals("10422") || sbx.CWBBFileName.Replace(".zip", "").Equals(sbhzxx.SBHZ.SBWJ))
+                                                    if (sbx.SBZLCODE.Equals("10404") || sbx.SBZLCODE.Equals("10421") || sbx.SBZLCODE.Equals("10422") || (sbx.CWBBFileName != null && sbx.CWBBFileName.Replace(".zip", "").Equals(sbhzxx.SBHZ.SBWJ)))
                                                     {
                                                         string sbclUpdatemode = string.Empty;
                                                         SBCLBLL sbclbll = new SBCLBLL();
@@ -511,7 +511,7 @@ namespace milera.declare
                                                 // Unlike the receipt branch, this needs both one of
                                                 // the three codes and a matching CWBB file name.
                                                 if ((sbx.SBZLCODE.Equals("10404") || sbx.SBZLCODE.Equals("10421") || sbx.SBZLCODE.Equals("10422"))
-                                                    && sbx.CWBBFileName.Replace(".zip", "").Equals(sbfkxx.SBFK.SBWJ))
+                                                    && sbx.CWBBFileName != null && sbx.CWBBFileName.Replace(".zip", "").Equals(sbfkxx.SBFK.SBWJ))
                                                 {
                                                     string sbclUpdatemode = string.Empty;
                                                     SBCLBLL sbclbll = new SBCLBLL();

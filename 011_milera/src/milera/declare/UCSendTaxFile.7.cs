@@ -373,7 +373,7 @@ namespace milera.declare
 
                                                 //财务报表反馈
                                                 if (modelSbxx.SBZLCODE.Equals("10404") || modelSbxx.SBZLCODE.Equals("10421")
-                                                    || modelSbxx.SBZLCODE.Equals("10422") || modelSbxx.CWBBFileName.Replace(".zip", "").Equals(response.SBHZ.SBWJ))
+                                                    || modelSbxx.SBZLCODE.Equals("10422") || (modelSbxx.CWBBFileName != null && modelSbxx.CWBBFileName.Replace(".zip", "").Equals(response.SBHZ.SBWJ)))
                                                 {
                                                     //财务报表反馈类型 0：接收失败；1：接收成功
                                                     string updateOrAddFlag = string.Empty;
@@ -613,7 +613,7 @@ namespace milera.declare
 
                                             //财务报表反馈
                                             if ((modelSbxx.SBZLCODE.Equals("10404") || modelSbxx.SBZLCODE.Equals("10421")
-                                             || modelSbxx.SBZLCODE.Equals("10422")) && modelSbxx.CWBBFileName.Replace(".zip", "").Equals(response.SBFK.SBWJ))
+                                             || modelSbxx.SBZLCODE.Equals("10422")) && modelSbxx.CWBBFileName != null && modelSbxx.CWBBFileName.Replace(".zip", "").Equals(response.SBFK.SBWJ))
                                             {
                                                 //财务报表反馈类型 0：接收失败；1：接收成功
                                                 string updateOrAddFlag = string.Empty;
