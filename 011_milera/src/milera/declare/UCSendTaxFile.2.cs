@@ -237,7 +237,7 @@ namespace milera.declare
                             #region 申报受理返回错误
                             // returnCode NFGQ means the annual fee has expired and gets its own
                             // message; every other refusal shows the service's returnMessage.
-                            if (returnState != null && returnState.returnCode.Equals(milera.common.GlobalValue.NFGQ))
+                            if (returnState != null && returnState.returnCode != null && returnState.returnCode.Equals(milera.common.GlobalValue.NFGQ))
                             {
                                 this.backgroundWorker1.ReportProgress(22, "申报受理失败：\r\n\n年费已到期！\r\n\n");
                                 milera.common.LogHelper.WriteLog("申报受理失败：年费已过期！");

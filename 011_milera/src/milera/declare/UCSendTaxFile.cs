@@ -355,8 +355,9 @@ namespace milera.declare
                         else
                         {
                             m = 6;
+                            if (rts == null) rts = new returnStateType();
                             //申报失败
-                            if (rts != null && rts.returnCode.Equals(milera.common.GlobalValue.NFGQ))
+                            if (rts.returnCode != null && rts.returnCode.Equals(milera.common.GlobalValue.NFGQ))
                             {
                                 backgroundWorker1.ReportProgress(22, "申报受理失败：\r\n\n年费已到期！\r\n\n");
                                 LogHelper.WriteLog("申报受理失败：年费已过期！");
@@ -498,6 +499,7 @@ namespace milera.declare
                             milera.common.LogHelper.WriteLog("网上申报异常处理：" + ex2.ToString());
                         }
                     }
+                    return retstate;
                 }
 
                 backgroundWorker1.ReportProgress(10, "报表已发送…… \r\n\n");

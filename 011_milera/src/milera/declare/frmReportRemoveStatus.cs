@@ -165,7 +165,7 @@ namespace milera.declare
                                 // returnState may be replaced by the parser through ref. NFGQ is
                                 // the one code that also shows an error box; the box is opened
                                 // from the worker thread.
-                                if (returnState != null && returnState.returnCode.Equals(GlobalValue.NFGQ))
+                                if (returnState != null && returnState.returnCode != null && returnState.returnCode.Equals(GlobalValue.NFGQ))
                                 {
                                     backgroundWorker1.ReportProgress(10, "申报作废受理失败：年费已过期！\r\n\n");
                                     MsgHelper.ShowError(returnState.returnMessage);
@@ -350,7 +350,7 @@ namespace milera.declare
                             }
                             else
                             {
-                                if (returnState != null && returnState.returnCode.Equals(GlobalValue.NFGQ))
+                                if (returnState != null && returnState.returnCode != null && returnState.returnCode.Equals(GlobalValue.NFGQ))
                                 {
                                     backgroundWorker1.ReportProgress(10, "申报作废受理失败：年费已过期！\r\n\n");
                                     MsgHelper.ShowError(returnState.returnMessage);
