@@ -218,7 +218,7 @@ namespace milera.declare
         /// </summary>
         private void txtBCJSJE_KeyDown(object sender, KeyEventArgs e)
         {
-            if (!((e.KeyValue >= 48 && e.KeyValue <= 57) || e.KeyValue == 8 || e.KeyValue == 13 || (e.KeyValue >= 37 && e.KeyValue <= 40) || e.KeyValue >= 96 && e.KeyValue <= 105))
+            if (!((e.KeyValue >= 48 && e.KeyValue <= 57 && !e.Shift) || e.KeyValue == 8 || e.KeyValue == 13 || (e.KeyValue >= 37 && e.KeyValue <= 40) || e.KeyValue >= 96 && e.KeyValue <= 105))
             {
                 if (e.KeyValue == 110 || e.KeyValue == 190)
                 {

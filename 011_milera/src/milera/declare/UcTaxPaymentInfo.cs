@@ -1118,7 +1118,7 @@ namespace milera.declare
             // Allowed keys are top-row digits 48–57, Backspace 8, Enter 13, arrows 37–40 and
             // numpad digits 96–105. Every other key except the decimal point is suppressed, Delete
             // (46) included.
-            if ((e.KeyValue >= 48 && e.KeyValue <= 57) || e.KeyValue == 8 || e.KeyValue == 13 || (e.KeyValue >= 37 && e.KeyValue <= 40) || (e.KeyValue >= 96 && e.KeyValue <= 105))
+            if ((e.KeyValue >= 48 && e.KeyValue <= 57 && !e.Shift) || e.KeyValue == 8 || e.KeyValue == 13 || (e.KeyValue >= 37 && e.KeyValue <= 40) || (e.KeyValue >= 96 && e.KeyValue <= 105))
             {
                 e.SuppressKeyPress = false;
             }
