@@ -439,7 +439,7 @@ namespace milera.declare
 
             // Both amounts are parsed from the display text, so the text must stay parseable under
             // the current culture.
-            if (double.Parse(txtBCJSJE.Text) == 0)
+            if (txtBCJSJE.Text.Trim().Length == 0 || double.Parse(txtBCJSJE.Text) == 0)
             {
                 strErr.AppendFormat("{0}申报缴税金额不能为0，请填写本次申报缴税金额。\r\n", lblSBZL.Text.Trim());
                 wizardPayment.BackButtonEnabled = eWizardButtonState.Auto;
@@ -451,7 +451,7 @@ namespace milera.declare
             }
 
             // The amount may not exceed the unpaid amount shown in lblWJSE.
-            if (double.Parse(txtBCJSJE.Text) > double.Parse(lblWJSE.Text))
+            if (txtBCJSJE.Text.Trim().Length > 0 && double.Parse(txtBCJSJE.Text) > double.Parse(lblWJSE.Text))
             {
                 strErr.AppendFormat("{0}本次缴税金额{1}不能大于未缴税额{2}，请修改本次申报缴税金额。\r\n", lblSBZL.Text.Trim(), txtBCJSJE.Text.Trim(), lblWJSE.Text.Trim());
                 wizardPayment.BackButtonEnabled = eWizardButtonState.Auto;
@@ -528,6 +528,7 @@ namespace milera.declare
                 // isSend stays true until RunWorkerCompleted clears it.
                 isSend = true;
                 SendState = false;
+                kkfk = string.Empty;
 
                 // Progress reporting needs WorkerReportsProgress, which the designer sets to true.
                 backgroundWorker1.ReportProgress(1, "缴税申请发送中……");
