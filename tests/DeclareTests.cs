@@ -210,6 +210,19 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void Manager_PaymentsAddingUpToTheDeclaredTax_ShowItAsPaid()
+        {
+            SQLiteHelper.ExecuteSql("update SBXX set BBZT='2', SBJSZT='8', SBSE=0.3 where SBXXID=" + sbxxid);
+            foreach (decimal paid in new[] { 0.1m, 0.2m })
+                new KKCLBLL().Add(new KKCL { SBXXID = sbxxid, NSRSBH = Nsrsbh, HZLX = "KKHZ", KKJE = paid }, null);
+            OpenManager();
+
+            PageCalls("ClientTreeClick", year, year + "年", "0");
+
+            Assert.Contains(">缴税成功<", Assert.Single(TableRows(), r => r.Contains("（B类）")));
+        }
+
+        [Fact]
         public void Editor_FiguresEnteredAndSaved_AreWrittenAndReopened()
         {
             OpenManager();

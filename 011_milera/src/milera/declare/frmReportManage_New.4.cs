@@ -436,7 +436,7 @@ namespace milera.declare
                             {
                                 string l = dtError.Tables[0].Rows[0]["HZLX"].ToString();
                                 string t1 = dtError.Tables[0].Rows[0]["KKFSSJ"].ToString();
-                                double HZJE = double.Parse(dtError.Tables[0].Rows[0]["KKJE"].ToString());
+                                double HZJE = l == "KKHZ" ? double.Parse(dtError.Tables[0].Rows[0]["KKJE"].ToString()) : 0;
                                 if (l == "KKFK")
                                 {
                                     if (gzsb == "1")
@@ -526,7 +526,7 @@ namespace milera.declare
                                             if (l == "KKHZ")
                                             {
                                                 l1 = l1 + 1;
-                                                HZJE = HZJE + double.Parse(dtError.Tables[0].Rows[i]["KKJE"].ToString());
+                                                HZJE = GlobalValue.Round(HZJE + double.Parse(dtError.Tables[0].Rows[i]["KKJE"].ToString()), 2, MidpointRounding.AwayFromZero);
                                             }
                                             if (l == "KKFK")
                                             {
@@ -557,8 +557,8 @@ namespace milera.declare
                                                 strRemark = "缴税失败";
                                             }
                                         }
-                                        // Unlike the jszt "5" path, this test has no rounding and
-                                        // no 0.01 allowance. The total must equal je exactly as a
+                                        // Unlike the jszt "5" path, this test has no 0.01
+                                        // allowance. The rounded total must equal je exactly as a
                                         // double.
                                         if (HZJE == je && l1 > 0)
                                         {
@@ -592,10 +592,9 @@ namespace milera.declare
                                     {
                                         string l = dtError.Tables[0].Rows[0]["HZLX"].ToString();
                                         string t1 = dtError.Tables[0].Rows[0]["KKFSSJ"].ToString();
-                                        // WJJE is parsed as an int here. A value with decimals or
-                                        // a blank value throws, and the catch below then logs it.
-                                        // It is compared with the double je exactly.
-                                        int HZJE = int.Parse(dtError.Tables[0].Rows[0]["WJJE"].ToString());
+                                        // WJJE is parsed as a double here, and only for a KKHZ
+                                        // row. It is compared with the double je exactly.
+                                        double HZJE = l == "KKHZ" ? double.Parse(dtError.Tables[0].Rows[0]["WJJE"].ToString()) : 0;
                                         if (l == "KKFK")
                                         {
                                             if (gzsb == "1")
