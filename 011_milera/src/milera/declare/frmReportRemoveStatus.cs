@@ -433,11 +433,11 @@ namespace milera.declare
         }
         /// <summary>
         /// Polls the SB05 result for the period in SSQZ ("yyyyMM") with a password. It returns true
-        /// when a ZFHZ receipt or a ZFFK feedback reply matches the form's sbxx and that return is
-        /// in BBZT 2 / SBJSZT 13. It stores the reply in SBZF and sets SBJSZT to 9 (receipt) or 10
+        /// when a ZFHZ receipt is stored or a ZFFK feedback reply matches the form's sbxx, and that
+        /// return is in BBZT 2 / SBJSZT 13. It stores the reply in SBZF and sets SBJSZT to 9 (receipt) or 10
         /// (feedback). A parse failure throws with the server message. Any other exception is
         /// thrown again to the caller, so on the worker thread it reaches RunWorkerCompleted, which
-        /// does nothing with it.
+        /// shows it and lets the form close.
         /// </summary>
         public bool QueryRemovalResult(string SSQZ, int sbfl, string SBMM)
         {
@@ -492,7 +492,6 @@ namespace milera.declare
                                         // same reply and return false.
                                         if (sbxx.BBZT == 2.ToString() && sbxx.SBJSZT == 13.ToString())
                                         {
-                                            _sfyfk = true;
 
                                             milera.common.sbzfcghzr.T_SBZFHZXX sbzfhzxx = new milera.common.sbzfcghzr.T_SBZFHZXX();
                                             sbzfhzxx = (milera.common.sbzfcghzr.T_SBZFHZXX)XmlHelper.ReadXMLString(sbzfhzxx, subRtn.content);
@@ -565,6 +564,7 @@ namespace milera.declare
                                                             sbxxBLL.Update(sbxx, transaction);
 
                                                             transaction.Commit();
+                                                            _sfyfk = true;
                                                         }
                                                         catch (Exception exc)
                                                         {
@@ -581,7 +581,6 @@ namespace milera.declare
                                     case "ZFFK":
                                         if (sbxx.BBZT == 2.ToString() && sbxx.SBJSZT == 13.ToString())
                                         {
-                                            _sfyfk = true;
 
                                             milera.common.sbzfsbfkResponse.T_SBZFFKXX sbzffkxx = new milera.common.sbzfsbfkResponse.T_SBZFFKXX();
                                             sbzffkxx = (milera.common.sbzfsbfkResponse.T_SBZFFKXX)XmlHelper.ReadXMLString(sbzffkxx, subRtn.content);
@@ -650,6 +649,7 @@ namespace milera.declare
                                                             sbxxBLL.Update(sbxx, transaction);
 
                                                             transaction.Commit();
+                                                            _sfyfk = true;
                                                         }
                                                         catch (Exception exc)
                                                         {
@@ -665,8 +665,8 @@ namespace milera.declare
                             }
                         }
                     }
-                    // Only the last matching reply decides the state, but _sfyfk stays true if any
-                    // reply matched.
+                    // Only the last matching reply decides the state, but _sfyfk stays true once any
+                    // reply was taken.
                     return _sfyfk;
                 }
                 else
@@ -729,7 +729,6 @@ namespace milera.declare
                                     case "ZFHZ":
                                         if (sbxx.BBZT == 2.ToString() && sbxx.SBJSZT == 13.ToString())
                                         {
-                                            _sfyfk = true;
 
                                             milera.common.sbzfcghzr.T_SBZFHZXX sbzfhzxx = new milera.common.sbzfcghzr.T_SBZFHZXX();
                                             sbzfhzxx = (milera.common.sbzfcghzr.T_SBZFHZXX)XmlHelper.ReadXMLString(sbzfhzxx, subRtn.content);
@@ -793,6 +792,7 @@ namespace milera.declare
                                                             sbxxBLL.Update(sbxx, transaction);
 
                                                             transaction.Commit();
+                                                            _sfyfk = true;
                                                         }
                                                         catch (Exception exc)
                                                         {
@@ -807,7 +807,6 @@ namespace milera.declare
                                     case "ZFFK":
                                         if (sbxx.BBZT == 2.ToString() && sbxx.SBJSZT == 13.ToString())
                                         {
-                                            _sfyfk = true;
 
                                             milera.common.sbzfsbfkResponse.T_SBZFFKXX sbzffkxx = new milera.common.sbzfsbfkResponse.T_SBZFFKXX();
                                             sbzffkxx = (milera.common.sbzfsbfkResponse.T_SBZFFKXX)XmlHelper.ReadXMLString(sbzffkxx, subRtn.content);
@@ -872,6 +871,7 @@ namespace milera.declare
                                                             sbxxBLL.Update(sbxx, transaction);
 
                                                             transaction.Commit();
+                                                            _sfyfk = true;
                                                         }
                                                         catch (Exception exc)
                                                         {
@@ -1294,11 +1294,18 @@ namespace milera.declare
         }
 
         /// <summary>
-        /// Left empty: results and errors are shown through ProgressChanged, and an exception
-        /// thrown out of DoWork is not shown anywhere.
+        /// Results and errors are shown through ProgressChanged; an exception thrown out of DoWork
+        /// is shown here and the form can be closed again.
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                LogHelper.WriteLog("申报作废出现异常: " + e.Error.ToString());
+                textBoxX1.Text += "作废处理出现异常：" + e.Error.Message + "\r\n\n";
+                this.buttonX1.Enabled = true;
+                this.progressBarX1.ProgressType = DevComponents.DotNetBar.eProgressItemType.Standard;
+            }
         }
 
         #region 组件生成代码
