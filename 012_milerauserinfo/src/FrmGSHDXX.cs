@@ -118,14 +118,14 @@ namespace milera.userinfo
                             if (!string.IsNullOrEmpty(wsxxsbzl.NAME) && wsxxsbzl.NAME.Contains("(") || 
                                 !string.IsNullOrEmpty(wsxxsbzl.NAME) && wsxxsbzl.NAME.Contains("（"))
                             {
-                                if (!string.IsNullOrEmpty(wsxxsbzl.NAME) && wsxxsbzl.NAME.Contains("("))
+                                if (!string.IsNullOrEmpty(wsxxsbzl.NAME) && wsxxsbzl.NAME.Contains("(") && wsxxsbzl.NAME.LastIndexOf(")") > wsxxsbzl.NAME.IndexOf("("))
                                 {
                                    int firstIndex = wsxxsbzl.NAME.IndexOf("(") + "(".Length;
                                    int lastIndex = wsxxsbzl.NAME.LastIndexOf(")");
                                    tip = wsxxsbzl.NAME.Substring(firstIndex, lastIndex - firstIndex);
                                    cellHdxxGS.SetCellTip(7, ROW, 0, tip);
                                 }
-                                else if (!string.IsNullOrEmpty(wsxxsbzl.NAME) && wsxxsbzl.NAME.Contains("（"))
+                                else if (!string.IsNullOrEmpty(wsxxsbzl.NAME) && wsxxsbzl.NAME.Contains("（") && wsxxsbzl.NAME.LastIndexOf("）") > wsxxsbzl.NAME.IndexOf("（"))
                                 {
                                    int firstIndex = wsxxsbzl.NAME.IndexOf("（") + "（".Length;
                                    int lastIndex = wsxxsbzl.NAME.LastIndexOf("）");
