@@ -211,7 +211,7 @@ namespace milera.userinfo
                 var user = item as JavaScriptObject;
                 // Entries whose authorisation has lapsed are never added, so they cannot be
                 // selected, edited or submitted.
-                if (user["rzztmc"].ToString() == "认证失效")
+                if (user["rzztmc"] != null && user["rzztmc"].ToString() == "认证失效")
                 {
                     continue;
                 }
@@ -323,7 +323,7 @@ namespace milera.userinfo
                         }
                     }
                     // Whitespace-only names show "无".
-                    lblZGY.Text = nsrxxgsmodel.ZGY.Trim().Length > 0 ? nsrxxgsmodel.ZGY.Trim() : "无";
+                    lblZGY.Text = nsrxxgsmodel.ZGY != null && nsrxxgsmodel.ZGY.Trim().Length > 0 ? nsrxxgsmodel.ZGY.Trim() : "无";
                 }
                 else
                 {
