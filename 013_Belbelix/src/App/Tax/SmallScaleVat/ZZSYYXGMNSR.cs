@@ -671,7 +671,7 @@ namespace App.Tax.SmallScaleVat
         
         private AutoSalesDetailRow[] rowsField;
         
-        [System.Xml.Serialization.XmlElementAttribute("jdcljxqyxsmxbGridlbVO")]
+        [System.Xml.Serialization.XmlElementAttribute("jdclscqyxsmxbGridlbVO")]
         public AutoSalesDetailRow[] Rows {
             get {
                 return this.rowsField;
