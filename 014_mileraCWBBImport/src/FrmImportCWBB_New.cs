@@ -199,6 +199,7 @@ namespace milera.CWBBImport
             {
                 if (Directory.Exists(path))
                 {
+                    dt.Rows.Clear();
                     DirectoryInfo dicinfo = new DirectoryInfo(path);
                     FileInfo[] list = dicinfo.GetFiles("*.xml");
                     for (int i = 0; i < list.Length; i++)
@@ -240,7 +241,7 @@ namespace milera.CWBBImport
                         }
 
                     }
-                    // The grid is re-bound to the field table, which the callers clear before each
+                    // The grid is re-bound to the field table, which is cleared above before each
                     // search. OK is enabled only when at least one file matched.
                     dtGvFiles.DataSource = dt;
                     if (dt.Rows.Count > 0)
@@ -428,12 +429,12 @@ namespace milera.CWBBImport
                 {
                     shxydm = fileNames[2];
                     dfwybs = fileNames[3];
-                    // Replace acts on every occurrence, not just the segment. Substring throws
-                    // ArgumentOutOfRangeException if a segment is shorter than four characters.
+                    // Replace acts on every occurrence, not just the segment. A segment shorter
+                    // than four characters is kept whole.
                     // For example, "A_1234567_ABCDEF_X_Y.XML" becomes "A_1234_ABCD_X_Y.XML" before
                     // it is compared.
-                    fileName = fileName.Replace(shxydm, shxydm.Substring(0, 4));
-                    fileName = fileName.Replace(dfwybs, dfwybs.Substring(0, 4));
+                    if (shxydm.Length > 4) fileName = fileName.Replace(shxydm, shxydm.Substring(0, 4));
+                    if (dfwybs.Length > 4) fileName = fileName.Replace(dfwybs, dfwybs.Substring(0, 4));
                     if (fileName.Equals(setinfo)) yes = true;
                 }
             }
@@ -443,8 +444,8 @@ namespace milera.CWBBImport
                 {
                     shxydm = fileNames[1];
                     dfwybs = fileNames[2];
-                    fileName = fileName.Replace(shxydm, shxydm.Substring(0, 4));
-                    fileName = fileName.Replace(dfwybs, dfwybs.Substring(0, 4));
+                    if (shxydm.Length > 4) fileName = fileName.Replace(shxydm, shxydm.Substring(0, 4));
+                    if (dfwybs.Length > 4) fileName = fileName.Replace(dfwybs, dfwybs.Substring(0, 4));
                     if (fileName.Equals(setinfo)) yes = true;
                 }
             }
@@ -457,7 +458,7 @@ namespace milera.CWBBImport
             {
                 // Every row's first cell is written as the string the check column maps to its
                 // checked or unchecked state.
-                dr.Cells[0].Value = chkAll.Checked ? "False" : "True";
+                dr.Cells[0].Value = chkAll.Checked ? "True" : "False";
             }
         }
 
