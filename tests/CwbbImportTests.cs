@@ -85,6 +85,27 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void FormulaAmountIsImportedAsItsResult()
+        {
+            HSSFWorkbook book = new HSSFWorkbook();
+            ISheet sheet = book.CreateSheet("资产负债表");
+            Row(sheet, 0, "资产负债表");
+            Row(sheet, 1, "资产", "行次", "期末余额", "年初余额", "负债和所有者权益", "行次", "期末余额", "年初余额");
+            Row(sheet, 2, "货币资金", 1.0, 1200.5, 800.0, "短期借款", 31.0, 5000.0, 3000.0);
+            Row(sheet, 3, "资产总计", 30.0, 0.0, 0.0, "负债合计", 53.0, 0.0, 0.0);
+            sheet.GetRow(3).GetCell(2).SetCellFormula("C3*2");
+            HSSFFormulaEvaluator.EvaluateAllFormulaCells(book);
+            string file = Path.Combine(dir, "zcfzb.xls");
+            using (FileStream stream = File.Create(file))
+                book.Write(stream);
+
+            string reportName;
+            ExcelData data = Import("19804", file, out reportName);
+
+            Assert.Equal(2401, data.zcfzb.Single(x => x.zcfzb_xmmc == "资产总计").zcfzb_qmye);
+        }
+
+        [Fact]
         public void FileThatIsNoWorkbookGivesTheResaveAdvice()
         {
             string file = Path.Combine(dir, "zcfzb.xls");

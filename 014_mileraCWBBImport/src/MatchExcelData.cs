@@ -274,7 +274,7 @@ namespace milera.CWBBImport
             foreach (string item in mathkeys)
             {
                 colindex = -1;
-                for (int i = row.FirstCellNum; i < row.Cells.Count; i++)
+                for (int i = 0; i < row.Cells.Count; i++)
                 {
                     ICell xxx = null;
                     try
@@ -809,12 +809,13 @@ namespace milera.CWBBImport
                         // Grid headers often span two rows (a period heading above the component
                         // names), so the row below the header is matched as well. Only the keys
                         // still at -1 are filled from it.
-                        headRow = sheet.GetRow(headRowid + 1);
+                        IRow belowRow = sheet.GetRow(headRowid + 1);
 
                         // headRow now points at headRowid+1 whenever that row exists, and its
                         // RowNum is later passed as the first data row.
-                        if (headRow != null)
+                        if (belowRow != null)
                         {
+                            headRow = belowRow;
                             GetMaxMachValueCol2(headRow, real_datacols);//根据表头关键词匹配具体的列
                         }
 
@@ -839,7 +840,8 @@ namespace milera.CWBBImport
                                     {
 
                                         IRow lastrow = sheet.GetRow(i);
-                                        for (int vcol = lastrow.FirstCellNum; vcol < lastrow.Cells.Count; vcol++)
+                                        if (lastrow == null) continue;
+                                        for (int vcol = 0; vcol < lastrow.Cells.Count; vcol++)
                                         {
                                             ICell xxx = null;
                                             try
@@ -1199,7 +1201,7 @@ namespace milera.CWBBImport
         {
             double rs = 0.00;
 
-            switch (cll.CellType)
+            switch (cll.CellType == CellType.Formula ? cll.CachedFormulaResultType : cll.CellType)
             {
                 case CellType.Numeric:
                     rs = cll.NumericCellValue;
@@ -1236,7 +1238,7 @@ namespace milera.CWBBImport
         {
             string rs = "";
 
-            switch (cll.CellType)
+            switch (cll.CellType == CellType.Formula ? cll.CachedFormulaResultType : cll.CellType)
             {
                 case CellType.Numeric:
                     rs = cll.NumericCellValue.ToString();
