@@ -17,7 +17,7 @@ namespace belbelix._19812.TaxMLReport {
 
         private string nameField = "slSbbtjCwbb2013YbqyRequest";
 
-        private string typeField = "slSbbtjCwbb2013XqyRequest";
+        private string typeField = "slSbbtjCwbb2013YbqyRequest";
         
         public taxDoc() {
             this.versionField = "SW5001-2006";
