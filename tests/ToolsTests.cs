@@ -47,5 +47,25 @@ namespace Tax.Tests
             Assert.Throws<Exception>(() => restore.Run());
             Assert.False(called);
         }
+
+        [Fact]
+        public void RestoreHandsOnNoFileWhenALaterOneDoesNotMatch()
+        {
+            Backup bk = new Backup(Path.Combine(dir, "back_temp"));
+            foreach (string name in new[] { "appdata.db", "epaccount.db", "data.db" })
+            {
+                File.WriteAllText(Path.Combine(dir, name), name);
+                bk.AddFile(Path.Combine(dir, name));
+            }
+            bk.Run(Path.Combine(dir, "data.bak"));
+            Restore restore = new Restore(Path.Combine(dir, "restore_temp"), Path.Combine(dir, "data.bak"));
+            string[] files = Directory.GetFiles(Path.Combine(dir, "restore_temp"));
+            File.AppendAllText(files[files.Length - 1], "x");
+            int handed = 0;
+            restore.OnFile += f => handed++;
+
+            Assert.Throws<Exception>(() => restore.Run());
+            Assert.Equal(0, handed);
+        }
     }
 }

@@ -40,19 +40,18 @@ namespace SOLMEREN.Tools
                 string dump = tmp[tmp.Length - 2];
 
                 bool b = hash == Safe.FileHash(one).ToLower();
-                if (b)
+                if (!b)
                 {
-                    if (OnFile != null)
-                    {
-                        OnFile(one);
-
-                    }
-                }
-                else
-                {
-                    // One mismatched file stops the run, but files already passed to OnFile stay
-                    // restored.
+                    // One mismatched file stops the run before any file is passed to OnFile.
                     throw new Exception(one + "不是财税专家备份文件");
+                }
+            }
+            foreach (string one in files)
+            {
+                if (OnFile != null)
+                {
+                    OnFile(one);
+
                 }
             }
         }
