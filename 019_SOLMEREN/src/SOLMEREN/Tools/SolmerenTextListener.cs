@@ -12,7 +12,7 @@ namespace SOLMEREN.Tools
     {
         /// <summary>
         /// Stays null if the constructor fails, so later writes go to WriteAll and its errors are
-        /// swallowed, apart from Write(string).
+        /// swallowed.
         /// </summary>
         private string m_fileName;
 
@@ -37,13 +37,12 @@ namespace SOLMEREN.Tools
         }
 
         /// <summary>
-        /// Unlike the other overloads, this one calls File.AppendAllText directly, so an I/O error
-        /// propagates to the caller.
+        /// Like the other overloads, this one goes through WriteAll, so an I/O error is swallowed.
         /// </summary>
         public override void Write(string message)
         {
             message = Format(message, "");
-            File.AppendAllText(m_fileName, message);
+            WriteAll(m_fileName, message);
         }
 
         /// <summary>
@@ -112,8 +111,8 @@ namespace SOLMEREN.Tools
             }
             else
             {
-                // A null obj throws here, because ToString is called without a check.
-                sb.Append(obj.ToString() + "\r\n");
+                // A null obj is written as an empty string.
+                sb.Append(Convert.ToString(obj) + "\r\n");
             }
             return sb.ToString();
         }
