@@ -36,6 +36,19 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void HtmlExportKeepsATableAfterASingleNewlineAndItsDecimalFormat()
+        {
+            string table = "<TABLE><TR style=\"HEIGHT: 20pt\"><TD FORMAT=\"dx2\">1234.5</TD></TR></TABLE>";
+            using (MemoryStream stream = new MemoryStream())
+            {
+                new Tools.BuildExcelUtil().export(stream, "一;二", table + "\n" + table);
+                NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook(new MemoryStream(stream.ToArray()));
+                Assert.Equal(2, book.NumberOfSheets);
+                Assert.Equal("#,##0.00", book.GetSheetAt(1).GetRow(0).GetCell(0).CellStyle.GetDataFormatString());
+            }
+        }
+
+        [Fact]
         public void RestoreRefusesAFileWhoseHashDoesNotMatch()
         {
             string bak = BackUp("Data.db", "税务数据");

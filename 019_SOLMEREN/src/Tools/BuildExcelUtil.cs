@@ -528,11 +528,11 @@ namespace Tools
                     }
                     endIndex = content.IndexOf(TABLE_END, StringComparison.Ordinal);
                     // The slice stops one character before the end of the closing tag, and the
-                    // search resumes two characters after that tag. With "<TABLE" at 0 and
+                    // search resumes right after that tag. With "<TABLE" at 0 and
                     // "</TABLE>" at 100, tableStr covers 0..106 and the rest of content starts at
-                    // 110.
+                    // 108.
                     tableStr = content.Substring(index, endIndex + 8 - index - 1);
-                    content = endIndex + 10 <= content.Length ? content.Substring(endIndex + 10) : "";
+                    content = endIndex + 8 <= content.Length ? content.Substring(endIndex + 8) : "";
                     dataListArray.Add(analyzeTable(tableStr));
                 }
                 return dataListArray;
@@ -562,11 +562,11 @@ namespace Tools
                 //获取table中的每一行
                 while ((trIndex = htmltable.IndexOf(TR_START, trIndex + 4, StringComparison.Ordinal)) != -1)
                 {
-                    // The row body runs from the first '>' after the row start to two characters
-                    // before the row's closing tag. With '>' at 20 and "</TR>" at 60, colgroup is
-                    // characters 21 through 58.
+                    // The row body runs from the first '>' after the row start up to the row's
+                    // closing tag, with trailing whitespace dropped. With '>' at 20 and "</TR>" at
+                    // 60, colgroup is characters 21 through 59.
                     colgroup = htmltable.Substring(htmltable.IndexOf(KJ_END, trIndex, StringComparison.Ordinal) + 1,
-                            htmltable.IndexOf(TR_END, trIndex + 10, StringComparison.Ordinal) - htmltable.IndexOf(KJ_END, trIndex, StringComparison.Ordinal) - 2);
+                            htmltable.IndexOf(TR_END, trIndex + 10, StringComparison.Ordinal) - htmltable.IndexOf(KJ_END, trIndex, StringComparison.Ordinal) - 1).TrimEnd();
                     // A row whose body holds a width style is read as a column-width row and adds
                     // no data row. Every other row becomes a data row. A match at position 0 does
                     // not count.
@@ -683,9 +683,9 @@ namespace Tools
                     collspanIndex = htmltrs[i].IndexOf(FORMAT, StringComparison.Ordinal);
                     if (collspanIndex != -1)
                     {
-                        // Offset 8 skips "FORMAT=" and the opening quote. The value stops one
-                        // character before the closing quote.
-                        format = htmltrs[i].Substring(collspanIndex + 8, htmltrs[i].IndexOf("\"", collspanIndex + 8, StringComparison.Ordinal) - collspanIndex - 9);
+                        // Offset 8 skips "FORMAT=" and the opening quote. The value runs up to
+                        // the closing quote.
+                        format = htmltrs[i].Substring(collspanIndex + 8, htmltrs[i].IndexOf("\"", collspanIndex + 8, StringComparison.Ordinal) - collspanIndex - 8);
                     }
 
                     int charIndex = htmltrs[i].IndexOf(">", StringComparison.Ordinal);
@@ -844,6 +844,9 @@ namespace Tools
                     br = null;
                     valign = null;
                     halign = null;
+                    format = null;
+                    dataFormat = null;
+                    warp = null;
                     tableTds.Add(tableTd);
                 }
                 return tableTds;
