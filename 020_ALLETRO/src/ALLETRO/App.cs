@@ -81,11 +81,15 @@ namespace ALLETRO
             {
                 IEBrowser.WindowState = FormWindowState.Normal;
             }
-            IEBrowser.Show();
-            IEBrowser.Activate();
             if (model)
             {//模态打开
+                IEBrowser.Hide();
                 IEBrowser.ShowDialog();
+            }
+            else
+            {
+                IEBrowser.Show();
+                IEBrowser.Activate();
             }
         }
 
