@@ -111,8 +111,12 @@ namespace ALLETRO.Bszx
                 // Highlights the navigation button matching the section the page reports; an
                 // unknown key just leaves every button in its normal image.
                 string bb = App.GetCefArg(e, 0);
+                UIHelper.SafeBeginInvoke<string>(this, new InvokeCall<string>(s =>
+                {
+                try
+                {
                 ResetImages();
-                switch (bb)
+                switch (s)
                 {
                     case "zhbg":
                         Btn_Zhbg.Image = ALLETRO.Properties.Resources.综合报告1;
@@ -153,8 +157,14 @@ namespace ALLETRO.Bszx
                     default:
                         break;
                 }
+                }
+                catch (Exception ex)
+                {
+                    SOLMEREN.Tools.Log.Write(ex);
+                }
+                }), bb);
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { SOLMEREN.Tools.Log.Write(ex); }
         }
 
         /// <summary>
