@@ -91,10 +91,18 @@ namespace ALLETRO.Controls
 
                 // 计算ComBox显示区域
                 Font myFt = new Font("宋体", 9.0f);
-                Graphics formGraphicsA = System.Drawing.Graphics.FromHdc(dc);
-                formGraphicsA.FillRectangle(Brushes.White, new RectangleF(((float)0), ((float)0), ((float)(this.Width - 18)), ((float)this.Height)));
-                ControlPaint.DrawBorder(formGraphicsA, new Rectangle(0, 0, this.Width, this.Height), Color.White, ButtonBorderStyle.Solid);
-                ReleaseDC(m.HWnd, dc);
+                try
+                {
+                    using (Graphics formGraphicsA = System.Drawing.Graphics.FromHdc(dc))
+                    {
+                        formGraphicsA.FillRectangle(Brushes.White, new RectangleF(((float)0), ((float)0), ((float)(this.Width - 18)), ((float)this.Height)));
+                        ControlPaint.DrawBorder(formGraphicsA, new Rectangle(0, 0, this.Width, this.Height), Color.White, ButtonBorderStyle.Solid);
+                    }
+                }
+                finally
+                {
+                    ReleaseDC(m.HWnd, dc);
+                }
             }
         }
 
