@@ -138,6 +138,7 @@ namespace ALLETRO.CustomsVoucher
             catch (Exception ex)
             {
                 Log.Write(ex);
+                throw;
             }
         }
 
