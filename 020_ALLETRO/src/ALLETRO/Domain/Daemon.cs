@@ -13,9 +13,10 @@ namespace ALLETRO.Domain
             // thread-pool threads, not the UI thread.
             timer = new System.Threading.Timer((e) =>
             {
-                if (Ticked != null)
+                var handler = Ticked;
+                if (handler != null)
                 {
-                    Ticked();
+                    handler();
                 }
             }, null, -1, tick);
         }
@@ -24,6 +25,7 @@ namespace ALLETRO.Domain
         /// </summary>
         public void Change(int tick, int dut = 0)
         {
+            this.tick = tick;
             timer.Change(dut, tick);
         }
 
