@@ -225,6 +225,10 @@ namespace ALLETRO
             // The unpack folder is removed after both outcomes. An exception before this line
             // leaves it behind.
             Directory.Delete(zrrRestoreTempPath, true);
+            if (times != 4)
+            {
+                throw new InvalidOperationException("备份文件内容不完整，未能还原数据。");
+            }
         }
 
         private void btn_re_Click(object sender, EventArgs e)
