@@ -167,13 +167,13 @@ namespace ALLETRO
 
         private void LoadHandler_OnLoadEnd(object sender, CfxOnLoadEndEventArgs e)
         {
-            // Only the main frame ends progress, and about:blank is ignored. The label is cleared
-            // here and OnTitleChange writes it.
+            // Only the main frame ends progress, and about:blank is ignored. The label is set from
+            // the window title here and OnTitleChange writes it.
             if (e.Frame.IsMain && e.Frame.Url != "about:blank")
             {
                 UIHelper.SafeBeginInvoke(this, () =>
                 {
-                    _Lab_Title.Text = "";
+                    _Lab_Title.Text = "<font color=\"#FFFFFF\">" + this.Text + "</font>";
                     StopProgress();
                 });
             }
@@ -397,6 +397,7 @@ namespace ALLETRO
             // 
             // timer1
             // 
+            this.timer1.Enabled = true;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // Frm_CefBrowser
