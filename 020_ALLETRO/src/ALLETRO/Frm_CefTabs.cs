@@ -278,13 +278,13 @@ namespace ALLETRO
 				this.Close();
 			}
 
-			DevComponents.DotNetBar.TabItem pre = Tab_Browsers.SelectedTab;
+			DevComponents.DotNetBar.TabItem pre = sender as DevComponents.DotNetBar.TabItem ?? Tab_Browsers.SelectedTab;
 
-			// Closing blanks the selected tab's page and hides the tab, and e.Cancel keeps the
+			// Closing blanks the closed tab's page and hides the tab, and e.Cancel keeps the
 			// item alive for reuse by AddCef.
-			if ((Tab_Browsers.SelectedTab.AttachedControl.Controls.Count > 0))
+			if ((pre.AttachedControl.Controls.Count > 0))
 			{
-				(Tab_Browsers.SelectedTab.AttachedControl.Controls[0] as Controls.CefBrowser).LoadUrl("about:blank");
+				(pre.AttachedControl.Controls[0] as Controls.CefBrowser).LoadUrl("about:blank");
 			}
 
 			pre.Visible = false;
