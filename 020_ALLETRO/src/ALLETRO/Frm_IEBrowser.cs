@@ -155,6 +155,11 @@ namespace ALLETRO
         private void browser_NewWindow(object sender, CancelEventArgs e)
         {
             e.Cancel = true;
+            Uri target;
+            if (!Uri.TryCreate(browser.StatusText, UriKind.Absolute, out target))
+            {
+                return;
+            }
             Frm_IEBrowser frm = new Frm_IEBrowser(browser.StatusText);
             frm.Show();
             frm.Activate();
