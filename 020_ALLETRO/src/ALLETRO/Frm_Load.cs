@@ -321,9 +321,8 @@ namespace ALLETRO
         {
             var svcVersion = 0;
             var key = Microsoft.Win32.Registry.LocalMachine;
-            // CreateSubKey asks for write access under HKLM and may throw without admin rights.
-            // The caller then keeps 8000.
-            key = key.CreateSubKey(@"SOFTWARE\Microsoft\Internet Explorer");
+            // OpenSubKey opens the key read-only. If the key is missing, the caller keeps 8000.
+            key = key.OpenSubKey(@"SOFTWARE\Microsoft\Internet Explorer");
             var svc = key.GetValue("svcVersion");
             var svc2 = key.GetValue("svcVersion");
             var verison = key.GetValue("Version");
@@ -543,18 +542,25 @@ namespace ALLETRO
         }
         public static void ClearUserLoginInfo()
         {
-            var wwwHost = new Uri(Config.SERVERURL).DnsSafeHost;
-            var now = SOLMEREN.Tools.Funs.GetTime1970(DateTime.Now.ToString());
-            // Rows whose expired_time is 0 are never removed by this rule. Others go once their
-            // time is at or before now, where now is the count from GetTime1970.
-            var updateStoreCmd = "delete from app_store where expired_time!=0 and expired_time<='" + now + "' ;\r\n";
-            var updateTokenCmd = "delete from app_token;\r\n";
-            // These named entries are removed whatever their expiry, so every launch starts logged
-            // out.
-            var updateSrotreCmd2 = string.Format("delete from app_store where name in('bind-dzsb','bind-hnds','bind-etax','access','dzswj-tmp-login','u','s','userInfoBszx'); ", wwwHost);
-            // The three delete statements are sent as one batch in a single call.
-            DataBase.ExecuteNonQuery(updateStoreCmd + updateTokenCmd + updateSrotreCmd2);
-            SOLMEREN.Tools.Log.Warning("清除登陆信息成功");
+            try
+            {
+                var wwwHost = new Uri(Config.SERVERURL).DnsSafeHost;
+                var now = SOLMEREN.Tools.Funs.GetTime1970(DateTime.Now.ToString());
+                // Rows whose expired_time is 0 are never removed by this rule. Others go once their
+                // time is at or before now, where now is the count from GetTime1970.
+                var updateStoreCmd = "delete from app_store where expired_time!=0 and expired_time<='" + now + "' ;\r\n";
+                var updateTokenCmd = "delete from app_token;\r\n";
+                // These named entries are removed whatever their expiry, so every launch starts logged
+                // out.
+                var updateSrotreCmd2 = string.Format("delete from app_store where name in('bind-dzsb','bind-hnds','bind-etax','access','dzswj-tmp-login','u','s','userInfoBszx'); ", wwwHost);
+                // The three delete statements are sent as one batch in a single call.
+                DataBase.ExecuteNonQuery(updateStoreCmd + updateTokenCmd + updateSrotreCmd2);
+                SOLMEREN.Tools.Log.Warning("清除登陆信息成功");
+            }
+            catch (Exception ex)
+            {
+                SOLMEREN.Tools.Log.Write(ex);
+            }
         }
         public static string Unicode2String(string source)
         {
