@@ -240,8 +240,10 @@ namespace ALLETRO
             ALLETRO.Domain.CsppMessage.Clear();
 
             // Cancelling the close keeps the form alive, so closing only hides it and the same
-            // instance can show the next message.
-            e.Cancel = true;
+            // instance can show the next message, unless the application or system is ending.
+            e.Cancel = e.CloseReason != CloseReason.ApplicationExitCall
+                && e.CloseReason != CloseReason.WindowsShutDown
+                && e.CloseReason != CloseReason.TaskManagerClosing;
         }
 
        
