@@ -269,7 +269,10 @@ namespace ALLETRO
                 // Both the connect wait and the read wait are capped at 6 seconds.
                 challenge.ReadWriteTimeout = 6000;
                 challenge.Timeout = 6000;
-                challenge.GetResponse().GetResponseStream();
+                using (var response = challenge.GetResponse())
+                using (response.GetResponseStream())
+                {
+                }
                 this.SafeBeginInvoke(new InvokeCall(() =>
                 {
                     Enabled = true;
