@@ -170,6 +170,7 @@ namespace ALLETRO.Gdzcjszj
             catch (Exception ex)
             {
                 Log.Write(ex);
+                throw;
             }
         }
 
