@@ -346,6 +346,31 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void AccountBalanceWorkbookInXlsxGivesEveryAccountUpToTheLastRow()
+        {
+            NPOI.XSSF.UserModel.XSSFWorkbook book = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("科目余额表");
+            string[][] rows = { new[] { "科目编码", "科目名称", "借方", "贷方" }, new[] { "1001", "库存现金", "10", "0" }, new[] { "1002", "银行存款", "20", "5" } };
+            for (int i = 0; i < rows.Length; i++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(i);
+                for (int j = 0; j < 4; j++)
+                {
+                    row.CreateCell(j).SetCellValue(rows[i][j]);
+                }
+            }
+            string file = Path.Combine(Dir, "kmye.xlsx");
+            using (FileStream stream = File.Create(file))
+            {
+                book.Write(stream);
+            }
+            object parse = Activator.CreateInstance(typeof(App).Assembly.GetType("ALLETRO.HSQJ.ParseExcel"));
+            ALLETRO.HSQJ.ExcelInfo rule = new ALLETRO.HSQJ.ExcelInfo { codeCol = 0, nameCol = 1, jieTotalCol = 2, daiTotalCol = 3 };
+            System.Collections.IDictionary accounts = (System.Collections.IDictionary)parse.GetType().GetMethod("GetDataDict").Invoke(parse, new object[] { file, rule });
+            Assert.Equal(new[] { "1001", "1002" }, accounts.Keys.Cast<string>());
+        }
+
+        [Fact]
         public void DeclarationManagementShowsTheFiledReturnsViewer()
         {
             Click(Nav().Items[6]);

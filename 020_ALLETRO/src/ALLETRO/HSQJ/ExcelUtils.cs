@@ -175,8 +175,8 @@ namespace ALLETRO.HSQJ
                 // The caller's ExcelInfo is changed here: HeadRow becomes the first data row
                 // rather than the header row.
                 rule.HeadRow = GetDataRowStartIndex(wk, rule.codeCol);
-                // i < last, so row LastRowNum is not read.
-                for (int i = rule.HeadRow; i < last; i++)
+                // i <= last, so row LastRowNum is read as well.
+                for (int i = rule.HeadRow; i <= last; i++)
                 {
                     var row = sheet.GetRow(i);
                     if (row == null)
@@ -199,7 +199,7 @@ namespace ALLETRO.HSQJ
                 }
                 // This second pass runs after every four-character code is stored, so a child is
                 // attached even if its row comes before its parent's.
-                for (int i = rule.HeadRow + 1; i < last; i++)
+                for (int i = rule.HeadRow + 1; i <= last; i++)
                 {
                     var row = sheet.GetRow(i);
                     if (row == null)
@@ -248,7 +248,7 @@ namespace ALLETRO.HSQJ
                 KMItem kmitem = new KMItem();
                 Regex reg = new Regex(@"\d+");
                 rule.HeadRow = GetDataRowStartIndex(wk, rule.codeCol);
-                for (int i = rule.HeadRow; i < last; i++)
+                for (int i = rule.HeadRow; i <= last; i++)
                 {
                     var row = sheet.GetRow(i);
                     if (row == null)
@@ -286,7 +286,7 @@ namespace ALLETRO.HSQJ
                 }
                 catch (Exception)
                 {
-                    using (FileStream fs1 = new FileStream(path, FileMode.Open))
+                    using (FileStream fs1 = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                     {
                         //2007版本  
                         try
