@@ -65,7 +65,7 @@ namespace ALLETRO
                 // this throws, the catch logs it and the window stays open.
                 this.Success(obj1);
                 // Close only after the host has received the values.
-                base.Close();
+                base.BeginInvoke(new MethodInvoker(base.Close));
             }
             catch (Exception ex)
             {

@@ -55,7 +55,7 @@ namespace ALLETRO.Znsb
                 userInfo["nsrmc"] = nsrmc;
                 userInfo["dqr"] = dqr;
                 Success(userInfo);
-                this.Close();
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
             catch (Exception ex)
             {
