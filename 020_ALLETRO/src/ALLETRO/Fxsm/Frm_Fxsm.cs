@@ -97,7 +97,7 @@ namespace ALLETRO.Fxsm
                 // Any failure reading the argument is swallowed, and the highlight is left
                 // unchanged.
                 var jsonArg = App.GetCefArg(e, 0);
-                this.Setpos(jsonArg);
+                UIHelper.SafeBeginInvoke<string>(this, this.Setpos, jsonArg);
             }
             catch
             {

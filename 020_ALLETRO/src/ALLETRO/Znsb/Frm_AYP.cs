@@ -146,7 +146,7 @@ namespace ALLETRO.Znsb
             try
             {
                 String pos = App.GetCefArg(e, 0);
-                Setpos(pos);
+                UIHelper.SafeBeginInvoke<string>(this, Setpos, pos);
             }
             catch {
             }

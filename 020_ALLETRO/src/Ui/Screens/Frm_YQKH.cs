@@ -134,7 +134,10 @@ namespace Ui.Screens
             try
             {
                 var pos = App.GetCefArg(e, 0);
-                Setpos(pos);
+                this.SafeBeginInvoke(p =>
+                {
+                    Setpos(p);
+                }, pos);
             }
             catch (Exception ex)
             { }

@@ -150,7 +150,7 @@ namespace Ui.Screens
 
                 // Errors from the page's call are swallowed so script callbacks never throw into
                 // the browser.
-                Setpos(pos);
+                this.SafeBeginInvoke<string>(Setpos, pos);
             }
             catch { }
         }
