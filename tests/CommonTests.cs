@@ -64,6 +64,18 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void ReplyWhosePackageDoesNotDecodeIsNotReadAsParsed()
+        {
+            tiripPackageType reply = (tiripPackageType)XmlHelper.ReadXMLString(new tiripPackageType(), Pack(Declaration(), "12345678"));
+            reply.returnState = new returnStateType();
+            reply.returnState.returnCode = "00000000";
+            reply.businessContent[0].content = "not a package";
+            subPackageType[] subs = null;
+            returnStateType state = new returnStateType();
+            Assert.False(AcceptService.AnalyticalMessageInMemory(XmlHelper.CreateXMLString(reply), ref subs, ref state));
+        }
+
+        [Fact]
         public void WrongDeclarationPasswordDoesNotUnpackAndIsLogged()
         {
             tiripPackageType package = (tiripPackageType)XmlHelper.ReadXMLString(new tiripPackageType(), Pack(Declaration(), "12345678"));

@@ -796,7 +796,7 @@ namespace milera.common
                 LogHelper.WriteLog(ex);
             }
 
-            return null;
+            return subPackage;
         }
 
         private static void WriteZipPkg(string zipFileName, string writeZipFilePath)
@@ -971,6 +971,7 @@ namespace milera.common
             catch (Exception ex)
             {
                 LogHelper.WriteLog(ex);
+                throw;
             }
             finally
             {
@@ -1475,6 +1476,7 @@ namespace milera.common
                         catch (Exception ex)
                         {
                             LogHelper.WriteLog(ex);
+                            return false;
                         }
                         finally
                         {
@@ -1628,6 +1630,7 @@ namespace milera.common
                         catch (Exception ex)
                         {
                             LogHelper.WriteLog(ex);
+                            return false;
                         }
                         finally
                         {
