@@ -129,6 +129,16 @@ namespace milera.common.BranchAllocationResponse {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PayableTaxSpecified {
+            get {
+                return this.yNSDSEFieldSpecified;
+            }
+            set {
+                this.yNSDSEFieldSpecified = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlElementAttribute("ZJGFTSDSE")]
         public double ParentSharedTax {
             get {
