@@ -1,3 +1,4 @@
+using System.IO;
 using AxXTXAppCOMLib;
 
 namespace milera.common
@@ -16,7 +17,16 @@ namespace milera.common
         {
             bool isOk = false;
             AxXTXApp app = (AxXTXApp)axApp;
-            isOk = app.SOF_VerifySignedFile(CertID, "D:\\test.zip", binarys);
+            string tempPath = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllBytes(tempPath, inbinarys);
+                isOk = app.SOF_VerifySignedFile(CertID, tempPath, binarys);
+            }
+            finally
+            {
+                File.Delete(tempPath);
+            }
             return isOk;
         }
 
