@@ -191,7 +191,7 @@ namespace milera.common
                 data2["nsrsbh"] = res2["y_NSRSBH"];
                 data2["shxydm"] = res2["shxydm"];
                 data2["djxh"] = res2["djxh"];
-                data2["swjgdm"] = res2["shxydm"];
+                data2["swjgdm"] = res2["swjgdm"];
                 data2["swjgmc"] = res2["swjgmc"];
                 data2["frmc"] = res2["frxm"];
                 data2["frzjh"] = res2["frzjh"];
@@ -384,7 +384,7 @@ namespace milera.common
                 }
 
 
-                if (res["code"] != null && res["code"].ToString() != "2000")
+                if (res["code"] != null && res["code"].ToString() != "2000" && url != BaseUrl + "uc/app/login")
                 {
                     //状态更新
                     UpdateAccessToken();
