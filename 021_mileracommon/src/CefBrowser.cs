@@ -59,6 +59,7 @@ namespace milera.common
             if (e.DialogType == CfxJsDialogType.Alert)
             {
                 MessageBox.Show(e.MessageText, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                e.Callback.Continue(true, "");
                 e.SetReturnValue(true);
                 return;
             }
@@ -303,7 +304,7 @@ namespace milera.common
                         var divNode = document.GetElementById(cc);
                         if (divNode != null)
                         {
-                            var regex = new Regex("<div.+>", RegexOptions.Compiled);
+                            var regex = new Regex("<div[^>]*>", RegexOptions.Compiled);
                             var val = divNode.AsMarkup;
                             reports[cc] = "<div>" + regex.Replace(val, "", 1);
                         }
