@@ -172,7 +172,7 @@ namespace milera.common
         public byte[] ClientHello(int dwFlags = 1)
         {
             OutLen = 4096;
-            Crypt_ClientHello(Ptr, dwFlags, Buff, out OutLen);
+            Ret = Crypt_ClientHello(Ptr, dwFlags, Buff, out OutLen);
             ErrorMsg();
             return C();
         }
