@@ -248,7 +248,10 @@ namespace milera.common
         {
             // Results come back through errMsg and errorCode. The completed handler treats an
             // empty errMsg as success.
-            this.DownloadNSRXX(out this.errMsg, out this.errorCode);
+            if (!this.DownloadNSRXX(out this.errMsg, out this.errorCode) && string.IsNullOrEmpty(this.errMsg))
+            {
+                this.errMsg = "申报密码校验失败！";
+            }
             if (this.bgWorkerDownLoad.CancellationPending)
             {
                 e.Cancel = true;
