@@ -382,15 +382,22 @@ namespace milera.common
             {
                 string selectValue = this.txtFWQDZ.SelectedValue.ToString();
 
-                WLSZ _model = wlszBLL.GetModel(int.Parse(selectValue));
-                // Index 1 means an HTTP proxy, so the check goes through WebProxy. Any other index
-                // goes through NetProxyUtil's socket connection.
+                DataRow _row = null;
+                foreach (DataRow row in ds_wlsz.Tables[0].Rows)
+                {
+                    if (row["FWQIP"] != null && row["FWQIP"].ToString().Equals(selectValue))
+                    {
+                        _row = row;
+                        break;
+                    }
+                }
+                // Builds the URL from the selected DataSet row: SFQYAQLJ of 1 gives https.
+                string url = "http" + (_row["SFQYAQLJ"].ToString().Equals("1") ? "s" : "") + "://" + _row["FWQIP"] + ":" + _row["FWQDK"];
+                // Index 1 means an HTTP proxy, so the check goes through WebProxy. Index 0 checks
+                // the URL directly; any other index goes through NetProxyUtil's socket connection.
                 if (this.txtDLLX.SelectedIndex == 1)
                 {
                     IWebProxy proxy = new WebProxy("http://" + this.txtDLDZ.Text + ":" + this.txtDLDK.Text);
-                    // Builds the URL from the model, not from the DataSet row: SFQYNQLJ of 1 gives
-                    // https.
-                    string url = "http" + (_model.SFQYNQLJ == 1 ? "s" : "") + "://" + _model.FWQIP + ":" + _model.FWQDK;
                     if (this.cboxYHYZ.Checked)
                     {
                         NetworkCredential nc = new NetworkCredential(this.txtYZYH.Text, this.txtYZMM.Text);
@@ -408,10 +415,21 @@ namespace milera.common
                         MsgHelper.ShowWarning("服务器不可用！");
                     }
                 }
+                else if (this.txtDLLX.SelectedIndex == 0)
+                {
+                    if (AcceptService.GetWSStatus(url))
+                    {
+                        MsgHelper.ShowInfo("服务器可用！");
+                    }
+                    else
+                    {
+                        MsgHelper.ShowWarning("服务器不可用！");
+                    }
+                }
                 else
                 {
                     // The socket is opened with the proxy address and port typed in the dialog;
-                    // the target host and port come from the model.
+                    // the target host and port come from the selected row.
                     Socket mySocket = NetProxyUtil.GetSocket(this.txtDLDZ.Text, int.Parse(this.txtDLDK.Text));
                     try
                     {
@@ -424,7 +442,7 @@ namespace milera.common
                             upwd = this.txtYZMM.Text;
                         }
 
-                        if (NetProxyUtil.ConnectProxyServer(_model.FWQIP, int.Parse(_model.FWQDK.ToString()), mySocket, userName, upwd))
+                        if (NetProxyUtil.ConnectProxyServer(_row["FWQIP"].ToString(), int.Parse(_row["FWQDK"].ToString()), mySocket, userName, upwd))
                         {
                             MsgHelper.ShowInfo("代理服务器可以使用！");
                         }
