@@ -189,9 +189,9 @@ namespace milera.common
 
             if (wb_Help.Url != null)
             {
-                // The expected address is built from the same format as the Navigate call, with
-                // every "92" removed. The loaded URL is lower-cased before the substring test.
-                string zszx = string.Format("{0}/mini/gdzchelp", GlobalValue.WLDZ).Replace("92", "");
+                // The expected address is built from the same format as the Navigate call.
+                // The loaded URL is lower-cased before the substring test.
+                string zszx = string.Format("{0}/mini/gdzchelp", GlobalValue.WLDZ);
                 if (!wb_Help.Url.ToString().ToLower().Contains(zszx))
                 {
                     this.webBrowser2.Visible = false;
