@@ -53,6 +53,7 @@ namespace milera.common
 
         public static HttpWebRequest CreateRequest(string url, string Method, Dictionary<string, string> heads = null)
         {
+            ServicePointManager.ServerCertificateValidationCallback -= new System.Net.Security.RemoteCertificateValidationCallback(RemoteCertificateValidate);
             ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(RemoteCertificateValidate);
             HttpWebRequest req = WebRequest.Create(url) as HttpWebRequest;
             req.ContentType = "application/json";
