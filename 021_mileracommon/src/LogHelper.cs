@@ -170,7 +170,7 @@ namespace milera.common
                     // EntryType is stored as the text of its numeric value in a String column, so
                     // callers compare against numbers, not names.
                     dr["EntryType"] = (Int32)entry.EntryType;
-                    dr["TimeWritten"] = entry.TimeWritten.ToString("yyyy-MM-dd hh:mm:ss");
+                    dr["TimeWritten"] = entry.TimeWritten.ToString("yyyy-MM-dd HH:mm:ss");
                     dtLog.Rows.Add(dr);
                 }
             }
