@@ -95,7 +95,8 @@ namespace milera.common
             smtpClient.DeliveryMethod = SmtpDeliveryMethod.Network;
             MailAddress FromMailAddress = new MailAddress(emailSender, emailSenderName);
             MailAddress ToMailAddress = new MailAddress(address, addressName);
-            MailMessage message = new MailMessage(FromMailAddress, ToMailAddress);
+            using (MailMessage message = new MailMessage(FromMailAddress, ToMailAddress))
+            {
             message.Body = body;
             message.Subject = subject;
 
@@ -123,6 +124,7 @@ namespace milera.common
             catch (Exception ex)
             {
                 return false;
+            }
             }
         }
 
