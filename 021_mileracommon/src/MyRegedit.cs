@@ -84,7 +84,7 @@ namespace milera.common
             commandParameters[0].Value = regeditCode;
             commandParameters[1].Value = uid;
             MyRegedit regedit = new MyRegedit();
-            SQLiteDataReader dr = SQLiteHelperRenvaNex.ExecuteReader(builder.ToString(), commandParameters);
+            using (SQLiteDataReader dr = SQLiteHelperRenvaNex.ExecuteReader(builder.ToString(), commandParameters))
             // If more than one row matches, each pass replaces the result, so the last row the
             // reader returns wins.
             while (dr.Read())
@@ -108,7 +108,7 @@ namespace milera.common
             commandParameters[0].Value = regeditCode;
             commandParameters[1].Value = uid;
             MyRegedit regedit = new MyRegedit();
-            SQLiteDataReader dr = SQLiteHelperRenvaNex.ExecuteReader(builder.ToString(), commandParameters);
+            using (SQLiteDataReader dr = SQLiteHelperRenvaNex.ExecuteReader(builder.ToString(), commandParameters))
             while (dr.Read())
             {
                 regedit = new MyRegedit();
@@ -159,7 +159,7 @@ namespace milera.common
             SQLiteParameter[] commandParameters = new SQLiteParameter[] { new SQLiteParameter("@RegeditCode", DbType.String, 50) };
             commandParameters[0].Value = regeditCode;
             MyRegedit regedit = new MyRegedit();
-            SQLiteDataReader dr = SQLiteHelperRenvaNex.ExecuteReader(builder.ToString(), commandParameters);
+            using (SQLiteDataReader dr = SQLiteHelperRenvaNex.ExecuteReader(builder.ToString(), commandParameters))
             while (dr.Read())
             {
                 regedit = new MyRegedit();
