@@ -10,8 +10,8 @@ namespace milera.common
     public class NetProxyUtil
     {
         /// <summary>
-        /// Runs a SOCKS5 handshake on an already connected socket. Only the no-authentication
-        /// method leads to a CONNECT; on true, the socket carries traffic to
+        /// Runs a SOCKS5 handshake on an already connected socket. With a uid the user name and
+        /// password are sent when the proxy asks for them; on true, the socket carries traffic to
         /// strRemoteHost:iRemotePort.
         /// </summary>
         public static bool ConnectProxyServer(string strRemoteHost, int iRemotePort, Socket sProxyServer, String uid, string pwd)
@@ -27,7 +27,7 @@ namespace milera.common
                 sProxyServer.Close();
                 throw new Exception("不能获得代理服务器正确响应。");
             }
-            // Method 0x02 is let through this check only so it can raise its own message below.
+            // Method 0x02 (user name and password) is answered below.
             if (Buffer[0] != 0x05 || (Buffer[1] != 0x00 && Buffer[1] != 0x02))
             {
                 sProxyServer.Close();
@@ -65,9 +65,25 @@ namespace milera.common
                         }
                         return true;
                     }
-                case 0x02:  //需身份确认 -无确认 
+                case 0x02:  //需身份确认 
                     {
-                        throw new Exception("代理服务器需要进行身份确认。");
+                        if (String.IsNullOrEmpty(uid))
+                            throw new Exception("代理服务器需要进行身份确认。");
+                        byte[] bytUid = System.Text.Encoding.Default.GetBytes(uid);
+                        byte[] bytPwd = System.Text.Encoding.Default.GetBytes(pwd);
+                        Buffer[0] = 0x01; //用户名/密码子协商版本
+                        Buffer[1] = (byte)bytUid.Length;
+                        bytUid.CopyTo(Buffer, 2);
+                        Buffer[2 + bytUid.Length] = (byte)bytPwd.Length;
+                        bytPwd.CopyTo(Buffer, 3 + bytUid.Length);
+                        sProxyServer.Send(Buffer, 3 + bytUid.Length + bytPwd.Length, 0);
+                        len = sProxyServer.Receive(Buffer, Buffer.Length, 0);
+                        if (len < 2 || Buffer[1] != 0x00)
+                        {
+                            sProxyServer.Close();
+                            throw new Exception("代理服务器身份确认失败。");
+                        }
+                        goto case 0x00;
                     }
                 default: return false;
             }
@@ -84,22 +100,12 @@ namespace milera.common
             buf[1] = 0x01;  //方法数目  这里只有1种方法           
 
             buf[2] = 0x00;  //0x00表示无需身份确认 0x01:GSSAPI，0x02:用户名/密码，0x03:CHAP，0x04到0x7F由IANA分配（保留），0x80到0xFE为私人方法保留，0xFF无可接受方法            
-            UInt16 len = 0;
 
             if (!String.IsNullOrEmpty(uid))
             {
-                len++;
-                buf[len++] = (byte)uid.Length;
-                byte[] bytUid = System.Text.Encoding.Default.GetBytes(uid);
-                bytUid.CopyTo(buf, len);
-                len = (UInt16)(len + bytUid.Length);
-
-                buf[len++] = (byte)pwd.Length;
-                byte[] bytPwd = System.Text.Encoding.Default.GetBytes(pwd);
-                bytPwd.CopyTo(buf, len);
-                len = (UInt16)(len + bytPwd.Length);
-
-                socket.Send(buf, len, 0);
+                buf[1] = 0x02;  //2种方法：无需身份确认及用户名/密码，用户名/密码在服务器选定0x02后发送
+                buf[3] = 0x02;
+                socket.Send(buf, 4, 0);
             }
             else
             {
