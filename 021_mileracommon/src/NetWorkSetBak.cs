@@ -128,7 +128,7 @@ namespace milera.common
             }
             // Proxy fields are checked only when the proxy type is not "不使用代理". Login fields are
             // checked only when login is ticked.
-            if (txtDLLX.SelectedItem.ToString() != "不使用代理")
+            if (txtDLLX.SelectedItem != null && txtDLLX.SelectedItem.ToString() != "不使用代理")
             {
                 #region 代理信息验证
                 if (txtDLDZ.Text.Trim().Length == 0)
@@ -490,7 +490,7 @@ namespace milera.common
         {
             // Choosing a proxy type enables the address and port. It then replays the login
             // checkbox handler so the login boxes match its current state.
-            if (txtDLLX.SelectedItem.ToString() != "不使用代理")
+            if (txtDLLX.SelectedItem != null && txtDLLX.SelectedItem.ToString() != "不使用代理")
             {
                 txtDLDZ.Enabled = true;
                 txtDLDK.Enabled = true;
@@ -627,7 +627,7 @@ namespace milera.common
                         {
                             // If validation fails, tips keeps whatever it held before, and that
                             // earlier text is what the completion handler shows.
-                            if (superValidator1.Validate())//验证是否有无效数据
+                            if ((bool)this.Invoke(new Func<bool>(superValidator1.Validate)))//验证是否有无效数据
                             {
                                 System.Net.IWebProxy myproxy = new System.Net.WebProxy("http://" + DLDZ + ":" + DLDK);
                                 if (CBOXYHYZ)
