@@ -66,15 +66,20 @@ namespace milera.common
             double t = 0.1;
             while (true)
             {
-                if (this.InvokeRequired)
+                try
                 {
-                    SetForm sf = (double value) => { this.Opacity = value; };
-                    this.Invoke(sf, t);
+                    if (this.InvokeRequired)
+                    {
+                        SetForm sf = (double value) => { this.Opacity = value; };
+                        this.Invoke(sf, t);
+                    }
+                    else
+                    {
+                        this.Opacity = t;
+                    }
                 }
-                else
-                {
-                    this.Opacity = t;
-                }
+                catch (ObjectDisposedException) { return; }
+                catch (InvalidOperationException) { return; }
                 t = t + 0.1;
                 Thread.Sleep(150);
                 // Stops once Opacity reads back as exactly 1. The form clamps values above 1, so
