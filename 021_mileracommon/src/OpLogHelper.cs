@@ -36,7 +36,7 @@ namespace milera.common
                     if (MailHelper.SendMail("support@mail.example", "SOLMEREN4000技术支持", "SOLMEREN4000操作日志信息", sb.ToString(), fileInfo))
                     {
                         bool flag = false;
-                        // Deletion is retried until it succeeds, with no delay and no retry limit.
+                        // Deletion is attempted once; if it fails, the files remain for the next call.
                         do
                         {
                             try
@@ -47,6 +47,7 @@ namespace milera.common
                             catch
                             {
                                 flag = false;
+                                break;
                             }
                         } while (!flag);
                     }
