@@ -27,7 +27,7 @@ namespace milera.common
             try
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);//新建一个HttpWebRequest对象用对用户刚才输入的url进行检测
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();////得到检测的结果
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())////得到检测的结果
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
                     return true;
