@@ -44,6 +44,16 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void AmountEnteredWithAThirdDecimalFiveIsRoundedUp()
+        {
+            Assess("SQLD_YBHW", "0");
+            AxCell cell = NewCell();
+            Open(NewDeclaration("2024年05月01日", "2024年05月31日"), cell);
+            Put(cell, 1, 6, 9, "1.005");
+            Assert.Equal(1.01, cell.GetCellDouble(6, 9, 1));
+        }
+
+        [Fact]
         public void FiledFiguresAreValidatedSavedAndReopened()
         {
             Assess("SQLD_YBHW", "1200", "KHYHMC", "测试银行", "KHYHZH", "6200001", "NCPHDKCBZ", "N", "DLCYQYBZ", "N");

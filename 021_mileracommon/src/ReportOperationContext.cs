@@ -832,7 +832,7 @@ namespace milera.common
                     {
                         if (!(value.Substring(p + 1, value.Length - p - 1).Length < dig))
                         {
-                            e.text = Math.Round(Convert.ToDouble(value), dig, MidpointRounding.AwayFromZero).ToString();
+                            e.text = Math.Round(Convert.ToDecimal(value), dig, MidpointRounding.AwayFromZero).ToString();
                         }
                     }
                 }
@@ -953,14 +953,13 @@ namespace milera.common
                         {
                             if (refsheet == sheet)
                             {
-                                startCol = currentCol;
-                                startRow = currentRow + 1;
-
                                 // The cursor is inside a column-ordered area, so it walks down the
                                 // column first. When the area is exhausted it follows the FocusRef
                                 // link or falls back to the row scan.
                                 if (currentCol >= col1 && currentCol <= col2 && (currentRow >= row1 && currentRow <= row2))
                                 {
+                                    startCol = currentCol;
+                                    startRow = currentRow + 1;
                                     if (!SetNextPosCellAsCol(axcell, currentRow, currentCol, row2, col2, startCol, startRow, row1))
                                     {
                                         SetRefNextPos(axcell, sheet, currentCol, currentRow, maxCol, maxRow, ref startCol, ref startRow, ref col1, ref row1, ref col2, ref row2, ref refsheet, areaname);
