@@ -42,7 +42,11 @@ namespace milera.common
                     strError.Append("服务器地址不能为空！\n");
                 }            
 
-            if (txtDLLX.SelectedItem.ToString() != "不使用代理")
+            if (txtDLLX.SelectedItem == null)
+            {
+                strError.Append("代理类型不能为空！\n");
+            }
+            else if (txtDLLX.SelectedItem.ToString() != "不使用代理")
             {
                
                     if (txtDLDZ.Text.Trim().Length == 0)
@@ -324,6 +328,8 @@ namespace milera.common
         /// </summary>
         private void txtDLLX_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (txtDLLX.SelectedItem == null)
+                return;
             if (txtDLLX.SelectedItem.ToString() != "不使用代理")
             {
                 txtDLDZ.Enabled = true;
