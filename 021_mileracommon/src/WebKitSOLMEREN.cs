@@ -96,7 +96,7 @@ for(var i in taga){
             StringBuilder Argument = new StringBuilder();
             foreach (var obj in args)
             {
-                Argument.AppendFormat("'{0}',", obj != null ? obj.ToString().Replace("'", "\\'") : "");
+                Argument.AppendFormat("'{0}',", obj != null ? EscapeScriptString(obj.ToString()) : "");
             }
             this.ExexuteJavaScript(String.Format("{0}({1})", name, Argument.ToString().TrimEnd(new char[] { ',' })));
         }
@@ -132,17 +132,13 @@ for(var i in taga){
         {
 
             method = method.Trim('/');
-            // "App_Print___a---b" gives the method App_Print with args ["a","b"]. Without a ___
-            // part, or with more than one, args stays null, so only parameterless methods fit.
-            // Empty pieces are dropped, so the parameter count must equal the number of non-empty
-            // pieces.
-            var methodstrs = method.Split(new string[] { "___" }, StringSplitOptions.RemoveEmptyEntries);
+            // "App_Print___a---b" gives the method App_Print with args ["a","b"]. Only the first
+            // ___ separates the name; the rest is split into at most as many pieces as the method
+            // has parameters, the last piece keeping any further separators. A call whose piece
+            // count does not match the parameter count is not invoked.
+            var methodstrs = method.Split(new string[] { "___" }, 2, StringSplitOptions.None);
             var methodName = methodstrs[0].Trim('/');
             Object[] args = null;
-            if (methodstrs.Length == 2)
-            {
-                args = methodstrs[1].Split(new string[] { "---" }, StringSplitOptions.RemoveEmptyEntries);
-            }
 
             MethodInfo methodInfo = tagObject.GetType().GetMethod(methodName, GETMETHDOFLAG);
             if (methodInfo != null && !IsScriptCallable(methodInfo, tagObject))
@@ -151,14 +147,30 @@ for(var i in taga){
             }
             if (methodInfo != null)
             {
+                int paramCount = methodInfo.GetParameters().Length;
+                if (methodstrs.Length == 2 && paramCount > 0)
+                {
+                    args = methodstrs[1].Split(new string[] { "---" }, paramCount, StringSplitOptions.None);
+                }
+                if ((args == null ? 0 : args.Length) != paramCount)
+                {
+                    Console.WriteLine(string.Format("{0}参数个数不匹配", methodName));
+                    return;
+                }
                 var ret = methodInfo.Invoke(tagObject, args);
                 // Whatever the return type, the script gets back either a quoted string or null.
-                ExexuteJavaScript(String.Format(" __return__ = {0};", (ret != null ? "'" + ret.ToString().Replace("'", "\\'") + "'" : "null")));
+                ExexuteJavaScript(String.Format(" __return__ = {0};", (ret != null ? "'" + EscapeScriptString(ret.ToString()) + "'" : "null")));
             }
             else
             {
                 Console.WriteLine(string.Format("{0}没有找到{1}方法", ObjectForScripting, methodName));
             }
+        }
+
+        private static string EscapeScriptString(string s)
+        {
+            return s.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\r", "\\r").Replace("\n", "\\n")
+                .Replace("\u2028", "\\u2028").Replace("\u2029", "\\u2029");
         }
 
         /// <summary>
