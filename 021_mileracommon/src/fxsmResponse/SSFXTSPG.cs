@@ -58,6 +58,7 @@ namespace milera.common.fxsmResponse {
         }
         
         [System.Xml.Serialization.XmlArrayAttribute("QTXXS")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("QTXX", IsNullable=false)]
         public T_SSFXTSPPGQTXX[] OtherInfos {
             get {
                 return this.qTXXSField;
