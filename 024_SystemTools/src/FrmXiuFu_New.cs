@@ -69,11 +69,15 @@ namespace SystemTools
                 this.backgroundWorker1.ReportProgress(30, "批处理文件已创建，准备执行批处理文件……");
                 Thread.Sleep(1000);
                 var str = string.Format(@"{0}\CellCtrl\Res.bat", Application.StartupPath);
-                // Process.Start returns without waiting for the script, so the following sleep is
-                // the only pause before the result is reported.
-                Process.Start(str);
+                // The script is started elevated and waited for, then the control is created to
+                // check that the registration took effect.
+                var startInfo = new ProcessStartInfo(str) { Verb = "runas", UseShellExecute = true };
+                using (var process = Process.Start(startInfo))
+                {
+                    process.WaitForExit();
+                }
                 Thread.Sleep(1000);
-                var result = true;
+                var result = this.CheckRegResult();
                 if (result)
                 {
                     this.backgroundWorker1.ReportProgress(100, "华表组件注册成功，请通过财税专家重新启动ABC4000电子申报缴税系统！");
@@ -161,8 +165,8 @@ namespace SystemTools
             // GB2312 is used so that non-ASCII characters in the startup path come out as cmd
             // reads them under a Chinese code page.
             var streamWriter = new StreamWriter(res, false, Encoding.GetEncoding("GB2312"));
-            // Flags cmd.exe to run as administrator for the current user, so the script gets the
-            // rights that regsvr32 and the system32 renames need.
+            // Flags cmd.exe to run as administrator for the current user on later launches; this
+            // run gets the rights that regsvr32 and the system32 renames need from the runas start.
             streamWriter.WriteLine("reg add \"HKEY_CURRENT_USER\\Software\\Microsoft\\Windows NT\\CurrentVersion\\AppCompatFlags\\Layers\" /v  \"C:\\Windows\\System32\\cmd.exe\" /t REG_SZ /d RUNASADMIN /f");
             // A plain cd does not change drive. GetDirectoryRoot gives "C:\", trimmed to "C:",
             // which switches to the right drive first.
