@@ -151,7 +151,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             #region 增值税
             // An empty item code in the first assessment item hides the whole sheet and skips the
             // rate and input setup.
-            if (string.IsNullOrEmpty(declarationInfo.ZSPMS[0].PMBM))
+            if (declarationInfo == null || string.IsNullOrEmpty(declarationInfo.ZSPMS[0].PMBM))
             {
                 _cell.SetSheetVisible(14, false);
             }
@@ -218,7 +218,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetFormula(6, 9, 16, "投入产出法核定农产品增值税进项税额计算表!Z9");
 
             declarationData = GlobalValue.GetHDXXSBZL(base.SBZL);
-            for (int i = 0; i < declarationData.WSXXS.Length; i++)
+            for (int i = 0; declarationData != null && i < declarationData.WSXXS.Length; i++)
             {
                 T_HDXXSBZLWSXX t = declarationData.WSXXS[i];
                 double v = 0;
@@ -258,7 +258,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetFormula(6, 10, 16, "成本法核定农产品增值税进项税额计算表!W9");
 
             declarationData = GlobalValue.GetHDXXSBZL(base.SBZL);
-            for (int i = 0; i < declarationData.WSXXS.Length; i++)
+            for (int i = 0; declarationData != null && i < declarationData.WSXXS.Length; i++)
             {
                 T_HDXXSBZLWSXX t = declarationData.WSXXS[i];
                 double v = 0;

@@ -1035,7 +1035,7 @@ namespace belbelix._10101
                         // the workbook. The last matching entry for each code wins.
                         declarationData = GlobalValue.GetHDXXSBZL(SBZL);
                         string khyhzldm = "", khyhdm = "", khyhzh = "";
-                        for (int i = 0; i < declarationData.WSXXS.Length; i++)
+                        for (int i = 0; declarationData != null && i < declarationData.WSXXS.Length; i++)
                         {
                             var wsxx = declarationData.WSXXS[i];
                             if (wsxx.CODE == "KHYHZLDM")

@@ -275,7 +275,7 @@ namespace belbelix._10101
                 LogHelper.WriteLog("10101：主表设置年度累计值完成；");
 
                 ////////根据核定信息完税项目设置信息//////
-                for (int i = 0; i < declarationData.WSXXS.Length; i++)
+                for (int i = 0; declarationData != null && i < declarationData.WSXXS.Length; i++)
                 {
                     milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLWSXX model = declarationData.WSXXS[i];
 
@@ -605,7 +605,7 @@ namespace belbelix._10101
                     _cell.SetCellString(2, 5, 14, bankName + "\r\n" + bankAccount);
                 }
 
-                for (int i = 0; i < declarationData.WSXXS.Length; i++)
+                for (int i = 0; declarationData != null && i < declarationData.WSXXS.Length; i++)
                 {
                     milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLWSXX model = declarationData.WSXXS[i];
                     // DLQY takes the value of the last DLCYQYBZ entry. If there is no such entry,

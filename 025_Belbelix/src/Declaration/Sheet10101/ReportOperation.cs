@@ -302,7 +302,7 @@ namespace belbelix._10101
             // The tax office's fixed values arrive as CODE/VALUE pairs in any order. Each code is
             // matched separately, so one pass fills every cell. A code that is absent leaves its
             // cell untouched.
-            for (int i = 0; i < declarationData.WSXXS.Length; i++)
+            for (int i = 0; declarationData != null && i < declarationData.WSXXS.Length; i++)
             {
                 milera.common.taxMLslHdxxcxResponse.T_HDXXSBZLWSXX item = declarationData.WSXXS[i];
                 //上期留抵税额
