@@ -86,6 +86,7 @@ namespace belbelix._10101
                 if (xhRowCount > defaultRowCount)
                 {
                     _cell.InsertRow2(endRow, dlqycdd.SB_FLZL_DLQYZZSXXSETJXSECDD.JXXX.Length - defaultRowCount, 14, 2);
+                    endRow += xhRowCount - defaultRowCount;
                 }
                 for (int index = 0; index < dlqycdd.SB_FLZL_DLQYZZSXXSETJXSECDD.JXXX.Length; index++)
                 {
@@ -100,7 +101,7 @@ namespace belbelix._10101
                 SortXHArea("A10101_14_2_XH");
             }
             // The summary line sits three rows below endRow as the last successful GetAreaVar
-            // returned it. Rows inserted by InsertRow2 above are not added to it. If neither area
+            // returned it, plus any rows inserted into the input tax area. If neither area
             // is found, endRow stays 0 and the line goes to row 3.
             int curRow = endRow + 3;
             _cell.SetCellDouble(1, curRow, 14, Math.Round(Convert.ToDouble(dlqycdd.SB_FLZL_DLQYZZSXXSETJXSECDD.SKZS.BQYJZZS), 2, MidpointRounding.AwayFromZero));
@@ -186,6 +187,7 @@ namespace belbelix._10101
                 if (hgwspzRowCount > defaultRowCount)
                 {
                     _cell.InsertRow2(endRow, hgwspzRowCount - defaultRowCount, 7, 2);
+                    endRow += hgwspzRowCount - defaultRowCount;
                 }
                 for (int index = 0; index < hgwspzdkqd.TAXPAYER.Records.Length; index++)
                 {
@@ -201,7 +203,7 @@ namespace belbelix._10101
 
             }
 
-            // The sheet count goes in the row right after the area's original endRow. It is
+            // The sheet count goes in the row right after the area's endRow, inserted rows included. It is
             // rounded to a whole number.
             _cell.SetCellDouble(3, endRow + 1, 7, Math.Round(Convert.ToDouble(hgwspzdkqd.TAXPAYER.RECORDCOUNT), 0, MidpointRounding.AwayFromZero));  //本表单张数
 
