@@ -242,5 +242,22 @@ namespace Tax.Tests
             Assert.Equal("138.05", Element(Stored(id, "10101_017"), "hj"));
             Assert.Equal("2", Element(Stored(id, "10101_018"), "pjgmdj"));
         }
+
+        /// <summary>An issue date on sheet 7 that is no date is reported on its row, the validation goes on.</summary>
+        [Fact]
+        public void CustomsReceiptWithAnIssueDateThatIsNoDate()
+        {
+            Assess("NCPHDKCBZ", "N", "DLCYQYBZ", "N");
+            int id = NewDeclaration("2024年05月01日", "2024年05月31日");
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            cell.SetCellString(2, 6, 7, "123456781123456789-L01");
+            cell.SetCellString(4, 6, 7, "0101");
+            cell.SetCellString(6, 6, 7, "5月10日前后");
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.False(context.ValidateData(ref valst));
+            Assert.Equal(new[] { "6 填发日期只能在2023-11-03和2024-05-31之间。" },
+                valst.Where(v => v.SheetInx == 7 && v.Col == 6).Select(v => v.Row + " " + v.ErrorContent).ToArray());
+        }
     }
 }

@@ -532,11 +532,12 @@ namespace belbelix._10101
                                 {
                                     // The issue date must fall within 210 days before the end of
                                     // the tax period (SSQ_Z), up to that end date. Both ends are
-                                    // inclusive. Both SSQ_Z and the cell text must parse as dates.
+                                    // inclusive. SSQ_Z must parse as a date; cell text that does
+                                    // not parse as a date is reported like an out-of-range date.
                                     DateTime mindt = DateTime.Parse(this.SSQ_Z).AddDays(-210);
                                     DateTime maxdt = DateTime.Parse(this.SSQ_Z);
-                                    DateTime fprqdt = DateTime.Parse(fprq);
-                                    if (fprqdt < mindt || fprqdt > maxdt)
+                                    DateTime fprqdt;
+                                    if (!DateTime.TryParse(fprq, out fprqdt) || fprqdt < mindt || fprqdt > maxdt)
                                     {
                                         valInfo = new ValidationMessage();
                                         valInfo.Col = 6;
