@@ -564,7 +564,7 @@ namespace belbelix._10407
                     // On any failure the transaction is rolled back, the error is logged, and the
                     // exception is rethrown. This method itself therefore returns true only after
                     // a successful commit.
-                    txn.Rollback();
+                    if (txn != null) txn.Rollback();
                     milera.common.LogHelper.WriteLog(ex, SBZL, "3_004");
                     throw;
                 }

@@ -1303,7 +1303,7 @@ namespace belbelix._12101
                 }
                 catch (Exception ex)
                 {
-                    transaction.Rollback();
+                    if (transaction != null) transaction.Rollback();
                     LogHelper.WriteLog(ex, SBZL, "3_017");
                     throw;
                 }

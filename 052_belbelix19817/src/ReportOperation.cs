@@ -248,7 +248,7 @@ namespace belbelix._19817
                 }
                 catch (Exception er)
                 {
-                    sqlTran.Rollback();
+                    if (sqlTran != null) sqlTran.Rollback();
                     LogHelper.WriteLog(er, SBZL, "3_005");
                     throw;
                 }

@@ -195,7 +195,7 @@ namespace belbelix._20701
                 }
                 catch (Exception e)
                 {
-                    sqlite_trans.Rollback();
+                    if (sqlite_trans != null) sqlite_trans.Rollback();
                     return false;
                 }
                 return true;

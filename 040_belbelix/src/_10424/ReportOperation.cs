@@ -292,7 +292,7 @@ namespace belbelix._10424
                 }
                 catch (System.Exception)
                 {
-                    tran.Rollback();
+                    if (tran != null) tran.Rollback();
                     return false;
                 }
             }

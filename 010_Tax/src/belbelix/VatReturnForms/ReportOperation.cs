@@ -684,7 +684,7 @@ namespace belbelix._10104
                 {
                     // The exception is logged and rethrown after the rollback. The method returns
                     // true only when the commit has succeeded.
-                    trans.Rollback();
+                    if (trans != null) trans.Rollback();
                     LogHelper.WriteLog(e, SBZL, "3_017");
                     throw;
                 }

@@ -467,7 +467,7 @@ namespace belbelix._10101
                     // If BeginTransaction itself fails, for example because the connection cannot
                     // be opened, tran is still null. The original exception is rethrown after it
                     // is logged.
-                    tran.Rollback();
+                    if (tran != null) tran.Rollback();
                     LogHelper.WriteLog(ex, SBZL, "3_017");
                     throw;
                 }

@@ -286,7 +286,7 @@ namespace belbelix._10433
                 }
                 catch (Exception)
                 {
-                    ytrans.Rollback();
+                    if (ytrans != null) ytrans.Rollback();
                     return false;
                 }
                 return true;
