@@ -725,9 +725,9 @@ namespace belbelix._10101
                                     oMxxx.cpxh = GetCellValue(iStartCol + 6, i, 9);
                                     oMxxx.cjhm = GetCellValue(iStartCol + 7, i, 9);
                                     oMxxx.jfhjje = base.GetCellDouble(iStartCol + 9, i, 9);
-                                    // Every line gets the same value here: the row just below the
-                                    // area, not the line's own position.
-                                    oMxxx.lc = (iEndRow + 1);
+                                    // The line number is the row's position within the area,
+                                    // starting at 1.
+                                    oMxxx.lc = (i - iStartRow + 1);
                                     oLsMxxx.Add(oMxxx);
                                 }
                             }
@@ -791,9 +791,8 @@ namespace belbelix._10101
                         oTaxMl.sbbJdclscqyxsqktj.body.hjxx.lc = iEndRow - iStartRow + 2;
                         oTaxMl.sbbJdclscqyxsqktj.body.hjxx.xssl = (int)base.GetCellDouble(4, iEndRow + 1, iSheetNumber);
                         oTaxMl.sbbJdclscqyxsqktj.body.hjxx.pjxsjg = base.GetCellDouble(5, iEndRow + 1, iSheetNumber);
-                        // The total is truncated to a whole number here, while each detail line
-                        // keeps its decimals.
-                        oTaxMl.sbbJdclscqyxsqktj.body.hjxx.xssr = (long)base.GetCellDouble(iEndCol, iEndRow + 1, iSheetNumber);
+                        // The total keeps its decimals, like each detail line.
+                        oTaxMl.sbbJdclscqyxsqktj.body.hjxx.xssr = base.GetCellDouble(iEndCol, iEndRow + 1, iSheetNumber);
                         if (oLsMxxx.Count > 0)
                         {
                             Sheet011SalesLine[] oTemp = new Sheet011SalesLine[oLsMxxx.Count];
@@ -1318,7 +1317,7 @@ namespace belbelix._10101
                         oTaxMl.sbbNcpZzsjxsedkCb.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
                         oTaxMl.sbbNcpZzsjxsedkCb.head.publicHead.tbr = GetCellValue(40, 53, 0);
                         oTaxMl.sbbNcpZzsjxsedkCb.head.publicHead.tbrq = (DateTime.Parse(GetCellValue(22, 4, 0))).ToString("yyyyMMdd");
-                        oTaxMl.sbbNcpZzsjxsedkCb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10101_018", GetCellValue(22, 4, 0));
+                        oTaxMl.sbbNcpZzsjxsedkCb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10101_019", GetCellValue(22, 4, 0));
                         IList<Sheet019CostLine> lsMxxx = new List<Sheet019CostLine>();
                         if (_cell.GetAreaVar("A10101_18_1", ref iStartCol, ref iStartRow, ref iEndCol, ref iEndRow, ref iSheetNumber))
                         {
@@ -1419,7 +1418,7 @@ namespace belbelix._10101
                         oTaxMl.sbbNcpZzsjxsedkBgchwst.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
                         oTaxMl.sbbNcpZzsjxsedkBgchwst.head.publicHead.tbr = GetCellValue(40, 53, 0);
                         oTaxMl.sbbNcpZzsjxsedkBgchwst.head.publicHead.tbrq = (DateTime.Parse(GetCellValue(22, 4, 0))).ToString("yyyyMMdd");
-                        oTaxMl.sbbNcpZzsjxsedkBgchwst.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10101_019", GetCellValue(22, 4, 0));
+                        oTaxMl.sbbNcpZzsjxsedkBgchwst.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10101_021", GetCellValue(22, 4, 0));
                         IList<Sheet021InventoryLine> lsMxxx = new List<Sheet021InventoryLine>();
                         if (_cell.GetAreaVar("A10101_20_1", ref iStartCol, ref iStartRow, ref iEndCol, ref iEndRow, ref iSheetNumber))
                         {
