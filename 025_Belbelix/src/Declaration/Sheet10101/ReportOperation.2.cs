@@ -99,7 +99,7 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetCellString(3, 4, 13, GlobalValue.NSRMC);
             _cell.SetCellString(3, 5, 13, GlobalValue.NSRSBH);
             // Business address and phone number share one cell, separated by two spaces.
-            _cell.SetCellString(16, 4, 13, string.Format("{0}  {1}", nsrxx.YYDZ, nsrxx.DHHM));
+            if (nsrxx != null) _cell.SetCellString(16, 4, 13, string.Format("{0}  {1}", nsrxx.YYDZ, nsrxx.DHHM));
             // Reuses the bank string built above. It is only set when at least one account was
             // found.
             if (bankInfo.Length > 0)
@@ -144,9 +144,12 @@ using TaxpayerInfoService = belbelix.BLL.NSRXXBLL;
             _cell.SetCellString(6, 2, 14, DateTime.Today.ToString("yyyy年MM月dd日"));
             _cell.SetCellString(2, 4, 14, GlobalValue.NSRMC);
             _cell.SetCellString(2, 3, 14, GlobalValue.NSRSBH);
-            _cell.SetCellString(5, 4, 14, nsrxx.FDDBRMC);
-            _cell.SetCellString(7, 4, 14, nsrxx.YYDZ);
-            _cell.SetCellString(7, 5, 14, nsrxx.DHHM);
+            if (nsrxx != null)
+            {
+                _cell.SetCellString(5, 4, 14, nsrxx.FDDBRMC);
+                _cell.SetCellString(7, 4, 14, nsrxx.YYDZ);
+                _cell.SetCellString(7, 5, 14, nsrxx.DHHM);
+            }
 
             #region 增值税
             // An empty item code in the first assessment item hides the whole sheet and skips the

@@ -53,7 +53,7 @@ namespace belbelix._10101
                 // The cross-sheet total checks run only when the taxpayer record has hzqynsr equal
                 // to "N". For any other value, including an empty one, they are skipped entirely,
                 // while the warnings and schedule checks below still run.
-                if (hzqindex.hzqynsr == "N")
+                if (hzqindex != null && hzqindex.hzqynsr == "N")
                 {
                     // Each cell value is rounded to 2 places before use, and the sum is rounded
                     // again before it is compared. This keeps binary floating-point noise from

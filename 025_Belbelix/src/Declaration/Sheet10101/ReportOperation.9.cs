@@ -98,7 +98,7 @@ namespace belbelix._10101
 
                 // A value of "N" writes "1" into this marker cell. Any other value leaves the cell
                 // untouched, and the sheet then treats the taxpayer as a head-office enterprise.
-                if (_nsrx.hzqynsr == "N")
+                if (_nsrx != null && _nsrx.hzqynsr == "N")
                 {
                     _cell.SetCellString(42, 1, 0, "1");//表示非总机构企业，总机构企业和非总机构企业 的录入要求不同
                 }
@@ -578,7 +578,7 @@ namespace belbelix._10101
                 _cell.SetCellString(16, 3, 13, DateTime.Today.ToString("yyyy年MM月dd日")); 
                 _cell.SetCellString(3, 4, 13, GlobalValue.NSRMC);             
                 _cell.SetCellString(3, 5, 13, GlobalValue.NSRSBH);                       
-                _cell.SetCellString(16, 4, 13, string.Format("{0}  {1}",nsrx.YYDZ,nsrx.DHHM));
+                if (nsrx != null) _cell.SetCellString(16, 4, 13, string.Format("{0}  {1}",nsrx.YYDZ,nsrx.DHHM));
 
                 // The bank line is written only when both the name and the account are non-blank
                 // after trimming.
@@ -596,9 +596,12 @@ namespace belbelix._10101
                 _cell.SetCellString(6, 2, 14, DateTime.Today.ToString("yyyy年MM月dd日"));            
                 _cell.SetCellString(2, 4, 14, GlobalValue.NSRMC);            
                 _cell.SetCellString(2, 3, 14, GlobalValue.NSRSBH);              
-                _cell.SetCellString(5, 4, 14, nsrx.FDDBRMC);
-                _cell.SetCellString(7, 4, 14, nsrx.YYDZ);               
-                _cell.SetCellString(7, 5, 14, nsrx.DHHM);
+                if (nsrx != null)
+                {
+                    _cell.SetCellString(5, 4, 14, nsrx.FDDBRMC);
+                    _cell.SetCellString(7, 4, 14, nsrx.YYDZ);
+                    _cell.SetCellString(7, 5, 14, nsrx.DHHM);
+                }
                 if (bankName.Trim().Length > 0 && bankAccount.Trim().Length > 0)
                 {                                     
                     // On this sheet the name and account appear on separate lines in the cell.
