@@ -5,6 +5,7 @@ using System.Linq;
 using System.Xml.Linq;
 using AxCELL50Lib;
 using belbelix.BLL;
+using belbelix.DBUtility;
 using belbelix.Model;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
@@ -258,6 +259,19 @@ namespace Tax.Tests
             Assert.False(context.ValidateData(ref valst));
             Assert.Equal(new[] { "6 填发日期只能在2023-11-03和2024-05-31之间。" },
                 valst.Where(v => v.SheetInx == 7 && v.Col == 6).Select(v => v.Row + " " + v.ErrorContent).ToArray());
+        }
+
+        /// <summary>A taxpayer whose registration record is not stored yet: the return opens, without tax office and industry.</summary>
+        [Fact]
+        public void OpensWithoutTheRegistrationRecord()
+        {
+            SQLiteHelper.ExecuteNonQuery("delete from NSRXXGS");
+            Assess("NCPHDKCBZ", "N", "DLCYQYBZ", "N");
+            int id = NewDeclaration("2024年05月01日", "2024年05月31日");
+            AxCell cell = NewCell();
+            Open(id, cell);
+            Assert.Equal("李四", cell.GetCellString(19, 6, 0));
+            Assert.Equal("", cell.GetCellString(3, 3, 7));
         }
     }
 }

@@ -1517,7 +1517,7 @@ namespace milera.common
 
             //缩放打印比例，避免打印到2页
             double printscale = 1.0;
-            while (_cell.PrintGetPages(4) > 1)
+            while (_cell.PrintGetPages(4) > 1 && Math.Round(printscale, 2) > 0.01)
             {
                 printscale -= 0.01;
                 _cell.PrintSetScale(printscale);

@@ -1093,7 +1093,7 @@ namespace belbelix._10407
                 // fit on one page takes 12 iterations, and each iteration asks the control to
                 // recount pages.
                 double scale = 1.00;
-                while (_cell.PrintGetPages(inx) > 1)
+                while (_cell.PrintGetPages(inx) > 1 && Math.Round(scale, 2) > 0.01)
                 {
                     scale -= 0.01;
                     _cell.PrintSetScale(scale);

@@ -53,7 +53,7 @@ namespace belbelix._19802
                 // Shrinks the print scale in 0.01 steps until the sheet fits on one page. The page
                 // count is checked before each step, so a sheet that already fits keeps its scale.
                 // The first scale applied is 0.99, and three steps leave it at 0.97.
-                for (double i = 1; _cell.PrintGetPages(inx) > 1; )
+                for (double i = 1; _cell.PrintGetPages(inx) > 1 && Math.Round(i, 2) > 0.01; )
                 {
                     i -= 0.01;
                     _cell.PrintSetScale(i);

@@ -111,7 +111,7 @@ namespace belbelix._10101
                     DM_HYMXBLL hymxbll = new DM_HYMXBLL();
                     // The industry group code is the first two characters, and it is taken only
                     // when SSHY is longer than three characters. Otherwise hydl_dm stays empty.
-                    if (nsrgs.SSHY.Length > 3)
+                    if (nsrgs != null && nsrgs.SSHY.Length > 3)
                     {
                         hydl_dm = nsrgs.SSHY.Substring(0, 2);
                     }
@@ -120,7 +120,7 @@ namespace belbelix._10101
                     // When SSHY is non-empty, the list is filtered by hydl_dm. If SSHY is one to
                     // three characters long, hydl_dm is still empty here, so the filter is HYDL_DM
                     // = ''. An empty SSHY loads every industry detail row instead.
-                    if (nsrgs.SSHY != "" && nsrgs.SSHY.Length > 0)
+                    if (nsrgs != null && nsrgs.SSHY != "" && nsrgs.SSHY.Length > 0)
                     {
                         hymxs = hymxbll.GetModelList(string.Format(" HYDL_DM = '{0}'", EscapeSqlLiteral(hydl_dm)));
                     }
@@ -514,8 +514,11 @@ namespace belbelix._10101
 
                 _cell.SetCellString(3, 2, 7, GlobalValue.NSRMC);             
                 _cell.SetCellString(8, 2, 7, GlobalValue.NSRSBH);                
-                _cell.SetCellString(3, 3, 7, nsrgs.ZGSWJG_MC);
-                _cell.SetCellString(8, 3, 7, nsrgs.ZGSWJG);                
+                if (nsrgs != null)
+                {
+                    _cell.SetCellString(3, 3, 7, nsrgs.ZGSWJG_MC);
+                    _cell.SetCellString(8, 3, 7, nsrgs.ZGSWJG);
+                }
                 _cell.SetCellString(3, 4, 7, DateTime.Today.ToString("yyyy年MM月dd日"));
 
                 //设置表格式  

@@ -49,9 +49,9 @@ namespace belbelix._10101
                 //打印限制
                 double num = 1;
                 // Shrinks the print scale by 1% per pass until the sheet fits on one page. For
-                // example, a sheet needing 0.93 takes seven passes. The loop only ends when
-                // PrintGetPages reports one page or fewer.
-                while (_cell.PrintGetPages(inx) > 1)
+                // example, a sheet needing 0.93 takes seven passes. The loop ends when
+                // PrintGetPages reports one page or fewer, or the scale has reached one step.
+                while (_cell.PrintGetPages(inx) > 1 && Math.Round(num, 2) > 0.01)
                 {
                     num -= 0.01;
                     _cell.PrintSetScale(num);
@@ -123,7 +123,7 @@ namespace belbelix._10101
             _cell.SetCellString(22, 4, 0, DateTime.Today.ToString("yyyy年MM月dd日"));
             belbelix.Model.NSRXX dbNSR = new belbelix.BLL.NSRXXBLL().GetModel(GlobalValue.NSRSBH);
             // Only the value "N" writes 1 into this cell; any other value leaves it as it is.
-            if (dbNSR.hzqynsr == "N")
+            if (dbNSR != null && dbNSR.hzqynsr == "N")
             {
                 _cell.SetCellString(42, 1, 0, "1");
             }
@@ -182,7 +182,7 @@ namespace belbelix._10101
                 hyMxbll = new belbelix.BLL.DM_HYMXBLL();
                 // Only codes longer than three characters give a two-character category prefix.
                 // For shorter codes hyflDm stays empty.
-                if (dbNSZT.SSHY.Length > 3)
+                if (dbNSZT != null && dbNSZT.SSHY.Length > 3)
                 {
                     hyflDm = dbNSZT.SSHY.Substring(0, 2);
                 }
@@ -190,7 +190,7 @@ namespace belbelix._10101
                 hyMxs = null;
                 // A non-empty industry code filters the detail list by the category prefix. An
                 // empty code loads the unfiltered list.
-                if (dbNSZT.SSHY != "" && dbNSZT.SSHY.Length > 0)
+                if (dbNSZT != null && dbNSZT.SSHY != "" && dbNSZT.SSHY.Length > 0)
                 {
                     hyMxs = hyMxbll.GetModelList(string.Format(" HYDL_DM = '{0}'", EscapeSqlLiteral(hyflDm)));
                 }
@@ -556,8 +556,11 @@ namespace belbelix._10101
             _cell.SetCellString(8, 2, 7, GlobalValue.NSRSBH);
             // Name and code of the tax office in charge come from the registration record read
             // just above.
-            _cell.SetCellString(3, 3, 7, bll.ZGSWJG_MC);
-            _cell.SetCellString(8, 3, 7, bll.ZGSWJG);
+            if (bll != null)
+            {
+                _cell.SetCellString(3, 3, 7, bll.ZGSWJG_MC);
+                _cell.SetCellString(8, 3, 7, bll.ZGSWJG);
+            }
             _cell.SetCellString(3, 4, 7, DateTime.Today.ToString("yyyy年MM月dd日"));
             SetCellLimited(_cell, 7);
             LogHelper.WriteLog(string.Format("{0}：{1}初始化信息完成；", SBZL, _cell.GetSheetLabel(7)));
