@@ -156,6 +156,26 @@ namespace Tax.Tests
             Assert.Equal("25000", Element(Stored(id, "10401_001").Descendants().First(x => x.Name.LocalName == "sndPjeYj"), "bqjeBjSjsdse"));
         }
 
+        /// <summary>A branch's taxpayer ID typed in half-width passes; one typed in full-width is refused.</summary>
+        [Fact]
+        public void BranchTaxpayerIdsMustBeHalfWidth()
+        {
+            Assess("YJFS", "2", "HZNSQYLBDM", "1", "KDQSSZYQYBZ", "0", "SFXXWLQY", "N");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            cell.SetCellDouble(5, 25, 0, 100000);
+            cell.SetCellDouble(5, 35, 0, 5000);
+            cell.SetCellDouble(8, 6, 1, 5000);
+            cell.SetCellDouble(8, 9, 1, 1);
+            cell.SetCellString(2, 9, 1, "91110000BRANCH0001");
+            cell.CalculateAll();
+            Assert.Empty(Validate(context, true));
+
+            cell.SetCellString(2, 9, 1, "９１１１００００ＢＲＡＮＣＨ０００１");
+            Assert.Equal("该行纳税人识别号为全角输入，不能保存。请切换为半角模式输入后再保存。", Assert.Single(Validate(context, false)).ErrorContent);
+        }
+
         /// <summary>
         /// The schedules each check their own figures and are filed as their own files: a foreign enterprise
         /// (003) needs its preparer, the depreciation lines (005) must add up to their totals.

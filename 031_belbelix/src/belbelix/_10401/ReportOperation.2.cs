@@ -101,7 +101,7 @@ namespace belbelix._10401
                 // VALUE on a null result throws here.
                 string hznsqylxdm = milera.common.GlobalValue.GetSbzlWSXX(sbzlmodel, "HZNSQYLBDM").VALUE.Trim();    //核定的纳税企业类型
                 string kdqsr = "";
-                if (hznsqylxdm != "5")
+                if (hznsqylxdm == "5")
                 {
                     kdqsr = milera.common.GlobalValue.GetSbzlWSXX(sbzlmodel, "KDQSSZYQYBZ").VALUE.Trim();             //跨地区企业标志
                 }
@@ -395,6 +395,7 @@ namespace belbelix._10401
                         valInfo.SheetInx = 0;
                         _valInfoList.Add(valInfo);
                         blValidate = false;
+                        AllNull = false;
                     }
                 }
                 // These three cells are only tested for being filled. Whitespace counts as empty,
@@ -512,7 +513,7 @@ namespace belbelix._10401
                             }
                             for (int i = valueStartRow; i <= valueEndRow; i++)
                             {
-                                if (2 * cell.GetCellString(2, i, 1).Length != Encoding.Default.GetByteCount(cell.GetCellString(2, i, 1)))
+                                if (cell.GetCellString(2, i, 1).Length != Encoding.Default.GetByteCount(cell.GetCellString(2, i, 1)))
                                 {
                                     belbelix.Model.SBBYZXX valinfo = new belbelix.Model.SBBYZXX();
                                     valinfo.Col = 2;
@@ -522,6 +523,7 @@ namespace belbelix._10401
                                     _valInfoList.Add(valinfo);
                                     valinfo = null;
                                     blValidate = false;
+                                    AllNull = false;
                                 }
                             }
                         }
@@ -706,11 +708,12 @@ namespace belbelix._10401
                             valInfo.SheetInx = 1;
                             _valInfoList.Add(valInfo);
                             blValidate = false;
+                            AllNull = false;
                         }
                     }
                     if (cell.GetCellString(1, 6, 1).Length > 0)
                     {
-                        if (2 * cell.GetCellString(1, 6, 1).Length != Encoding.Default.GetByteCount(cell.GetCellString(1, 6, 1)))
+                        if (cell.GetCellString(1, 6, 1).Length != Encoding.Default.GetByteCount(cell.GetCellString(1, 6, 1)))
                         {
                             belbelix.Model.SBBYZXX valinfo = new belbelix.Model.SBBYZXX();
                             valinfo.Col = 1;
