@@ -200,11 +200,11 @@ namespace belbelix._10401
                         var xml = GetXmlBySheet(int.Parse(_sbxxid), "001",cell);
                         // The old XML for this file name is deleted even when the sheet is hidden,
                         // so a hidden sheet ends up with no stored XML rather than a stale one.
-                        sbxmlbll.Delete(int.Parse(_sbxxid), xml.FileName, tran);
+                        if (xml != null) sbxmlbll.Delete(int.Parse(_sbxxid), xml.FileName, tran);
                         if (xml != null)
                         { sbxmlbll.Add(xml, tran); LogHelper.WriteLog(string.Format("{0}：保存{1}xml数据。", SBZL, ReportOperation.cell.GetSheetLabel(0))); }
                         var xml1 = GetXmlBySheet(int.Parse(_sbxxid), "002", cell);
-                        sbxmlbll.Delete(int.Parse(_sbxxid), xml1.FileName, tran);
+                        if (xml1 != null) sbxmlbll.Delete(int.Parse(_sbxxid), xml1.FileName, tran);
                         if (xml1 != null)
                         {
                             if (cell.IsSheetVisible(1))
@@ -214,7 +214,7 @@ namespace belbelix._10401
 
                         }
                         var xml2 = GetXmlBySheet(int.Parse(_sbxxid), "003", cell);
-                        sbxmlbll.Delete(int.Parse(_sbxxid), xml2.FileName, tran);
+                        if (xml2 != null) sbxmlbll.Delete(int.Parse(_sbxxid), xml2.FileName, tran);
                         // Sheets 003 and 005 also need XML data that is not null before they are
                         // added.
                         if (xml2 != null && xml2.SBXMLData != null)
@@ -229,7 +229,7 @@ namespace belbelix._10401
                         // Sheet 005 is built by its own method, and its visibility is checked
                         // against sheet index 4.
                         var xml4 = gdzcjszj005SaveData(int.Parse(_sbxxid), "005", cell);
-                        sbxmlbll.Delete(int.Parse(_sbxxid), xml4.FileName, tran);
+                        if (xml4 != null) sbxmlbll.Delete(int.Parse(_sbxxid), xml4.FileName, tran);
                         if (xml4 != null && xml4.SBXMLData != null)
                         {
                             if (cell.IsSheetVisible(4))
@@ -247,7 +247,7 @@ namespace belbelix._10401
                 }
                 catch (Exception ex)
                 {
-                    tran.Rollback();
+                    tran?.Rollback();
                     milera.common.LogHelper.WriteLog(ex, this.SBZL, "3_001");
                     return false;
                 }
