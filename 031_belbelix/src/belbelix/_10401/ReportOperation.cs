@@ -160,7 +160,7 @@ namespace belbelix._10401
 					double sYBSQJM = double.TryParse(GlobalValue.GetSbzlWSXX(DeclarationModel, "SYBSQSE").VALUE.Trim(), out tempValue) ? tempValue : 0;
 					double sNDYNSSDE = double.TryParse(GlobalValue.GetSbzlWSXX(DeclarationModel, "SNDYNSSDE").VALUE.Trim(), out tempValue) ? tempValue : 0;
 					double hlj = GetCellDouble(6, 25, 0, 2);
-					if(GlobalValue.GetSbzlWSXX(DeclarationModel, "SFXXWLQY") != null){
+					if(GlobalValue.GetSbzlWSXX(DeclarationModel, "GJJZHYBZ") != null){
 						hzyllhj = GlobalValue.GetSbzlWSXX(DeclarationModel, "GJJZHYBZ").VALUE.Trim();
 					}
 					if(hzyllhj != "Y" && sNDYNSSDE <= sYBSQJM){
