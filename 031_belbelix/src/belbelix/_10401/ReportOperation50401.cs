@@ -410,14 +410,14 @@ namespace belbelix._10401
                             {
                                 _taxml.sbbQysdsCgwgqybgb.head.privateHead.jbrmc = GetCellValue(2, _cell.GetRows(i) - 7, i);
                                 _taxml.sbbQysdsCgwgqybgb.head.privateHead.jbrdh = GetCellValue(5, _cell.GetRows(i) - 7, i);
-                                _taxml.sbbQysdsCgwgqybgb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10401_002", GetCellValue(2, _cell.GetRows(2) - 4, 1));
+                                _taxml.sbbQysdsCgwgqybgb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10401_002", GetCellValue(2, _cell.GetRows(1) - 4, 1));
                                 _taxml.sbbQysdsCgwgqybgb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                                 _taxml.sbbQysdsCgwgqybgb.head.publicHead.nsrmc = GlobalValue.NSRMC;
                                 _taxml.sbbQysdsCgwgqybgb.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Q).ToString("yyyyMMdd");
                                 _taxml.sbbQysdsCgwgqybgb.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
                                 _taxml.sbbQysdsCgwgqybgb.head.publicHead.tbrq = System.DateTime.Parse(_cell.GetCellString(2, _cell.GetRows(1) - 4, 1)).ToString("yyyyMMdd");
                                 _taxml.sbbQysdsCgwgqybgb.head.publicHead.tbr = GetCellValue(2, _cell.GetRows(1) - 6, 1);
-                                _taxml.sbbQysdsCgwgqybgb.head.privateHead.fddbr = GetCellValue(2, _cell.GetRows(1) - 7, 0);
+                                _taxml.sbbQysdsCgwgqybgb.head.privateHead.fddbr = GetCellValue(4, _cell.GetRows(0) - 7, 0);
                                 _taxml.sbbQysdsCgwgqybgb.head.privateHead.kjzg = GetCellValue(2, _cell.GetRows(1) - 5, 1);
                                 if(cgwgqybgbitem.cgwgqyBgb.wgqymc != "")
                                 listcgwgqybgb.Add(cgwgqybgbitem);
