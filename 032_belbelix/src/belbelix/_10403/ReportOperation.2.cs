@@ -449,7 +449,7 @@ namespace belbelix._10403
                 double d3_5 = GetCellDouble(6, 11, 8);
                 if (d3_5 < 0)
                 {
-                    ValidataText(cell1, 6, 11, 8, ref _valInfoList, 1, 2, true);
+                    ValidataText(cell1, 10, 11, 8, ref _valInfoList, 1, 2, true);
                 }
                 ValidataText(cell1, 13, 13, 8, ref _valInfoList, 1, 2, true);
 
@@ -506,12 +506,13 @@ namespace belbelix._10403
                             _valInfoList.Add(valinfo);
                         }
                         // The current-year offsets in column 12 are limited only when row 13,
-                        // column 6 is positive. Row 8 is checked alone, and rows 9–12 are checked
+                        // column 6 is positive. Row 8 is checked alone, and rows 8–12 are checked
                         // by a running total.
                         if (GetCellDouble(6, 13, 8) > 0)
                         {
                             if (i == 8)
                             {
+                                Rows13K10AreaSum = Rows13K10AreaSum + GetCellDouble(12, i, 8);
                                 if (GetCellDouble(12, i, 8) > GetCellDouble(6, 13, 8))
                                 {
                                     AllNull = false;
@@ -526,8 +527,8 @@ namespace belbelix._10403
                             else if (i > 8)
                             {
 
-                                // The running total starts at row 9 and does not include row 8.
-                                // For example, with 1000 in row 13, column 6 and offsets of 400,
+                                // The running total also includes row 8. For example, with
+                                // nothing in row 8, 1000 in row 13, column 6 and offsets of 400,
                                 // 500 and 200 in rows 9–11, the totals are 400, 900 and 1100, so
                                 // only row 11 is flagged. Every later row is also flagged once the
                                 // total is over the limit.
