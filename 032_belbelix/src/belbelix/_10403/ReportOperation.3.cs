@@ -101,85 +101,85 @@ namespace belbelix._10403
                         // kept.
                         if (wsxx.IsSheetVisible(1))
                         { 
-                            xmlBll.Delete(Int32.Parse(_sbxxid), _xml1.FileName, transaction);
                             if (_xml1 != null)
                             {
+                                xmlBll.Delete(Int32.Parse(_sbxxid), _xml1.FileName, transaction);
                                 xmlBll.Add(_xml1, transaction);
                                 LogHelper.WriteLog(string.Format("{0}：保存{1}xml数据。", SBZL, wsxx.GetSheetLabel(1)));
                             }
                         }
-                        else
+                        else if (_xml1 != null)
                         {
                             xmlBll.Delete(Int32.Parse(_sbxxid), _xml1.FileName, transaction);                           
                         }
                         DeclarationXmlItem _xml5 = GetXmlBySheet(Int32.Parse(_sbxxid), "005", wsxx);
                         if (wsxx.IsSheetVisible(4))
                         {
-                            xmlBll.Delete(Int32.Parse(_sbxxid), _xml5.FileName, transaction);
                             
                             if (_xml5 != null)
                             {
+                                xmlBll.Delete(Int32.Parse(_sbxxid), _xml5.FileName, transaction);
                                 xmlBll.Add(_xml5, transaction);
                                 LogHelper.WriteLog(string.Format("{0}：保存{1}xml数据。", SBZL, wsxx.GetSheetLabel(4)));
                             }
                         }
-                        else
+                        else if (_xml5 != null)
                         {
                             xmlBll.Delete(Int32.Parse(_sbxxid), _xml5.FileName, transaction);
                         }
                         DeclarationXmlItem _xml2 = GetXmlBySheet(Int32.Parse(_sbxxid), "003", wsxx);
                         if (wsxx.IsSheetVisible(2))
                         {
-                            xmlBll.Delete(Int32.Parse(_sbxxid), _xml2.FileName, transaction);
                             if (_xml2 != null)
                             {
+                                xmlBll.Delete(Int32.Parse(_sbxxid), _xml2.FileName, transaction);
                                 xmlBll.Add(_xml2, transaction);
                                 LogHelper.WriteLog(string.Format("{0}：保存{1}xml数据。", SBZL, wsxx.GetSheetLabel(2)));
                             }
                         }
-                        else
+                        else if (_xml2 != null)
                         {
                             xmlBll.Delete(Int32.Parse(_sbxxid), _xml2.FileName, transaction);
                         }
                         DeclarationXmlItem _xml6 = GetXmlBySheet(Int32.Parse(_sbxxid), "006", wsxx);
                         if (wsxx.IsSheetVisible(5))
                         {
-                            xmlBll.Delete(Int32.Parse(_sbxxid), _xml6.FileName, transaction);
                             if (_xml6 != null)
                             {
+                                xmlBll.Delete(Int32.Parse(_sbxxid), _xml6.FileName, transaction);
                                 xmlBll.Add(_xml6, transaction);
                                 LogHelper.WriteLog(string.Format("{0}：保存{1}xml数据。", SBZL, wsxx.GetSheetLabel(5)));
                             }
                         }
-                        else
+                        else if (_xml6 != null)
                         {
                             xmlBll.Delete(Int32.Parse(_sbxxid), _xml6.FileName, transaction);
                         }
                         DeclarationXmlItem _xml3 = GetXmlBySheet(Int32.Parse(_sbxxid), "004", wsxx);
                         if (wsxx.IsSheetVisible(3))
                         {
-                            xmlBll.Delete(Int32.Parse(_sbxxid), _xml3.FileName, transaction);
                             if (_xml3 != null)
                             {
+                                xmlBll.Delete(Int32.Parse(_sbxxid), _xml3.FileName, transaction);
                                 xmlBll.Add(_xml3, transaction);
                                 LogHelper.WriteLog(string.Format("{0}：保存{1}xml数据。", SBZL, wsxx.GetSheetLabel(3)));
                             }
                         }
-                        else
+                        else if (_xml3 != null)
                         {
                             xmlBll.Delete(Int32.Parse(_sbxxid), _xml3.FileName, transaction);
                         }
                         DeclarationXmlItem _xml7 = GetXmlBySheet(Int32.Parse(_sbxxid), "007", wsxx);
                         if (wsxx.IsSheetVisible(6))
                         {
-                            xmlBll.Delete(Int32.Parse(_sbxxid), _xml7.FileName, transaction);
                             if (_xml7 != null)
                             {
+                                xmlBll.Delete(Int32.Parse(_sbxxid), _xml7.FileName, transaction);
                                 xmlBll.Add(_xml7, transaction);
                                 LogHelper.WriteLog(string.Format("{0}：保存{1}xml数据。", SBZL, wsxx.GetSheetLabel(6)));
                             }
                         }
-                        else
+                        else if (_xml7 != null)
                         {
                             xmlBll.Delete(Int32.Parse(_sbxxid), _xml7.FileName, transaction);
                         }
