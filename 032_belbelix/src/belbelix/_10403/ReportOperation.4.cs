@@ -497,7 +497,7 @@ namespace belbelix._10403
                             belbelix._10421._008.AppendixSheet7Xml f_10403_008 = new belbelix._10421._008.AppendixSheet7Xml();
                             // On this sheet the header cells sit one column further right. The
                             // password and the fill date both read column 3, row 3.
-                            f_10403_008.sbbQysdsNdANstzxmmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_007",cell.GetCellString(3, 3, 7));
+                            f_10403_008.sbbQysdsNdANstzxmmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_008",cell.GetCellString(3, 3, 7));
                             f_10403_008.sbbQysdsNdANstzxmmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_008.sbbQysdsNdANstzxmmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
                             f_10403_008.sbbQysdsNdANstzxmmxb.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Q).ToString("yyyyMMdd");
@@ -670,7 +670,7 @@ namespace belbelix._10403
                         if (cell.IsSheetVisible(8))
                         {
                             belbelix._10421._009.AppendixSheet8Xml f_10403_009 = new belbelix._10421._009.AppendixSheet8Xml();
-                            f_10403_009.sbbQysdsNdAMbksmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_007",cell.GetCellString(4, 3, 8));
+                            f_10403_009.sbbQysdsNdAMbksmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_009",cell.GetCellString(4, 3, 8));
                             f_10403_009.sbbQysdsNdAMbksmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_009.sbbQysdsNdAMbksmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
                             f_10403_009.sbbQysdsNdAMbksmxb.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Q).ToString("yyyyMMdd");
@@ -760,7 +760,7 @@ namespace belbelix._10403
                         if (cell.IsSheetVisible(9))
                         {
                             belbelix._10421._010.AppendixSheet9Xml f_10403_010 = new belbelix._10421._010.AppendixSheet9Xml();
-                            f_10403_010.sbbQysdsNdASsyhmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_007",cell.GetCellString(2, 3, 9));
+                            f_10403_010.sbbQysdsNdASsyhmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_010",cell.GetCellString(2, 3, 9));
                             f_10403_010.sbbQysdsNdASsyhmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_010.sbbQysdsNdASsyhmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
                             f_10403_010.sbbQysdsNdASsyhmxb.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Q).ToString("yyyyMMdd");
@@ -1105,13 +1105,13 @@ namespace belbelix._10403
                         if (cell.IsSheetVisible(12))//表13
                         {
                             belbelix._10421._013.AppendixSheet12Xml f_10403_013 = new belbelix._10421._013.AppendixSheet12Xml();
-                            f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_013",cell.GetCellString(3, 2, 13));
+                            f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_013",cell.GetCellString(2, 3, 12));
                             f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.nsrmc = GlobalValue.NSRMC;
                             f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Q).ToString("yyyyMMdd");
                             f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
-                            f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.tbrq = DateTime.Parse(cell.GetCellString(2, 3, 13)).ToString("yyyyMMdd");
-                            f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.tbr = cell.GetCellString(2, 17, 13);
+                            f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.tbrq = DateTime.Parse(cell.GetCellString(2, 3, 12)).ToString("yyyyMMdd");
+                            f_10403_013.sbbQysdsNdAGkxcNstzb.head.publicHead.tbr = cell.GetCellString(2, 17, 12);
                             //body
                             f_10403_013.sbbQysdsNdAGkxcNstzb.body.bndGgfYwxcfZc = GetCellDouble(3, 5, 12);
                             f_10403_013.sbbQysdsNdAGkxcNstzb.body.bykcGgfYwxcfZc = GetCellDouble(3, 6, 12);
@@ -1400,7 +1400,7 @@ namespace belbelix._10403
                         if (cell.IsSheetVisible(15))
                         {
                             belbelix._10421._016.AppendixSheet15Xml f_10403_016 = new belbelix._10421._016.AppendixSheet15Xml();
-                            f_10403_016.sbbQysdsNdATzsdmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_015",cell.GetCellString(2, 3, 15));
+                            f_10403_016.sbbQysdsNdATzsdmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10403_016",cell.GetCellString(2, 3, 15));
                             f_10403_016.sbbQysdsNdATzsdmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             f_10403_016.sbbQysdsNdATzsdmxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
                             f_10403_016.sbbQysdsNdATzsdmxb.head.publicHead.sssq.rqQ = DateTime.Parse(SSQ_Q).ToString("yyyyMMdd");
