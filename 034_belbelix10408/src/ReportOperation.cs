@@ -144,7 +144,8 @@ namespace belbelix._10408 {
                     // Any failure undoes the update, the check rows and the XML row together. The
                     // exception is rethrown, so the method returns true only when the commit
                     // succeeds.
-                    tran.Rollback();
+                    if ((tran != null))
+                        tran.Rollback();
                     LogHelper.WriteLog(ex, base.SBZL, "3_002");
                     throw;
                 }
