@@ -1085,7 +1085,7 @@ namespace belbelix._10409
                         _taxML_011.sbbQysdsSkwgqyBg.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");//税款所属期(止)
                         _taxML_011.sbbQysdsSkwgqyBg.head.publicHead.tbr = "";
                         _taxML_011.sbbQysdsSkwgqyBg.head.publicHead.tbrq = DateTime.Parse(GetCellValue(5, 20, 0)).ToString("yyyyMMdd");
-                        _taxML_011.sbbQysdsSkwgqyBg.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10409_009", GetCellValue(5, 20, 0));
+                        _taxML_011.sbbQysdsSkwgqyBg.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10409_011", GetCellValue(5, 20, 0));
                         // The receiving date and change date are the local current date at the
                         // time of building, not values from the sheet.
                         _taxML_011.sbbQysdsSkwgqyBg.head.privateHead.sbrq = System.DateTime.Now.ToString("yyyyMMdd");
