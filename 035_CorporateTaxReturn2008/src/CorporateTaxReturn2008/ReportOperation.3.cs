@@ -64,7 +64,7 @@ namespace belbelix._10409
                 11, 9, 4, sbb.sbbQysds2008NdGlywwlbgb.body.fb4.zlwjy.lwzcxx.jnlwzc);
 			
 			_cell.SetCellDouble(
-                11, 10, 4, sbb.sbbQysds2008NdGlywwlbgb.body.fb4.zlwjy.lwzcxx.jnglLwzc);
+                11, 10, 4, sbb.sbbQysds2008NdGlywwlbgb.body.fb4.zlwjy.lwzcxx.jnfglLwzc);
 			
 			_cell.SetCellDouble(
                 11, 11, 4, sbb.sbbQysds2008NdGlywwlbgb.body.fb4.zlwjy.lwzcxx.jnglLwzc);
@@ -591,7 +591,7 @@ namespace belbelix._10409
 			// Row 20 of sheet 5 writes its item name into column 2 and then fills the same nine
 			// figure columns as the rows above.
 			_cell.SetCellString(
-                2, 20, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.qzqtxm.xmmc);
+                2, 20, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.suoyq.qzqtxm.xmmc);
 			
 			_cell.SetCellDouble(
                 5, 20, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.suoyq.qzqtxm.sr.jwGljyje);
