@@ -138,6 +138,7 @@ namespace belbelix._10409
                 }
                 catch
                 {
+                    nextRow = 16 + (sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].qygfxx.Length > 3 ? sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].qygfxx.Length : 3) + 5 + 4 + (sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx != null && sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx.Length > 5 ? sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx.Length : 5);
                 }
                 // The income statement runs down column 4 from base+1 to base+15. With base 33
                 // that is rows 34 to 48. The order of the fields must match the template rows.
