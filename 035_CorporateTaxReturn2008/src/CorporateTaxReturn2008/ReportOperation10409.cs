@@ -110,13 +110,13 @@ namespace belbelix._10409
                             this.CopyAnnex9Fields(t_taxMl10, ref glywwl);
                         }
                     }
-                    // These header and filing values are fixed and overwrite anything copied from
+                    // These header and filing values are set here and overwrite anything copied from
                     // the sections, because they are set after the loop.
                     glywwl.tjfsxx.sbbHeadAffix.sbfsDm = "32";
                     glywwl.tjfsxx.sbbHeadAffix.zsxmDm = "04";
                     glywwl.tjfsxx.sbbHeadAffix.pzzlDm = "307";
                     glywwl.tjfsxx.sbbHeadAffix.lsbBz = "Y";
-                    glywwl.tjfsxx.sbbHeadAffix.sbrq = "20130311155109";
+                    glywwl.tjfsxx.sbbHeadAffix.sbrq = DateTime.Now.ToString("yyyyMMddHHmmss");
                     glywwl.tjfsxx.czglgx = "Y";
                     glywwl.tjfsxx.czdwtz = "Y";
                     glywwl.tjfsxx.czdwzfkx = "Y";
