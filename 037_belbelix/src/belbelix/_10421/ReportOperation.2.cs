@@ -399,7 +399,7 @@ namespace belbelix._10421
                                 }
                                 
                                 //附表五:资产折旧、摊销情况及纳税调整明细表
-                                XmlRecord xml25 = _ReportInit.GetXmlBySheet(CWBBSBZL, int.Parse(_sbxxid), "0010", 25, cwcell, _sbxxModel.SSQQ, _sbxxModel.SSQZ, System.DateTime.Now.ToString());
+                                XmlRecord xml25 = _ReportInit.GetXmlBySheet(CWBBSBZL, int.Parse(_sbxxid), "010", 25, cwcell, _sbxxModel.SSQQ, _sbxxModel.SSQZ, System.DateTime.Now.ToString());
                                 if (xml25 != null && xml25.SBXMLData != null)
                                 {
                                     _sbxmlBll.Add(xml25, tran);
