@@ -767,7 +767,7 @@ namespace belbelix.ReportInit
                             xmlModel.sbbCwbb2013XqyFzYjsfPl.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
                             xmlModel.sbbCwbb2013XqyFzYjsfPl.head.publicHead.tbr = string.Empty;
                             xmlModel.sbbCwbb2013XqyFzYjsfPl.head.publicHead.tbrq = _tbrq;
-                            xmlModel.sbbCwbb2013XqyFzYjsfPl.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "19804_008", _cell.GetCellString(12, 3, SheetID));
+                            xmlModel.sbbCwbb2013XqyFzYjsfPl.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "19804_009", _cell.GetCellString(12, 3, SheetID));
                             #endregion
 
                             #region 主体部分
@@ -840,7 +840,7 @@ namespace belbelix.ReportInit
                             xmlModel.sbbCwbb2013XqyFzLrfpPl.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
                             xmlModel.sbbCwbb2013XqyFzLrfpPl.head.publicHead.tbr = string.Empty;
                             xmlModel.sbbCwbb2013XqyFzLrfpPl.head.publicHead.tbrq = _tbrq;
-                            xmlModel.sbbCwbb2013XqyFzLrfpPl.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "19804_008", _cell.GetCellString(12, 3, SheetID));
+                            xmlModel.sbbCwbb2013XqyFzLrfpPl.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "19804_010", _cell.GetCellString(12, 3, SheetID));
                             #endregion
 
                             #region 主体部分
@@ -916,7 +916,7 @@ namespace belbelix.ReportInit
                             xmlModel.sbbCwbb2013XqyLrbNb.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
                             xmlModel.sbbCwbb2013XqyLrbNb.head.publicHead.tbr = string.Empty;
                             xmlModel.sbbCwbb2013XqyLrbNb.head.publicHead.tbrq = _tbrq;
-                            xmlModel.sbbCwbb2013XqyLrbNb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "19804_010", _cell.GetCellString(6, 3, SheetID));
+                            xmlModel.sbbCwbb2013XqyLrbNb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "19804_011", _cell.GetCellString(6, 3, SheetID));
                             #endregion
 
                             #region 主体部分
@@ -999,7 +999,7 @@ namespace belbelix.ReportInit
                             xmlModel.sbbCwbb2013XqyXjllbNb.head.publicHead.sssq.rqZ = DateTime.Parse(SSQ_Z).ToString("yyyyMMdd");
                             xmlModel.sbbCwbb2013XqyXjllbNb.head.publicHead.tbr = string.Empty;
                             xmlModel.sbbCwbb2013XqyXjllbNb.head.publicHead.tbrq = _tbrq;
-                            xmlModel.sbbCwbb2013XqyXjllbNb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "19804_011", _cell.GetCellString(7, 3, SheetID));
+                            xmlModel.sbbCwbb2013XqyXjllbNb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "19804_012", _cell.GetCellString(7, 3, SheetID));
                             #endregion
 
                             #region 主体部分

@@ -861,11 +861,11 @@ namespace belbelix._10421
                         // Hidden sheet: no file is written and hasValue becomes false.
                         if (cell.IsSheetVisible((short)7))//sheet是否可见
                         {
-                            // The print-password call below passes "10421_007" as its form code
+                            // The print-password call below passes "10421_008" as its form code
                             // and reads the date cell (3,3) of this sheet.
                             _10421_008.AppendixSheet7Xml ml = new _10421_008.AppendixSheet7Xml();
                             //logo{打印密码}
-                            ml.sbbQysdsNdANstzxmmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10421_007", cell.GetCellString(3, 3, 7));
+                            ml.sbbQysdsNdANstzxmmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10421_008", cell.GetCellString(3, 3, 7));
                             // 纳税人识别号
                             ml.sbbQysdsNdANstzxmmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             // 纳税人名称
@@ -1121,10 +1121,10 @@ namespace belbelix._10421
                         {
                             // On this sheet, columns 3 to 13 hold the fields and rows 8 to 13 hold
                             // the six year entries. The print password reads cell (4,3) while the
-                            // fill date reads cell (2,3), and "10421_007" is the form code passed.
+                            // fill date reads cell (2,3), and "10421_009" is the form code passed.
                             _10421_009.AppendixSheet8Xml ml = new _10421_009.AppendixSheet8Xml();
                             //logo{打印密码}
-                            ml.sbbQysdsNdAMbksmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10421_007", cell.GetCellString(4, 3, 8));
+                            ml.sbbQysdsNdAMbksmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10421_009", cell.GetCellString(4, 3, 8));
                             // 纳税人识别号
                             ml.sbbQysdsNdAMbksmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             // 纳税人名称
@@ -1261,11 +1261,10 @@ namespace belbelix._10421
                         // Hidden sheet: no file is written and hasValue becomes false.
                         if (cell.IsSheetVisible((short)9))//sheet是否可见
                         {
-                            // Unlike the other sheets, dymm here is copied straight from cell
-                            // (5,3) instead of being produced by GetPrintPassword.
+                            // dymm here is produced by GetPrintPassword from cell (5,3).
                             _10421_010.AppendixSheet9Xml ml = new _10421_010.AppendixSheet9Xml();
                             //logo{打印密码}
-                            ml.sbbQysdsNdASsyhmxb.head.publicHead.dymm = cell.GetCellString(5, 3, 9);
+                            ml.sbbQysdsNdASsyhmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10421_010", cell.GetCellString(5, 3, 9));
                             // 纳税人识别号
                             ml.sbbQysdsNdASsyhmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             // 纳税人名称
@@ -1453,10 +1452,8 @@ namespace belbelix._10421
                                         // The name is cut at the first "(". For example, "日本(JP)"
                                         // gives "日本". Single quotes are doubled because the name
                                         // is placed inside a quoted SQL literal. A name without
-                                        // "(" makes IndexOf return -1, and Substring then throws
-                                        // ArgumentOutOfRangeException. That exception is logged
-                                        // and rethrown by the catch below.
-                                        string gj_mc = zj.gjhdqMc.Substring(0, zj.gjhdqMc.IndexOf("(")).Replace("'", "''");
+                                        // "(" is used whole.
+                                        string gj_mc = zj.gjhdqMc.Split('(')[0].Replace("'", "''");
                                         // The same query runs twice when a match exists: once for
                                         // the count and once for the code.
                                         if (bll.GetModelList(" gj_mc='" + gj_mc + "'").Count > 0)
@@ -1524,9 +1521,8 @@ namespace belbelix._10421
                                         jj.gjhdqMc = cell.GetCellString(2, i, 10);
                                         DM_GJBLL bll = new DM_GJBLL();
                                         string gj_dm = string.Empty;
-                                        // Same name cut, quote doubling and possible Substring
-                                        // exception as in the zjdm loop.
-                                        string gj_mc = jj.gjhdqMc.Substring(0, jj.gjhdqMc.IndexOf("(")).Replace("'", "''");
+                                        // Same name cut and quote doubling as in the zjdm loop.
+                                        string gj_mc = jj.gjhdqMc.Split('(')[0].Replace("'", "''");
                                         if (bll.GetModelList(" gj_mc='" + gj_mc + "'").Count > 0)
                                         {
                                             gj_dm = bll.GetModelList(" gj_mc='" + gj_mc + "'")[0].gj_dm;
@@ -2316,10 +2312,10 @@ namespace belbelix._10421
                         // Hidden sheet: no file is written and hasValue becomes false.
                         if (cell.IsSheetVisible((short)15))//sheet是否可见
                         {
-                            // The print password here passes "10421_015" as its form code.
+                            // The print password here passes "10421_016" as its form code.
                             _10421_016.AppendixSheet15Xml ml = new _10421_016.AppendixSheet15Xml();
                             //logo{打印密码}
-                            ml.sbbQysdsNdATzsdmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10421_015", cell.GetCellString(2, 3, 15));
+                            ml.sbbQysdsNdATzsdmxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "10421_016", cell.GetCellString(2, 3, 15));
                             // 纳税人识别号
                             ml.sbbQysdsNdATzsdmxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
                             // 纳税人名称
