@@ -192,10 +192,13 @@ namespace belbelix._10403
         {
             string fileName = fileInfo.Name;
             // With 6 parts the period dates are parts 2 and 3, otherwise parts 1 and 2; each is cut to
-            // its first four characters (the year) before the name is compared.
+            // its first four characters (the year) before the name is compared. A name with fewer
+            // than 3 parts or a shorter date part does not match and is passed over.
             string[] fileNames = fileName.Split('_');
+            if (fileNames.Length < 3) return;
             string rqq = fileNames.Length == 6 ? fileNames[2] : fileNames[1];
             string rqz = fileNames.Length == 6 ? fileNames[3] : fileNames[2];
+            if (rqq.Length < 4 || rqz.Length < 4) return;
             fileName = fileName.Replace(rqq, rqq.Substring(0, 4)).Replace(rqz, rqz.Substring(0, 4)).ToUpper();
             string strFileName = string.Format("taxML_Qysds2008Nd_{0}_{1}_{2}_V10",
                     DateTime.Parse(base.SSQ_Q).Year.ToString(),

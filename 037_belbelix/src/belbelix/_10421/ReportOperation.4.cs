@@ -30,9 +30,10 @@ public override void SetImportHSQJ(FileInfo fileInfo)
             string fileName=fileInfo.Name;
 
             // Expects underscore-separated names. With 6 parts, the taxpayer ID and name are parts
-            // 2 and 3; otherwise they are parts 1 and 2. A name with fewer than 3 parts throws
-            // IndexOutOfRangeException here, outside the try block.
+            // 2 and 3; otherwise they are parts 1 and 2. A name with fewer than 3 parts does not
+            // match and returns here.
             string[] fileNames = fileName.Split('_');
+            if (fileNames.Length < 3) return;
             string nsrsbh="";
             string nsrmc="";
             if (fileNames.Length == 6)
@@ -48,8 +49,9 @@ public override void SetImportHSQJ(FileInfo fileInfo)
 
             // Cuts the ID and name parts down to their first four characters before matching, then
             // upper-cases the whole name so the comparison ignores case. A part shorter than four
-            // characters makes Substring throw. Replace swaps every occurrence, not just the one
-            // in that field.
+            // characters does not match and returns here. Replace swaps every occurrence, not just
+            // the one in that field.
+            if (nsrsbh.Length < 4 || nsrmc.Length < 4) return;
             fileName = fileName.Replace(nsrsbh, nsrsbh.Substring(0, 4)).Replace(nsrmc,nsrmc.Substring(0,4)).ToUpper();
             // Expected pattern: the start and end years of the filing period, then the taxpayer ID
             // from global settings, all upper-cased. For example, a period from 2015-01-01 to

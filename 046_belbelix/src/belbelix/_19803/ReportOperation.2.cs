@@ -31,8 +31,8 @@ namespace belbelix._19803
             // carries its dates in the third and fourth parts. Any other count takes the second
             // and third parts. For example, "taxML_2007ZCFZB_20120101_20121231_{NSRSBH}_V10.xml"
             // has six parts, so the dates are "20120101" and "20121231". A name with fewer than
-            // three parts throws IndexOutOfRangeException in the else branch, before any try
-            // block, so that failure is not logged by this method.
+            // three parts matches none of the names below and returns here.
+            if (nameSplit.Length < 3) return;
             if (nameSplit.Length == 6)
             {
                 startDate = nameSplit[2];
@@ -49,12 +49,13 @@ namespace belbelix._19803
             // "taxML_2007ZCFZB_20120101_20121231_{NSRSBH}_V10.xml" becomes
             // "TAXML_2007ZCFZB_2012_2012_{NSRSBH}_V10.XML". Replace changes every occurrence of
             // the date text anywhere in the name, not only in the date part. A date part shorter
-            // than four characters throws ArgumentOutOfRangeException here, outside any try block.
+            // than four characters matches none of the names below and returns here.
             // When both dates are the same text, the first Replace already changes both and the
             // second finds nothing left, which gives the same result. The expected names are built
             // from the years of SSQ_Q and SSQ_Z and from GlobalValue.NSRSBH, so a file for another
             // taxpayer or another year matches none of them. SSQ_Q and SSQ_Z must parse as dates,
             // or DateTime.Parse throws FormatException.
+            if (startDate.Length < 4 || endDate.Length < 4) return;
             fileName = fileName.Replace(startDate, startDate.Substring(0, 4)).Replace(endDate, endDate.Substring(0, 4)).ToUpper();
             // 利润表表名
             string LRB_2007 = string.Format("taxML_2007LRB_{0}_{1}_{2}_V10", DateTime.Parse(SSQ_Q).Year.ToString(), DateTime.Parse(SSQ_Z).Year.ToString(), GlobalValue.NSRSBH);
