@@ -126,6 +126,19 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void ATotalOfSchedule9TurnedNegativeLeavesOnlyTheDecreaseOnSchedule3()
+        {
+            AxCell cell = NewCell();
+            Open(NewDeclaration(), cell);
+            // An edit on schedule 9 copies its totals as they stood before it: line 1's total goes to sheet 7
+            // row 48, an increase in column 6, a decrease in column 7.
+            Type(cell, 13, 9, 7, "100");
+            Type(cell, 13, 9, 7, "-40");
+            Type(cell, 13, 3, 7, "500");
+            Assert.Equal(new[] { 0d, 40d }, new[] { cell.GetCellDouble(6, 48, 7), cell.GetCellDouble(7, 48, 7) });
+        }
+
+        [Fact]
         public void AHeadOfficeFilesItsShareAndItsBranchesAllocation()
         {
             // Accounting kind 1 with levy flag 2: the head office of a group taxed together.

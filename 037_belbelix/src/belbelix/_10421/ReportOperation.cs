@@ -94,8 +94,7 @@ namespace belbelix._10421
         private static void SetSplitValue(AxCell tcell, int row, double value)
         {
             // Zero counts as positive, so it is written to column 6 and column 7 is set to 0. A
-            // negative value, such as -120.5, writes 120.5 to column 7 and leaves column 6 as it
-            // was.
+            // negative value, such as -120.5, writes 120.5 to column 7 and sets column 6 to 0.
             if (value >= 0)
             {
                 tcell.SetCellDouble(6, row, 7, value);
@@ -103,6 +102,7 @@ namespace belbelix._10421
             }
             else
             {
+                tcell.SetCellDouble(6, row, 7, 0);
                 tcell.SetCellDouble(7, row, 7, Math.Abs(value));
             }
         }
