@@ -537,7 +537,7 @@ namespace CorporateTax.Form10423.Declaration
             get { return this._Part3Item06FieldSpecified; }
             set { this._Part3Item06FieldSpecified = value; }
         }
-        [System.Xml.Serialization.XmlElementAttribute("qsanndqend")]
+        [System.Xml.Serialization.XmlElementAttribute("qsandqend")]
         public double Part3Item06
         {
             set { _Part3Item06 = value; }
@@ -597,7 +597,7 @@ namespace CorporateTax.Form10423.Declaration
             get { return this._Part3Item11FieldSpecified; }
             set { this._Part3Item11FieldSpecified = value; }
         }
-        [System.Xml.Serialization.XmlElementAttribute("qsnndbnjysjczje")]
+        [System.Xml.Serialization.XmlElementAttribute("qsandbnjysjczje")]
         public double Part3Item11
         {
             set { _Part3Item11 = value; }
