@@ -16,7 +16,7 @@ namespace Tax.Declarations.Cit.Forms {
         
         private TransfereeAdjustmentList transfereeAdjustmentsField;
 
-        [System.Xml.Serialization.XmlElementAttribute("zcsgFormmVO")]
+        [System.Xml.Serialization.XmlElementAttribute("zcsgFormVO")]
         public AssetTransferFormVO TransferHeader {
             get {
                 return this.transferHeaderField;
