@@ -132,6 +132,18 @@ namespace Tax.Tests
             Assert.Equal(1, reopened.GetCellDouble(8, 11, 2));
         }
         [Fact]
+        public void WithoutStaffPayTheAdjustmentScheduleMayBeLeftOut()
+        {
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(NewDeclaration("2025"), cell);
+            BasicInformation(cell);
+            Type(cell, 2, 3, 8, "120");
+            // A105000 unticked on the list; A104000 line 1 (staff pay) is empty.
+            Click(cell, 1, 4, 15);
+            Validate(context, true);
+        }
+
+        [Fact]
         public void TheListOfFormsAndTheBasicAnswersShowAndLockTheSchedules()
         {
             int id = NewDeclaration("2025");

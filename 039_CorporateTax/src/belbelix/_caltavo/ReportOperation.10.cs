@@ -187,7 +187,7 @@ namespace belbelix._caltavo
 				// "1" when cell (18,5) holds any nonzero value, "0" otherwise.
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.sffssfzc = ((!(GetCellDouble(18, 5, 2, 0) != 0.0)) ? "0" : "1");
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.zczb = GetCellDouble(3, 6, 2);
-				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.hymxDm = ((t_HDXXSBZLWSXX == null) ? text3 : t_HDXXSBZLWSXX.VALUE);
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.hymxDm = ((t_HDXXSBZLWSXX == null || t_HDXXSBZLWSXX.VALUE == "") ? text3 : t_HDXXSBZLWSXX.VALUE);
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.cyrs = GetCellDouble(3, 8, 2, 0);
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.zcze = GetCellDouble(3, 9, 2);
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.jwzzkgJmqyBz = QyxxTable.jwzzkgJmqyBz;
@@ -331,7 +331,7 @@ namespace belbelix._caltavo
 				AddError("1:D14", "主表A100000营业收入+营业成本≥0,A104000期间费用明细表必须勾选");
 				flag = false;
 			}
-			if (GetCellDouble("9:C8") + GetCellDouble("9:E8") >= 0.0 && GetCellDouble("1:D15") == 0.0)
+			if (GetCellDouble("9:C8") + GetCellDouble("9:E8") != 0.0 && GetCellDouble("1:D15") == 0.0)
 			{
 				AddError("1:D15", "主期间费用明细表A104000第1行“职工薪酬”<> 0,A105000纳税调整项目明细表必须勾选");
 				flag = false;
