@@ -24,9 +24,8 @@ namespace belbelix._caltavo
                 // mapper runs twice and the later copy can overwrite the earlier one.
                 for (var i = 0; i < xmlList.Count; i++)
                 {
-                    // The try sits inside the loop, so a section that fails to decode or parse is
-                    // skipped and the rest are still merged. The failure only reaches the console,
-                    // and the combined return is still written without that section.
+                    // The try sits inside the loop. A section that fails to decode or parse is
+                    // printed to the console and rethrown, so no combined return is written.
                     try
                     {
                         // Each item is matched against every form code below with exact,
@@ -56,7 +55,7 @@ namespace belbelix._caltavo
                             byte[] byterFz = Convert.FromBase64String(xmlList[i].SBXMLData);
                             // ReadXMLString takes an instance to fix the target type, and its
                             // result is cast back to that type. If the XML does not fit this type,
-                            // the cast or the parse throws, and the section is skipped.
+                            // the cast or the parse throws, and the whole merge fails.
                             _002.T_taxML t = new _002.T_taxML();
                             t = (_002.T_taxML)XmlHelper.ReadXMLString(t, Encoding.GetEncoding("GBK").GetString(byterFz));
                             // The basic information form is mapped by a method named after
@@ -446,8 +445,9 @@ namespace belbelix._caltavo
                     catch (Exception ee)
                     {
                         // Only the stack trace is printed. The exception message and the form code
-                        // that failed are not recorded, and the loop goes on to the next section.
+                        // that failed are not recorded, and the exception is rethrown to the caller.
                         Console.WriteLine(ee.StackTrace);
+                        throw;
                     }
                 }
 
@@ -475,7 +475,7 @@ namespace belbelix._caltavo
                 }
                 catch (Exception e)
                 {
-                    // Unlike a section failure, a failure to build or write the output file is
+                    // A failure to build or write the output file is
                     // logged and then rethrown, so the caller sees it and gets no result.
                     LogHelper.WriteLog(e, this.SBZL, "4_003");
                     throw;
