@@ -80,9 +80,10 @@ namespace belbelix._caltavo
                     if (GetCellDouble(6, A105030INDEX, 25, 2) > 0)
                     {
                         // Row 8 has no earlier rows to subtract, so it is compared directly with
-                        // the limit and is kept out of dTotal.
+                        // the limit, and its amount starts dTotal.
                         if (i == 8)
                         {
+                            dTotal += GetCellDouble(A105020INDEX, i, 25, 2);
                             if (GetCellDouble(A105020INDEX, i, 25, 2) > GetCellDouble(4, A105030INDEX, 25, 2))
                             {
                                 AllNull = false;
@@ -97,7 +98,7 @@ namespace belbelix._caltavo
                             {
                                 dTotal += GetCellDouble(A105020INDEX, i, 25, 2);
                             }
-                            // dTotal is a running sum of column 10 from row 9 up to the current
+                            // dTotal is a running sum of column 10 from row 8 up to the current
                             // row. It only counts rows whose column 4 is negative and only while
                             // row A105030INDEX's column 6 is positive. Each such row is checked
                             // against the cumulative total, not its own value. Example: column 2
