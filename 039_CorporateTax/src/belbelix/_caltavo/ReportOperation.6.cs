@@ -237,7 +237,7 @@ namespace belbelix._caltavo
 
                 List<CorporateTax.Form10423.Declaration.HbzcssGridItem> LiHbzcss = new List<CorporateTax.Form10423.Declaration.HbzcssGridItem>();
 
-                for (i = 0; i < zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Hbzcss.Length; i++)
+                for (i = 0; zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Hbzcss != null && i < zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Hbzcss.Length; i++)
                 {
                     CorporateTax.Form10423.Declaration.HbzcssGridItem hbzcss = new CorporateTax.Form10423.Declaration.HbzcssGridItem();
                     hbzcss.xmmc = zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Hbzcss[i].xmmc;
@@ -277,7 +277,7 @@ namespace belbelix._caltavo
 
                 List<CorporateTax.Form10423.Declaration.FhbzcssGridItem> LiFhbzcss = new List<CorporateTax.Form10423.Declaration.FhbzcssGridItem>();
 
-                for (i = 0; i < zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Fhbzcss.Length; i++)
+                for (i = 0; zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Fhbzcss != null && i < zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Fhbzcss.Length; i++)
                 {
                     CorporateTax.Form10423.Declaration.FhbzcssGridItem fhbzcss = new CorporateTax.Form10423.Declaration.FhbzcssGridItem();
                     fhbzcss.xmmc = zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Fhbzcss[i].xmmc;
@@ -317,7 +317,7 @@ namespace belbelix._caltavo
 
                 List<CorporateTax.Form10423.Declaration.TzssGridItem> LiTzss = new List<CorporateTax.Form10423.Declaration.TzssGridItem>();
 
-                for (i = 0; i < zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Tzss.Length; i++)
+                for (i = 0; zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Tzss != null && i < zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Tzss.Length; i++)
                 {
                     CorporateTax.Form10423.Declaration.TzssGridItem tzss = new CorporateTax.Form10423.Declaration.TzssGridItem();
                     tzss.xmmc = zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Tzss[i].xmmc;
@@ -357,7 +357,7 @@ namespace belbelix._caltavo
 
                 List<CorporateTax.Form10423.Declaration.QtGridItem> LiQt = new List<CorporateTax.Form10423.Declaration.QtGridItem>();
 
-                for (i = 0; i < zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Qt.Length; i++)
+                for (i = 0; zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Qt != null && i < zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Qt.Length; i++)
                 {
                     CorporateTax.Form10423.Declaration.QtGridItem qt = new CorporateTax.Form10423.Declaration.QtGridItem();
                     qt.xmmc = zb.sbbQysdsNdA2014FBA105091.body.FBA105091MXxx.Qt[i].xmmc;
@@ -394,8 +394,10 @@ namespace belbelix._caltavo
 
                 #endregion
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                LogHelper.WriteLog(ex, SBZL, "caltavo_020");
+                throw;
             }
         }
         #endregion

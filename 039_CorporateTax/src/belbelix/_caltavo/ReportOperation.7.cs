@@ -265,9 +265,9 @@ namespace belbelix._caltavo
             _jzsb.AssetImpairmentGridDetail.jzzcnstzMxGrid = new AssetImpairmentGrid();
             List<jzzcnstzmxGridlbVO> _templist = new List<jzzcnstzmxGridlbVO>();
 
-            // Expects zb to carry the detail array. A105070CreateXmlFile assigns that array only
-            // when at least one row has a unit name.
-            for (int i = 0; i < zb.sbbQysdsNdA2014FBA105070.body.FBA105070MX.FBA105070MXxx.Length; i++)
+            // A105070CreateXmlFile assigns the detail array only when at least one row has a unit
+            // name; without it the grid stays empty and the totals below are still copied.
+            for (int i = 0; zb.sbbQysdsNdA2014FBA105070.body.FBA105070MX.FBA105070MXxx != null && i < zb.sbbQysdsNdA2014FBA105070.body.FBA105070MX.FBA105070MXxx.Length; i++)
             {
                 jzzcnstzmxGridlbVO _item = new jzzcnstzmxGridlbVO();
                 _item.szdwmc = zb.sbbQysdsNdA2014FBA105070.body.FBA105070MX.FBA105070MXxx[i].szdwmc;
