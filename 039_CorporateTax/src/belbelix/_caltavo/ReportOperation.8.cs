@@ -375,7 +375,7 @@ namespace belbelix._caltavo
                         _cell.SetCellDouble(5, 23, 2, 1);
 
                         QyxxTable.chcbjjffDm =
-                            (QyxxTable.chcbjjffDm != string.Empty ? "," : string.Empty) + "1";
+                            (QyxxTable.chcbjjffDm != string.Empty ? QyxxTable.chcbjjffDm + "," : string.Empty) + "1";
                     }
                     break;
                 case "9,23":
