@@ -93,9 +93,8 @@ namespace belbelix._caltavo
                     mxvo.OriginalValue = GetCellDouble("D" + i);
                     mxvo.NetBookValue = GetCellDouble("E" + i);
                     mxvo.Depreciation = GetCellDouble("F" + i);
-                    // The value is truncated toward zero by the long cast, so 12.99 becomes 12
-                    // while the other columns keep their fractions.
-                    mxvo.TransferDeferredAmount = (long)GetCellDouble("G"+i);
+                    // The value keeps its fraction, like the other columns.
+                    mxvo.TransferDeferredAmount = GetCellDouble("G"+i);
                     mxlist.Add(mxvo);
                 }
             }
@@ -245,9 +244,9 @@ namespace belbelix._caltavo
             {
                 _isvalidate &= IsFillComplete("B" + i, "C" + i, "E" + i, "H" + i);
             }
-            // The 85%..100% equity-ratio check is skipped when cell (3,16) on sheet 69 is
+            // The 85%..100% equity-ratio check is skipped when cell (3,16) on this sheet is
             // non-zero. It reads the row just below area 3, so it must run before rowTo is moved.
-            if (GetCellDouble(3, 16, 69, 2) == 0) {
+            if (GetCellDouble(3, 16, index, 2) == 0) {
                 // The ratio is a fraction here, so 85% is entered as 0.85 and the upper limit as
                 // 1.
                 _isvalidate &= AddValidateErrorRule(GetCellDouble("J" + (rowTo + 1), 4), ">=", 0.85, "J" + (rowTo + 1), "股权支付额占交易支付总额的比例%应该大于等于85%");
