@@ -22,6 +22,7 @@ namespace belbelix._caltavo._003 {
             this.qysdsNdA2014FBA101010Field = new TaxMlSchedule101010();
         }
         
+        [System.Xml.Serialization.XmlElementAttribute("qysdsNdA2014FBA101010")]
         public TaxMlSchedule101010 QysdsNdA2014FBA101010 {
             get {
                 return this.qysdsNdA2014FBA101010Field;
