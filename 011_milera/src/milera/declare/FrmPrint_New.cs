@@ -176,21 +176,16 @@ namespace milera.declare
                             // In collated mode each pass prints every selected sheet once, and
                             // PrintCellSheetSet forces one copy per job. If "-1" is selected, the
                             // cover is printed first in each pass and "-1" is not sent on.
+                            bool cover = pageInxs[0] == "-1";
+                            string[] sheets = cover ? Remove(pageInxs, 0) : pageInxs;
                             for (int i = 0; i < printCount; i++)
                             {
-                                if (pageInxs[0] == "-1")
+                                if (cover && hasfm)
                                 {
-                                    if (hasfm)
-                                    {
-                                        _cell.SetCurSheet(indexfm);
-                                        PrintCellSheetSet(indexfm);
-                                    }
-                                    PrintMorePages(Remove(pageInxs, 0), m.SBZLCODE);
+                                    _cell.SetCurSheet(indexfm);
+                                    PrintCellSheetSet(indexfm);
                                 }
-                                else
-                                {
-                                    PrintMorePages(pageInxs, m.SBZLCODE);
-                                }
+                                PrintMorePages(sheets, m.SBZLCODE);
                             }
                         }
                         else
