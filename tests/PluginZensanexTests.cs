@@ -218,6 +218,32 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void AFiledAllocationInitialisedWithOneBranchLeftShowsThatBranch()
+        {
+            AssessHeadOffice();
+            SetBranches("91110000BRANCH01", "91110000BRANCH02");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            Figures(cell);
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+
+            // The first branch is deleted on the branch screen; the filed workbook is opened again and initialised, as
+            // the editor does for a comparison filing of the period.
+            SQLiteHelper.ExecuteSql("delete from NSRFZJG where fzjgNsrsbh='91110000BRANCH01'");
+            new NSRFZJGBLL().ComputeScale("2025", Nsrsbh, 6);
+            SBXX saved = new SBXXBLL().GetModel(id);
+            AxCell reopened = NewCell();
+            context = new ReportOperationContext("zensanex") { SSQ_Q = saved.SSQQ, SSQ_Z = saved.SSQZ, Cell = reopened };
+            reopened.ReadFromBase64Str(saved.SBBWJ);
+            context.InitReportData(id.ToString(), true);
+            Assert.Equal(new[] { "91110000BRANCH02", "合计" }, new[] { 9, 10 }.Select(r => reopened.GetCellString(2, r, 1)));
+            Assert.Equal(1, reopened.GetCellDouble(8, 9, 1));
+        }
+
+        [Fact]
         public void OnlyAHeadOfficeWithItsBranchesSetFilesTheAllocation()
         {
             // A branch (category 2) files no allocation sheet and pays line 17; nothing of NSRZJG is needed.

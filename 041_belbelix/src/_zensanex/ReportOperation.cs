@@ -86,24 +86,24 @@ namespace belbelix._zensanex
 
                 }
 
-                // With a single branch, its data goes in the area's last row, and any rows beyond
+                // With a single branch, its data goes in the area's first row, and any rows beyond
                 // row 9 are removed afterward so only row 9 remains.
                 if (fzjgcount == 1)
                 {
                     if (cell.GetAreaVar("fzjgfp", ref spareI, ref tStartRow, ref fzjgcol, ref tEndRow, ref spareJ))
                     {
-                        cell.SetCellString(2, tEndRow, 1, zjgfzjg.Tables[0].Rows[0]["fzjgNsrsbh"].ToString());
-                        cell.SetCellString(3, tEndRow, 1, zjgfzjg.Tables[0].Rows[0]["fzjgMc"].ToString());
+                        cell.SetCellString(2, tStartRow, 1, zjgfzjg.Tables[0].Rows[0]["fzjgNsrsbh"].ToString());
+                        cell.SetCellString(3, tStartRow, 1, zjgfzjg.Tables[0].Rows[0]["fzjgMc"].ToString());
                         // The best row height is taken on sheet 1 and enlarged by 20%, so a
                         // wrapped branch name is not clipped.
                         cell.SetCurSheet(1);
-                        int tempBesth = Convert.ToInt32(cell.GetRowBestHeight(tEndRow) * 1.2); cell.SetRowHeight(1, tempBesth, tEndRow, 1);
+                        int tempBesth = Convert.ToInt32(cell.GetRowBestHeight(tStartRow) * 1.2); cell.SetRowHeight(1, tempBesth, tStartRow, 1);
                         // double.Parse throws on an empty or non-numeric field, and the exception
                         // is not caught here.
-                        cell.SetCellDouble(4, tEndRow, 1, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysSrze"].ToString()));
-                        cell.SetCellDouble(5, tEndRow, 1, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysGzze"].ToString()));
-                        cell.SetCellDouble(6, tEndRow, 1, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysZcze"].ToString()));
-                        cell.SetCellDouble(8, tEndRow, 1, double.Parse(zjgfzjg.Tables[0].Rows[0]["fpbl"].ToString()));
+                        cell.SetCellDouble(4, tStartRow, 1, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysSrze"].ToString()));
+                        cell.SetCellDouble(5, tStartRow, 1, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysGzze"].ToString()));
+                        cell.SetCellDouble(6, tStartRow, 1, double.Parse(zjgfzjg.Tables[0].Rows[0]["sxysZcze"].ToString()));
+                        cell.SetCellDouble(8, tStartRow, 1, double.Parse(zjgfzjg.Tables[0].Rows[0]["fpbl"].ToString()));
                         // If the template holds more than one row, rows 10 to tEndRow are deleted,
                         // and the area shrinks to end at row 9.
                         if (tEndRow > 9)
