@@ -1320,6 +1320,7 @@ namespace belbelix._10433
                     {
                         var obj = tagP.GetValue(tag, null) ?? Activator.CreateInstance(TInstance);
                         Copy(tvalue, obj);
+                        tagP.SetValue(tag, obj, null);
                     }
                 }
             }
