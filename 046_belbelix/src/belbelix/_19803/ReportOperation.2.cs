@@ -426,7 +426,7 @@ namespace belbelix._19803
                         axcell.SetCellString(4, 3, 1, tbrq);
 
                         // Current-period amounts use first argument 4 and second arguments 8 to
-                        // 25. Each field is passed straight to SetCellDouble, so every mapped cell
+                        // 27. Each field is passed straight to SetCellDouble, so every mapped cell
                         // is overwritten, including with zero when the field holds zero. A null
                         // parent object here throws instead of skipping the line.
                         axcell.SetCellDouble(4, 8, 1, CWBB002.cwbb2007Lrb.body.bqje.yysr); // 本期金额
@@ -447,6 +447,8 @@ namespace belbelix._19803
                         axcell.SetCellDouble(4, 23, 1, CWBB002.cwbb2007Lrb.body.bqje.jSdsfy);
                         axcell.SetCellDouble(4, 24, 1, CWBB002.cwbb2007Lrb.body.bqje.jlr);
                         axcell.SetCellDouble(4, 25, 1, CWBB002.cwbb2007Lrb.body.bqje.mgsy);
+                        axcell.SetCellDouble(4, 26, 1, CWBB002.cwbb2007Lrb.body.bqje.jbmgsy);
+                        axcell.SetCellDouble(4, 27, 1, CWBB002.cwbb2007Lrb.body.bqje.xsmgsy);
 
                         // Prior-period amounts use first argument 6 with the same second arguments
                         // as the current period, so both amounts of one item share a line.
@@ -468,9 +470,8 @@ namespace belbelix._19803
                         axcell.SetCellDouble(6, 23, 1, CWBB002.cwbb2007Lrb.body.sqje.jSdsfy);
                         axcell.SetCellDouble(6, 24, 1, CWBB002.cwbb2007Lrb.body.sqje.jlr);
                         axcell.SetCellDouble(6, 25, 1, CWBB002.cwbb2007Lrb.body.sqje.mgsy);
-                        // Second arguments 26 and 27 are filled only from the prior-period data.
-                        // The current-period block stops at 25, so at first argument 4 those two
-                        // lines keep whatever they held before the import.
+                        // Second arguments 26 and 27 close the prior-period block, matching the
+                        // last two lines of the current-period block at first argument 4.
                         axcell.SetCellDouble(6, 26, 1, CWBB002.cwbb2007Lrb.body.sqje.jbmgsy);
                         axcell.SetCellDouble(6, 27, 1, CWBB002.cwbb2007Lrb.body.sqje.xsmgsy);
                     }
