@@ -173,6 +173,23 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void TheCurrentPeriodsEarningsPerShareAreImportedByBothImports()
+        {
+            int id = NewDeclaration("2024年01月01日", "2024年12月31日", 3);
+            AxCell cell;
+            ReportOperationContext context = Open(id, out cell);
+            string lrb = StatementFile("taxML_2007LRB_20240101_20241231_" + Nsrsbh + "_V10.xml",
+                "<cwbb2007Lrb>HEAD<body><bqje><jbmgsy>0.3</jbmgsy><xsmgsy>0.2</xsmgsy></bqje><sqje/></body></cwbb2007Lrb>");
+            Assert.True(context.ImportCwbb(new[] { lrb }));
+            Assert.Equal(new[] { 0.3, 0.2 }, new[] { 26, 27 }.Select(r => cell.GetCellDouble(4, r, 1)));
+
+            AxCell annual;
+            context = Open(id, out annual);
+            Assert.True(context.ImportHSQJ(new[] { lrb }));
+            Assert.Equal(new[] { 0.3, 0.2 }, new[] { 26, 27 }.Select(r => annual.GetCellDouble(4, r, 1)));
+        }
+
+        [Fact]
         public void IncomeAndCashFlowRulesNameTheirLines()
         {
             int id = NewDeclaration("2024年11月01日", "2024年11月30日", 1);

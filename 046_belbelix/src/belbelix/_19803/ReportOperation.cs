@@ -346,6 +346,8 @@ namespace belbelix._19803
                         cl.SetCellDouble(4, 23, 1, CWBB002.cwbb2007Lrb.body.bqje.jSdsfy);    //本期金额  减：所得税费用
                         cl.SetCellDouble(4, 24, 1, CWBB002.cwbb2007Lrb.body.bqje.jlr);    //本期金额  四、净利润
                         cl.SetCellDouble(4, 25, 1, CWBB002.cwbb2007Lrb.body.bqje.mgsy);    //本期金额  五、每股收益
+                        cl.SetCellDouble(4, 26, 1, CWBB002.cwbb2007Lrb.body.bqje.jbmgsy);    //本期金额  （一）基本每股收益
+                        cl.SetCellDouble(4, 27, 1, CWBB002.cwbb2007Lrb.body.bqje.xsmgsy);    //本期金额  （二）稀释每股收益
 
                         // Column 6 puts each item on the same row as column 4.
                         cl.SetCellDouble(6, 8, 1, CWBB002.cwbb2007Lrb.body.sqje.yysr);    //上期金额  一、营业收入
