@@ -113,6 +113,7 @@ namespace Tax.Tests
             Assert.Equal("2000", Value(Item(balance, "120"), "qmye"));
             Assert.Equal("1000", Value(Item(balance, "61"), "ncye"));
             XDocument activities = Stored(id, "19820_002");
+            Assert.Equal(Nsrmc, activities.Descendants().Single(x => x.Name.LocalName == "bzdw").Value);
             Assert.Equal("300", Value(Item(activities, "11"), "hjbys"));
             Assert.Equal("助学项目", Value(Item(activities, "13"), "qz"));
             Assert.Equal("120", Value(Item(activities, "13"), "fxdxbys"));

@@ -39,7 +39,7 @@ namespace belbelix._19820
             belbelix.NonprofitActivities.ActivityStatementDocument T = new NonprofitActivities.ActivityStatementDocument();
             this.InitObject(T);
             T.ActivityStatement.Head.publicHead.TaxpayerId = this.GetId();
-            T.ActivityStatement.Head.publicHead.PreparerUnit = base.GetCellString("1:D7");
+            T.ActivityStatement.Head.publicHead.PreparerUnit = base.GetCellString("1:D6");
             T.ActivityStatement.Head.publicHead.PreparedDate = this.ToJ3Date(base.GetCellString("1:L5"));
             T.ActivityStatement.Head.publicHead.FilledDate = this.ToJ3Date(base.GetCellString("1:L5"));
             T.ActivityStatement.Head.publicHead.Filler = "";
