@@ -6,6 +6,7 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using Microsoft.Office.Interop.Excel;
 using belbelix.ExcelUtil.Logic;
 using belbelix.ExcelUtil.Model;
@@ -537,10 +538,23 @@ namespace belbelix.ExcelUtil
             finally
             {
                 // Quit runs on success and failure alike, so each call's Excel instance is closed.
-                excelApp.Quit();
+                CloseExcel();
             }
 
             return tabs;
+        }
+
+        private static void CloseExcel()
+        {
+            if (wbclass != null)
+            {
+                wbclass.Close(false, Missing.Value, Missing.Value);
+                if (Marshal.IsComObject(wbclass)) Marshal.ReleaseComObject(wbclass);
+                wbclass = null;
+            }
+            excelApp.Quit();
+            if (Marshal.IsComObject(excelApp)) Marshal.ReleaseComObject(excelApp);
+            excelApp = null;
         }
 
         /// <summary>
@@ -611,10 +625,11 @@ namespace belbelix.ExcelUtil
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
-                excelApp.Quit();
+                CloseExcel();
             }
 
             return objTable;
