@@ -91,9 +91,8 @@ namespace belbelix.ExcelUtil.Model
                 startRow = 3;
                 InsertPicture(sheet);//插入图片
             }
-            // Without a title, header or data starts in row 1 even when a picture was inserted
-            // there.
-            if (_SheetTitle == null) { startRow = 1; }
+            // Without a title, header or data starts in row 1, or in row 2 below a picture.
+            if (_SheetTitle == null) { startRow = _picTure != null ? 2 : 1; }
 
             int columnsCount = 1;
 
@@ -107,10 +106,9 @@ namespace belbelix.ExcelUtil.Model
             }
             else//取记录字段个数
             {
-                if (_rowRecordList != null)
+                if (_rowRecordList != null && _rowRecordList.Count > 0)
                 {
-                    // Without a header the width comes from the first record only; an empty list
-                    // throws here.
+                    // Without a header the width comes from the first record only.
                     ExcelRowRecord curRecord = _rowRecordList[0];
                     for (int i = 0; i < curRecord.RowFieldList.Count; i++)
                     {
@@ -168,7 +166,7 @@ namespace belbelix.ExcelUtil.Model
                 startRow = 3;
                 InsertPicture(sheet);//插入图片
             }
-            if (_SheetTitle == null) { startRow = 1; }
+            if (_SheetTitle == null) { startRow = _picTure != null ? 2 : 1; }
 
             int columnsCount = 1;
 
@@ -182,7 +180,7 @@ namespace belbelix.ExcelUtil.Model
             }
             else//取记录字段个数
             {
-                if (_rowRecordList != null)
+                if (_rowRecordList != null && _rowRecordList.Count > 0)
                 {
                     ExcelRowRecord curRecord = _rowRecordList[0];
                     for (int i = 0; i < curRecord.RowFieldList.Count; i++)
