@@ -454,34 +454,33 @@ namespace belbelix.ReportInit
                             if (_23_sht1 != 4 && _23_sht1 != 5 && _23_sht1 != 7 && _23_sht1 != 8 && _23_sht1 != 11 && _23_sht1 != 18 && _23_sht1 != 19 && _23_sht1 != 23 && _23_sht1 != 28 && _23_sht1 != 34)
                             {
                                 // Rows 7 to 40 of column 3 are scanned, and each must parse as an
-                                // integer or int.Parse throws. A match only decides whether to
-                                // write. The target row below is always code + 6, not the scanned
-                                // row.
+                                // integer or int.Parse throws. Values are written to the
+                                // scanned row that holds the code.
                                 for (int i = 7; i <= 40; i++)
                                 {
                                     if (_23_sht1 == int.Parse(cell.GetCellString(3, i, SheetID)))
                                     {
                                         // Current-year amounts go to the even columns 4 to 18.
                                         // Column 20 (the total) is not written here.
-                                        if (_29body4.bnje_sszbSpecified == true) cell.SetCellDouble(4, _23_sht1 + 6, SheetID, _29body4.bnje_sszb);
-                                        if (_29body4.bnje_zbgjSpecified == true) cell.SetCellDouble(6, _23_sht1 + 6, SheetID, _29body4.bnje_zbgj);
-                                        if (_29body4.bnje_kcgSpecified == true) cell.SetCellDouble(8, _23_sht1 + 6, SheetID, _29body4.bnje_kcg);
-                                        if (_29body4.bnje_yygjSpecified == true) cell.SetCellDouble(10, _23_sht1 + 6, SheetID, _29body4.bnje_yygj);
-                                        if (_29body4.bnje_ybfxzbSpecified == true) cell.SetCellDouble(12, _23_sht1 + 6, SheetID, _29body4.bnje_ybfxzb);
-                                        if (_29body4.bnje_wfplrSpecified == true) cell.SetCellDouble(14, _23_sht1 + 6, SheetID, _29body4.bnje_wfplr);
-                                        if (_29body4.bnje_qtSpecified == true) cell.SetCellDouble(16, _23_sht1 + 6, SheetID, _29body4.bnje_qt);
-                                        if (_29body4.bnje_ssgdqySpecified == true) cell.SetCellDouble(18, _23_sht1 + 6, SheetID, _29body4.bnje_ssgdqy);
+                                        if (_29body4.bnje_sszbSpecified == true) cell.SetCellDouble(4, i, SheetID, _29body4.bnje_sszb);
+                                        if (_29body4.bnje_zbgjSpecified == true) cell.SetCellDouble(6, i, SheetID, _29body4.bnje_zbgj);
+                                        if (_29body4.bnje_kcgSpecified == true) cell.SetCellDouble(8, i, SheetID, _29body4.bnje_kcg);
+                                        if (_29body4.bnje_yygjSpecified == true) cell.SetCellDouble(10, i, SheetID, _29body4.bnje_yygj);
+                                        if (_29body4.bnje_ybfxzbSpecified == true) cell.SetCellDouble(12, i, SheetID, _29body4.bnje_ybfxzb);
+                                        if (_29body4.bnje_wfplrSpecified == true) cell.SetCellDouble(14, i, SheetID, _29body4.bnje_wfplr);
+                                        if (_29body4.bnje_qtSpecified == true) cell.SetCellDouble(16, i, SheetID, _29body4.bnje_qt);
+                                        if (_29body4.bnje_ssgdqySpecified == true) cell.SetCellDouble(18, i, SheetID, _29body4.bnje_ssgdqy);
 
                                         // Prior-year amounts go to the even columns 22 to 36.
                                         // Column 38 (the total) is not written here.
-                                        if (_29body4.snje_sszbSpecified == true) cell.SetCellDouble(22, _23_sht1 + 6, SheetID, _29body4.snje_sszb);
-                                        if (_29body4.snje_zbgjSpecified == true) cell.SetCellDouble(24, _23_sht1 + 6, SheetID, _29body4.snje_zbgj);
-                                        if (_29body4.snje_kcgSpecified == true) cell.SetCellDouble(26, _23_sht1 + 6, SheetID, _29body4.snje_kcg);
-                                        if (_29body4.snje_yygjSpecified == true) cell.SetCellDouble(28, _23_sht1 + 6, SheetID, _29body4.snje_yygj);
-                                        if (_29body4.snje_ybfxzbSpecified == true) cell.SetCellDouble(30, _23_sht1 + 6, SheetID, _29body4.snje_ybfxzb);
-                                        if (_29body4.snje_wfplrSpecified == true) cell.SetCellDouble(32, _23_sht1 + 6, SheetID, _29body4.snje_wfplr);
-                                        if (_29body4.snje_qtSpecified == true) cell.SetCellDouble(34, _23_sht1 + 6, SheetID, _29body4.snje_qt);
-                                        if (_29body4.snje_ssgdqySpecified == true) cell.SetCellDouble(36, _23_sht1 + 6, SheetID, _29body4.snje_ssgdqy);
+                                        if (_29body4.snje_sszbSpecified == true) cell.SetCellDouble(22, i, SheetID, _29body4.snje_sszb);
+                                        if (_29body4.snje_zbgjSpecified == true) cell.SetCellDouble(24, i, SheetID, _29body4.snje_zbgj);
+                                        if (_29body4.snje_kcgSpecified == true) cell.SetCellDouble(26, i, SheetID, _29body4.snje_kcg);
+                                        if (_29body4.snje_yygjSpecified == true) cell.SetCellDouble(28, i, SheetID, _29body4.snje_yygj);
+                                        if (_29body4.snje_ybfxzbSpecified == true) cell.SetCellDouble(30, i, SheetID, _29body4.snje_ybfxzb);
+                                        if (_29body4.snje_wfplrSpecified == true) cell.SetCellDouble(32, i, SheetID, _29body4.snje_wfplr);
+                                        if (_29body4.snje_qtSpecified == true) cell.SetCellDouble(34, i, SheetID, _29body4.snje_qt);
+                                        if (_29body4.snje_ssgdqySpecified == true) cell.SetCellDouble(36, i, SheetID, _29body4.snje_ssgdqy);
                                     }
                                 }
 
