@@ -81,5 +81,22 @@ namespace Tax.Tests
             Assert.Equal("19804_001", empty.FileName);
             Assert.Null(empty.SBXMLData);
         }
+
+        [Fact]
+        public void GuaranteeEquityStatementCarriesItsOwnPrintPassword()
+        {
+            // 19809's statement of changes in equity (sheet 003): one line code and amount in its area.
+            AxCell cell = NewCell(
+                "<sheet name=\"股东权益变动表\" rows=\"37\" cols=\"10\">" +
+                "<cell ref=\"C7\" text=\"1\"/><cell ref=\"D7\" value=\"300\"/>" +
+                "<area name=\"A19809_2_1\" ref=\"C7:J37\"/></sheet>");
+
+            SBXML record = new CWBBNBInit().GetXmlBySheet("19809", 43, "003", 0, cell, "2024年01月01日", "2024年12月31日", "2025-01-15 09:30:00");
+
+            Assert.Equal("19809_003", record.FileName);
+            XDocument xml = XDocument.Parse(Encoding.GetEncoding("GBK").GetString(Convert.FromBase64String(record.SBXMLData)));
+            XElement dymm = xml.Descendants().Single(x => x.Name.LocalName == "dymm");
+            Assert.Equal(GlobalValue.GetPrintPassword(Nsrsbh, "19809_003", "20250115"), dymm.Value);
+        }
     }
 }

@@ -3718,7 +3718,7 @@ namespace belbelix.ReportInit
                                 xmlModel.sbbCwbb2013DbySyzqybdb.head.publicHead.tbr = string.Empty;
                                 xmlModel.sbbCwbb2013DbySyzqybdb.head.publicHead.bzrq = _tbrq;
                                 xmlModel.sbbCwbb2013DbySyzqybdb.head.publicHead.tbrq = _tbrq;
-                                xmlModel.sbbCwbb2013DbySyzqybdb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "elrotix_003", _tbrq);
+                                xmlModel.sbbCwbb2013DbySyzqybdb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "19809_003", _tbrq);
                                 #endregion
 
                                 #region 主体部分
