@@ -961,7 +961,7 @@ namespace belbelix.ReportInit
                 else if (BBBH.Equals("002"))
                 {
                     cell.SetCellString(3, 2, SheetID, GlobalValue.NSRMC);
-                    cell.SetCellString(8, 2, SheetID, currentsbxx.SBZLCODE);
+                    cell.SetCellString(8, 2, SheetID, currentsbxx.SSQZ);
                     cell.SetCellString(3, 3, SheetID, string.IsNullOrEmpty(GlobalValue.SHXYDM) ? GlobalValue.NSRSBH : GlobalValue.SHXYDM);
                     cell.SetCellString(8, 3, SheetID, System.DateTime.Today.ToString("yyyy年MM月dd日"));
                     sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ = '{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
