@@ -661,6 +661,7 @@ namespace milera.infoquery
 
                         // The service message is passed back even when parsing succeeds.
                         tsxx = rst.returnMessage;
+                        isSuccess = true;
                         if (subPkgArr != null && subPkgArr.Length > 0)
                         {
                             // Only the last package is kept. With no packages, refsubPackageType
@@ -728,6 +729,7 @@ namespace milera.infoquery
                         SBXXBLL sbxxBLL = new SBXXBLL();
 
                         tsxx = rst.returnMessage;
+                        isSuccess = true;
                         if (subPkgArr != null && subPkgArr.Length > 0)
                         {
                             foreach (subPackageType raPackage in subPkgArr)
