@@ -79,11 +79,11 @@ namespace milera.infoquery
                                     {
                                         // The codes are joined with '&' and the trailing '&' is
                                         // dropped, so ["a","b"] becomes "a&b". An empty array
-                                        // makes Substring(0, -1) throw, which the surrounding
-                                        // catch logs.
+                                        // leaves the string empty.
                                         strjsdm += p.ToString() + "&";
                                     }
-                                    strjsdm = strjsdm.Substring(0, strjsdm.Length - 1);
+                                    if (strjsdm.Length > 0)
+                                        strjsdm = strjsdm.Substring(0, strjsdm.Length - 1);
                                     GlobalValue.JSDM = strjsdm;
                                     // The VAT strings are prefixed with a reduction or exemption
                                     // label, and the surtax string below is not.
