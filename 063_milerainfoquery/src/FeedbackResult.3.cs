@@ -504,7 +504,8 @@ namespace milera.infoquery
                                             {
                                                 // A failure while marking the filing is logged and
                                                 // not rethrown, and processing continues.
-                                                tran.Rollback();
+                                                if (tran != null)
+                                                    tran.Rollback();
                                                 milera.common.LogHelper.WriteLog(ex);
                                             }
                                         }
@@ -543,7 +544,8 @@ namespace milera.infoquery
                                         {
                                             // A failure while marking the filing is logged and not
                                             // rethrown, and processing continues.
-                                            tran.Rollback();
+                                            if (tran != null)
+                                                tran.Rollback();
                                             milera.common.LogHelper.WriteLog(ex);
                                         }
                                     }

@@ -530,7 +530,8 @@ namespace milera.infoquery
                                             }
                                             catch (Exception ex)
                                             {
-                                                tran.Rollback();
+                                                if (tran != null)
+                                                    tran.Rollback();
                                                 LogHelper.WriteLog(ex);
                                             }
                                         }
@@ -568,7 +569,8 @@ namespace milera.infoquery
                                         }
                                         catch (Exception ex)
                                         {
-                                            tran.Rollback();
+                                            if (tran != null)
+                                                tran.Rollback();
                                             LogHelper.WriteLog(ex);
                                         }
                                     }

@@ -656,7 +656,8 @@ namespace milera.infoquery
                                         {
                                             // If Open or BeginTransaction throws, trans is still
                                             // null here.
-                                            trans.Rollback();
+                                            if (trans != null)
+                                                trans.Rollback();
                                             LogHelper.WriteLog(ex);
                                         }
                                     }

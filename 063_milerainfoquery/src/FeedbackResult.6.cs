@@ -117,7 +117,8 @@ namespace milera.infoquery
                                 // int.Parse calls above, the delete, add and status change are all
                                 // undone. The error is logged, and retbool is returned as the
                                 // caller passed it.
-                                sqlTran.Rollback();
+                                if (sqlTran != null)
+                                    sqlTran.Rollback();
                                 global::milera.common.LogHelper.WriteLog(err);
                             }
                         }
@@ -273,7 +274,8 @@ namespace milera.infoquery
                             }
                             catch (Exception err)
                             {
-                                sqlTran.Rollback();
+                                if (sqlTran != null)
+                                    sqlTran.Rollback();
                                 global::milera.common.LogHelper.WriteLog(err);
                             }
                         }
@@ -479,9 +481,9 @@ namespace milera.infoquery
                                     catch (Exception err)
                                     {
                                         // If BeginTransaction itself threw, sqlTran is still null
-                                        // here. Rollback would then throw a NullReferenceException
-                                        // out of the catch block.
-                                        sqlTran.Rollback();
+                                        // here and there is nothing to roll back.
+                                        if (sqlTran != null)
+                                            sqlTran.Rollback();
                                         LogHelper.WriteLog(err);
                                     }
                                 }
@@ -605,7 +607,8 @@ namespace milera.infoquery
                                 }
                                 catch (Exception err)
                                 {
-                                    sqlTran.Rollback();
+                                    if (sqlTran != null)
+                                        sqlTran.Rollback();
                                     LogHelper.WriteLog(err);
                                 }
                             }
@@ -750,7 +753,8 @@ namespace milera.infoquery
                                     }
                                     catch (Exception err)
                                     {
-                                        sqlTran.Rollback();
+                                        if (sqlTran != null)
+                                            sqlTran.Rollback();
                                         LogHelper.WriteLog(err);
                                     }
                                 }

@@ -130,7 +130,8 @@ namespace milera.infoquery
                                 }
                                 catch (Exception ex)
                                 {
-                                    tx.Rollback();
+                                    if (tx != null)
+                                        tx.Rollback();
                                     LogHelper.WriteLog(ex);
                                 }
                             }
@@ -283,7 +284,8 @@ namespace milera.infoquery
                                     }
                                     catch (Exception ex)
                                     {
-                                        tx.Rollback();
+                                        if (tx != null)
+                                            tx.Rollback();
                                         LogHelper.WriteLog(ex);
                                     }
                                 }
@@ -363,7 +365,8 @@ namespace milera.infoquery
                                     }
                                     catch (Exception ex)
                                     {
-                                        tx.Rollback();
+                                        if (tx != null)
+                                            tx.Rollback();
                                         LogHelper.WriteLog(ex);
                                     }
                                 }
@@ -512,7 +515,8 @@ namespace milera.infoquery
                                     }
                                     catch (Exception ex)
                                     {
-                                        tx.Rollback();
+                                        if (tx != null)
+                                            tx.Rollback();
                                         LogHelper.WriteLog(ex);
                                     }
                                 }
@@ -597,7 +601,8 @@ namespace milera.infoquery
                                     }
                                     catch (Exception ex)
                                     {
-                                        tx.Rollback();
+                                        if (tx != null)
+                                            tx.Rollback();
                                         LogHelper.WriteLog(ex);
                                     }
                                 }
@@ -775,7 +780,7 @@ namespace milera.infoquery
                     try
                     {
                         yJSCLBLL.Add(yJSCL);
-                        if (ResultType == "YJFK")
+                        if (ResultType == "YJHZ")
                             retbool = true;
                     }
                     catch (Exception e)
