@@ -418,7 +418,7 @@ namespace milera.infoquery
 
                     subPackageType[] lstsubPackage = AcceptService.GetSubPackage_CA(GlobalValue.TempFileName,
                                                                              dcytMM, axAPP, CertID);
-                    string strSendMsg = AcceptService.StructureMessage(GlobalValue.SB05, NSRSBH, PIN, dcytMM, lstsubPackage, true, GlobalValue.CertSN);
+                    string strSendMsg = AcceptService.StructureMessage(GlobalValue.GZ03, NSRSBH, PIN, dcytMM, lstsubPackage, true, GlobalValue.CertSN);
                     string strRev = AcceptService.Accept(strSendMsg, SZFL);
                     subPackageType[] lstRevPackage = null;
                     returnStateType returnState = new returnStateType();
