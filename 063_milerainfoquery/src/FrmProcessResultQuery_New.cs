@@ -204,14 +204,21 @@ namespace milera.infoquery
         }
 
 
+        private UserControlSbcx_CefWeb cefPage;
+
         private void sbcxzx_Click(object sender, EventArgs e)
         {
             this.userControlTitle1.re_Title.Image = Resources.zxsbcx1;
             this.userControlTitle1.re_Title.Size = Resources.zxsbcx1.Size;
 
             bodypanel.Controls.Clear();
+            if (cefPage != null)
+            {
+                cefPage.Dispose();
+            }
             // The handler is passed to the constructor and is also subscribed to OnCancel.
             var control = new UserControlSbcx_CefWeb(sbcx_OnCancel);
+            cefPage = control;
             control.OnCancel += sbcx_OnCancel;
             bodypanel.Controls.Add(control);
             control.Dock = DockStyle.Fill;
