@@ -131,6 +131,58 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void AFailedDeductionWithoutAReceiptIsShown()
+        {
+            int id = NewDeclaration("2024年01月01日", "2024年03月31日", "17");
+            // Only the failed deduction is stored for the declaration, as GetKKFK keeps it (ZJE the declaration's tax).
+            new KKCLBLL().Add(new KKCL
+            {
+                SBXXID = id, NSRSBH = Nsrsbh, NSRMC = "长沙测试商贸有限公司", SZ = "增值税", SBZL = "10102", SBZLMC = "增值税纳税申报表（小规模纳税人适用）",
+                SSQQ = "20240101", SSQZ = "20240331", HZLX = "KKFK", FileName = "KK_1.xml", ZJE = 1200.5m, WJJE = 1200.5m,
+                KKFSSJ = "2024-04-11 09:00:00", KKCLSJ = "2024-04-11 09:01:00", FKXX = "账户余额不足"
+            }, null);
+
+            Dictionary<string, string> result = null;
+            using (FrmProcessResultQuery_New frm = new FrmProcessResultQuery_New())
+            {
+                frm.Show();
+                PanelEx body = Field<PanelEx>(frm, "bodypanel");
+                MessageLoop.RunUntil(() => body.Controls.OfType<UserControlSbcx>().Any());
+                UserControlSbcx sbcx = body.Controls.OfType<UserControlSbcx>().Single();
+                Field<DateTimePicker>(sbcx, "dtpSSQQ").Value = new DateTime(2024, 1, 1);
+                Field<DateTimePicker>(sbcx, "dtpSSQZ").Value = new DateTime(2024, 6, 30);
+                Field<Button>(sbcx, "btnQuery").PerformClick();
+                DataGridView grid = Field<DataGridView>(sbcx, "dgvList");
+
+                using (Timer timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += delegate
+                    {
+                        FrmProcessResultTwo_New shown = Application.OpenForms.OfType<FrmProcessResultTwo_New>().FirstOrDefault();
+                        if (shown == null || result != null)
+                            return;
+                        AxCell cell = Field<AxCell>(shown, "axCell1");
+                        result = new Dictionary<string, string>
+                        {
+                            { "sheet", cell.GetSheetLabel(cell.GetCurSheet()) }, { "se", cell.GetCellString(3, 11, 4) },
+                            { "wj", cell.GetCellString(3, 14, 4) }, { "jg", cell.GetCellString(3, 17, 4) }
+                        };
+                        shown.Close();
+                    };
+                    timer.Start();
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                    Field<Button>(sbcx, "btnResult").PerformClick();
+                }
+            }
+
+            Assert.NotNull(result);
+            Assert.Equal("税款征收结果", result["sheet"]);
+            Assert.Equal("1200.50", result["se"]);
+            Assert.Equal("1200.50", result["wj"]);
+            Assert.Equal("失败", result["jg"]);
+        }
+
+        [Fact]
         public void FeedbackPageOfTheOnlineQueryIsPrinted()
         {
             string common = Path.Combine(site, "bbcxnew", "wssb", "bbcx", "common");

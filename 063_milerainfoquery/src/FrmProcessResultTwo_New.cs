@@ -374,10 +374,9 @@ namespace milera.infoquery
                     {
                         axCell1.SetCellString(3, 8, 4, Rows[0]["KKCLSJ"].ToString());
 
-                        // The tax amount always comes from the first declaration row, so this
-                        // branch needs DeclarationResults to hold at least one row, or the indexer
-                        // throws.
-                        double shuie = Convert.ToDouble(DeclarationResults.Rows[0]["SBSE"].ToString());
+                        // The tax amount comes from the first declaration row, or from the
+                        // deduction's own total (ZJE) when DeclarationResults holds no row.
+                        double shuie = (DeclarationResults != null && DeclarationResults.Rows.Count > 0) ? Convert.ToDouble(DeclarationResults.Rows[0]["SBSE"].ToString()) : Convert.ToDouble(Rows[0]["ZJE"].ToString());
                         double koukuan = 0D;
                         // Sums KKJE over every successful record in the table, not just the
                         // selected one. Example: SBSE 100 with KKHZ rows of 30 and 20 shows an
