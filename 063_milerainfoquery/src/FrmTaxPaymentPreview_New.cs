@@ -63,7 +63,7 @@ namespace milera.infoquery
         /// <param name="e"></param>
         private void btnprint_Click(object sender, EventArgs e)
         {
-            // Previews the sheet that is current; sheet 0 is hidden in Load, so the printed sheet
+            // Previews the sheet that is current; sheet 0 stays visible in Load, so the printed sheet
             // is whichever one the control reports as current.
             axCell1.PrintPreviewEx(0, axCell1.GetCurSheet(), false);
             CSPTClient.SendLog("打印完税凭证", "E-wspz");
@@ -107,7 +107,7 @@ namespace milera.infoquery
             {
                 axCell1.ShowTopLabel(0, 0);
                 axCell1.ShowSideLabel(0, 0);
-                axCell1.SetSheetVisible(0, false);
+                axCell1.SetSheetVisible(0, true);
                 JKPZ jkpz = new JKPZ();
                 jkpz = new belbelix.BLL.JKPZBLL().GetModel(JKPZXH);
                 if (jkpz != null)
