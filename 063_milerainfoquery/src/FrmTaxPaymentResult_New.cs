@@ -118,7 +118,7 @@ namespace milera.infoquery
                     //失败原因
                     axCell1.SetCellString(3, 18, 0, dr["FKXX"].ToString().Replace("\n", "\r\n"));
                     // Sizes the failure reason row to fit its text, with a minimum height of 80.
-                    axCell1.SetRowHeight(1, axCell1.GetRowBestHeight(18) < 80 ? 80 : axCell1.GetRowBestHeight(18), 17, 0);
+                    axCell1.SetRowHeight(1, axCell1.GetRowBestHeight(18) < 80 ? 80 : axCell1.GetRowBestHeight(18), 18, 0);
 
                     if (dr["HZLX"].ToString() != "KKHZ")
                     {
