@@ -163,12 +163,11 @@ namespace milera.infoquery
 
         /// <summary>
         /// Page functions are called in whichever engine is active: webBrowser1 when SOLMEREN4000BROWSER
-        /// is "0", otherwise webKit1. webKit1 exists only after ShowWebKit, so the second branch
-        /// needs ShowWebKit to have run first.
+        /// is "0" or when ShowWebKit has not created webKit1, otherwise webKit1.
         /// </summary>
         private void InvokeScript(string name, object[] args)
         {
-            if (GlobalValue.SOLMEREN4000BROWSER == "0")
+            if ((GlobalValue.SOLMEREN4000BROWSER == "0") || (this.webKit1 == null))
             {
                 this.webBrowser1.Document.InvokeScript(name, args);
             }
