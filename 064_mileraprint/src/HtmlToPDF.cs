@@ -62,12 +62,14 @@ namespace milera.print
 
             try
             {
-                // If clearing fails, the error is swallowed and files left from earlier runs may
-                // end up in the merge.
+                // If clearing fails, the user is warned and nothing is exported, so files left
+                // from earlier runs cannot end up in the merge.
                 ClearFile();
             }
             catch (Exception ex)
             {
+                ShowWarning(ex.Message);
+                return;
             }
             htmlFileList = new List<string>();
             foreach (KeyValuePair<string, string> item in htmlContent)
