@@ -54,14 +54,19 @@ namespace milera.print
                     p.StartInfo.RedirectStandardError = true;
                     p.StartInfo.CreateNoWindow = true;
                     p.Start();
+                    p.BeginOutputReadLine();
+                    p.BeginErrorReadLine();
 
-                    // Waits at most 10 seconds; the result of the wait is not used, so a run that
-                    // is still writing counts as failed unless the file already exists.
+                    // Waits at most 10 seconds; a run that is still writing is stopped and counts
+                    // as failed.
                     bool isSucc = p.WaitForExit(10000);
+                    if (!isSucc)
+                    {
+                        try { p.Kill(); } catch (Exception) { }
+                    }
 
-                    // Success means only that the output file exists; a partly written file also
-                    // passes.
-                    if (File.Exists(pdfSavePath))
+                    // Success means the converter exited in time and the output file exists.
+                    if (isSucc && File.Exists(pdfSavePath))
                     {
                         blnReturn = true;
                     }
