@@ -78,6 +78,20 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void ReportPrint_TwoPagesInAFolderWithASpace_Merges()
+        {
+            string folder = Path.Combine(renvaNex, "Renva Nex");
+            Run(() => new SOLMERENPrint(folder).ReportPrint("zb:210:297|fb:297:210", "print.css",
+                new Dictionary<string, string> { { "zb", Page }, { "fb", Page } }));
+
+            using (PdfDocument pdf = PdfDocument.Open(Path.Combine(folder, "ReportPrint", "print", "print.pdf")))
+            {
+                Assert.Equal(2, pdf.NumberOfPages);
+            }
+            Assert.Equal(new[] { PrintDialogForm }, shown);
+        }
+
+        [Fact]
         public void PrintView_WritesPreviewPdf()
         {
             Run(() => new SOLMERENPrint(renvaNex).PrintView("sbjg:210:297", "print.css", Page));

@@ -88,7 +88,7 @@ namespace milera.print
                 lblInfo.Text = "正在合并打印文件...";
                 Refresh();
                 printFilePath = Path.Combine(printDir, "print.pdf");
-                if (!PrintHelper.MergePDF(string.Join(" ", pdfFiles.ToArray()), printFilePath))
+                if (!PrintHelper.MergePDF("\"" + string.Join("\" \"", pdfFiles.ToArray()) + "\"", printFilePath))
                 {
                     return;
                 }

@@ -97,7 +97,7 @@ namespace milera.print
                     {
                         // The wildcard takes every PDF in the folder in the order pdftk expands
                         // it, which may differ from the dictionary's order.
-                        succ = PrintHelper.MergePDF(string.Format("{0}\\*.pdf", fileDir), string.Format("{0}\\outfile.pdf", fileDir));
+                        succ = PrintHelper.MergePDF(string.Format("\"{0}\\*.pdf\"", fileDir), string.Format("{0}\\outfile.pdf", fileDir));
                     }
                 }
                 else

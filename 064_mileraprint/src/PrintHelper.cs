@@ -144,9 +144,9 @@ namespace milera.print
                 {
 
                     p.StartInfo.FileName = pdftkPath;
-                    // Both arguments go in unquoted, so paths containing spaces split into
-                    // separate pdftk arguments; a wildcard argument is expanded by pdftk itself.
-                    p.StartInfo.Arguments = string.Format("{0} output {1}", outFileCS, printFilePath);
+                    // outFileCS is the input list, each path quoted by the caller; the output path is
+                    // quoted here so paths containing spaces stay whole. A wildcard is expanded by pdftk.
+                    p.StartInfo.Arguments = string.Format("{0} output \"{1}\"", outFileCS, printFilePath);
                     p.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                     p.StartInfo.UseShellExecute = false;
                     p.StartInfo.RedirectStandardInput = true;
