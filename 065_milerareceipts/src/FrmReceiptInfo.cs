@@ -177,8 +177,10 @@ namespace milera.receipts
             // The ribbon is disabled while the preview runs so print and export cannot be clicked
             // again. If PrintPreviewEx throws, the ribbon stays disabled.
             ribbonBar1.Enabled = false;
-            // The preview uses the current sheet, which is the one the case above made visible.
-            axCell1.PrintPreviewEx(0, axCell1.GetCurSheet(), false);
+            // The preview uses the sheet that the case above filled and made visible, or the
+            // current sheet when no receipt was filled.
+            int sheet = FID.Length > 0 ? Array.IndexOf(new[] { "SLHZ", "SBCLHZ", "SBZFHZ", "KKHZ" }, HZLX) : -1;
+            axCell1.PrintPreviewEx(0, sheet >= 0 ? sheet : axCell1.GetCurSheet(), false);
             ribbonBar1.Enabled = true;
         }
 
