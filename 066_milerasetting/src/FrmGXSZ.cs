@@ -215,14 +215,10 @@ namespace milera.setting {
 									this.advTree1.Nodes[j].Checked = true;
 								break;
 							} else {
-								int c = 0;
-								// Every '0' is stripped from the tag, not only trailing ones. For
-								// example, tag "1200" becomes "12" and matches row GNBH "1203", so
-								// that row is looked for under this node. A GNBH shorter than the
-								// stripped tag makes Substring throw.
-								string msbh = this.advTree1.Nodes[j].Tag.ToString().Replace("0", "");
-								c = msbh.Length;
-								if (msbh.Equals(dsGNXX.Tables[0].Rows[i]["GNBH"].ToString().Substring(0, c)))
+								// A row whose SJ equals this node's tag is a child of this node, so
+								// that row is looked for under this node.
+								string msbh = this.advTree1.Nodes[j].Tag.ToString();
+								if (msbh.Equals(dsGNXX.Tables[0].Rows[i]["SJ"].ToString()))
 									XD(this.advTree1.Nodes[j], dsGNXX.Tables[0].Rows[i]["GNBH"].ToString(), dsGNXX.Tables[0].Rows[i]["SFKY"].ToString().Equals("1") ? true : false);
 							}
 						}
@@ -293,7 +289,8 @@ namespace milera.setting {
 					}
 					if (node.Nodes != null && node.Nodes.Count > 0) {
 						for (int i = 0; i < node.Nodes.Count; i++) {
-							node.Nodes[i].Checked = false;
+							if (node.Nodes[i].Enabled)
+								node.Nodes[i].Checked = false;
 						}
 					}
 				}

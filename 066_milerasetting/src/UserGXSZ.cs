@@ -177,15 +177,10 @@ namespace milera.setting
                             }
                             else
                             {
-                                int cd = 0;
-                                // Every '0' in the top-level tag is removed, not only trailing
-                                // ones, and what is left is compared with the start of GNBH. For
-                                // example, tag "2000" becomes "2", so GNBH "2005" is searched for
-                                // under that node, while tag "1020" would become "12". GNBH must
-                                // be at least as long as the stripped tag, or Substring throws.
-                                string a = advTree1.Nodes[j].Tag.ToString().Replace("0", "");
-                                cd = a.Length;
-                                if (a.Equals(dsGNXX.Tables[0].Rows[i]["GNBH"].ToString().Substring(0, cd)))
+                                // A row whose SJ equals this node's tag is a child of this node, so
+                                // that row is looked for under this node.
+                                string a = advTree1.Nodes[j].Tag.ToString();
+                                if (a.Equals(dsGNXX.Tables[0].Rows[i]["SJ"].ToString()))
                                     XD(advTree1.Nodes[j], dsGNXX.Tables[0].Rows[i]["GNBH"].ToString(), dsGNXX.Tables[0].Rows[i]["SFKY"].ToString().Equals("1") ? true : false);
                             }
                         }
