@@ -241,7 +241,7 @@ namespace milera.setting
             if (sNode != null)
             {
                 // Checking a node checks its parent and direct children. Unchecking clears the
-                // children and clears the parent once no sibling is still checked. Only one level
+                // enabled children and clears the parent once no sibling is still checked. Only one level
                 // is touched in each direction, which fits the two-level tree.
                 if (sNode.Checked)
                 {
@@ -283,7 +283,8 @@ namespace milera.setting
                     {
                         for (int i = 0; i < sNode.Nodes.Count; i++)
                         {
-                            sNode.Nodes[i].Checked = false;
+                            if (sNode.Nodes[i].Enabled)
+                                sNode.Nodes[i].Checked = false;
                         }
                     }
                 }
@@ -429,9 +430,9 @@ namespace milera.setting
         {
             List<QXGNB> _qxgnb0 = new List<QXGNB>();
 #region
-            // This assumes the grid holds at least three rows, with the role code in column 0 and
+            // This reads at most the first three rows, with the role code in column 0 and
             // a bool in column 2. A null cell makes the cast throw.
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < 3 && i < dgv_JSXX.Rows.Count; i++)
             {
                 bool flag = _qxgndll.SFCZ("2005", dgv_JSXX.Rows[i].Cells[0].Value.ToString());
 
@@ -541,11 +542,11 @@ namespace milera.setting
                 else
                 {
                     jsqh.RegeditCode = sb.Tag.ToString();
-                    // When no record exists, "0" (IE mode) is stored whatever the switch shows.
-                    jsqh.RegeditValue = "0";
+                    // When no record exists, a new one is inserted with the same mapping.
+                    jsqh.RegeditValue = switchIE.Value ? "0" : "1";
                     jsqh.UserId = GlobalValue.UserName;
                     jsqh.Insert(jsqh);
-                    GlobalValue.SOLMEREN4000BROWSER = "0";//IE浏览器
+                    GlobalValue.SOLMEREN4000BROWSER = jsqh.RegeditValue;//IE浏览器
                 }
             }
             catch (Exception ex)
