@@ -65,6 +65,44 @@ namespace Tax.Tests
             return Convert.ToInt32(SQLiteHelper.ExecuteScalar("select max(SBXXID) from SBXX"));
         }
 
+        /// <summary>
+        /// Opens 信息查询, runs the local query over the first half of 2024, lets <paramref name="listed"/> check the list,
+        /// and opens 查看结果 on its first row; <paramref name="read"/> takes what the result window shows.
+        /// </summary>
+        private static Dictionary<string, string> FirstResultOfTheLocalQuery(Action<DataGridView> listed, Func<AxCell, Dictionary<string, string>> read)
+        {
+            Dictionary<string, string> result = null;
+            using (FrmProcessResultQuery_New frm = new FrmProcessResultQuery_New())
+            {
+                frm.Show();
+                // The online query page is not there, so the window falls back to the local query.
+                PanelEx body = Field<PanelEx>(frm, "bodypanel");
+                MessageLoop.RunUntil(() => body.Controls.OfType<UserControlSbcx>().Any());
+                UserControlSbcx sbcx = body.Controls.OfType<UserControlSbcx>().Single();
+                Field<DateTimePicker>(sbcx, "dtpSSQQ").Value = new DateTime(2024, 1, 1);
+                Field<DateTimePicker>(sbcx, "dtpSSQZ").Value = new DateTime(2024, 6, 30);
+                Field<Button>(sbcx, "btnQuery").PerformClick();
+                DataGridView grid = Field<DataGridView>(sbcx, "dgvList");
+                listed(grid);
+
+                using (Timer timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += delegate
+                    {
+                        FrmProcessResultTwo_New shown = Application.OpenForms.OfType<FrmProcessResultTwo_New>().FirstOrDefault();
+                        if (shown == null || result != null)
+                            return;
+                        result = read(Field<AxCell>(shown, "axCell1"));
+                        shown.Close();
+                    };
+                    timer.Start();
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                    Field<Button>(sbcx, "btnResult").PerformClick();
+                }
+            }
+            return result;
+        }
+
         [Fact]
         public void DeclarationFeedbackOfAPeriodIsShown()
         {
@@ -78,45 +116,18 @@ namespace Tax.Tests
                 SBFSSJ = "2024-04-10 09:00:00", SBCLSJ = "2024-04-10 09:05:00", FKXX = "申报成功"
             }, null);
 
-            Dictionary<string, string> result = null;
-            using (FrmProcessResultQuery_New frm = new FrmProcessResultQuery_New())
+            Dictionary<string, string> result = FirstResultOfTheLocalQuery(grid =>
             {
-                frm.Show();
-                // The online query page is not there, so the window falls back to the local query.
-                PanelEx body = Field<PanelEx>(frm, "bodypanel");
-                MessageLoop.RunUntil(() => body.Controls.OfType<UserControlSbcx>().Any());
-                UserControlSbcx sbcx = body.Controls.OfType<UserControlSbcx>().Single();
-                Field<DateTimePicker>(sbcx, "dtpSSQQ").Value = new DateTime(2024, 1, 1);
-                Field<DateTimePicker>(sbcx, "dtpSSQZ").Value = new DateTime(2024, 6, 30);
-                Field<Button>(sbcx, "btnQuery").PerformClick();
-
-                DataGridView grid = Field<DataGridView>(sbcx, "dgvList");
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("2024年01月01日", grid.Rows[0].Cells["col_SSQQ"].Value);
                 Assert.Equal("申报成功", grid.Rows[0].Cells["col_ZT"].Value);
-
-                using (Timer timer = new Timer { Interval = 200 })
-                {
-                    timer.Tick += delegate
-                    {
-                        FrmProcessResultTwo_New shown = Application.OpenForms.OfType<FrmProcessResultTwo_New>().FirstOrDefault();
-                        if (shown == null || result != null)
-                            return;
-                        AxCell cell = Field<AxCell>(shown, "axCell1");
-                        result = new Dictionary<string, string>
-                        {
-                            { "sheet", cell.GetSheetLabel(cell.GetCurSheet()) }, { "nsrsbh", cell.GetCellString(3, 3, 0) },
-                            { "ssq", cell.GetCellString(3, 7, 0) }, { "jg", cell.GetCellString(3, 11, 0) }, { "fkxx", cell.GetCellString(3, 12, 0) },
-                            { "lsh", cell.GetCellString(7, 3, 1) }, { "dymm", cell.GetCellString(7, 4, 1) },
-                            { "receipt", cell.IsSheetVisible(1).ToString() }, { "void", cell.IsSheetVisible(2).ToString() }
-                        };
-                        shown.Close();
-                    };
-                    timer.Start();
-                    grid.CurrentCell = grid.Rows[0].Cells[0];
-                    Field<Button>(sbcx, "btnResult").PerformClick();
-                }
-            }
+            }, cell => new Dictionary<string, string>
+            {
+                { "sheet", cell.GetSheetLabel(cell.GetCurSheet()) }, { "nsrsbh", cell.GetCellString(3, 3, 0) },
+                { "ssq", cell.GetCellString(3, 7, 0) }, { "jg", cell.GetCellString(3, 11, 0) }, { "fkxx", cell.GetCellString(3, 12, 0) },
+                { "lsh", cell.GetCellString(7, 3, 1) }, { "dymm", cell.GetCellString(7, 4, 1) },
+                { "receipt", cell.IsSheetVisible(1).ToString() }, { "void", cell.IsSheetVisible(2).ToString() }
+            });
 
             Assert.NotNull(result);
             Assert.Equal("申报处理结果", result["sheet"]);
@@ -142,38 +153,11 @@ namespace Tax.Tests
                 KKFSSJ = "2024-04-11 09:00:00", KKCLSJ = "2024-04-11 09:01:00", FKXX = "账户余额不足"
             }, null);
 
-            Dictionary<string, string> result = null;
-            using (FrmProcessResultQuery_New frm = new FrmProcessResultQuery_New())
+            Dictionary<string, string> result = FirstResultOfTheLocalQuery(grid => { }, cell => new Dictionary<string, string>
             {
-                frm.Show();
-                PanelEx body = Field<PanelEx>(frm, "bodypanel");
-                MessageLoop.RunUntil(() => body.Controls.OfType<UserControlSbcx>().Any());
-                UserControlSbcx sbcx = body.Controls.OfType<UserControlSbcx>().Single();
-                Field<DateTimePicker>(sbcx, "dtpSSQQ").Value = new DateTime(2024, 1, 1);
-                Field<DateTimePicker>(sbcx, "dtpSSQZ").Value = new DateTime(2024, 6, 30);
-                Field<Button>(sbcx, "btnQuery").PerformClick();
-                DataGridView grid = Field<DataGridView>(sbcx, "dgvList");
-
-                using (Timer timer = new Timer { Interval = 200 })
-                {
-                    timer.Tick += delegate
-                    {
-                        FrmProcessResultTwo_New shown = Application.OpenForms.OfType<FrmProcessResultTwo_New>().FirstOrDefault();
-                        if (shown == null || result != null)
-                            return;
-                        AxCell cell = Field<AxCell>(shown, "axCell1");
-                        result = new Dictionary<string, string>
-                        {
-                            { "sheet", cell.GetSheetLabel(cell.GetCurSheet()) }, { "se", cell.GetCellString(3, 11, 4) },
-                            { "wj", cell.GetCellString(3, 14, 4) }, { "jg", cell.GetCellString(3, 17, 4) }
-                        };
-                        shown.Close();
-                    };
-                    timer.Start();
-                    grid.CurrentCell = grid.Rows[0].Cells[0];
-                    Field<Button>(sbcx, "btnResult").PerformClick();
-                }
-            }
+                { "sheet", cell.GetSheetLabel(cell.GetCurSheet()) }, { "se", cell.GetCellString(3, 11, 4) },
+                { "wj", cell.GetCellString(3, 14, 4) }, { "jg", cell.GetCellString(3, 17, 4) }
+            });
 
             Assert.NotNull(result);
             Assert.Equal("税款征收结果", result["sheet"]);
