@@ -171,8 +171,7 @@ namespace BelbeFen
         {
             System.Version v = System.Environment.OSVersion.Version;
             // XP reports 5.1 and returns true; Windows 7 reports 6.1 and returns false.
-            bool b = (v < new System.Version("6.0"));
-            return b;
+            return v < new System.Version("6.0");
         }
         /// <summary>
         /// This is true while HeadUp's shift is applied, so repeated size events never stack

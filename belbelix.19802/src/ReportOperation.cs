@@ -421,8 +421,7 @@ select min(ssqq) from sbxx where sbzlcode='{0}' and ssqq like '{3}%' and nsrsbh=
         /// <returns></returns>
         public override bool ValidateData(ref IList<SBBYZXX> _valInfoList)
         {
-            bool flag = true;
-            return flag;
+            return true;
         }
 
         #endregion

@@ -168,8 +168,7 @@ namespace belbelix._lanbetor
 
         public bool ValidateData002(IList<SBBYZXX> sbbyzxx)
         {
-            bool valid = true;
-            return valid;
+            return true;
         }
 
         public object SaveData002(SBXML sbxx)
@@ -254,8 +253,7 @@ namespace belbelix._lanbetor
 
         public bool ValidateData003(IList<SBBYZXX> sbbyzxx)
         {
-            bool valid = true;
-            return valid;
+            return true;
         }
 
         public object SaveData003(SBXML sbxx)
@@ -340,8 +338,7 @@ namespace belbelix._lanbetor
 
         public bool ValidateData004(IList<SBBYZXX> sbbyzxx)
         {
-            bool valid = true;
-            return valid;
+            return true;
         }
 
         public object SaveData004(SBXML sbxx)
@@ -426,8 +423,7 @@ namespace belbelix._lanbetor
 
         public bool ValidateData005(IList<SBBYZXX> sbbyzxx)
         {
-            bool valid = true;
-            return valid;
+            return true;
         }
 
         public object SaveData005(SBXML sbxx)

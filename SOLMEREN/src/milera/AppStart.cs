@@ -71,8 +71,7 @@ namespace milera
                 if (type == "e")
                 {
                     GlobalValue.OpenDataFile(bdnsrsbh.Split(';')[0]);
-                    var res = SetEnterpriseInfo(bdnsrsbh, uid, pwd);
-                    return res;
+                    return SetEnterpriseInfo(bdnsrsbh, uid, pwd);
                 }
                 else if (type == "a")
                 {

@@ -263,8 +263,7 @@ namespace belbelix._19823
         /// <param name="sbbyzxx">错误信息列表</param>
         public bool ValidateData002(IList<SBBYZXX> sbbyzxx)
         {
-            bool state = true;
-            return state;
+            return true;
         }
 
         /// <summary>
@@ -373,8 +372,7 @@ namespace belbelix._19823
         /// <param name="sbbyzxx">错误信息列表</param>
         public bool ValidateData003(IList<SBBYZXX> sbbyzxx)
         {
-            bool state = true;
-            return state;
+            return true;
         }
 
         /// <summary>
@@ -497,8 +495,7 @@ namespace belbelix._19823
         /// <param name="sbbyzxx">错误信息列表</param>
         public bool ValidateData004(IList<SBBYZXX> sbbyzxx)
         {
-            bool state = true;
-            return state;
+            return true;
         }
 
         /// <summary>
@@ -604,8 +601,7 @@ namespace belbelix._19823
         /// <param name="sbbyzxx">错误信息列表</param>
         public bool ValidateData005(IList<SBBYZXX> sbbyzxx)
         {
-            bool state = true;
-            return state;
+            return true;
         }
 
         /// <summary>
@@ -711,8 +707,7 @@ namespace belbelix._19823
         /// <param name="sbbyzxx">错误信息列表</param>
         public bool ValidateData006(IList<SBBYZXX> sbbyzxx)
         {
-            bool state = true;
-            return state;
+            return true;
         }
 
         /// <summary>
