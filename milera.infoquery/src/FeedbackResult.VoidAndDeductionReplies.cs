@@ -133,7 +133,7 @@ namespace milera.infoquery
         /// the database. It returns true for any ZFFK reply, even when the XML fails to parse and
         /// no table is set.
         /// </summary>
-        private static bool GetZFFK(string ResultType, bool retbool, string AcceptResponseStr, SBXXBLL sbxxBLL, subPackageType item, string[] strarray, string FKLX, SBXX sbxx,string a)
+        private static bool GetZFFK(string ResultType, bool retbool, string AcceptResponseStr, SBXXBLL sbxxBLL, subPackageType item, string[] strarray, string FKLX, SBXX sbxx,string forDisplay)
         {
             if (ResultType != null && ResultType.Equals("ZFFK"))
             {
@@ -144,22 +144,22 @@ namespace milera.infoquery
                 {
                     // The columns here are a subset of the display schema. Those left unset, such
                     // as SBCS and SBZFCLSJ, stay DBNull.
-                    DataTable dt1 = new DataTable("t2");
+                    DataTable voidTable = new DataTable("t2");
 
                     #region 创建datatable列
-                    dt1.Columns.Add("NSRSBH", typeof(System.String));
-                    dt1.Columns.Add("NSRMC", typeof(System.String));
-                    dt1.Columns.Add("SZ", typeof(System.String));
-                    dt1.Columns.Add("SBZLMC", typeof(System.String));
-                    dt1.Columns.Add("SSQQ", typeof(System.String));
-                    dt1.Columns.Add("SSQZ", typeof(System.String));
-                    dt1.Columns.Add("SBZFFSSJ", typeof(System.String));
-                    dt1.Columns.Add("HZLX", typeof(System.String));
-                    dt1.Columns.Add("FKXX", typeof(System.String));
-                    dt1.Columns.Add("SBCS", typeof(System.String));
-                    dt1.Columns.Add("SBZFCLSJ", typeof(System.String));
-                    dt1.Columns.Add("SBSJ", typeof(System.String));
-                    dt1.Columns.Add("SWJGMC", typeof(System.String));
+                    voidTable.Columns.Add("NSRSBH", typeof(System.String));
+                    voidTable.Columns.Add("NSRMC", typeof(System.String));
+                    voidTable.Columns.Add("SZ", typeof(System.String));
+                    voidTable.Columns.Add("SBZLMC", typeof(System.String));
+                    voidTable.Columns.Add("SSQQ", typeof(System.String));
+                    voidTable.Columns.Add("SSQZ", typeof(System.String));
+                    voidTable.Columns.Add("SBZFFSSJ", typeof(System.String));
+                    voidTable.Columns.Add("HZLX", typeof(System.String));
+                    voidTable.Columns.Add("FKXX", typeof(System.String));
+                    voidTable.Columns.Add("SBCS", typeof(System.String));
+                    voidTable.Columns.Add("SBZFCLSJ", typeof(System.String));
+                    voidTable.Columns.Add("SBSJ", typeof(System.String));
+                    voidTable.Columns.Add("SWJGMC", typeof(System.String));
                     #endregion
 
 
@@ -167,22 +167,22 @@ namespace milera.infoquery
 
                     #region 插入缴款信息到dt
 
-                    DataRow dr1 = dt1.NewRow();
-                    dr1["NSRSBH"] = strarray[5];
-                    dr1["NSRMC"] = GlobalValue.NSRMC;
-                    dr1["SZ"] = sbxx.SZ;
-                    dr1["SBZLMC"] = sbxx.SBZLMC;
-                    dr1["SSQQ"] = sbxx.SSQQ;
-                    dr1["SSQZ"] = sbxx.SSQZ;
-                    dr1["SBZFFSSJ"] = zffk.SBZFSJ;
-                    dr1["HZLX"] = FKLX;
-                    dr1["FKXX"] = zffk.SBZFFK.FKXX;
-                    dr1["SBSJ"] = zffk.SBZFFK.SBSJ;
-                    dr1["SWJGMC"] = zffk.SWJGMC;
-                    dt1.Rows.Add(dr1);
+                    DataRow voidRow = voidTable.NewRow();
+                    voidRow["NSRSBH"] = strarray[5];
+                    voidRow["NSRMC"] = GlobalValue.NSRMC;
+                    voidRow["SZ"] = sbxx.SZ;
+                    voidRow["SBZLMC"] = sbxx.SBZLMC;
+                    voidRow["SSQQ"] = sbxx.SSQQ;
+                    voidRow["SSQZ"] = sbxx.SSQZ;
+                    voidRow["SBZFFSSJ"] = zffk.SBZFSJ;
+                    voidRow["HZLX"] = FKLX;
+                    voidRow["FKXX"] = zffk.SBZFFK.FKXX;
+                    voidRow["SBSJ"] = zffk.SBZFFK.SBSJ;
+                    voidRow["SWJGMC"] = zffk.SWJGMC;
+                    voidTable.Rows.Add(voidRow);
                     // This replaces, rather than appends to, the table the results window shows,
                     // so only the last reply handled is visible.
-                    FrmProcessResultTwo_New.VoidResults = dt1;
+                    FrmProcessResultTwo_New.VoidResults = voidTable;
                     #endregion
                 }
                 return true;
@@ -289,7 +289,7 @@ namespace milera.infoquery
         /// This is the display-only twin for duplicate-payment receipts. The JMM and DYMM columns
         /// are declared but never filled.
         /// </summary>
-        private static bool GetZFHZ(string ResultType, bool retbool, string AcceptResponseStr, SBXXBLL sbxxBLL, subPackageType item, string[] strarray, string FKLX, SBXX sbxx, string a)
+        private static bool GetZFHZ(string ResultType, bool retbool, string AcceptResponseStr, SBXXBLL sbxxBLL, subPackageType item, string[] strarray, string FKLX, SBXX sbxx, string forDisplay)
         {
             if (ResultType != null && ResultType.Equals("ZFHZ"))
             {
@@ -299,24 +299,24 @@ namespace milera.infoquery
                 if (zfhz != null)
                 {
                     #region 创建datatable列
-                    DataTable dt1 = new DataTable("t2");
+                    DataTable voidTable = new DataTable("t2");
 
-                    dt1.Columns.Add("NSRSBH", typeof(System.String));
-                    dt1.Columns.Add("NSRMC", typeof(System.String));
-                    dt1.Columns.Add("SZ", typeof(System.String));
-                    dt1.Columns.Add("SBZLMC", typeof(System.String));
-                    dt1.Columns.Add("SSQQ", typeof(System.String));
-                    dt1.Columns.Add("SSQZ", typeof(System.String));
-                    dt1.Columns.Add("SBZFFSSJ", typeof(System.String));
-                    dt1.Columns.Add("HZLX", typeof(System.String));
-                    dt1.Columns.Add("FKXX", typeof(System.String));
-                    dt1.Columns.Add("SBCS", typeof(System.String));
-                    dt1.Columns.Add("SBZFCLSJ", typeof(System.String));
-                    dt1.Columns.Add("SBSJ", typeof(System.String));
-                    dt1.Columns.Add("JMM", typeof(System.String));
-                    dt1.Columns.Add("SBLSH", typeof(System.String));
-                    dt1.Columns.Add("DYMM", typeof(System.String));
-                    dt1.Columns.Add("SWJGMC", typeof(System.String));
+                    voidTable.Columns.Add("NSRSBH", typeof(System.String));
+                    voidTable.Columns.Add("NSRMC", typeof(System.String));
+                    voidTable.Columns.Add("SZ", typeof(System.String));
+                    voidTable.Columns.Add("SBZLMC", typeof(System.String));
+                    voidTable.Columns.Add("SSQQ", typeof(System.String));
+                    voidTable.Columns.Add("SSQZ", typeof(System.String));
+                    voidTable.Columns.Add("SBZFFSSJ", typeof(System.String));
+                    voidTable.Columns.Add("HZLX", typeof(System.String));
+                    voidTable.Columns.Add("FKXX", typeof(System.String));
+                    voidTable.Columns.Add("SBCS", typeof(System.String));
+                    voidTable.Columns.Add("SBZFCLSJ", typeof(System.String));
+                    voidTable.Columns.Add("SBSJ", typeof(System.String));
+                    voidTable.Columns.Add("JMM", typeof(System.String));
+                    voidTable.Columns.Add("SBLSH", typeof(System.String));
+                    voidTable.Columns.Add("DYMM", typeof(System.String));
+                    voidTable.Columns.Add("SWJGMC", typeof(System.String));
 
                     #endregion
 
@@ -324,23 +324,23 @@ namespace milera.infoquery
 
                     #region 插入缴款信息到dt
 
-                    DataRow dr1 = dt1.NewRow();
-                    dr1["NSRSBH"] = strarray[5];
-                    dr1["NSRMC"] = GlobalValue.NSRMC;
-                    dr1["SZ"] = sbxx.SZ;
-                    dr1["SBZLMC"] = sbxx.SBZLMC;
-                    dr1["SSQQ"] = sbxx.SSQQ;
-                    dr1["SSQZ"] = sbxx.SSQZ;
-                    dr1["SBZFFSSJ"] = zfhz.SBZFFSSJ;
-                    dr1["HZLX"] = FKLX;
+                    DataRow voidRow = voidTable.NewRow();
+                    voidRow["NSRSBH"] = strarray[5];
+                    voidRow["NSRMC"] = GlobalValue.NSRMC;
+                    voidRow["SZ"] = sbxx.SZ;
+                    voidRow["SBZLMC"] = sbxx.SBZLMC;
+                    voidRow["SSQQ"] = sbxx.SSQQ;
+                    voidRow["SSQZ"] = sbxx.SSQZ;
+                    voidRow["SBZFFSSJ"] = zfhz.SBZFFSSJ;
+                    voidRow["HZLX"] = FKLX;
 
-                    dr1["SBCS"] = strarray[7];
-                    dr1["SBSJ"] = zfhz.SBZFHZ.SBSJ;
-                    dr1["SBZFCLSJ"] = zfhz.SBZFCLSJ;
-                    dr1["SBLSH"] = zfhz.JYLSH;
-                    dr1["SWJGMC"] = zfhz.SWJGMC;
-                    dt1.Rows.Add(dr1);
-                    FrmProcessResultTwo_New.VoidResults = dt1;
+                    voidRow["SBCS"] = strarray[7];
+                    voidRow["SBSJ"] = zfhz.SBZFHZ.SBSJ;
+                    voidRow["SBZFCLSJ"] = zfhz.SBZFCLSJ;
+                    voidRow["SBLSH"] = zfhz.JYLSH;
+                    voidRow["SWJGMC"] = zfhz.SWJGMC;
+                    voidTable.Rows.Add(voidRow);
+                    FrmProcessResultTwo_New.VoidResults = voidTable;
                     #endregion
                 }
                 return true;
@@ -356,16 +356,16 @@ namespace milera.infoquery
 
             if (ResultType != null && ResultType.Equals("KKFK"))
             {
-                bool lbool;
+                bool skip;
                 // Replies are written only while BBZT is "2" or "0" and SBJSZT is none of "14",
                 // "4", "5", "8" or empty. Any other state, including an already deducted return,
                 // leaves the record untouched and retbool as passed in.
                 if ((sbxx.BBZT == "2" || sbxx.BBZT == "0") && (sbxx.SBJSZT != "14" && sbxx.SBJSZT != "4" && sbxx.SBJSZT != "5" && sbxx.SBJSZT != "" && sbxx.SBJSZT != "8"))
-                    lbool = false;
+                    skip = false;
                 else
-                    lbool = true;
+                    skip = true;
 
-                if (!lbool)
+                if (!skip)
                 {
                     T_KKFKXX kksbfk = new T_KKFKXX();
                     kksbfk = (T_KKFKXX)XmlHelper.ReadXMLString(kksbfk, item.content);
@@ -400,8 +400,8 @@ namespace milera.infoquery
                             else
                             {
                                 oper = "UPDATE";
-                                KKCL kkcl1 = kkclBLL.GetModelList(string.Format(" FileName='{0}'", EscapeSqlValue(item.paramList[0].value)))[0];
-                                fid = kkcl1.FID;
+                                KKCL existingKkcl = kkclBLL.GetModelList(string.Format(" FileName='{0}'", EscapeSqlValue(item.paramList[0].value)))[0];
+                                fid = existingKkcl.FID;
                             }
                             if (oper.Length > 0)
                             {
@@ -505,13 +505,13 @@ namespace milera.infoquery
 
             if (ResultType != null && ResultType.Equals("KKFK"))
             {
-                bool lbool;
+                bool skip;
                 if ((sbxx.BBZT == "2" || sbxx.BBZT == "0") && (sbxx.SBJSZT != "14" && sbxx.SBJSZT != "4" && sbxx.SBJSZT != "5" && sbxx.SBJSZT != "" && sbxx.SBJSZT != "8"))
-                    lbool = false;
+                    skip = false;
                 else
-                    lbool = true;
+                    skip = true;
 
-                if (!lbool)
+                if (!skip)
                 {
                     T_KKFKXX kksbfk = new T_KKFKXX();
                     kksbfk = (T_KKFKXX)XmlHelper.ReadXMLString(kksbfk, item.content);
@@ -531,8 +531,8 @@ namespace milera.infoquery
                         else
                         {
                             oper = "UPDATE";
-                            KKCL kkcl1 = kkclBLL.GetModelList(string.Format(" FileName='{0}'", EscapeSqlValue(item.paramList[0].value)))[0];
-                            fid = kkcl1.FID;
+                            KKCL existingKkcl = kkclBLL.GetModelList(string.Format(" FileName='{0}'", EscapeSqlValue(item.paramList[0].value)))[0];
+                            fid = existingKkcl.FID;
                         }
                         if (oper.Length > 0)
                         {
@@ -623,7 +623,7 @@ namespace milera.infoquery
         /// <summary>
         /// 扣款反馈---
         /// </summary>
-        private static bool GetKKFK(string ResultType, bool retbool, string AcceptResponseStr, SBXXBLL sbxxBLL, subPackageType item, string[] strarray, string FKLX, SBXX sbxx, ref string fkxx, DataTable dt3)
+        private static bool GetKKFK(string ResultType, bool retbool, string AcceptResponseStr, SBXXBLL sbxxBLL, subPackageType item, string[] strarray, string FKLX, SBXX sbxx, ref string fkxx, DataTable deductionTable)
         {
 
             if (ResultType != null && ResultType.Equals("KKFK"))
@@ -633,32 +633,32 @@ namespace milera.infoquery
                 if (kksbfk != null)
                 {
                     #region 插入扣款信息到dt
-                    DataRow dr3 = dt3.NewRow();
+                    DataRow deductionRow = deductionTable.NewRow();
                     // FID in the display table holds the transaction serial JYLSH, not a database
                     // key.
-                    dr3["FID"] = kksbfk.JYLSH;
-                    dr3["NSRSBH"] = strarray[5];
-                    dr3["NSRMC"] = GlobalValue.NSRMC;
+                    deductionRow["FID"] = kksbfk.JYLSH;
+                    deductionRow["NSRSBH"] = strarray[5];
+                    deductionRow["NSRMC"] = GlobalValue.NSRMC;
 
-                    dr3["SZ"] = sbxx.SZ;
-                    dr3["SBZLMC"] = sbxx.SBZLMC;
-                    dr3["SSQQ"] = sbxx.SSQQ;
-                    dr3["SSQZ"] = sbxx.SSQZ;
-                    dr3["yhzh"] = kksbfk.YHZH;
-                    dr3["yhdm"] = kksbfk.YHDM;
-                    dr3["ZJE"] = kksbfk.KKFK.KKQK.ZJE;
-                    dr3["WJJE"] = kksbfk.KKFK.KKQK.WJJE;
-                    dr3["KKJE"] = kksbfk.KKFK.KKQK.KKJE;
+                    deductionRow["SZ"] = sbxx.SZ;
+                    deductionRow["SBZLMC"] = sbxx.SBZLMC;
+                    deductionRow["SSQQ"] = sbxx.SSQQ;
+                    deductionRow["SSQZ"] = sbxx.SSQZ;
+                    deductionRow["yhzh"] = kksbfk.YHZH;
+                    deductionRow["yhdm"] = kksbfk.YHDM;
+                    deductionRow["ZJE"] = kksbfk.KKFK.KKQK.ZJE;
+                    deductionRow["WJJE"] = kksbfk.KKFK.KKQK.WJJE;
+                    deductionRow["KKJE"] = kksbfk.KKFK.KKQK.KKJE;
 
-                    dr3["HZLX"] = FKLX;
-                    dr3["FKXX"] = kksbfk.KKFK.FKXX;
-                    dr3["KKSJ"] = kksbfk.KKSJ;
-                    dr3["SBCS"] = strarray[7];
-                    dr3["SWJGMC"] = kksbfk.SWJGMC;
-                    dr3["SBLSH"] = kksbfk.JYLSH;
-                    dr3["KKCLSJ"] = kksbfk.KKSJ;
-                    dt3.Rows.Add(dr3);
-                    FrmProcessResultTwo_New.DeductionRecords = dt3;
+                    deductionRow["HZLX"] = FKLX;
+                    deductionRow["FKXX"] = kksbfk.KKFK.FKXX;
+                    deductionRow["KKSJ"] = kksbfk.KKSJ;
+                    deductionRow["SBCS"] = strarray[7];
+                    deductionRow["SWJGMC"] = kksbfk.SWJGMC;
+                    deductionRow["SBLSH"] = kksbfk.JYLSH;
+                    deductionRow["KKCLSJ"] = kksbfk.KKSJ;
+                    deductionTable.Rows.Add(deductionRow);
+                    FrmProcessResultTwo_New.DeductionRecords = deductionTable;
                     #endregion
                 }
                 return true;
@@ -674,13 +674,13 @@ namespace milera.infoquery
         {
             if (ResultType != null && ResultType.Equals("KKHZ"))
             {
-                bool lbool;
+                bool skip;
                 if ((sbxx.BBZT == "2" || sbxx.BBZT == "0") && (sbxx.SBJSZT != "14" && sbxx.SBJSZT != "4" && sbxx.SBJSZT != "5" && sbxx.SBJSZT != "" && sbxx.SBJSZT != "8"))
-                    lbool = false;
+                    skip = false;
                 else
-                    lbool = true;
+                    skip = true;
 
-                if (!lbool)
+                if (!skip)
                 {
                     T_KKHZXX kkcghz = new T_KKHZXX();
                     kkcghz = (T_KKHZXX)XmlHelper.ReadXMLString(kkcghz, item.content);
