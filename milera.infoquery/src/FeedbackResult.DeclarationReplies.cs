@@ -33,12 +33,12 @@ namespace milera.infoquery
             if (ResultType!=null&&ResultType.Equals("KKHZ"))
             {
                 //正常申报报文处理完成（已申报）
-                bool rett =(bool)( sbxx.BBZT == ((int)SbbbztEnum.已申报).ToString()
+                bool skip =( sbxx.BBZT == ((int)SbbbztEnum.已申报).ToString()
                     || sbxx.BBZT == ((int)SbbbztEnum.正常申报).ToString());
-                if (rett)
+                if (skip)
                 {
                     //异常申报状态 自动扣款完成（已扣款）
-                    rett = !((sbxx.SBJSZT == ((int)SbzttzEnum.已扣款).ToString() || 
+                    skip = !((sbxx.SBJSZT == ((int)SbzttzEnum.已扣款).ToString() || 
                               sbxx.SBJSZT == ((int)SbzttzEnum.已申报).ToString()) || 
                               sbxx.SBJSZT == ((int)SbzttzEnum.已缴款).ToString() ||
                               sbxx.SBJSZT==""  || 
@@ -48,10 +48,10 @@ namespace milera.infoquery
                 {
                     // A filing whose BBZT is neither 已申报 nor 正常申报 never has its deduction reply
                     // saved here.
-                    rett = true;
+                    skip = true;
                 }
 
-                if (!rett)
+                if (!skip)
                 {
 
                     milera.common.kkcghzResponse.T_KKHZXX t = new milera.common.kkcghzResponse.T_KKHZXX();
@@ -147,7 +147,7 @@ namespace milera.infoquery
         /// returns true whenever the type is KKHZ, even if the reply cannot be parsed.
         /// </summary>
         private static bool GetKKHZ(string ResultType, bool retbool, string AcceptResponseStr, SBXXBLL sbxxBLL,
-          subPackageType item, string[] strarray, string FKLX, SBXX sbxx,DataTable dt2)
+          subPackageType item, string[] strarray, string FKLX, SBXX sbxx,DataTable deductionTable)
         {
             if (ResultType!=null&&ResultType.Equals("KKHZ"))
             {
@@ -155,7 +155,7 @@ namespace milera.infoquery
                 t = (milera.common.kkcghzResponse.T_KKHZXX)milera.common.XmlHelper.ReadXMLString(t, item.content);
                 if (t!=null)
                 {
-                    DataRow dr=dt2.NewRow();
+                    DataRow dr=deductionTable.NewRow();
                     //反馈数据插入数据
                     dr["FID"] = t.JYLSH;
                     dr["NSRSBH"] = strarray[5];
@@ -179,10 +179,10 @@ namespace milera.infoquery
                     dr["SBCS"] = strarray[7];
                     dr["SWJGMC"] = t.SWJGMC;
                     dr["SBLSH"] = t.JYLSH;
-                    dt2.Rows.Add(dr);
+                    deductionTable.Rows.Add(dr);
                     // The shared table is handed to the results form after each row, so the form
                     // always holds every row added so far.
-                    FrmProcessResultTwo_New.DeductionRecords = dt2;
+                    FrmProcessResultTwo_New.DeductionRecords = deductionTable;
                 }
                 return true;
             }
@@ -201,7 +201,7 @@ namespace milera.infoquery
                 t_SBFK = (T_SBFKXX)milera.common.XmlHelper.ReadXMLString(t_SBFK, item.content);
                 if (t_SBFK!=null)
                 {
-                    string ret = string.Empty;
+                    string oper = string.Empty;
                     //处理申报返回信息 成功、失败
                     if (sbxx.FileName.Replace(".zip", "").ToUpper() == t_SBFK.SBFK.SBWJ.ToUpper())
                     {
@@ -219,14 +219,14 @@ namespace milera.infoquery
                             List<SBCL> list = sBCLBLL.GetModelList(string.Format(" SBXXID ={0} and SBZL = '{1}'", sbxx.SBXXID, EscapeSqlText(t_SBFK.SBFK.SBZL)));
                             // A null list and an empty list are both treated as "no existing row".
                             if (list == null || list.Count == 0)
-                                ret = "ADD";
+                                oper = "ADD";
                             else
                             {
-                                ret = "UPDATE";
+                                oper = "UPDATE";
                             }
-                            // ret is always ADD or UPDATE by this point, so this block always
+                            // oper is always ADD or UPDATE by this point, so this block always
                             // runs.
-                            if (ret.Length>0)
+                            if (oper.Length>0)
                             {
                                 sBCL = new belbelix.Model.SBCL();
                                 sBCL.FileName = item.paramList[0].value;
@@ -269,7 +269,7 @@ namespace milera.infoquery
                                         // An update is carried out as delete-then-insert inside
                                         // the same transaction, so the row for this SBZL is
                                         // replaced completely.
-                                        if (ret == "UPDATE")
+                                        if (oper == "UPDATE")
                                         {
                                             sBCLBLL.Delete(string.Format(" SBZL='{0}' and SBXXID = {1}",EscapeSqlText(t_SBFK.SBFK.SBZL),sbxx.SBXXID), tx);
                                         }
@@ -301,11 +301,11 @@ namespace milera.infoquery
                             sBCL = sBCLBLL.GetModelBySBXXID(sbxx.SBXXID);
                             //数据存在 更新 不存在 添加
                             if (sBCL == null)
-                                ret = "ADD";
+                                oper = "ADD";
                             else
-                                ret = "UPDATE";
+                                oper = "UPDATE";
 
-                            if (ret.Length>0)
+                            if (oper.Length>0)
                             {
                                 //数据
                                 sBCL = new belbelix.Model.SBCL();
@@ -340,7 +340,7 @@ namespace milera.infoquery
                                             conn.Open();
 
                                         tx = conn.BeginTransaction();
-                                        if (ret == "UPDATE")
+                                        if (oper == "UPDATE")
                                         {
                                             // The delete matches the reply's SBZL as well as
                                             // SBXXID. If the stored row has a different SBZL, it
@@ -354,7 +354,7 @@ namespace milera.infoquery
                                         // SBLSH is cleared and FileName is reset to SBWJ plus
                                         // ".zip", so the name check above still matches the next
                                         // reply for this filing.
-                                        sbxx.SBLSH = ""; ;
+                                        sbxx.SBLSH = "";
                                         sbxx.FileName = t_SBFK.SBFK.SBWJ + ".zip";
                                         sbxxBLL.Update(sbxx, tx);
 
@@ -386,7 +386,7 @@ namespace milera.infoquery
             /// each time.
             /// </summary>
             private static bool GetSBFK(string ResultType, bool retbool, string AcceptResponseStr, SBXXBLL sbxxBLL,
-            subPackageType item, string[] strarray, string FKLX, string strJYLSH, SBXX sbxx,string a)
+            subPackageType item, string[] strarray, string FKLX, string strJYLSH, SBXX sbxx,string forDisplay)
         {
             if (ResultType!=null&&ResultType.Equals("SBFK"))
             {
@@ -394,22 +394,22 @@ namespace milera.infoquery
                 t_SBFK = (T_SBFKXX)milera.common.XmlHelper.ReadXMLString(t_SBFK, item.content);
                 if (t_SBFK!=null)
                 {
-                    DataTable dt1 = new DataTable("t1");
-                    dt1.Columns.Add("NSRSBH", typeof(string));
-                    dt1.Columns.Add("NSRMC", typeof(string)); 
-                    dt1.Columns.Add("SZ", typeof(string));
-                    dt1.Columns.Add("SBBZLMC", typeof(string));
-                    dt1.Columns.Add("SSQQ", typeof(string));
-                    dt1.Columns.Add("SSQZ", typeof(string));
-                    dt1.Columns.Add("SBFSSJ", typeof(string));
-                    dt1.Columns.Add("HZLX", typeof(string));
-                    dt1.Columns.Add("FKXX", typeof(string));
-                    dt1.Columns.Add("SBCS", typeof(string));
+                    DataTable declarationTable = new DataTable("t1");
+                    declarationTable.Columns.Add("NSRSBH", typeof(string));
+                    declarationTable.Columns.Add("NSRMC", typeof(string)); 
+                    declarationTable.Columns.Add("SZ", typeof(string));
+                    declarationTable.Columns.Add("SBBZLMC", typeof(string));
+                    declarationTable.Columns.Add("SSQQ", typeof(string));
+                    declarationTable.Columns.Add("SSQZ", typeof(string));
+                    declarationTable.Columns.Add("SBFSSJ", typeof(string));
+                    declarationTable.Columns.Add("HZLX", typeof(string));
+                    declarationTable.Columns.Add("FKXX", typeof(string));
+                    declarationTable.Columns.Add("SBCS", typeof(string));
                     // SBCLSJ and SBCS are declared as columns but are never filled here, so they
                     // stay DBNull in the row.
-                    dt1.Columns.Add("SBCLSJ", typeof(string));
+                    declarationTable.Columns.Add("SBCLSJ", typeof(string));
 
-                    DataRow dr = dt1.NewRow();
+                    DataRow dr = declarationTable.NewRow();
                     dr["NSRSBH"] = strarray[5];
                     dr["NSRMC"] = GlobalValue.NSRMC;
                     dr["SZ"] = sbxx.SZ;
@@ -420,8 +420,8 @@ namespace milera.infoquery
                     dr["HZLX"] = FKLX;
                     dr["FKXX"] = t_SBFK.SBFK.FKXX;
 
-                    dt1.Rows.Add(dr);
-                   FrmProcessResultTwo_New.DeclarationResults=dt1;
+                    declarationTable.Rows.Add(dr);
+                   FrmProcessResultTwo_New.DeclarationResults=declarationTable;
                 }
                 return true;
             }
@@ -442,7 +442,7 @@ namespace milera.infoquery
                 t_SBHZ = (T_SBHZXX)milera.common.XmlHelper.ReadXMLString(t_SBHZ, item.content);
                 if (t_SBHZ!=null)
                 {
-                    string ret = string.Empty;
+                    string oper = string.Empty;
                     //申报返回信息 成功失败处理
                     if (sbxx.FileName.Replace(".zip", "").ToUpper() == t_SBHZ.SBHZ.SBWJ.ToUpper())
                     {
@@ -455,13 +455,13 @@ namespace milera.infoquery
                             belbelix.Model.SBCL sBCL = null;
                             List<SBCL> list = sBCLBLL.GetModelList(string.Format(" SBXXID ={0} and SBZL = '{1}'", sbxx.SBXXID, EscapeSqlText(t_SBHZ.SBHZ.SBZL)));
                             if (list == null || list.Count == 0)
-                                ret = "ADD";
+                                oper = "ADD";
                             else
                             {
-                                ret = "UPDATE";
+                                oper = "UPDATE";
                             }
 
-                            if (ret.Length>0)
+                            if (oper.Length>0)
                             {
                                 sBCL = new belbelix.Model.SBCL();
                                 sBCL.FileName = item.paramList[0].value;
@@ -500,7 +500,7 @@ namespace milera.infoquery
                                             conn.Open();
 
                                         tx = conn.BeginTransaction();
-                                        if (ret == "UPDATE")
+                                        if (oper == "UPDATE")
                                         {
                                             sBCLBLL.Delete(string.Format(" SBZL='{0}' and SBXXID = {1}", EscapeSqlText(t_SBHZ.SBHZ.SBZL),sbxx.SBXXID), tx);
                                         }
@@ -528,11 +528,11 @@ namespace milera.infoquery
                             belbelix.Model.SBCL sBCL = sBCLBLL.GetModelBySBXXID(sbxx.SBXXID);
                             //插入数据 事务制
                             if (sBCL == null)
-                                ret = "ADD";
+                                oper = "ADD";
                             else
-                                ret = "UPDATE";
+                                oper = "UPDATE";
 
-                            if (ret.Length>0)
+                            if (oper.Length>0)
                             {
                                 sBCL = new belbelix.Model.SBCL();
                                 sBCL.FileName = item.paramList[0].value;
@@ -568,7 +568,7 @@ namespace milera.infoquery
                                             conn.Open();
 
                                         tx = conn.BeginTransaction();
-                                        if (ret == "UPDATE")
+                                        if (oper == "UPDATE")
                                         {
                                             sBCLBLL.Delete(string.Format(" SBZL='{0}' and SBXXID = {1}", EscapeSqlText(t_SBHZ.SBHZ.SBZL),sbxx.SBXXID), tx);
                                         }
@@ -621,7 +621,7 @@ namespace milera.infoquery
             /// reply file name, not taken from the filing.
             /// </summary>
             private static bool GetSBHZ(string ResultType, bool retbool, string AcceptResponseStr, SBXXBLL sbxxBLL,
-            subPackageType item, string[] strarray, string FKLX, string strJYLSH, string strJMM, SBXX sbxx,string a)
+            subPackageType item, string[] strarray, string FKLX, string strJYLSH, string strJMM, SBXX sbxx,string forDisplay)
         {
             if (ResultType!=null&&ResultType.Equals("SBHZ"))
             {
@@ -629,28 +629,28 @@ namespace milera.infoquery
                 t_SBHZ = (T_SBHZXX)milera.common.XmlHelper.ReadXMLString(t_SBHZ, item.content);
                 if (t_SBHZ!=null)
                 {
-                    DataTable dt1 = new DataTable("t1");
+                    DataTable declarationTable = new DataTable("t1");
 
-                    dt1.Columns.Add("NSRSBH", typeof(string));
-                    dt1.Columns.Add("NSRMC", typeof(string)); ;
-                    dt1.Columns.Add("SZ", typeof(string));
-                    dt1.Columns.Add("SBBZLMC", typeof(string));
-                    dt1.Columns.Add("SSQQ", typeof(string));
-                    dt1.Columns.Add("SSQZ", typeof(string));
-                    dt1.Columns.Add("SBFSSJ", typeof(string));
-                    dt1.Columns.Add("HZLX", typeof(string));
+                    declarationTable.Columns.Add("NSRSBH", typeof(string));
+                    declarationTable.Columns.Add("NSRMC", typeof(string));
+                    declarationTable.Columns.Add("SZ", typeof(string));
+                    declarationTable.Columns.Add("SBBZLMC", typeof(string));
+                    declarationTable.Columns.Add("SSQQ", typeof(string));
+                    declarationTable.Columns.Add("SSQZ", typeof(string));
+                    declarationTable.Columns.Add("SBFSSJ", typeof(string));
+                    declarationTable.Columns.Add("HZLX", typeof(string));
                     // FKXX is declared but never set here.
-                    dt1.Columns.Add("FKXX", typeof(string));
-                    dt1.Columns.Add("SBCS", typeof(string));
-                    dt1.Columns.Add("SWJGMC", typeof(string));
-                    dt1.Columns.Add("SBCLSJ", typeof(string));
-                    dt1.Columns.Add("JMM", typeof(string));
-                    dt1.Columns.Add("SBLSH", typeof(string));
-                    dt1.Columns.Add("DYMM", typeof(string));
-                    dt1.Columns.Add("SBSE", typeof(string));
+                    declarationTable.Columns.Add("FKXX", typeof(string));
+                    declarationTable.Columns.Add("SBCS", typeof(string));
+                    declarationTable.Columns.Add("SWJGMC", typeof(string));
+                    declarationTable.Columns.Add("SBCLSJ", typeof(string));
+                    declarationTable.Columns.Add("JMM", typeof(string));
+                    declarationTable.Columns.Add("SBLSH", typeof(string));
+                    declarationTable.Columns.Add("DYMM", typeof(string));
+                    declarationTable.Columns.Add("SBSE", typeof(string));
 
 
-                    DataRow dr = dt1.NewRow();
+                    DataRow dr = declarationTable.NewRow();
                     dr["NSRSBH"] = strarray[5];
                     dr["NSRMC"] = t_SBHZ.NSRMC;
                     dr["SZ"] = sbxx.SZ;
@@ -670,8 +670,8 @@ namespace milera.infoquery
                     dr["DYMM"] = strJMM;
                     dr["SBSE"] = t_SBHZ.SBHZ.SBSE;
 
-                    dt1.Rows.Add(dr);
-                   FrmProcessResultTwo_New.DeclarationResults=dt1;
+                    declarationTable.Rows.Add(dr);
+                   FrmProcessResultTwo_New.DeclarationResults=declarationTable;
                 }
                 return true;
             }
