@@ -247,9 +247,9 @@ namespace milera.infoquery
                                          {
                                              // Both times are read through their string form, so a
                                              // value that does not parse as a date throws.
-                                             DateTime dt1 = DateTime.Parse(result[i].KKCLSJ.ToString());
-                                             DateTime dt2 = DateTime.Parse(model.KKCLSJ.ToString());
-                                             if (dt2 > dt1)
+                                             DateTime storedTime = DateTime.Parse(result[i].KKCLSJ.ToString());
+                                             DateTime receivedTime = DateTime.Parse(model.KKCLSJ.ToString());
+                                             if (receivedTime > storedTime)
                                              {
                                                  isAdd = false;
                                                  // A newer receipt replaces the older one: the old
@@ -375,11 +375,11 @@ namespace milera.infoquery
                                      {
                                          if (result[i].SBZL.Equals(model.SBZL) && model.HZLX.Equals("KKHZ"))
                                          {
-                                             DateTime dt1 = DateTime.Parse(result[i].KKCLSJ.ToString());
-                                             DateTime dt2 = DateTime.Parse(model.KKCLSJ.ToString());
+                                             DateTime storedTime = DateTime.Parse(result[i].KKCLSJ.ToString());
+                                             DateTime receivedTime = DateTime.Parse(model.KKCLSJ.ToString());
                                              // A strictly later KKCLSJ replaces the stored entry.
                                              // An equal time keeps the one already stored.
-                                             if (dt2 > dt1)
+                                             if (receivedTime > storedTime)
                                              {
                                                  isAdd = false;
                                                  result.RemoveAt(i);
