@@ -55,10 +55,10 @@ namespace milera.infoquery
 
                 long fid;
                 string sql = "SELECT * FROM YJSCL where FID =" + (long.TryParse(FileNames, out fid) ? fid.ToString() : "NULL");
-                DataSet ds1 = kkclBLL.GetListBySQL(sql);
-                if (ds1 != null && ds1.Tables[0].Rows.Count > 0)
+                DataSet prepaymentSet = kkclBLL.GetListBySQL(sql);
+                if (prepaymentSet != null && prepaymentSet.Tables[0].Rows.Count > 0)
                 {
-                    DataTable dt1 = ds1.Tables[0];
+                    DataTable prepaymentTable = prepaymentSet.Tables[0];
                     //加载取得的信息
                     axCell1.ReadFromBase64Str(System.Convert.ToBase64String(milera.infoquery.Properties.Resources.taxPaymentResult));
                     axCell1.ShowPageBreak(0);
@@ -73,7 +73,7 @@ namespace milera.infoquery
                     axCell1.SetCellString(3, 3, 0, GlobalValue.NSRSBH);
                     axCell1.SetCellString(3, 4, 0, GlobalValue.NSRMC);
 
-                    DataRow dr = dt1.Rows[0];
+                    DataRow dr = prepaymentTable.Rows[0];
                     axCell1.SetCellString(3, 5, 0, dr["ZSXM_MC"].ToString());
                     axCell1.SetCellString(3, 6, 0, dr["ZSPM_MC"].ToString());
                     axCell1.SetCellString(3, 7, 0, Utils.GetDateByStrWithNoSplit(dr["SSQQ"].ToString()).ToString("yyyy-MM-dd") + " 至" + Utils.GetDateByStrWithNoSplit(dr["SSQZ"].ToString()).ToString("yyyy-MM-dd"));
