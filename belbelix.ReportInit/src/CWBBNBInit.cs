@@ -681,7 +681,7 @@ namespace belbelix.ReportInit
                 DeclarationXmlService BLL = new DeclarationXmlService();
                 string sql = string.Empty;
                 string priorssqz = string.Empty;
-                string priorssqz2 = string.Empty;
+                string yearAgoSsqz = string.Empty;
                 // Kind 19806 writes the header cells before loading, so saved data that covers the
                 // same cells wins over them.
                 EncodedSheetXml currentSbxml = new EncodedSheetXml();
@@ -699,7 +699,7 @@ namespace belbelix.ReportInit
                 // end: day 15 of January gives day 14 of February of the year before. The year
                 // comes off last, so a February result keeps the current year's day, and AddYears
                 // clamps day 29 to 28 when the year before is not a leap year.
-                priorssqz2 = System.DateTime.Parse(currentSbxx.SSQQ).AddMonths(1).AddDays(-1).AddYears(-1).ToString("yyyy年MM月dd日");
+                yearAgoSsqz = System.DateTime.Parse(currentSbxx.SSQQ).AddMonths(1).AddDays(-1).AddYears(-1).ToString("yyyy年MM月dd日");
                 if (BBBH.Equals("001"))
                 {
                     cell.SetCellString(3, 2, SheetID, GlobalValue.NSRMC);
@@ -734,7 +734,7 @@ namespace belbelix.ReportInit
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ = '{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
                         // Sheet 001 falls back to the month just before, using priorssqz. Sheets
                         // 002 to 004 fall back to the same month one year earlier, using
-                        // priorssqz2.
+                        // yearAgoSsqz.
                         sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz, SBZL + "_001");
                         currentSbxml = BLL.GetModelBySql(sbsql);
                         if (currentSbxml != null && currentSbxml.SBXMLData != null && currentSbxml.SBXMLData.Trim().Length > 0)
@@ -784,7 +784,7 @@ namespace belbelix.ReportInit
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ='{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
                         // This fallback matches the row whose SSQZ equals the month end one year
                         // earlier, not the previous month.
-                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz2, SBZL + "_002");
+                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, yearAgoSsqz, SBZL + "_002");
                         currentSbxml = BLL.GetModelBySql(sbsql);
                         if (currentSbxml != null && currentSbxml.SBXMLData != null && currentSbxml.SBXMLData.Trim().Length > 0)
                         {
@@ -827,7 +827,7 @@ namespace belbelix.ReportInit
                     {
                         //上期数据
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ='{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
-                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz2, SBZL + "_003");
+                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, yearAgoSsqz, SBZL + "_003");
                         currentSbxml = BLL.GetModelBySql(sbsql);
                         if (currentSbxml != null && currentSbxml.SBXMLData != null && currentSbxml.SBXMLData.Trim().Length > 0)
                         {
@@ -871,7 +871,7 @@ namespace belbelix.ReportInit
                     {
                         //上期数据
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ='{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
-                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz2, SBZL + "_004");
+                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, yearAgoSsqz, SBZL + "_004");
                         currentSbxml = BLL.GetModelBySql(sbsql);
                         if (currentSbxml != null && currentSbxml.SBXMLData != null && currentSbxml.SBXMLData.Trim().Length > 0)
                         {
@@ -904,11 +904,11 @@ namespace belbelix.ReportInit
                 priorssqz = System.DateTime.Parse(currentsbxx.SSQQ).AddDays(1 - System.DateTime.Parse(currentsbxx.SSQQ).Day).AddDays(-1).ToString("yyyy年MM月dd日");
 
 
-                string priorssqz2 = string.Empty;
+                string yearAgoSsqz = string.Empty;
                 // Same two anchors as in the 19806 branch. priorssqz is the end of the previous
-                // month and is used by sheet 001. priorssqz2 is the same month one year earlier
+                // month and is used by sheet 001. yearAgoSsqz is the same month one year earlier
                 // and is used by sheets 002 to 004.
-                priorssqz2 = System.DateTime.Parse(currentsbxx.SSQQ).AddMonths(1).AddDays(-1).AddYears(-1).ToString("yyyy年MM月dd日");
+                yearAgoSsqz = System.DateTime.Parse(currentsbxx.SSQQ).AddMonths(1).AddDays(-1).AddYears(-1).ToString("yyyy年MM月dd日");
                 if (BBBH.Equals("001"))
                 {
                     cell.SetCellString(3, 2, SheetID, GlobalValue.NSRMC);
@@ -985,7 +985,7 @@ namespace belbelix.ReportInit
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ='{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
                         // The fallback for 002 uses the same month one year earlier, not the
                         // previous month.
-                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz2, SBZL + "_002");
+                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, yearAgoSsqz, SBZL + "_002");
                         sbxml = BLL.GetModelBySql(sbsql);
                         if (sbxml != null && sbxml.SBXMLData != null && sbxml.SBXMLData.Trim().Length > 0)
                         {
@@ -1028,7 +1028,7 @@ namespace belbelix.ReportInit
                     {
                         //上期数据
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ='{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
-                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz2, SBZL + "_003");
+                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, yearAgoSsqz, SBZL + "_003");
                         sbxml = BLL.GetModelBySql(sbsql);
                         if (sbxml != null && sbxml.SBXMLData != null && sbxml.SBXMLData.Trim().Length > 0)
                         {
@@ -1071,7 +1071,7 @@ namespace belbelix.ReportInit
                     {
                         //上期数据
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ='{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
-                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz2, SBZL + "_004");
+                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, yearAgoSsqz, SBZL + "_004");
                         sbxml = BLL.GetModelBySql(sbsql);
                         if (sbxml != null && sbxml.SBXMLData != null && sbxml.SBXMLData.Trim().Length > 0)
                         {
@@ -1099,10 +1099,10 @@ namespace belbelix.ReportInit
                 currentsbxx = new DeclarationInfoService().GetModel(int.Parse(SBXXID));
                 priorssqz = System.DateTime.Parse(currentsbxx.SSQQ).AddDays(1 - System.DateTime.Parse(currentsbxx.SSQQ).Day).AddDays(-1).ToString("yyyy年MM月dd日");
 
-                string priorssqz2 = string.Empty;
+                string yearAgoSsqz = string.Empty;
                 // Same anchors as in 19806 and dalvinix: sheet 001 falls back to the previous month
                 // end, and sheets 002 to 004 fall back to the same month one year earlier.
-                priorssqz2 = System.DateTime.Parse(currentsbxx.SSQQ).AddMonths(1).AddDays(-1).AddYears(-1).ToString("yyyy年MM月dd日");
+                yearAgoSsqz = System.DateTime.Parse(currentsbxx.SSQQ).AddMonths(1).AddDays(-1).AddYears(-1).ToString("yyyy年MM月dd日");
                 if (BBBH.Equals("001"))
                 {
                     cell.SetCellString(3, 2, SheetID, GlobalValue.NSRMC);
@@ -1176,7 +1176,7 @@ namespace belbelix.ReportInit
                     {
                         //上期数据
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ='{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
-                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz2, SBZL + "_002");
+                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, yearAgoSsqz, SBZL + "_002");
                         sbxml = BLL.GetModelBySql(sbsql);
                         if (sbxml != null && sbxml.SBXMLData != null && sbxml.SBXMLData.Trim().Length > 0)
                         {
@@ -1219,7 +1219,7 @@ namespace belbelix.ReportInit
                     {
                         //上期数据
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ='{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
-                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz2, SBZL + "_003");
+                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, yearAgoSsqz, SBZL + "_003");
                         sbxml = BLL.GetModelBySql(sbsql);
                         if (sbxml != null && sbxml.SBXMLData != null && sbxml.SBXMLData.Trim().Length > 0)
                         {
@@ -1262,7 +1262,7 @@ namespace belbelix.ReportInit
                     {
                         //上期数据
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ='{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
-                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz2, SBZL + "_004");
+                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, yearAgoSsqz, SBZL + "_004");
                         sbxml = BLL.GetModelBySql(sbsql);
                         if (sbxml != null && sbxml.SBXMLData != null && sbxml.SBXMLData.Trim().Length > 0)
                         {
@@ -1292,10 +1292,10 @@ namespace belbelix.ReportInit
                 currentsbxx = new DeclarationInfoService().GetModel(int.Parse(SBXXID));
                 priorssqz = System.DateTime.Parse(currentsbxx.SSQQ).AddDays(1 - System.DateTime.Parse(currentsbxx.SSQQ).Day).AddDays(-1).ToString("yyyy年MM月dd日");
 
-                string priorssqz2 = string.Empty;
+                string yearAgoSsqz = string.Empty;
                 // Same anchors as in the branches above: the previous month end for sheet 001, and
                 // the same month one year earlier for sheets 002 and 003.
-                priorssqz2 = System.DateTime.Parse(currentsbxx.SSQQ).AddMonths(1).AddDays(-1).AddYears(-1).ToString("yyyy年MM月dd日");
+                yearAgoSsqz = System.DateTime.Parse(currentsbxx.SSQQ).AddMonths(1).AddDays(-1).AddYears(-1).ToString("yyyy年MM月dd日");
                 if (BBBH.Equals("001"))
                 {
                     cell.SetCellString(3, 2, SheetID, GlobalValue.NSRMC);
@@ -1372,7 +1372,7 @@ namespace belbelix.ReportInit
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ='{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
                         // The fallbacks for sheets 002 and 003 use the same month one year
                         // earlier.
-                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz2, SBZL + "_002");
+                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, yearAgoSsqz, SBZL + "_002");
                         sbxml = BLL.GetModelBySql(sbsql);
                         if (sbxml != null && sbxml.SBXMLData != null && sbxml.SBXMLData.Trim().Length > 0)
                         {
@@ -1415,7 +1415,7 @@ namespace belbelix.ReportInit
                     {
                         //上期数据
                         sql = "SELECT * FROM SBXML,SBXX  WHERE SBXML.SBXXID=SBXX.SBXXID and SBZLCODE='{0}' AND nsrsbh='{1}' AND SSQZ='{2}' AND SBXML.FileName='{3}' ORDER BY ssqz desc LIMIT 1 ";
-                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, priorssqz2, SBZL + "_003");
+                        sbsql = string.Format(sql, SBZL, GlobalValue.NSRSBH, yearAgoSsqz, SBZL + "_003");
                         sbxml = BLL.GetModelBySql(sbsql);
                         if (sbxml != null && sbxml.SBXMLData != null && sbxml.SBXMLData.Trim().Length > 0)
                         {
