@@ -339,16 +339,16 @@ namespace milera.infoquery
                 if (PIN.Length > 0)
                 {
                     //组织XML数据
-                    milera.common.hqfkxxRequest.T_REQUEST Msg01 = new milera.common.hqfkxxRequest.T_REQUEST();
-                    Msg01.nsrsbh = NSRSBH;
+                    milera.common.hqfkxxRequest.T_REQUEST request = new milera.common.hqfkxxRequest.T_REQUEST();
+                    request.nsrsbh = NSRSBH;
                     // The request carries only year and month, so "2017-04-01" is sent as 201704.
-                    Msg01.SSSQ = DateTime.Parse(SSSQ).ToString("yyyyMM");
+                    request.SSSQ = DateTime.Parse(SSSQ).ToString("yyyyMM");
 
                     if (!Directory.Exists(GlobalValue.TempPath))
                     {
                         Directory.CreateDirectory(GlobalValue.TempPath);
                     }
-                    XmlHelper.CreateXMLFile(Msg01, GlobalValue.TempFileName);
+                    XmlHelper.CreateXMLFile(request, GlobalValue.TempFileName);
                     string JMMM = AcceptService.GetDcytMM(PIN);
                     // The request is built from the temp file written just above, so this call
                     // must follow CreateXMLFile.
@@ -574,8 +574,8 @@ namespace milera.infoquery
                                                 result = SaveKKSummary(strName, result, dxml, dal, sbk, strsplit, strName, dbdata);
                                                 break;
                                             case "KKFK": //扣款反馈
-                                                string kksj222 = string.Empty;
-                                                result = GetKKFK2(strName, result, dxml, dal, sbk, strsplit, strName, dbdata, ref kksj222, false);
+                                                string fkxx = string.Empty;
+                                                result = GetKKFK2(strName, result, dxml, dal, sbk, strsplit, strName, dbdata, ref fkxx, false);
                                                 break;
                                             case "ZFHZ":
                                                 result = GetZFHZ(strName, result, dxml, dal, sbk, strsplit, strName, dbdata);
@@ -609,8 +609,8 @@ namespace milera.infoquery
                                                     result = GetKKHZ(strName, result, dxml, dal, sbk, strsplit, strName, sbxx1, dt);
                                                     break;
                                                 case "KKFK": //扣款反馈
-                                                    string kksj222 = string.Empty;
-                                                    result = GetKKFK(strName, result, dxml, dal, sbk, strsplit, strName, sbxx1, ref kksj222, dt);
+                                                    string fkxx = string.Empty;
+                                                    result = GetKKFK(strName, result, dxml, dal, sbk, strsplit, strName, sbxx1, ref fkxx, dt);
                                                     break;
                                                 case "ZFHZ":
                                                     result = GetZFHZ(strName, result, dxml, dal, sbk, strsplit, strName, sbxx1, "");
