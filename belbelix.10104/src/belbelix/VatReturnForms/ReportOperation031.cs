@@ -20,101 +20,101 @@ namespace belbelix._10104
         {
       
             // The file is decoded as GBK before the XML is parsed.
-            ImportYzZzsRoot taxml = (ImportYzZzsRoot)XmlHelper.ReadXMLString((object)new ImportYzZzsRoot(), System.Text.Encoding.GetEncoding("GBK").GetString(buff));
+            ImportYzZzsRoot taxml = (ImportYzZzsRoot)XmlHelper.ReadXMLString(new ImportYzZzsRoot(), System.Text.Encoding.GetEncoding("GBK").GetString(buff));
             // The chained assignment attaches the new return to root before its fields are filled.
-            Tax.VatReturnData.BranchVatReturn obj = root.zzsSbb.zzsybnsrsb_yzqyfzjgzzshznsxxcdd = new Tax.VatReturnData.BranchVatReturn();
-            this.InitObject(obj);
+            Tax.VatReturnData.BranchVatReturn branchReturn = root.zzsSbb.zzsybnsrsb_yzqyfzjgzzshznsxxcdd = new Tax.VatReturnData.BranchVatReturn();
+            this.InitObject(branchReturn);
 
-            obj.sbbheadVO.nsrmc = taxml.sbbZzsybnsrsbYzqyfzjgcdd.head.publicHead.nsrmc;
-            obj.sbbheadVO.nsrsbh = taxml.sbbZzsybnsrsbYzqyfzjgcdd.head.publicHead.nsrsbh;
-            obj.sbbheadVO.skssqq = taxml.sbbZzsybnsrsbYzqyfzjgcdd.head.publicHead.sssq.rqQ;
-            obj.sbbheadVO.skssqz = taxml.sbbZzsybnsrsbYzqyfzjgcdd.head.publicHead.sssq.rqZ;
-            T_taxMLSbbZzsybnsrsbYzqyfzjgcdd root1 = taxml.sbbZzsybnsrsbYzqyfzjgcdd;
-            // obj1 is the situation form already held by obj, so writes to obj1 change obj.
-            PrepaidVatSituationForm obj1 = obj.SituationForm;
+            branchReturn.sbbheadVO.nsrmc = taxml.sbbZzsybnsrsbYzqyfzjgcdd.head.publicHead.nsrmc;
+            branchReturn.sbbheadVO.nsrsbh = taxml.sbbZzsybnsrsbYzqyfzjgcdd.head.publicHead.nsrsbh;
+            branchReturn.sbbheadVO.skssqq = taxml.sbbZzsybnsrsbYzqyfzjgcdd.head.publicHead.sssq.rqQ;
+            branchReturn.sbbheadVO.skssqz = taxml.sbbZzsybnsrsbYzqyfzjgcdd.head.publicHead.sssq.rqZ;
+            T_taxMLSbbZzsybnsrsbYzqyfzjgcdd record = taxml.sbbZzsybnsrsbYzqyfzjgcdd;
+            // situation is the form already held by branchReturn, so writes to situation change it.
+            PrepaidVatSituationForm situation = branchReturn.SituationForm;
             // Prepaid figures arrive as one flat record. Each service line is a prefix plus a
             // suffix: Xse is sales, Ydk is deducted input, Yzl is taxable base, Yjse is payable
             // tax, Cbxse is cost sales, Sysl is rate, Cbse is deduction and Bz is remark.
-            T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyYjnzzsqk body1 = root1.body.yjnzzsqk;
-            obj1.ProductSalesSalesAmount = body1.ypxsXse;
-            obj1.ProductSalesDeductedInput = body1.ypxsYdk;
-            obj1.ProductSalesTaxableBase = body1.ypxsYzl;
-            obj1.ProductSalesPayableTax = body1.ypxsYjse;
-            obj1.ProductSalesCostSalesAmount = body1.ypxsCbxse;
-            obj1.ProductSalesTaxRate = body1.ypxsSysl;
-            obj1.ProductSalesDeductionAmount = body1.ypxsCbse;
-            obj1.ProductSalesRemark = body1.ypxsBz;
-            obj1.MiscellaneousSalesAmount = body1.qtXse;
-            obj1.MiscellaneousDeductedInput = body1.qtYdk;
-            obj1.MiscellaneousTaxableBase = body1.qtYzl;
-            obj1.MiscellaneousPayableTax = body1.qtYjse;
-            obj1.MiscellaneousCostSalesAmount = body1.qtCbxse;
+            T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyYjnzzsqk prepaid = record.body.yjnzzsqk;
+            situation.ProductSalesSalesAmount = prepaid.ypxsXse;
+            situation.ProductSalesDeductedInput = prepaid.ypxsYdk;
+            situation.ProductSalesTaxableBase = prepaid.ypxsYzl;
+            situation.ProductSalesPayableTax = prepaid.ypxsYjse;
+            situation.ProductSalesCostSalesAmount = prepaid.ypxsCbxse;
+            situation.ProductSalesTaxRate = prepaid.ypxsSysl;
+            situation.ProductSalesDeductionAmount = prepaid.ypxsCbse;
+            situation.ProductSalesRemark = prepaid.ypxsBz;
+            situation.MiscellaneousSalesAmount = prepaid.qtXse;
+            situation.MiscellaneousDeductedInput = prepaid.qtYdk;
+            situation.MiscellaneousTaxableBase = prepaid.qtYzl;
+            situation.MiscellaneousPayableTax = prepaid.qtYjse;
+            situation.MiscellaneousCostSalesAmount = prepaid.qtCbxse;
             // These two properties keep their source names on the model, so they cannot be found
             // under a Miscellaneous name.
-            obj1.qtSysl = body1.qtSysl;
-            obj1.qtCbse = body1.qtCbse;
-            obj1.MiscellaneousRemark = body1.qtBz;
+            situation.qtSysl = prepaid.qtSysl;
+            situation.qtCbse = prepaid.qtCbse;
+            situation.MiscellaneousRemark = prepaid.qtBz;
 
-            obj1.PrintingServiceSalesAmount = body1.yzpbfwXse;
-            obj1.PrintingServiceDeductedInput = body1.yzpbfwYdk;
-            obj1.PrintingServiceTaxableBase = body1.yzpbfwYzl;
-            obj1.PrintingServicePayableTax = body1.yzpbfwYjse;
-            obj1.PrintingServiceCostSalesAmount = body1.yzpbfwCbxse;
-            obj1.PrintingServiceTaxRate = body1.yzpbfwSysl;
-            obj1.PrintingServiceDeductionAmount = body1.yzpbfwCbse;
-            obj1.PrintingServiceRemark = body1.yzpbfwBz;
+            situation.PrintingServiceSalesAmount = prepaid.yzpbfwXse;
+            situation.PrintingServiceDeductedInput = prepaid.yzpbfwYdk;
+            situation.PrintingServiceTaxableBase = prepaid.yzpbfwYzl;
+            situation.PrintingServicePayableTax = prepaid.yzpbfwYjse;
+            situation.PrintingServiceCostSalesAmount = prepaid.yzpbfwCbxse;
+            situation.PrintingServiceTaxRate = prepaid.yzpbfwSysl;
+            situation.PrintingServiceDeductionAmount = prepaid.yzpbfwCbse;
+            situation.PrintingServiceRemark = prepaid.yzpbfwBz;
 
-            obj1.TransportServiceSalesAmount = body1.yztsfwXse;
-            obj1.TransportServiceDeductedInput = body1.yztsfwYdk;
-            obj1.TransportServiceTaxableBase = body1.yztsfwYzl;
-            obj1.TransportServicePayableTax = body1.yztsfwYjse;
-            obj1.TransportServiceCostSalesAmount = body1.yztsfwCbxse;
-            obj1.TransportServiceTaxRate = body1.yztsfwSysl;
-            obj1.TransportServiceDeductionAmount = body1.yztsfwCbse;
-            obj1.TransportServiceRemark = body1.yztsfwBz;
+            situation.TransportServiceSalesAmount = prepaid.yztsfwXse;
+            situation.TransportServiceDeductedInput = prepaid.yztsfwYdk;
+            situation.TransportServiceTaxableBase = prepaid.yztsfwYzl;
+            situation.TransportServicePayableTax = prepaid.yztsfwYjse;
+            situation.TransportServiceCostSalesAmount = prepaid.yztsfwCbxse;
+            situation.TransportServiceTaxRate = prepaid.yztsfwSysl;
+            situation.TransportServiceDeductionAmount = prepaid.yztsfwCbse;
+            situation.TransportServiceRemark = prepaid.yztsfwBz;
 
-            obj1.AgencyFinanceSalesAmount = body1.qtyzfwDljrbxywXse;
-            obj1.AgencyFinanceDeductedInput = body1.qtyzfwDljrbxywYdk;
-            obj1.AgencyFinanceTaxableBase = body1.qtyzfwDljrbxywYzl;
-            obj1.AgencyFinancePayableTax = body1.qtyzfwDljrbxywYjse;
-            obj1.AgencyFinanceCostSalesAmount = body1.qtyzfwDljrbxywCbxse;
-            obj1.AgencyFinanceTaxRate = body1.qtyzfwDljrbxywSysl;
-            obj1.AgencyFinanceDeductionAmount = body1.qtyzfwDljrbxywCbse;
-            obj1.AgencyFinanceRemark = body1.qtyzfwDljrbxywBz;
+            situation.AgencyFinanceSalesAmount = prepaid.qtyzfwDljrbxywXse;
+            situation.AgencyFinanceDeductedInput = prepaid.qtyzfwDljrbxywYdk;
+            situation.AgencyFinanceTaxableBase = prepaid.qtyzfwDljrbxywYzl;
+            situation.AgencyFinancePayableTax = prepaid.qtyzfwDljrbxywYjse;
+            situation.AgencyFinanceCostSalesAmount = prepaid.qtyzfwDljrbxywCbxse;
+            situation.AgencyFinanceTaxRate = prepaid.qtyzfwDljrbxywSysl;
+            situation.AgencyFinanceDeductionAmount = prepaid.qtyzfwDljrbxywCbse;
+            situation.AgencyFinanceRemark = prepaid.qtyzfwDljrbxywBz;
 
-            obj1.AgencyLogisticsSalesAmount = body1.qtyzfwDlsdwllywXse;
-            obj1.AgencyLogisticsDeductedInput = body1.qtyzfwDlsdwllywYdk;
-            obj1.AgencyLogisticsTaxableBase = body1.qtyzfwDlsdwllywYzl;
-            obj1.AgencyLogisticsPayableTax = body1.qtyzfwDlsdwllywYjse;
-            obj1.AgencyLogisticsCostSalesAmount = body1.qtyzfwDlsdwllywCbxse;
-            obj1.AgencyLogisticsTaxRate = body1.qtyzfwDlsdwllywSysl;
-            obj1.AgencyLogisticsDeductionAmount = body1.qtyzfwDlsdwllywCbse;
-            obj1.AgencyLogisticsRemark = body1.qtyzfwDlsdwllywBz;
+            situation.AgencyLogisticsSalesAmount = prepaid.qtyzfwDlsdwllywXse;
+            situation.AgencyLogisticsDeductedInput = prepaid.qtyzfwDlsdwllywYdk;
+            situation.AgencyLogisticsTaxableBase = prepaid.qtyzfwDlsdwllywYzl;
+            situation.AgencyLogisticsPayableTax = prepaid.qtyzfwDlsdwllywYjse;
+            situation.AgencyLogisticsCostSalesAmount = prepaid.qtyzfwDlsdwllywCbxse;
+            situation.AgencyLogisticsTaxRate = prepaid.qtyzfwDlsdwllywSysl;
+            situation.AgencyLogisticsDeductionAmount = prepaid.qtyzfwDlsdwllywCbse;
+            situation.AgencyLogisticsRemark = prepaid.qtyzfwDlsdwllywBz;
             // This is a single total rather than a per-line set.
-            obj1.AgencyCollectionSubtotal = body1.dbsdwllywcjjrqdsrje;
+            situation.AgencyCollectionSubtotal = prepaid.dbsdwllywcjjrqdsrje;
 
             //主管税务机关代码
-            obj1.TaxAuthorityCode = "";
+            situation.TaxAuthorityCode = "";
 
-            T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx[] body2 = root1.body.qdjxseqk;
-            List<Tax.VatReturnData.SalesDeductionItem> objList = new List<Tax.VatReturnData.SalesDeductionItem>();
+            T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx[] deductionRows = record.body.qdjxseqk;
+            List<Tax.VatReturnData.SalesDeductionItem> deductionItems = new List<Tax.VatReturnData.SalesDeductionItem>();
             // Deduction rows are copied in file order.
-            for (int i = 0; i < body2.Length; i++)
+            for (int i = 0; i < deductionRows.Length; i++)
             {
-                T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx item = body2[i];
-                Tax.VatReturnData.SalesDeductionItem _1 = new Tax.VatReturnData.SalesDeductionItem();
+                T_taxMLSbbZzsybnsrsbYzqyfzjgcddBodyQdjxseqk_mxxx item = deductionRows[i];
+                Tax.VatReturnData.SalesDeductionItem row = new Tax.VatReturnData.SalesDeductionItem();
                 // The row number is taken from the file. long.Parse throws on an empty, null or
                 // non-numeric ewbhxh, which aborts the whole import.
-                _1.InvoiceSeqNo = long.Parse(item.ewbhxh);
-                _1.TaxItemCode = item.pzzlDm1;
-                _1.Amount = item.je;
-                _1.CreditAmount = item.jxse;
-                _1.CertifiedMonth = item.rzhjhyf;
-                _1.Remark = item.bz;
-                objList.Add(_1);
+                row.InvoiceSeqNo = long.Parse(item.ewbhxh);
+                row.TaxItemCode = item.pzzlDm1;
+                row.Amount = item.je;
+                row.CreditAmount = item.jxse;
+                row.CertifiedMonth = item.rzhjhyf;
+                row.Remark = item.bz;
+                deductionItems.Add(row);
             }
             // Replaces the grid array.
-            obj.DeductionGrid.zzsybnsrsb_qdjxseqkGridlb = objList.ToArray();
+            branchReturn.DeductionGrid.zzsybnsrsb_qdjxseqkGridlb = deductionItems.ToArray();
          
 
         }
