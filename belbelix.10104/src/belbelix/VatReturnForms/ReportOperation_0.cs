@@ -349,34 +349,34 @@ namespace belbelix._10104
             // written as UTF-8 further down.
             yyyzzsnsr = (_001.T_taxML)XmlHelper.ReadXMLString(yyyzzsnsr, Encoding.GetEncoding("GBK").GetString(buff));
 
-            zzssyyybnsr_zb _ZZSYBNSR_ZB = root.zzsSbb.zzssyyybnsr_zb = new zzssyyybnsr_zb();
+            zzssyyybnsr_zb mainReturn = root.zzsSbb.zzssyyybnsr_zb = new zzssyyybnsr_zb();
             //表头信息
-            InitObject(_ZZSYBNSR_ZB);
+            InitObject(mainReturn);
 
             // These fields are set to empty strings after InitObject, so they come out as empty
             // values in the file.
-            _ZZSYBNSR_ZB.slxxForm.slr = "";
-            _ZZSYBNSR_ZB.slxxForm.dlrmc = "";
-            _ZZSYBNSR_ZB.slxxForm.dlrdz = "";
-            _ZZSYBNSR_ZB.slxxForm.slrq = "";
-            _ZZSYBNSR_ZB.slxxForm.smr = "";
-            _ZZSYBNSR_ZB.slxxForm.sqr = "";
+            mainReturn.slxxForm.slr = "";
+            mainReturn.slxxForm.dlrmc = "";
+            mainReturn.slxxForm.dlrdz = "";
+            mainReturn.slxxForm.slrq = "";
+            mainReturn.slxxForm.smr = "";
+            mainReturn.slxxForm.sqr = "";
 
-            zbGridlbVO _1 = new zbGridlbVO();
-            _1.ewblxh = 1;
-            _1.lmc = "一般项目本月数";
+            zbGridlbVO generalMonth = new zbGridlbVO();
+            generalMonth.ewblxh = 1;
+            generalMonth.lmc = "一般项目本月数";
 
-            zbGridlbVO _2 = new zbGridlbVO();
-            _2.ewblxh = 2;
-            _2.lmc = "一般项目本年累计";
+            zbGridlbVO generalYear = new zbGridlbVO();
+            generalYear.ewblxh = 2;
+            generalYear.lmc = "一般项目本年累计";
 
-            zbGridlbVO _3 = new zbGridlbVO();
-            _3.ewblxh = 3;
-            _3.lmc = "即征即退项目本月数";
+            zbGridlbVO refundMonth = new zbGridlbVO();
+            refundMonth.ewblxh = 3;
+            refundMonth.lmc = "即征即退项目本月数";
 
-            zbGridlbVO _4 = new zbGridlbVO();
-            _4.ewblxh = 4;
-            _4.lmc = "即征即退项目本年累计";
+            zbGridlbVO refundYear = new zbGridlbVO();
+            refundYear.ewblxh = 4;
+            refundYear.lmc = "即征即退项目本年累计";
 
             for (int i = 0; i < yyyzzsnsr.sbbZzsybnsrsb.body.Length; i++)
             {
@@ -387,56 +387,56 @@ namespace belbelix._10104
                 // to 38 are ignored, and a repeated line number overwrites the earlier one.
                 switch ((int)item.lc)
                 {
-                    case 1: _1.asysljsxse = item.ybbys; _2.asysljsxse = item.ybbnlj; _3.asysljsxse = item.jzjtbys; _4.asysljsxse = item.jzjtbnlj; break;
-                    case 2: _1.yshwxse = item.ybbys; _2.yshwxse = item.ybbnlj; _3.yshwxse = item.jzjtbys; _4.yshwxse = item.jzjtbnlj; break;
-                    case 3: _1.yslwxse = item.ybbys; _2.yslwxse = item.ybbnlj; _3.yslwxse = item.jzjtbys; _4.yslwxse = item.jzjtbnlj; break;
-                    case 4: _1.syslNsjctzxse = item.ybbys; _2.syslNsjctzxse = item.ybbnlj; _3.syslNsjctzxse = item.jzjtbys; _4.syslNsjctzxse = item.jzjtbnlj; break;
-                    case 5: _1.ajybfjsxse = item.ybbys; _2.ajybfjsxse = item.ybbnlj; _3.ajybfjsxse = item.jzjtbys; _4.ajybfjsxse = item.jzjtbnlj; break;
-                    case 6: _1.jybfNsjctzxse = item.ybbys; _2.jybfNsjctzxse = item.ybbnlj; _3.jybfNsjctzxse = item.jzjtbys; _4.jybfNsjctzxse = item.jzjtbnlj; break;
-                    case 7: _1.mdtbfckxse = item.ybbys; _2.mdtbfckxse = item.ybbnlj; _3.mdtbfckxse = item.jzjtbys; _4.mdtbfckxse = item.jzjtbnlj; break;
-                    case 8: _1.msxse = item.ybbys; _2.msxse = item.ybbnlj; _3.msxse = item.jzjtbys; _4.msxse = item.jzjtbnlj; break;
-                    case 9: _1.mshwxse = item.ybbys; _2.mshwxse = item.ybbnlj; _3.mshwxse = item.jzjtbys; _4.mshwxse = item.jzjtbnlj; break;
-                    case 10: _1.mslwxse = item.ybbys; _2.mslwxse = item.ybbnlj; _3.mslwxse = item.jzjtbys; _4.mslwxse = item.jzjtbnlj; break;
-                    case 11: _1.xxse = item.ybbys; _2.xxse = item.ybbnlj; _3.xxse = item.jzjtbys; _4.xxse = item.jzjtbnlj; break;
-                    case 12: _1.jxse = item.ybbys; _2.jxse = item.ybbnlj; _3.jxse = item.jzjtbys; _4.jxse = item.jzjtbnlj; break;
-                    case 13: _1.sqldse = item.ybbys; _2.sqldse = item.ybbnlj; _3.sqldse = item.jzjtbys; _4.sqldse = item.jzjtbnlj; break;
-                    case 14: _1.jxsezc = item.ybbys; _2.jxsezc = item.ybbnlj; _3.jxsezc = item.jzjtbys; _4.jxsezc = item.jzjtbnlj; break;
-                    case 15: _1.mdtytse = item.ybbys; _2.mdtytse = item.ybbnlj; _3.mdtytse = item.jzjtbys; _4.mdtytse = item.jzjtbnlj; break;
-                    case 16: _1.syslNsjcybjse = item.ybbys; _2.syslNsjcybjse = item.ybbnlj; _3.syslNsjcybjse = item.jzjtbys; _4.syslNsjcybjse = item.jzjtbnlj; break;
-                    case 17: _1.ydksehj = item.ybbys; _2.ydksehj = item.ybbnlj; _3.ydksehj = item.jzjtbys; _4.ydksehj = item.jzjtbnlj; break;
-                    case 18: _1.sjdkse = item.ybbys; _2.sjdkse = item.ybbnlj; _3.sjdkse = item.jzjtbys; _4.sjdkse = item.jzjtbnlj; break;
-                    case 19: _1.ynse = item.ybbys; _2.ynse = item.ybbnlj; _3.ynse = item.jzjtbys; _4.ynse = item.jzjtbnlj; break;
-                    case 20: _1.qmldse = item.ybbys; _2.qmldse = item.ybbnlj; _3.qmldse = item.jzjtbys; _4.qmldse = item.jzjtbnlj; break;
-                    case 21: _1.jybfYnse = item.ybbys; _2.jybfYnse = item.ybbnlj; _3.jybfYnse = item.jzjtbys; _4.jybfYnse = item.jzjtbnlj; break;
-                    case 22: _1.jybfNsjcybjse = item.ybbys; _2.jybfNsjcybjse = item.ybbnlj; _3.jybfNsjcybjse = item.jzjtbys; _4.jybfNsjcybjse = item.jzjtbnlj; break;
-                    case 23: _1.ynsejze = item.ybbys; _2.ynsejze = item.ybbnlj; _3.ynsejze = item.jzjtbys; _4.ynsejze = item.jzjtbnlj; break;
-                    case 24: _1.ynsehj = item.ybbys; _2.ynsehj = item.ybbnlj; _3.ynsehj = item.jzjtbys; _4.ynsehj = item.jzjtbnlj; break;
-                    case 25: _1.qcwjse = item.ybbys; _2.qcwjse = item.ybbnlj; _3.qcwjse = item.jzjtbys; _4.qcwjse = item.jzjtbnlj; break;
-                    case 26: _1.ssckkjzyjkstse = item.ybbys; _2.ssckkjzyjkstse = item.ybbnlj; _3.ssckkjzyjkstse = item.jzjtbys; _4.ssckkjzyjkstse = item.jzjtbnlj; break;
-                    case 27: _1.bqyjse = item.ybbys; _2.bqyjse = item.ybbnlj; _3.bqyjse = item.jzjtbys; _4.bqyjse = item.jzjtbnlj; break;
-                    case 28: _1.fcyjse = item.ybbys; _2.fcyjse = item.ybbnlj; _3.fcyjse = item.jzjtbys; _4.fcyjse = item.jzjtbnlj; break;
-                    case 29: _1.ckkjzyjksyjse = item.ybbys; _2.ckkjzyjksyjse = item.ybbnlj; _3.ckkjzyjksyjse = item.jzjtbys; _4.ckkjzyjksyjse = item.jzjtbnlj; break;
-                    case 30: _1.bqjnsqynse = item.ybbys; _2.bqjnsqynse = item.ybbnlj; _3.bqjnsqynse = item.jzjtbys; _4.bqjnsqynse = item.jzjtbnlj; break;
-                    case 31: _1.bqjnqjse = item.ybbys; _2.bqjnqjse = item.ybbnlj; _3.bqjnqjse = item.jzjtbys; _4.bqjnqjse = item.jzjtbnlj; break;
-                    case 32: _1.qmwjse = item.ybbys; _2.qmwjse = item.ybbnlj; _3.qmwjse = item.jzjtbys; _4.qmwjse = item.jzjtbnlj; break;
-                    case 33: _1.qmwjseQjse = item.ybbys; _2.qmwjseQjse = item.ybbnlj; _3.qmwjseQjse = item.jzjtbys; _4.qmwjseQjse = item.jzjtbnlj; break;
-                    case 34: _1.bqybtse = item.ybbys; _2.bqybtse = item.ybbnlj; _3.bqybtse = item.jzjtbys; _4.bqybtse = item.jzjtbnlj; break;
-                    case 35: _1.jzjtsjtse = item.ybbys; _2.jzjtsjtse = item.ybbnlj; _3.jzjtsjtse = item.jzjtbys; _4.jzjtsjtse = item.jzjtbnlj; break;
-                    case 36: _1.qcwjcbse = item.ybbys; _2.qcwjcbse = item.ybbnlj; _3.qcwjcbse = item.jzjtbys; _4.qcwjcbse = item.jzjtbnlj; break;
-                    case 37: _1.bqrkcbse = item.ybbys; _2.bqrkcbse = item.ybbnlj; _3.bqrkcbse = item.jzjtbys; _4.bqrkcbse = item.jzjtbnlj; break;
-                    case 38: _1.qmwjcbse = item.ybbys; _2.qmwjcbse = item.ybbnlj; _3.qmwjcbse = item.jzjtbys; _4.qmwjcbse = item.jzjtbnlj; break;
+                    case 1: generalMonth.asysljsxse = item.ybbys; generalYear.asysljsxse = item.ybbnlj; refundMonth.asysljsxse = item.jzjtbys; refundYear.asysljsxse = item.jzjtbnlj; break;
+                    case 2: generalMonth.yshwxse = item.ybbys; generalYear.yshwxse = item.ybbnlj; refundMonth.yshwxse = item.jzjtbys; refundYear.yshwxse = item.jzjtbnlj; break;
+                    case 3: generalMonth.yslwxse = item.ybbys; generalYear.yslwxse = item.ybbnlj; refundMonth.yslwxse = item.jzjtbys; refundYear.yslwxse = item.jzjtbnlj; break;
+                    case 4: generalMonth.syslNsjctzxse = item.ybbys; generalYear.syslNsjctzxse = item.ybbnlj; refundMonth.syslNsjctzxse = item.jzjtbys; refundYear.syslNsjctzxse = item.jzjtbnlj; break;
+                    case 5: generalMonth.ajybfjsxse = item.ybbys; generalYear.ajybfjsxse = item.ybbnlj; refundMonth.ajybfjsxse = item.jzjtbys; refundYear.ajybfjsxse = item.jzjtbnlj; break;
+                    case 6: generalMonth.jybfNsjctzxse = item.ybbys; generalYear.jybfNsjctzxse = item.ybbnlj; refundMonth.jybfNsjctzxse = item.jzjtbys; refundYear.jybfNsjctzxse = item.jzjtbnlj; break;
+                    case 7: generalMonth.mdtbfckxse = item.ybbys; generalYear.mdtbfckxse = item.ybbnlj; refundMonth.mdtbfckxse = item.jzjtbys; refundYear.mdtbfckxse = item.jzjtbnlj; break;
+                    case 8: generalMonth.msxse = item.ybbys; generalYear.msxse = item.ybbnlj; refundMonth.msxse = item.jzjtbys; refundYear.msxse = item.jzjtbnlj; break;
+                    case 9: generalMonth.mshwxse = item.ybbys; generalYear.mshwxse = item.ybbnlj; refundMonth.mshwxse = item.jzjtbys; refundYear.mshwxse = item.jzjtbnlj; break;
+                    case 10: generalMonth.mslwxse = item.ybbys; generalYear.mslwxse = item.ybbnlj; refundMonth.mslwxse = item.jzjtbys; refundYear.mslwxse = item.jzjtbnlj; break;
+                    case 11: generalMonth.xxse = item.ybbys; generalYear.xxse = item.ybbnlj; refundMonth.xxse = item.jzjtbys; refundYear.xxse = item.jzjtbnlj; break;
+                    case 12: generalMonth.jxse = item.ybbys; generalYear.jxse = item.ybbnlj; refundMonth.jxse = item.jzjtbys; refundYear.jxse = item.jzjtbnlj; break;
+                    case 13: generalMonth.sqldse = item.ybbys; generalYear.sqldse = item.ybbnlj; refundMonth.sqldse = item.jzjtbys; refundYear.sqldse = item.jzjtbnlj; break;
+                    case 14: generalMonth.jxsezc = item.ybbys; generalYear.jxsezc = item.ybbnlj; refundMonth.jxsezc = item.jzjtbys; refundYear.jxsezc = item.jzjtbnlj; break;
+                    case 15: generalMonth.mdtytse = item.ybbys; generalYear.mdtytse = item.ybbnlj; refundMonth.mdtytse = item.jzjtbys; refundYear.mdtytse = item.jzjtbnlj; break;
+                    case 16: generalMonth.syslNsjcybjse = item.ybbys; generalYear.syslNsjcybjse = item.ybbnlj; refundMonth.syslNsjcybjse = item.jzjtbys; refundYear.syslNsjcybjse = item.jzjtbnlj; break;
+                    case 17: generalMonth.ydksehj = item.ybbys; generalYear.ydksehj = item.ybbnlj; refundMonth.ydksehj = item.jzjtbys; refundYear.ydksehj = item.jzjtbnlj; break;
+                    case 18: generalMonth.sjdkse = item.ybbys; generalYear.sjdkse = item.ybbnlj; refundMonth.sjdkse = item.jzjtbys; refundYear.sjdkse = item.jzjtbnlj; break;
+                    case 19: generalMonth.ynse = item.ybbys; generalYear.ynse = item.ybbnlj; refundMonth.ynse = item.jzjtbys; refundYear.ynse = item.jzjtbnlj; break;
+                    case 20: generalMonth.qmldse = item.ybbys; generalYear.qmldse = item.ybbnlj; refundMonth.qmldse = item.jzjtbys; refundYear.qmldse = item.jzjtbnlj; break;
+                    case 21: generalMonth.jybfYnse = item.ybbys; generalYear.jybfYnse = item.ybbnlj; refundMonth.jybfYnse = item.jzjtbys; refundYear.jybfYnse = item.jzjtbnlj; break;
+                    case 22: generalMonth.jybfNsjcybjse = item.ybbys; generalYear.jybfNsjcybjse = item.ybbnlj; refundMonth.jybfNsjcybjse = item.jzjtbys; refundYear.jybfNsjcybjse = item.jzjtbnlj; break;
+                    case 23: generalMonth.ynsejze = item.ybbys; generalYear.ynsejze = item.ybbnlj; refundMonth.ynsejze = item.jzjtbys; refundYear.ynsejze = item.jzjtbnlj; break;
+                    case 24: generalMonth.ynsehj = item.ybbys; generalYear.ynsehj = item.ybbnlj; refundMonth.ynsehj = item.jzjtbys; refundYear.ynsehj = item.jzjtbnlj; break;
+                    case 25: generalMonth.qcwjse = item.ybbys; generalYear.qcwjse = item.ybbnlj; refundMonth.qcwjse = item.jzjtbys; refundYear.qcwjse = item.jzjtbnlj; break;
+                    case 26: generalMonth.ssckkjzyjkstse = item.ybbys; generalYear.ssckkjzyjkstse = item.ybbnlj; refundMonth.ssckkjzyjkstse = item.jzjtbys; refundYear.ssckkjzyjkstse = item.jzjtbnlj; break;
+                    case 27: generalMonth.bqyjse = item.ybbys; generalYear.bqyjse = item.ybbnlj; refundMonth.bqyjse = item.jzjtbys; refundYear.bqyjse = item.jzjtbnlj; break;
+                    case 28: generalMonth.fcyjse = item.ybbys; generalYear.fcyjse = item.ybbnlj; refundMonth.fcyjse = item.jzjtbys; refundYear.fcyjse = item.jzjtbnlj; break;
+                    case 29: generalMonth.ckkjzyjksyjse = item.ybbys; generalYear.ckkjzyjksyjse = item.ybbnlj; refundMonth.ckkjzyjksyjse = item.jzjtbys; refundYear.ckkjzyjksyjse = item.jzjtbnlj; break;
+                    case 30: generalMonth.bqjnsqynse = item.ybbys; generalYear.bqjnsqynse = item.ybbnlj; refundMonth.bqjnsqynse = item.jzjtbys; refundYear.bqjnsqynse = item.jzjtbnlj; break;
+                    case 31: generalMonth.bqjnqjse = item.ybbys; generalYear.bqjnqjse = item.ybbnlj; refundMonth.bqjnqjse = item.jzjtbys; refundYear.bqjnqjse = item.jzjtbnlj; break;
+                    case 32: generalMonth.qmwjse = item.ybbys; generalYear.qmwjse = item.ybbnlj; refundMonth.qmwjse = item.jzjtbys; refundYear.qmwjse = item.jzjtbnlj; break;
+                    case 33: generalMonth.qmwjseQjse = item.ybbys; generalYear.qmwjseQjse = item.ybbnlj; refundMonth.qmwjseQjse = item.jzjtbys; refundYear.qmwjseQjse = item.jzjtbnlj; break;
+                    case 34: generalMonth.bqybtse = item.ybbys; generalYear.bqybtse = item.ybbnlj; refundMonth.bqybtse = item.jzjtbys; refundYear.bqybtse = item.jzjtbnlj; break;
+                    case 35: generalMonth.jzjtsjtse = item.ybbys; generalYear.jzjtsjtse = item.ybbnlj; refundMonth.jzjtsjtse = item.jzjtbys; refundYear.jzjtsjtse = item.jzjtbnlj; break;
+                    case 36: generalMonth.qcwjcbse = item.ybbys; generalYear.qcwjcbse = item.ybbnlj; refundMonth.qcwjcbse = item.jzjtbys; refundYear.qcwjcbse = item.jzjtbnlj; break;
+                    case 37: generalMonth.bqrkcbse = item.ybbys; generalYear.bqrkcbse = item.ybbnlj; refundMonth.bqrkcbse = item.jzjtbys; refundYear.bqrkcbse = item.jzjtbnlj; break;
+                    case 38: generalMonth.qmwjcbse = item.ybbys; generalYear.qmwjcbse = item.ybbnlj; refundMonth.qmwjcbse = item.jzjtbys; refundYear.qmwjcbse = item.jzjtbnlj; break;
                 }
             }
-            _ZZSYBNSR_ZB.sbbhead.nsrmc = yyyzzsnsr.sbbZzsybnsrsb.head.publicHead.nsrmc;
-            _ZZSYBNSR_ZB.sbbhead.nsrsbh = yyyzzsnsr.sbbZzsybnsrsb.head.publicHead.nsrsbh;
-            _ZZSYBNSR_ZB.sbbhead.sbrq1 = yyyzzsnsr.sbbZzsybnsrsb.head.publicHead.tbrq;
+            mainReturn.sbbhead.nsrmc = yyyzzsnsr.sbbZzsybnsrsb.head.publicHead.nsrmc;
+            mainReturn.sbbhead.nsrsbh = yyyzzsnsr.sbbZzsybnsrsb.head.publicHead.nsrsbh;
+            mainReturn.sbbhead.sbrq1 = yyyzzsnsr.sbbZzsybnsrsb.head.publicHead.tbrq;
             // The code "11" is written for every return this method builds.
-            _ZZSYBNSR_ZB.sbbhead.sbsxDm1 = "11";
-            _ZZSYBNSR_ZB.sbbhead.skssqq = yyyzzsnsr.sbbZzsybnsrsb.head.publicHead.sssq.rqQ;
-            _ZZSYBNSR_ZB.sbbhead.skssqz = yyyzzsnsr.sbbZzsybnsrsb.head.publicHead.sssq.rqZ;
+            mainReturn.sbbhead.sbsxDm1 = "11";
+            mainReturn.sbbhead.skssqq = yyyzzsnsr.sbbZzsybnsrsb.head.publicHead.sssq.rqQ;
+            mainReturn.sbbhead.skssqz = yyyzzsnsr.sbbZzsybnsrsb.head.publicHead.sssq.rqZ;
 
             //赋值
-            _ZZSYBNSR_ZB.zbGrid.zbGridlbVO = new zbGridlbVO[] { _1, _2, _3, _4 };
+            mainReturn.zbGrid.zbGridlbVO = new zbGridlbVO[] { generalMonth, generalYear, refundMonth, refundYear };
         }
     }
 }
