@@ -23,7 +23,7 @@ namespace belbelix._10104
            
             // The file bytes are decoded as GBK before XML parsing, so a file saved in another
             // encoding will produce garbled Chinese text.
-            ImportDxqyZzsRoot taxml = (ImportDxqyZzsRoot)XmlHelper.ReadXMLString((object)new ImportDxqyZzsRoot(), System.Text.Encoding.GetEncoding("GBK").GetString(buff));
+            ImportDxqyZzsRoot taxml = (ImportDxqyZzsRoot)XmlHelper.ReadXMLString(new ImportDxqyZzsRoot(), System.Text.Encoding.GetEncoding("GBK").GetString(buff));
             // The new object is assigned to root and to obj in one statement, so every later write
             // through obj lands in root.
             Tax.VatReturnData.SubsidiaryVatReturnDocument obj = root.zzsSbb.zzsybnsrsb_dxqyfzjgzzshznsxxcdd = new Tax.VatReturnData.SubsidiaryVatReturnDocument();
@@ -36,52 +36,52 @@ namespace belbelix._10104
             obj.sbbheadVO.skssqq = taxml.sbbZzsybnsrsbDxqyfzjgzzshznsxxcdd.head.publicHead.sssq.rqQ;
             obj.sbbheadVO.skssqz = taxml.sbbZzsybnsrsbDxqyfzjgzzshznsxxcdd.head.publicHead.sssq.rqZ;
             // The head fields above and both grids below come from this one root node.
-            T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcdd root1 = taxml.sbbZzsybnsrsbDxqyfzjgzzshznsxxcdd;
-            T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx[] body1 = root1.body.yjnzzsqk;
-            List<Tax.VatReturnData.SubsidiaryPrepaidTaxItemVO> s = new List<Tax.VatReturnData.SubsidiaryPrepaidTaxItemVO>();
-            // An empty array yields an empty grid. A missing element would make body1 null and
+            T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcdd record = taxml.sbbZzsybnsrsbDxqyfzjgzzshznsxxcdd;
+            T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx[] prepaidRows = record.body.yjnzzsqk;
+            List<Tax.VatReturnData.SubsidiaryPrepaidTaxItemVO> prepaidItems = new List<Tax.VatReturnData.SubsidiaryPrepaidTaxItemVO>();
+            // An empty array yields an empty grid. A missing element would make prepaidRows null and
             // throw here.
-            for (int i = 0; i < body1.Length; i++)
+            for (int i = 0; i < prepaidRows.Length; i++)
             {
-                T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx item = body1[i];
-                Tax.VatReturnData.SubsidiaryPrepaidTaxItemVO _1 = new Tax.VatReturnData.SubsidiaryPrepaidTaxItemVO();
+                T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyYjnzzsqk_mxxx item = prepaidRows[i];
+                Tax.VatReturnData.SubsidiaryPrepaidTaxItemVO row = new Tax.VatReturnData.SubsidiaryPrepaidTaxItemVO();
                 // The sequence number is the one-based position in the file, so row 0 becomes
                 // number 1. Any numbering carried in the file is not used.
-                _1.InvoiceSeqNo = (i+1);
-                _1.ProjectName = item.xm1;
-                _1.SalesAmount = item.xse;
-                _1.ReceivableAmount = item.yskje;
-                _1.TaxableBase = item.yzl;
-                _1.PayableTax = item.yjse1;
-                _1.CostSalesAmount = item.cbxse;
-                _1.TaxRate = item.sysl;
-                _1.DeductionAmount = item.cbse;
-                _1.Remark = item.bz;
-                s.Add(_1);
+                row.InvoiceSeqNo = (i+1);
+                row.ProjectName = item.xm1;
+                row.SalesAmount = item.xse;
+                row.ReceivableAmount = item.yskje;
+                row.TaxableBase = item.yzl;
+                row.PayableTax = item.yjse1;
+                row.CostSalesAmount = item.cbxse;
+                row.TaxRate = item.sysl;
+                row.DeductionAmount = item.cbse;
+                row.Remark = item.bz;
+                prepaidItems.Add(row);
             }
             // Replaces the whole grid array rather than appending to it.
-            obj.SubsidiaryPrepaidGrid.dxyjnzzsqkGridlbVO = s.ToArray();
+            obj.SubsidiaryPrepaidGrid.dxyjnzzsqkGridlbVO = prepaidItems.ToArray();
 
-            T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx[] body2 = root1.body.qdjxseqk;
-            List<Tax.VatReturnData.DeductionItemVO> objList = new List<Tax.VatReturnData.DeductionItemVO>();
+            T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx[] deductionRows = record.body.qdjxseqk;
+            List<Tax.VatReturnData.DeductionItemVO> deductionItems = new List<Tax.VatReturnData.DeductionItemVO>();
             // Same pattern as the first grid: one output row per input element, in file order.
-            for (int i = 0; i < body2.Length; i++)
+            for (int i = 0; i < deductionRows.Length; i++)
             {
-                T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx item = body2[i];
-                Tax.VatReturnData.DeductionItemVO _1 = new Tax.VatReturnData.DeductionItemVO();
+                T_taxMLSbbZzsybnsrsbDxqyfzjgzzshznsxxcddBodyQdjxseqk_mxxx item = deductionRows[i];
+                Tax.VatReturnData.DeductionItemVO row = new Tax.VatReturnData.DeductionItemVO();
                 // This grid also uses a one-based position number, counted independently of the
                 // first grid.
-                _1.InvoiceSeqNo = (i+1);
-                _1.CertifiedMonth = item.rzhjhyf;
-                _1.PaymentServiceFee = item.sksbjjsfwf;
-                _1.CreditAmount = item.jxse;
-                _1.Amount = item.je;
-                _1.TaxItemCode = item.pzzlDm1;
-                _1.Remark = item.bz;
-                objList.Add(_1);
+                row.InvoiceSeqNo = (i+1);
+                row.CertifiedMonth = item.rzhjhyf;
+                row.PaymentServiceFee = item.sksbjjsfwf;
+                row.CreditAmount = item.jxse;
+                row.Amount = item.je;
+                row.TaxItemCode = item.pzzlDm1;
+                row.Remark = item.bz;
+                deductionItems.Add(row);
  
             }
-            obj.SubsidiaryDeductionGridSection.qdjxseGridlbVO = objList.ToArray();
+            obj.SubsidiaryDeductionGridSection.qdjxseGridlbVO = deductionItems.ToArray();
         }
 
         /// <summary>

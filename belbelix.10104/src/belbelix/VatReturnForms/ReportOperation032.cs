@@ -20,7 +20,7 @@ namespace belbelix._10104
         {
            
             // The file is decoded as GBK before parsing.
-            ImportBdcfQdkjsbRoot taxml = (ImportBdcfQdkjsbRoot)XmlHelper.ReadXMLString((object)new ImportBdcfQdkjsbRoot(), System.Text.Encoding.GetEncoding("GBK").GetString(buff));
+            ImportBdcfQdkjsbRoot taxml = (ImportBdcfQdkjsbRoot)XmlHelper.ReadXMLString(new ImportBdcfQdkjsbRoot(), System.Text.Encoding.GetEncoding("GBK").GetString(buff));
             // obj and the root slot are the same new instance.
             Tax.VatReturnData.zzssyyybnsr05_bdcfqdkjsb obj = root.zzsSbb.zzssyyybnsr05_bdcfqdkjsb = new Tax.VatReturnData.zzssyyybnsr05_bdcfqdkjsb();
             this.InitObject(obj);
@@ -29,28 +29,28 @@ namespace belbelix._10104
             obj.sbbhead.nsrsbh = taxml.sbbZzsybnsrsbFb5.head.publicHead.nsrsbh;
             obj.sbbhead.skssqq = taxml.sbbZzsybnsrsbFb5.head.publicHead.sssq.rqQ;
             obj.sbbhead.skssqz = taxml.sbbZzsybnsrsbFb5.head.publicHead.sssq.rqZ;
-            T_taxMLSbbZzsybnsrsbFb5 root1 = taxml.sbbZzsybnsrsbFb5;
+            T_taxMLSbbZzsybnsrsbFb5 record = taxml.sbbZzsybnsrsbFb5;
             // Here the body is the row array itself, with no nested sections.
-            T_taxMLSbbZzsybnsrsbFb5Mxxx[] body1 = root1.body;
-            List<Tax.VatReturnData.bdcfqdkjsbGridlbVO> s = new List<Tax.VatReturnData.bdcfqdkjsbGridlbVO>();
-            for (int i = 0; i < body1.Length; i++)
+            T_taxMLSbbZzsybnsrsbFb5Mxxx[] rows = record.body;
+            List<Tax.VatReturnData.bdcfqdkjsbGridlbVO> gridRows = new List<Tax.VatReturnData.bdcfqdkjsbGridlbVO>();
+            for (int i = 0; i < rows.Length; i++)
             {
-                Tax.VatReturnData.bdcfqdkjsbGridlbVO _1 = new Tax.VatReturnData.bdcfqdkjsbGridlbVO();
-                T_taxMLSbbZzsybnsrsbFb5Mxxx item = body1[i];
+                Tax.VatReturnData.bdcfqdkjsbGridlbVO row = new Tax.VatReturnData.bdcfqdkjsbGridlbVO();
+                T_taxMLSbbZzsybnsrsbFb5Mxxx item = rows[i];
                 // long.Parse throws on an empty or non-numeric row number in the file.
-                _1.ewbhxh = long.Parse(item.ewbhxh);
+                row.ewbhxh = long.Parse(item.ewbhxh);
                 // Always blank here. The row name is never read from the file.
-                _1.hmc = "";
-                _1.qcye = item.qcye;
-                _1.bqfse = item.bqfse;
-                _1.bqydjse = item.bqydjse;
-                _1.bqsjdjse = item.bqsjdjse;
-                _1.bqsjdjse1 = item.bqsjdjse1;
-                _1.qmye = item.qmye;
-                s.Add(_1);
+                row.hmc = "";
+                row.qcye = item.qcye;
+                row.bqfse = item.bqfse;
+                row.bqydjse = item.bqydjse;
+                row.bqsjdjse = item.bqsjdjse;
+                row.bqsjdjse1 = item.bqsjdjse1;
+                row.qmye = item.qmye;
+                gridRows.Add(row);
             }
             // Replaces the grid array.
-            obj.bdcfqdkjsbGrid.bdcfqdkjsbGridlbVO = s.ToArray();
+            obj.bdcfqdkjsbGrid.bdcfqdkjsbGridlbVO = gridRows.ToArray();
           
         }
     }

@@ -21,7 +21,7 @@ namespace belbelix._10104
         {
          
             // The file is decoded as GBK, the same as the other forms.
-            ImportBqdkjxseRoot taxml = (ImportBqdkjxseRoot)XmlHelper.ReadXMLString((object)new ImportBqdkjxseRoot(), System.Text.Encoding.GetEncoding("GBK").GetString(buff));
+            ImportBqdkjxseRoot taxml = (ImportBqdkjxseRoot)XmlHelper.ReadXMLString(new ImportBqdkjxseRoot(), System.Text.Encoding.GetEncoding("GBK").GetString(buff));
             // The chained assignment links the new table to root.
             Tax.VatReturnData.InputVatDeductionDetail obj = root.zzsSbb.zzssyyybnsr_bqdkjxsejgmxb = new Tax.VatReturnData.InputVatDeductionDetail();
             this.InitObject(obj);
@@ -30,24 +30,24 @@ namespace belbelix._10104
             obj.sbbhead.nsrsbh = taxml.sbbZzsybnsrBqdkjxsejgmxb.head.publicHead.nsrsbh;
             obj.sbbhead.skssqq = taxml.sbbZzsybnsrBqdkjxsejgmxb.head.publicHead.sssq.rqQ;
             obj.sbbhead.skssqz = taxml.sbbZzsybnsrBqdkjxsejgmxb.head.publicHead.sssq.rqZ;
-            T_taxMLSbbZzsybnsrBqdkjxsejgmxb root1 = taxml.sbbZzsybnsrBqdkjxsejgmxb;
-            T_taxMLSbbZzsybnsrBqdkjxsejgmxbMxxx[] body1 = root1.body;
-            List<Tax.VatReturnData.bqdkjxsejgmxbGridlbVO> s = new List<Tax.VatReturnData.bqdkjxsejgmxbGridlbVO>();
+            T_taxMLSbbZzsybnsrBqdkjxsejgmxb record = taxml.sbbZzsybnsrBqdkjxsejgmxb;
+            T_taxMLSbbZzsybnsrBqdkjxsejgmxbMxxx[] rows = record.body;
+            List<Tax.VatReturnData.bqdkjxsejgmxbGridlbVO> gridRows = new List<Tax.VatReturnData.bqdkjxsejgmxbGridlbVO>();
             // Rows are copied in file order.
-            for (int i = 0; i < body1.Length; i++)
+            for (int i = 0; i < rows.Length; i++)
             {
-                Tax.VatReturnData.bqdkjxsejgmxbGridlbVO _1 = new Tax.VatReturnData.bqdkjxsejgmxbGridlbVO();
-                T_taxMLSbbZzsybnsrBqdkjxsejgmxbMxxx item = body1[i];
+                Tax.VatReturnData.bqdkjxsejgmxbGridlbVO row = new Tax.VatReturnData.bqdkjxsejgmxbGridlbVO();
+                T_taxMLSbbZzsybnsrBqdkjxsejgmxbMxxx item = rows[i];
                 // The row number comes from the file. A row that is empty or non-numeric makes
                 // long.Parse throw and stops the import.
-                _1.ewbhxh = long.Parse(item.ewbhxh);
-                _1.hmc = item.hmc;
-                _1.je = item.je;
-                _1.se = item.se;
-                s.Add(_1);
+                row.ewbhxh = long.Parse(item.ewbhxh);
+                row.hmc = item.hmc;
+                row.je = item.je;
+                row.se = item.se;
+                gridRows.Add(row);
             }
             // Replaces the grid array.
-            obj.bqdkjxsejgmxbGrid.bqdkjxsejgmxbGridlbVO = s.ToArray();
+            obj.bqdkjxsejgmxbGrid.bqdkjxsejgmxbGridlbVO = gridRows.ToArray();
            
           
         }
