@@ -413,16 +413,16 @@ namespace belbelix._10104
                             // The "A" detail XML is kept if any of the four areas A10104_17_1 to
                             // A10104_20_1 has a value in column 2 of any of its rows. Otherwise
                             // the row is only deleted.
-                            bool flag1 = isData("A10104_17_1", 2);
-                            bool flag2 = isData("A10104_18_1", 2);
-                            bool flag3 = isData("A10104_19_1", 2);
-                            bool flag4 = isData("A10104_20_1", 2);
+                            bool area17HasData = isData("A10104_17_1", 2);
+                            bool area18HasData = isData("A10104_18_1", 2);
+                            bool area19HasData = isData("A10104_19_1", 2);
+                            bool area20HasData = isData("A10104_20_1", 2);
 
                             SBXML model8 = GetXmlBySheet(int.Parse(_sbxxid), "017", cell);
                             if (model8 != null)
                             {
                                 bll.Delete(int.Parse(_sbxxid), model8.FileName, (SQLiteTransaction)trans);
-                                if (flag1 || flag2 || flag3 || flag4)
+                                if (area17HasData || area18HasData || area19HasData || area20HasData)
                                 {
                                     if (!string.IsNullOrEmpty(model8.SBXMLData))
                                     {
@@ -476,14 +476,14 @@ namespace belbelix._10104
                         //采购发票明细D
                         if (cell.IsSheetVisible(19))
                         {
-                            bool flag5 = isData("A10104_19_1", 2);
+                            bool hasData = isData("A10104_19_1", 2);
                             SBXML modelD = GetXmlBySheet(int.Parse(_sbxxid), "020", cell);
                             if (modelD != null)
                             {
                                 bll.Delete(int.Parse(_sbxxid), modelD.FileName, (SQLiteTransaction)trans);
-                                // flag5 only reflects column 2 of A10104_19_1. Other columns do
+                                // hasData only reflects column 2 of A10104_19_1. Other columns do
                                 // not decide whether this sheet is stored.
-                                if (flag5)
+                                if (hasData)
                                 {
                                     if (!string.IsNullOrEmpty(modelD.SBXMLData))
                                     {
@@ -496,12 +496,12 @@ namespace belbelix._10104
                         //采购发票明细E
                         if (cell.IsSheetVisible(20))
                         {
-                            bool flag6 = isData("A10104_20_1", 2);
+                            bool hasData = isData("A10104_20_1", 2);
                             SBXML modelD = GetXmlBySheet(int.Parse(_sbxxid), "021", cell);
                             if (modelD != null)
                             {
                                 bll.Delete(int.Parse(_sbxxid), modelD.FileName, (SQLiteTransaction)trans);
-                                if (flag6)
+                                if (hasData)
                                 {
                                     if (!string.IsNullOrEmpty(modelD.SBXMLData))
                                     {
@@ -514,12 +514,12 @@ namespace belbelix._10104
                         //采购发票明细F
                         if (cell.IsSheetVisible(21))
                         {
-                            bool flag5 = isData("A10104_21_1", 2);
+                            bool hasData = isData("A10104_21_1", 2);
                             SBXML modelD = GetXmlBySheet(int.Parse(_sbxxid), "022", cell);
                             if (modelD != null)
                             {
                                 bll.Delete(int.Parse(_sbxxid), modelD.FileName, (SQLiteTransaction)trans);
-                                if (flag5)
+                                if (hasData)
                                 {
                                     if (!string.IsNullOrEmpty(modelD.SBXMLData))
                                     {
@@ -532,12 +532,12 @@ namespace belbelix._10104
                         //采购发票明细G
                         if (cell.IsSheetVisible(22))
                         {
-                            bool flag7 = isData("A10104_22_1", 2);
+                            bool hasData = isData("A10104_22_1", 2);
                             SBXML modelD = GetXmlBySheet(int.Parse(_sbxxid), "023", cell);
                             if (modelD != null)
                             {
                                 bll.Delete(int.Parse(_sbxxid), modelD.FileName, (SQLiteTransaction)trans);
-                                if (flag7)
+                                if (hasData)
                                 {
                                     if (!string.IsNullOrEmpty(modelD.SBXMLData))
                                     {
