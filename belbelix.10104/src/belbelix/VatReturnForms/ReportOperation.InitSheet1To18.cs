@@ -752,11 +752,11 @@ namespace belbelix._10104
                     {
                         double jqpjsk = double.TryParse(ws.VALUE, out dv) ? dv : 0.00;
                         //表9附1投入产出21行存货
-                        for (int i1 = areaFirst; i1 <= areaLast; i1++)
+                        for (int row = areaFirst; row <= areaLast; row++)
                         {
                             // Each column in the area gets "1*value" in row 21, so 0.35 becomes
                             // "1*0.35". Formatting uses the current culture's decimal separator.
-                            _cell.SetFormula(21, i1, targetSheet, string.Format("1*{0}",jqpjsk));
+                            _cell.SetFormula(21, row, targetSheet, string.Format("1*{0}",jqpjsk));
                         }
                     }
                 }
@@ -791,11 +791,11 @@ namespace belbelix._10104
                     {
                         double jqpjsk = double.TryParse(ws.VALUE, out dv) ? dv : 0.00;
                         //表9附1成本法5行
-                        for (int i1 = areaFirst; i1 <= areaLast; i1++)
+                        for (int row = areaFirst; row <= areaLast; row++)
                         {
                             // This does the same as sheet 17, but in row 5 of the columns named by
                             // A10104_18_1.
-                            _cell.SetFormula(5, i1, targetSheet, string.Format("1*{0}", jqpjsk));
+                            _cell.SetFormula(5, row, targetSheet, string.Format("1*{0}", jqpjsk));
                         }
                     }
                 }
