@@ -33,11 +33,11 @@ namespace belbelix._10104
                 {
                     // The property type needs a public parameterless constructor, or this call
                     // throws.
-                    object obj1 = Activator.CreateInstance(prop.PropertyType);
-                    prop.SetValue(obj, obj1, null); ////初使化
+                    object instance = Activator.CreateInstance(prop.PropertyType);
+                    prop.SetValue(obj, instance, null); ////初使化
                     // Recursion has no depth limit, so a type that holds a property of its own
                     // type never ends.
-                    InitObject(obj1);       ////递归初使化
+                    InitObject(instance);       ////递归初使化
                 }
             }
         }
