@@ -67,10 +67,10 @@ namespace belbelix._caltavo
 			{
 				for (int i = 0; i < array.Length; i++)
 				{
-					string[] array2 = array[i].Split(',');
+					string[] pair = array[i].Split(',');
 					// The whole "col,row" text is the key. The value is always read from sheet 2,
 					// at the column and row parsed from that same pair.
-					SetXmlSaveValue(array[i], GetCellDouble(int.Parse(array2[0]), int.Parse(array2[1]), 2), _cell);
+					SetXmlSaveValue(array[i], GetCellDouble(int.Parse(pair[0]), int.Parse(pair[1]), 2), _cell);
 				}
 			}
 		}
@@ -102,13 +102,13 @@ namespace belbelix._caltavo
 		public ReportXmlData A000000SaveData(int _sbxxid, string sheetName, AxCELL50Lib.AxCell _cell)
 		{
 			bool flag = true;
-			ReportXmlData sBXML = new ReportXmlData();
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
-			int num4 = 0;
-			int num5 = 0;
-			string text = string.Empty;
+			ReportXmlData sbxml = new ReportXmlData();
+			int firstRow = 0;
+			int firstCol = 0;
+			int lastCol = 0;
+			int lastRow = 0;
+			int areaSheet = 0;
+			string industryClass = string.Empty;
 			// Resets every QyxxTable field before the 13 row lists are read, so nothing from an
 			// earlier save leaks into this one.
 			SetEmpty();
@@ -135,59 +135,59 @@ namespace belbelix._caltavo
 			}
 			// The first two characters are read as a number. 6 to 50 inclusive gives "01",
 			// anything else gives "02". For example, "13..." gives "01" and "05..." gives "02".
-			// text stays empty when the cell is blank.
+			// industryClass stays empty when the cell is blank.
 			if (!string.IsNullOrEmpty(_cell.GetCellString(17, 19, 2)) && !string.IsNullOrEmpty(_cell.GetCellString(17, 19, 2).Substring(0, 2)))
 			{
 				string value = _cell.GetCellString(17, 19, 2).Substring(0, 2);
 				if (Convert.ToInt16(value) >= 6 && Convert.ToInt16(value) <= 50)
 				{
-					text = "01";
+					industryClass = "01";
 				}
 				else
 				{
-					text = "02";
+					industryClass = "02";
 				}
 			}
-			string text2 = $"{GlobalValue.TempPath}\\xml\\caltavo";
-			if (!Directory.Exists(text2))
+			string xmlPath = $"{GlobalValue.TempPath}\\xml\\caltavo";
+			if (!Directory.Exists(xmlPath))
 			{
-				Directory.CreateDirectory(text2);
+				Directory.CreateDirectory(xmlPath);
 			}
-			text2 = $"{text2}\\{sheetName}.xml";
-			taxMLslHdxxcxResponse.T_HDXXSBZL hDXXSBZL2 = GlobalValue.GetHDXXSBZL("caltavo");
-			taxMLslHdxxcxResponse.T_HDXXSBZLWSXX t_HDXXSBZLWSXX = null;
-			string text3 = string.Empty;
+			xmlPath = $"{xmlPath}\\{sheetName}.xml";
+			taxMLslHdxxcxResponse.T_HDXXSBZL caltavoDeclarationInfo = GlobalValue.GetHDXXSBZL("caltavo");
+			taxMLslHdxxcxResponse.T_HDXXSBZLWSXX industryItem = null;
+			string industryCode = string.Empty;
 			// The detail industry code comes from the HYDM extra item of the caltavo registration
 			// when it is present. Otherwise it comes from the droplist key of cell (3,7).
-			if (hDXXSBZL2 != null)
+			if (caltavoDeclarationInfo != null)
 			{
-				t_HDXXSBZLWSXX = GlobalValue.GetSbzlWSXX(hDXXSBZL2, "HYDM");
-				if (t_HDXXSBZLWSXX == null || t_HDXXSBZLWSXX.VALUE == "")
+				industryItem = GlobalValue.GetSbzlWSXX(caltavoDeclarationInfo, "HYDM");
+				if (industryItem == null || industryItem.VALUE == "")
 				{
-					text3 = _cell.GetDroplistCellKey(3, 7, 2);
+					industryCode = _cell.GetDroplistCellKey(3, 7, 2);
 				}
 			}
-			else if (t_HDXXSBZLWSXX == null || t_HDXXSBZLWSXX.VALUE == "")
+			else if (industryItem == null || industryItem.VALUE == "")
 			{
-				text3 = _cell.GetDroplistCellKey(3, 7, 2);
+				industryCode = _cell.GetDroplistCellKey(3, 7, 2);
 			}
 			try
 			{
 				TaxDeclaration t_taxML = new TaxDeclaration();
-				string text4 = DateTime.Now.ToString("yyyyMMdd");
+				string fillDate = DateTime.Now.ToString("yyyyMMdd");
 				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
 				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.nsrmc = GlobalValue.NSRMC;
 				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.sssq.rqQ = DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd");
 				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.sssq.rqZ = DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd");
 				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.tbr = "";
-				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.tbrq = text4;
-				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "caltavo_001", text4);
+				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.tbrq = fillDate;
+				t_taxML.sbbQysds2014NdAJcxxb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "caltavo_001", fillDate);
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.sblxDm = "1";
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.hzNsqylxDm = QyxxTable.hzNsqylxDm;
 				// "1" when cell (18,5) holds any nonzero value, "0" otherwise.
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.sffssfzc = ((!(GetCellDouble(18, 5, 2, 0) != 0.0)) ? "0" : "1");
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.zczb = GetCellDouble(3, 6, 2);
-				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.hymxDm = ((t_HDXXSBZLWSXX == null || t_HDXXSBZLWSXX.VALUE == "") ? text3 : t_HDXXSBZLWSXX.VALUE);
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.hymxDm = ((industryItem == null || industryItem.VALUE == "") ? industryCode : industryItem.VALUE);
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.cyrs = GetCellDouble(3, 8, 2, 0);
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.zcze = GetCellDouble(3, 9, 2);
 				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.jwzzkgJmqyBz = QyxxTable.jwzzkgJmqyBz;
@@ -206,78 +206,78 @@ namespace belbelix._caltavo
 				// When no class came from the sheet, the stored taxpayer record is used instead. A
 				// null value, an empty value or the literal text "null" all count as missing, and
 				// sshy then stays empty.
-				if (string.IsNullOrEmpty(text))
+				if (string.IsNullOrEmpty(industryClass))
 				{
 					NSRXXGSBLL nSRXXGSBLL = new NSRXXGSBLL();
 					NSRXXGS model = nSRXXGSBLL.GetModel(GlobalValue.NSRSBH);
 					if (model != null && model.SSHY != null && !model.SSHY.Equals("null") && model.SSHY.Length > 0)
 					{
-						text = model.SSHY;
+						industryClass = model.SSHY;
 					}
 				}
-				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.sshy = text;
-				// GetAreaVar fills num with the first row and num4 with the last row of the named
+				t_taxML.sbbQysds2014NdAJcxxb.body.qyjcxx.sshy = industryClass;
+				// GetAreaVar fills firstRow and lastRow with the first and last row of the named
 				// area. The same variables are reused for the second area below.
-				if (_cell.GetAreaVar("A_caltavo_2_1", ref num2, ref num, ref num3, ref num4, ref num5))
+				if (_cell.GetAreaVar("A_caltavo_2_1", ref firstCol, ref firstRow, ref lastCol, ref lastRow, ref areaSheet))
 				{
-					IList<T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx> list = new List<T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx>();
-					for (int k = num; k <= num4; k++)
+					IList<T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx> shareholders = new List<T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx>();
+					for (int k = firstRow; k <= lastRow; k++)
 					{
 						// A row counts only when its first column is non-blank after trimming.
 						// Blank rows inside the area are skipped, not ended on.
-						string text5 = _cell.GetCellString(1, k, 2).Trim();
-						if (!string.IsNullOrEmpty(text5))
+						string shareholderName = _cell.GetCellString(1, k, 2).Trim();
+						if (!string.IsNullOrEmpty(shareholderName))
 						{
-							T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx item = new T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx
+							T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx shareholder = new T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx
 							{
-								gdmc = text5,
+								gdmc = shareholderName,
 								zjlxDm = _cell.GetDroplistCellKey(2, k, 2),
 								zjhm = _cell.GetCellString(4, k, 2).Trim(),
 								jjxz = _cell.GetDroplistCellKey(9, k, 2),
 								tzbl = GetCellDouble(13, k, 2, 6),
 								zcdz = _cell.GetDroplistCellKey(15, k, 2)
 							};
-							list.Add(item);
+							shareholders.Add(shareholder);
 						}
 					}
 					// gdxx is assigned only when at least one row was found, so an empty area
 					// leaves the element unset rather than empty.
-					if (list.Count > 0)
+					if (shareholders.Count > 0)
 					{
-						T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx[] array = new T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx[list.Count];
-						list.CopyTo(array, 0);
-						t_taxML.sbbQysds2014NdAJcxxb.body.gdxx = array;
+						T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx[] shareholderArray = new T_taxMLSbbQysds2014NdAJcxxbBodyGdmMxxx[shareholders.Count];
+						shareholders.CopyTo(shareholderArray, 0);
+						t_taxML.sbbQysds2014NdAJcxxb.body.gdxx = shareholderArray;
 					}
 				}
-				if (_cell.GetAreaVar("A_caltavo_2_2", ref num2, ref num, ref num3, ref num4, ref num5))
+				if (_cell.GetAreaVar("A_caltavo_2_2", ref firstCol, ref firstRow, ref lastCol, ref lastRow, ref areaSheet))
 				{
-					IList<T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx> list2 = new List<T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx>();
-					for (int l = num; l <= num4; l++)
+					IList<T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx> investments = new List<T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx>();
+					for (int l = firstRow; l <= lastRow; l++)
 					{
-						string text6 = _cell.GetCellString(1, l, 2).Trim();
-						if (!string.IsNullOrEmpty(text6))
+						string investeeName = _cell.GetCellString(1, l, 2).Trim();
+						if (!string.IsNullOrEmpty(investeeName))
 						{
-							T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx item2 = new T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx
+							T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx investment = new T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx
 							{
-								btzzmc = text6,
+								btzzmc = investeeName,
 								nsrsbh = _cell.GetCellString(2, l, 2).Trim(),
 								jjxz = _cell.GetDroplistCellKey(4, l, 2),
 								tzbl = GetCellDouble(10, l, 2, 6),
 								tzje = GetCellDouble(12, l, 2),
 								zcdz = _cell.GetCellString(15, l, 2).Trim()
 							};
-							list2.Add(item2);
+							investments.Add(investment);
 						}
 					}
 					// As with gdxx, dwtzxx stays unset when no investment rows are filled.
-					if (list2.Count > 0)
+					if (investments.Count > 0)
 					{
-						T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx[] array2 = new T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx[list2.Count];
-						list2.CopyTo(array2, 0);
-						t_taxML.sbbQysds2014NdAJcxxb.body.dwtzxx = array2;
+						T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx[] investmentArray = new T_taxMLSbbQysds2014NdAJcxxbBodyDwtzMxxx[investments.Count];
+						investments.CopyTo(investmentArray, 0);
+						t_taxML.sbbQysds2014NdAJcxxb.body.dwtzxx = investmentArray;
 					}
 				}
-				XmlHelper.CreateXMLFile(t_taxML, text2);
+				XmlHelper.CreateXMLFile(t_taxML, xmlPath);
 			}
 			catch (Exception ex)
 			{
@@ -287,14 +287,14 @@ namespace belbelix._caltavo
 				throw;
 			}
 			LogHelper.WriteLog($"{base.SBZL}:{_cell.GetSheetLabel(2)}数据组装完成");
-			sBXML.SBXXID = _sbxxid;
-			sBXML.FileName = $"{base.SBZL}_{sheetName}";
+			sbxml.SBXXID = _sbxxid;
+			sbxml.FileName = $"{base.SBZL}_{sheetName}";
 			// flag is never cleared in this method, so the Base64 data is always attached.
 			if (flag)
 			{
-				sBXML.SBXMLData = XmlHelper.ReadXMLtoBase64(text2, true);
+				sbxml.SBXMLData = XmlHelper.ReadXMLtoBase64(xmlPath, true);
 			}
-			return sBXML;
+			return sbxml;
 		}
 
 		public void A000000SetWriteDate()
@@ -386,28 +386,28 @@ namespace belbelix._caltavo
 		public ReportXmlData A00SaveData(int _sbxxid, string sheetName, AxCELL50Lib.AxCell _cell)
 		{
 			bool flag = true;
-			ReportXmlData sBXML = new ReportXmlData();
-			string text = $"{GlobalValue.TempPath}\\xml\\caltavo";
-			if (!Directory.Exists(text))
+			ReportXmlData sbxml = new ReportXmlData();
+			string xmlPath = $"{GlobalValue.TempPath}\\xml\\caltavo";
+			if (!Directory.Exists(xmlPath))
 			{
-				Directory.CreateDirectory(text);
+				Directory.CreateDirectory(xmlPath);
 			}
-			text = $"{text}\\{sheetName}.xml";
+			xmlPath = $"{xmlPath}\\{sheetName}.xml";
 			try
 			{
 				TbbdDeclaration t_taxML = new TbbdDeclaration();
 				// The fill-in date is read from sheet 0, cell (2,34). A blank or unparsable value
 				// throws here and lands in the catch below.
-				string text2 = DateTime.Parse(_cell.GetCellString(2, 34, 0)).ToString("yyyyMMdd");
+				string fillDate = DateTime.Parse(_cell.GetCellString(2, 34, 0)).ToString("yyyyMMdd");
 				t_taxML.tbbd.head.publicHead.nsrsbh = GlobalValue.NSRSBH;
 				t_taxML.tbbd.head.publicHead.nsrmc = GlobalValue.NSRMC;
 				t_taxML.tbbd.head.publicHead.sssq.rqQ = DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd");
 				t_taxML.tbbd.head.publicHead.sssq.rqZ = DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd");
 				t_taxML.tbbd.head.publicHead.tbr = "";
-				t_taxML.tbbd.head.publicHead.tbrq = text2;
+				t_taxML.tbbd.head.publicHead.tbrq = fillDate;
 				// The print password is keyed on the taxpayer id, the sheet code and this same
 				// date, so it follows the date shown on the form.
-				t_taxML.tbbd.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "caltavo_042", text2);
+				t_taxML.tbbd.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "caltavo_042", fillDate);
 				List<T_taxMLTbbdBodyTbMxxx> list = new List<T_taxMLTbbdBodyTbMxxx>();
 				// A000000 is always declared as filled, whatever the ticks say.
 				T_taxMLTbbdBodyTbMxxx item = new T_taxMLTbbdBodyTbMxxx
@@ -420,18 +420,18 @@ namespace belbelix._caltavo
 				// comes from column 4: "Y" only when the tick equals 1.
 				for (int i = 9; i <= 47; i++)
 				{
-					T_taxMLTbbdBodyTbMxxx t_taxMLTbbdBodyTbMxxx = new T_taxMLTbbdBodyTbMxxx();
+					T_taxMLTbbdBodyTbMxxx entry = new T_taxMLTbbdBodyTbMxxx();
 					if (GetCellDouble(4, i, 1) == 1.0)
 					{
-						t_taxMLTbbdBodyTbMxxx.ndsds2014ABdxlDm = _cell.GetCellString(1, i, 1);
-						t_taxMLTbbdBodyTbMxxx.tbbz = "Y";
+						entry.ndsds2014ABdxlDm = _cell.GetCellString(1, i, 1);
+						entry.tbbz = "Y";
 					}
 					else
 					{
-						t_taxMLTbbdBodyTbMxxx.ndsds2014ABdxlDm = _cell.GetCellString(1, i, 1);
-						t_taxMLTbbdBodyTbMxxx.tbbz = "N";
+						entry.ndsds2014ABdxlDm = _cell.GetCellString(1, i, 1);
+						entry.tbbz = "N";
 					}
-					list.Add(t_taxMLTbbdBodyTbMxxx);
+					list.Add(entry);
 				}
 				// Fixed codes "1", "2" and "3" take their ticks from rows 48, 85 and 86. Entry
 				// order here is the order written to the XML.
@@ -455,19 +455,19 @@ namespace belbelix._caltavo
 				list.Add(item);
 				// Code "4" is "Y" when any row from 58 to 83 is ticked. The loop stops at the
 				// first tick found.
-				bool flag2 = false;
+				bool anyTicked = false;
 				for (int j = 58; j <= 83; j++)
 				{
 					if (GetCellDouble(4, j, 1) == 1.0)
 					{
-						flag2 = true;
+						anyTicked = true;
 						break;
 					}
 				}
 				item = new T_taxMLTbbdBodyTbMxxx
 				{
 					ndsds2014ABdxlDm = "4",
-					tbbz = ((!flag2) ? "N" : "Y")
+					tbbz = ((!anyTicked) ? "N" : "Y")
 				};
 				list.Add(item);
 				item = new T_taxMLTbbdBodyTbMxxx
@@ -484,7 +484,7 @@ namespace belbelix._caltavo
 					list.CopyTo(array, 0);
 					t_taxML.tbbd.body.tbxx = array;
 				}
-				XmlHelper.CreateXMLFile(t_taxML, text);
+				XmlHelper.CreateXMLFile(t_taxML, xmlPath);
 			}
 			catch (Exception ex)
 			{
@@ -492,13 +492,13 @@ namespace belbelix._caltavo
 				throw;
 			}
 			LogHelper.WriteLog($"{base.SBZL}:{_cell.GetSheetLabel(1)}数据组装完成");
-			sBXML.SBXXID = _sbxxid;
-			sBXML.FileName = $"{base.SBZL}_{sheetName}";
+			sbxml.SBXXID = _sbxxid;
+			sbxml.FileName = $"{base.SBZL}_{sheetName}";
 			if (flag)
 			{
-				sBXML.SBXMLData = XmlHelper.ReadXMLtoBase64(text, true);
+				sbxml.SBXMLData = XmlHelper.ReadXMLtoBase64(xmlPath, true);
 			}
-			return sBXML;
+			return sbxml;
 		}
 
 		public void A00SetWriteDate()
