@@ -68,23 +68,23 @@ namespace belbelix._10421
             // one of them and sheet 13 the rest.
             if (sheetindex == 13 || sheetindex == 14)
             {
-                double value1 = tcell.GetCellDouble(9, 7, 13);
-                double value2 = tcell.GetCellDouble(9, 13, 13);
-                double value3 = tcell.GetCellDouble(9, 16, 13);
-                double value4 = tcell.GetCellDouble(9, 21, 13);
-                double value5 = tcell.GetCellDouble(9, 22, 13);
-                double value6 = tcell.GetCellDouble(9, 23, 13);
-                double value7 = tcell.GetCellDouble(7, 22, 14);
+                double fixedAssetAdjustment = tcell.GetCellDouble(9, 7, 13);
+                double biologicalAssetAdjustment = tcell.GetCellDouble(9, 13, 13);
+                double prepaidExpenseAdjustment = tcell.GetCellDouble(9, 16, 13);
+                double intangibleAssetAdjustment = tcell.GetCellDouble(9, 21, 13);
+                double oilGasExplorationAdjustment = tcell.GetCellDouble(9, 22, 13);
+                double oilGasDevelopmentAdjustment = tcell.GetCellDouble(9, 23, 13);
+                double impairmentAdjustment = tcell.GetCellDouble(7, 22, 14);
 
                 // Each total is split into one summary row on sheet 7; rows 52 and 55 are not
                 // written here.
-                SetSplitValue(tcell, 48, value1);
-                SetSplitValue(tcell, 49, value2);
-                SetSplitValue(tcell, 50, value3);
-                SetSplitValue(tcell, 51, value4);
-                SetSplitValue(tcell, 53, value5);
-                SetSplitValue(tcell, 54, value6);
-                SetSplitValue(tcell, 56, value7);
+                SetSplitValue(tcell, 48, fixedAssetAdjustment);
+                SetSplitValue(tcell, 49, biologicalAssetAdjustment);
+                SetSplitValue(tcell, 50, prepaidExpenseAdjustment);
+                SetSplitValue(tcell, 51, intangibleAssetAdjustment);
+                SetSplitValue(tcell, 53, oilGasExplorationAdjustment);
+                SetSplitValue(tcell, 54, oilGasDevelopmentAdjustment);
+                SetSplitValue(tcell, 56, impairmentAdjustment);
             }
         }
 
