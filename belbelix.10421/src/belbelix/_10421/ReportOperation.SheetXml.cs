@@ -1439,10 +1439,10 @@ namespace belbelix._10421
                                     // The emptiness test reads from the sheet the area reports
                                     // (iSheetIndex), while the row's values are read from sheet
                                     // 10.
-                                    string str1 = cell.GetCellString(2, i, iSheetIndex);
+                                    string countryName = cell.GetCellString(2, i, iSheetIndex);
                                     // Rows with no country name are skipped, so blank template
                                     // rows do not appear in the XML.
-                                    if (str1 != null && str1.Length > 0)
+                                    if (countryName != null && countryName.Length > 0)
                                     {
                                         //国家（地区）名称（抵免境外所得异产国家（地区）的
                                         _10421_011.CollectionCodeRow zj = new _10421_011.CollectionCodeRow();
@@ -1514,8 +1514,8 @@ namespace belbelix._10421
                             {
                                 for (int i = left; i <= right; i++)
                                 {
-                                    string str1 = cell.GetCellString(2, i, iSheetIndex);
-                                    if (str1 != null && str1.Length > 0)
+                                    string countryName = cell.GetCellString(2, i, iSheetIndex);
+                                    if (countryName != null && countryName.Length > 0)
                                     {
                                         _10421_011.ReliefCodeRow jj = new _10421_011.ReliefCodeRow();
                                         jj.gjhdqMc = cell.GetCellString(2, i, 10);
@@ -2340,8 +2340,8 @@ namespace belbelix._10421
                                     // The first test reads the sheet the area reports. The second
                                     // test, below, reads sheet 15 and also rejects whitespace-only
                                     // names.
-                                    string str1 = cell.GetCellString(2, i, iSheetIndex);
-                                    if (!string.IsNullOrEmpty(str1))
+                                    string investeeName = cell.GetCellString(2, i, iSheetIndex);
+                                    if (!string.IsNullOrEmpty(investeeName))
                                     {
                                         _10421_016.InvestmentDetailRow bl = new _10421_016.InvestmentDetailRow();
                                         //被投资单位名称	
