@@ -980,19 +980,19 @@ namespace belbelix._10403
                 LogHelper.WriteLog(string.Format("{0}：{1}数据验证完成。", this.SBZL, cell1.GetSheetLabel(15)));
                 #endregion
             }
-            bool b1true = true;
-            foreach (bool b1 in ValidataAllNotNull)
+            bool allFilled = true;
+            foreach (bool filled in ValidataAllNotNull)
             {
-                if (!b1)
+                if (!filled)
                 {
-                    b1true = false;
+                    allFilled = false;
                     break;
                 }
             }
             // This returns true only if AllNull is still true and no entry in ValidataAllNotNull
             // is false. An empty ValidataAllNotNull counts as passing. The assignments to error
             // inside the checks do not reach the caller.
-            if (b1true && AllNull)
+            if (allFilled && AllNull)
             {
                 error = true;
             }
