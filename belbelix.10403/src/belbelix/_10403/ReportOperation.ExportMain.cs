@@ -244,14 +244,14 @@ namespace belbelix._10403
                     string fileName = string.Format("taxML_Qysds2008Nd_1_{0}_{1}_{2}_V10.xml", DateTime.Parse(SSQ_Q).ToString("yyyyMMdd"), DateTime.Parse(SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
                     // The CRC file name differs from the return file name only in its last part,
                     // "_CRC" in place of "_V10", so the two files pair up by name.
-                    string fileName2 = string.Format("taxML_Qysds2008Nd_1_{0}_{1}_{2}_CRC.xml", DateTime.Parse(SSQ_Q).ToString("yyyyMMdd"), DateTime.Parse(SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
+                    string crcFileName = string.Format("taxML_Qysds2008Nd_1_{0}_{1}_{2}_CRC.xml", DateTime.Parse(SSQ_Q).ToString("yyyyMMdd"), DateTime.Parse(SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
                     // Both files go straight into the shared temp folder. A second run for the
                     // same taxpayer and period overwrites the earlier files.
-                    string filePath1 = string.Format("{0}\\{1}", GlobalValue.TempPath, fileName);
-                    XmlHelper.CreateXMLFile1(NdAReuest, filePath1);
+                    string xmlFilePath = string.Format("{0}\\{1}", GlobalValue.TempPath, fileName);
+                    XmlHelper.CreateXMLFile1(NdAReuest, xmlFilePath);
 
                     //更改taxML_Qysds2008Nd_{0}_{1}_{2}.xml文件，添加命名空间前缀
-                    StreamReader streamReader = new StreamReader(filePath1, Encoding.GetEncoding("GBK"));
+                    StreamReader streamReader = new StreamReader(xmlFilePath, Encoding.GetEncoding("GBK"));
                     string filecontent = streamReader.ReadToEnd();
                     streamReader.Close();
                     // Every occurrence of the text "type" in the file gets the "xsi:" prefix, not
@@ -269,8 +269,8 @@ namespace belbelix._10403
                     // Save writes over the same path as the serialized file. The CRC step below
                     // reads this rewritten file, so it must come after this line or the checksum
                     // would describe a file that no longer exists.
-                    xdoc.Save(filePath1);
-                    report.XMLPath = filePath1;
+                    xdoc.Save(xmlFilePath);
+                    report.XMLPath = xmlFilePath;
 
                     //CRC文件
                     milera.common.CRC CRCFILELIST = new milera.common.CRC();
@@ -282,11 +282,11 @@ namespace belbelix._10403
                     crc.NAME = fileName;
                     // The checksum covers the final bytes on disk after the prefix rewrite. Any
                     // later change to the return file makes the CRC file disagree with it.
-                    crc.CRCVALUE = ZipUtil.GetCRC32ByPath(filePath1);
+                    crc.CRCVALUE = ZipUtil.GetCRC32ByPath(xmlFilePath);
                     CRCFILELIST.FILE[0] = crc;
-                    string filePath = string.Format("{0}\\{1}", GlobalValue.TempPath, fileName2);
-                    XmlHelper.CreateXMLFile1(CRCFILELIST, filePath);
-                    report.CRCPath = filePath;
+                    string crcFilePath = string.Format("{0}\\{1}", GlobalValue.TempPath, crcFileName);
+                    XmlHelper.CreateXMLFile1(CRCFILELIST, crcFilePath);
+                    report.CRCPath = crcFilePath;
 
                     return report;
                 }
