@@ -32,7 +32,7 @@ namespace belbelix._10403
             // Runs before SaveToBase64Str below, so any cells it changes are part of the stored
             // form contents.
             SetWriteDate();
-            AxCELL50Lib.AxCell wsxx = (AxCELL50Lib.AxCell)(object)Cell;
+            AxCELL50Lib.AxCell wsxx = (AxCELL50Lib.AxCell)Cell;
             cellValue = wsxx.GetCellString(10, 5, 0);
             sbxx.SheetZT = SheetZT;
             // The double goes through ToString and back to decimal in the same culture, e.g.

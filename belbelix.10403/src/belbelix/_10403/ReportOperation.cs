@@ -592,7 +592,7 @@ namespace belbelix._10403
 
         public override void SetWriteDate()
         {
-            AxCELL50Lib.AxCell ceTemp = (AxCELL50Lib.AxCell)(object)base.Cell;
+            AxCELL50Lib.AxCell ceTemp = (AxCELL50Lib.AxCell)base.Cell;
             //装入单据日期
 
             ceTemp.ShowCellTip = true;
@@ -626,7 +626,7 @@ namespace belbelix._10403
             // and DeclarationInfoId is left unchanged.
             if (base.Cell != null)
             {
-                AxCELL50Lib.AxCell axCell = (AxCELL50Lib.AxCell)(object)base.Cell;
+                AxCELL50Lib.AxCell axCell = (AxCELL50Lib.AxCell)base.Cell;
                 DeclarationInfoId = _sbxxID;
                 //初始化单据上的全部日期
                 SetWriteDate();
