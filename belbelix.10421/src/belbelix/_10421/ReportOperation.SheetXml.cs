@@ -203,7 +203,7 @@ namespace belbelix._10421
                                 // including 0 or an empty cell, clears their Specified flags. The
                                 // serializer then leaves those elements out and rows 48 to 51 are
                                 // not read.
-                                if ((double)cell.GetCellDouble(10, 6, 0) != 1)
+                                if (cell.GetCellDouble(10, 6, 0) != 1)
                                 {
                                     // These Specified flags follow the XmlSerializer convention. A
                                     // false flag drops the matching element from the output,

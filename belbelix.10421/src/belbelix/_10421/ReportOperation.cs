@@ -12,7 +12,7 @@ namespace belbelix._10421
 {
     public partial class ReportOperation : ReportOperationBase
     { 
-        static double pvalue = Convert.ToDouble(0.0);
+        static double pvalue = 0.0;
         /// <summary>
         /// With boo false, each cell from startRow to endRow inclusive in the column is emptied and
         /// given input mode 5; with boo true it only gets input mode 2 and keeps its value. An
@@ -54,14 +54,14 @@ namespace belbelix._10421
             int sheetIndex = tcell.GetCurSheet();
             // pvalue is static, so it is reset on every edit before being set to 1 for the listed
             // cells.
-            pvalue = Convert.ToDouble(0.00);
+            pvalue = 0.00;
 
             if ((currentCol == 7 && currentRow == 48 && sheetIndex == 0)
                 || (currentCol == 7 && currentRow == 49 && sheetIndex == 0)
                 || (currentCol == 7 && currentRow == 50 && sheetIndex == 0)
                 || (currentCol == 9 && sheetIndex == 47))
             {
-                pvalue = Convert.ToDouble(1.00);
+                pvalue = 1.00;
             }
 
             // Editing either detail sheet recopies all seven totals, since sheet 14 supplies only
