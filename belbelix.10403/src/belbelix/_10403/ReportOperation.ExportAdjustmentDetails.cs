@@ -17,7 +17,7 @@ namespace belbelix._10403
         /// NdAReuest, and no line reads a value another line writes, so the order of the
         /// assignments does not change the result.
         /// </summary>
-        private void CopyIncomeSections(Attachment7Document fb7, ref AnnualTaxReturnRequest NdAReuest)
+        private void CopyAdjustmentDetails(Attachment7Document fb7, ref AnnualTaxReturnRequest NdAReuest)
         {
             // Each assignment walks the full chain on both sides, so a null at any level throws
             // NullReferenceException. Nothing is undone when that happens. The groups copied

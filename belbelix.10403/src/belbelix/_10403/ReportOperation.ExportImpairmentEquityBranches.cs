@@ -127,7 +127,7 @@ namespace belbelix._10403
         /// paths is null, a NullReferenceException is thrown, and the work already done stays in
         /// the request.
         /// </summary>
-        private void CopyTaxAdjustmentDetails(belbelix._10421._016.AppendixSheet15Xml fb15, ref AnnualTaxReturnRequest NdAReuest)
+        private void CopyInvestmentIncome(belbelix._10421._016.AppendixSheet15Xml fb15, ref AnnualTaxReturnRequest NdAReuest)
         {
             // Rows and the totals block are copied only when the source has at least one row. When
             // blxx is null or empty, the target's blxx and hjxx are left exactly as they were, so

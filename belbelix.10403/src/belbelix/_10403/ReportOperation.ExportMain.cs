@@ -149,7 +149,7 @@ namespace belbelix._10403
                         Attachment6Document MX1 = new Attachment6Document();
 
                         MX1 = (Attachment6Document)XmlHelper.ReadXMLString(MX1, Encoding.GetEncoding("GBK").GetString(binaryDataSBBXML));
-                        CopyNonFinancialAssetFields(MX1, ref  NdAReuest);
+                        CopyNonFinancialExpenseFields(MX1, ref  NdAReuest);
                     }
                     if (item.FileName.Equals("10403_008"))
                     {
@@ -158,7 +158,7 @@ namespace belbelix._10403
                         Attachment7Document MX1 = new Attachment7Document();
 
                         MX1 = (Attachment7Document)XmlHelper.ReadXMLString(MX1, Encoding.GetEncoding("GBK").GetString(binaryDataSBBXML));
-                         CopyIncomeSections(MX1, ref  NdAReuest);
+                         CopyAdjustmentDetails(MX1, ref  NdAReuest);
 
                     }
                     if (item.FileName.Equals("10403_009"))
@@ -225,7 +225,7 @@ namespace belbelix._10403
 
                         Attachment15Document MX1 = new Attachment15Document();
                         MX1 = (Attachment15Document)XmlHelper.ReadXMLString(MX1, Encoding.GetEncoding("GBK").GetString(binaryDataSBBXML));
-                        CopyTaxAdjustmentDetails(MX1, ref  NdAReuest);
+                        CopyInvestmentIncome(MX1, ref  NdAReuest);
                     }
                    
                 }
