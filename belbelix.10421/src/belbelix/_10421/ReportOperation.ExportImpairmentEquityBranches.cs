@@ -17,7 +17,7 @@ namespace belbelix._10421
         /// </summary>
         /// <param name="fb14">FB14 资产减值准备项目调整明细表 class</param>
         /// <param name="NdAReuest">年度申报请求</param>
-        private void CopyBalanceSheet(AppendixSheet14Xml fb14, ref slSbbtjQysds2008NdARequest NdAReuest)
+        private void CopyImpairmentProvisions(AppendixSheet14Xml fb14, ref slSbbtjQysds2008NdARequest NdAReuest)
         {
             #region 1.期初余额列次
 
@@ -174,7 +174,7 @@ namespace belbelix._10421
         /// </summary>
         /// <param name="fb15">FB15 投资所得明细表 class</param>
         /// <param name="NdAReuest">年度申报请求</param>
-        private void CopyTaxDetails(AppendixSheet15Xml fb15, ref slSbbtjQysds2008NdARequest NdAReuest)
+        private void CopyInvestmentIncome(AppendixSheet15Xml fb15, ref slSbbtjQysds2008NdARequest NdAReuest)
         {
             //数组体
             if (fb15.sbbQysdsNdATzsdmxb.body.blxx != null && fb15.sbbQysdsNdATzsdmxb.body.blxx.Length > 0)

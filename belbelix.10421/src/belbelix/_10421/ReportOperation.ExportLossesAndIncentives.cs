@@ -20,7 +20,7 @@ namespace belbelix._10421
         /// request, row by row. Only the fields named here are written. Any other field of a row
         /// keeps whatever value the request already held.
         /// </summary>
-        private void CopyExemptionDetails(AppendixSheet8Xml fb8, ref slSbbtjQysds2008NdARequest NdAReuest)
+        private void CopyLossCarryforward(AppendixSheet8Xml fb8, ref slSbbtjQysds2008NdARequest NdAReuest)
         {
             // The rows differ in which fields they carry, so each block lists its own set rather
             // than sharing one. This first row is the only one that copies qsnksmbe, and it has no
@@ -97,7 +97,7 @@ namespace belbelix._10421
         /// stand and are not recomputed from their detail lines. If a detail field changes, its
         /// subtotal has to be updated on the sheet itself.
         /// </summary>
-        private void CopyIncomeDetails(AppendixSheet9Xml fb9, ref slSbbtjQysds2008NdARequest NdAReuest)
+        private void CopyTaxIncentives(AppendixSheet9Xml fb9, ref slSbbtjQysds2008NdARequest NdAReuest)
         {
             // The assignment order has no effect, because every field is an independent copy from
             // the matching field on the sheet. Fields that exist in Fb05 but are not listed here

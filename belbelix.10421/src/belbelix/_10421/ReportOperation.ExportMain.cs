@@ -123,14 +123,14 @@ namespace belbelix._10421
                         byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._009.AppendixSheet8Xml data = new belbelix._10421._009.AppendixSheet8Xml();
                         data = (belbelix._10421._009.AppendixSheet8Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
-                        CopyExemptionDetails(data, ref NdAReuest);
+                        CopyLossCarryforward(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_010"))
                     {
                         byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._010.AppendixSheet9Xml data = new belbelix._10421._010.AppendixSheet9Xml();
                         data = (belbelix._10421._010.AppendixSheet9Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
-                        CopyIncomeDetails(data, ref NdAReuest);
+                        CopyTaxIncentives(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_011"))
                     {
@@ -165,14 +165,14 @@ namespace belbelix._10421
                         byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._015.AppendixSheet14Xml data = new belbelix._10421._015.AppendixSheet14Xml();
                         data = (belbelix._10421._015.AppendixSheet14Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
-                        CopyBalanceSheet(data, ref NdAReuest);
+                        CopyImpairmentProvisions(data, ref NdAReuest);
                     }
                     if(sbxml.FileName.Equals("10421_016"))
                     {
                         byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._016.AppendixSheet15Xml data = new belbelix._10421._016.AppendixSheet15Xml();
                         data = (belbelix._10421._016.AppendixSheet15Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
-                        CopyTaxDetails(data, ref NdAReuest);
+                        CopyInvestmentIncome(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_017"))
                     {
