@@ -31,8 +31,8 @@ namespace milera.declare
 				this._sbzlcode = this.sbxx.SBZLCODE;
 				this._sbfl = GlobalValue.ReturnSZFL(this._sbzlcode);
 				this.FileNames[0] = this.sbxx.FileName;
-				string text = this.CheckVoidAllowed(sbxxid);
-				if (text.Length == 0)
+				string message = this.CheckVoidAllowed(sbxxid);
+				if (message.Length == 0)
 				{
 					if (MsgHelper.ShowConfirm("您确认要申报作废选中的报表吗？") == DialogResult.Yes)
 					{
@@ -58,7 +58,7 @@ namespace milera.declare
 				}
 				else
 				{
-					MsgHelper.ShowWarning(text);
+					MsgHelper.ShowWarning(message);
 				}
 			}
 			catch (Exception ex)
@@ -76,109 +76,85 @@ namespace milera.declare
 			try
 			{
 				this.sbxx = this.sbxxBLL.GetModel(int.Parse(sbxxid));
-				string text = string.Empty;
+				string message = string.Empty;
 				if (!this.sbxx.BBZT.Equals("2"))
 				{
-					text = "当前状态的报表不能作废";
-					return text;
+					message = "当前状态的报表不能作废";
+					return message;
 				}
-				bool flag;
+				bool stateRefused;
 				// Only result states 4, 8 and 10 allow a void. Any other state returns the "cannot
 				// void" message below.
 				if (!this.sbxx.SBJSZT.Equals(4.ToString()) && !this.sbxx.SBJSZT.Equals(8.ToString()))
 				{
-					flag = !this.sbxx.SBJSZT.Equals(10.ToString());
+					stateRefused = !this.sbxx.SBJSZT.Equals(10.ToString());
 				}
 				else
 				{
-					flag = false;
+					stateRefused = false;
 				}
-				if (!flag)
+				if (!stateRefused)
 				{
 					// Codes starting with "198" are refused here, so the later "198" checks inside
 					// the switch are always true once execution reaches them.
 					if (this.sbxx.SBZLCODE.Substring(0, 3).Equals("198"))
 					{
-						text = "财务报表不能作废！";
-						return text;
+						message = "财务报表不能作废！";
+						return message;
 					}
 					if (GlobalValue.GetHDXXSBZL(this.sbxx.SBZLCODE) != null)
 					{
 						// SBQX is the filing deadline. Once today is past it, the current period
 						// can no longer be voided.
 						DateTime d = DateTime.Parse(GlobalValue.GetHDXXSBZL(this.sbxx.SBZLCODE).SBQX);
-						string text3 = DateTime.Parse(this.sbxx.SSQQ).ToString("yyyyMMdd");
-						string text4 = DateTime.Parse(this.sbxx.SSQZ).ToString("yyyyMMdd");
+						string periodStart = DateTime.Parse(this.sbxx.SSQQ).ToString("yyyyMMdd");
+						string periodEnd = DateTime.Parse(this.sbxx.SSQZ).ToString("yyyyMMdd");
 						DateTime today = DateTime.Today;
 						switch (this.sbxx.SSQLX)
 						{
 						case 2:
 						{
-							string date = string.Empty;
-							string date2 = string.Empty;
+							string quarterStart = string.Empty;
+							string quarterEnd = string.Empty;
 							// Works out the previous calendar quarter. For example, in May 2024 it
 							// gives 20240101 to 20240331, and in February 2024 it gives 20231001
 							// to 20231231.
 							if (today.Month <= 3)
 							{
-								string str = (today.Year - 1).ToString();
-								string str2 = "10";
-								string str3 = "01";
-								date = str + str2 + str3;
-								string str4 = (today.Year - 1).ToString();
-								string str5 = "12";
-								string str6 = "31";
-								date2 = str4 + str5 + str6;
+								quarterStart = (today.Year - 1).ToString() + "1001";
+								quarterEnd = (today.Year - 1).ToString() + "1231";
 							}
 							else if (today.Month > 3 && today.Month <= 6)
 							{
-								string str7 = today.Year.ToString();
-								string str8 = "01";
-								string str9 = "01";
-								date = str7 + str8 + str9;
-								string str10 = today.Year.ToString();
-								string str11 = "03";
-								string str12 = "31";
-								date2 = str10 + str11 + str12;
+								quarterStart = today.Year.ToString() + "0101";
+								quarterEnd = today.Year.ToString() + "0331";
 							}
 							else if (today.Month > 6 && today.Month <= 9)
 							{
-								string str13 = today.Year.ToString();
-								string str14 = "04";
-								string str15 = "01";
-								date = str13 + str14 + str15;
-								string str16 = today.Year.ToString();
-								string str17 = "06";
-								string str18 = "30";
-								date2 = str16 + str17 + str18;
+								quarterStart = today.Year.ToString() + "0401";
+								quarterEnd = today.Year.ToString() + "0630";
 							}
 							else if (today.Month > 9 && today.Month <= 12)
 							{
-								string str19 = today.Year.ToString();
-								string str20 = "07";
-								string str21 = "01";
-								date = str19 + str20 + str21;
-								string str22 = today.Year.ToString();
-								string str23 = "09";
-								string str24 = "30";
-								date2 = str22 + str23 + str24;
+								quarterStart = today.Year.ToString() + "0701";
+								quarterEnd = today.Year.ToString() + "0930";
 							}
 							if (!this.sbxx.SBZLCODE.Substring(0, 3).Equals("198"))
 							{
 								// A quarterly return can be voided only if it covers exactly the
 								// previous quarter and the deadline has not passed.
-								if (text3.Equals(date) && text4.Equals(date2))
+								if (periodStart.Equals(quarterStart) && periodEnd.Equals(quarterEnd))
 								{
 									if (today > d)
 									{
-										text = "当前报表已过申报期，不能作废！";
-										return text;
+										message = "当前报表已过申报期，不能作废！";
+										return message;
 									}
 								}
 								else
 								{
-									text = "当前报表已过申报期，不能作废！";
-									return text;
+									message = "当前报表已过申报期，不能作废！";
+									return message;
 								}
 							}
 							break;
@@ -188,19 +164,19 @@ namespace milera.declare
 							{
 								// A monthly return must start in last month. Only the month number
 								// is compared, so the same month of another year also matches.
-								DateTime dateTime2 = today.AddMonths(-1);
-								if (DateTime.Parse(this.sbxx.SSQQ).Month == dateTime2.Month)
+								DateTime lastMonth = today.AddMonths(-1);
+								if (DateTime.Parse(this.sbxx.SSQQ).Month == lastMonth.Month)
 								{
 									if (d < today)
 									{
-										text = "当前报表已过申报期，不能作废！";
-										return text;
+										message = "当前报表已过申报期，不能作废！";
+										return message;
 									}
 								}
 								else
 								{
-									text = "当前报表已过申报期，不能作废！";
-									return text;
+									message = "当前报表已过申报期，不能作废！";
+									return message;
 								}
 							}
 							break;
@@ -208,19 +184,19 @@ namespace milera.declare
 							if (!this.sbxx.SBZLCODE.Substring(0, 3).Equals("198"))
 							{
 								// An annual return must start in last year.
-								DateTime dateTime3 = today.AddYears(-1);
-								if (dateTime3.Year == DateTime.Parse(this.sbxx.SSQQ).Year)
+								DateTime lastYear = today.AddYears(-1);
+								if (lastYear.Year == DateTime.Parse(this.sbxx.SSQQ).Year)
 								{
 									if (d < today)
 									{
-										text = "当前报表已过申报期，不能作废！";
-										return text;
+										message = "当前报表已过申报期，不能作废！";
+										return message;
 									}
 								}
 								else
 								{
-									text = "当前报表已过申报期，不能作废！";
-									return text;
+									message = "当前报表已过申报期，不能作废！";
+									return message;
 								}
 							}
 							break;
@@ -230,14 +206,14 @@ namespace milera.declare
 					{
 						// The return type is missing from the approved filing list, so no deadline
 						// can be checked.
-						text = "当前核定信息中没有该申报种类，不能作废！";
+						message = "当前核定信息中没有该申报种类，不能作废！";
 					}
 				}
 				else
 				{
-					text = "当前状态的报表不能作废！";
+					message = "当前状态的报表不能作废！";
 				}
-				return text;
+				return message;
 			}
 			catch (Exception ex)
 			{
@@ -317,41 +293,40 @@ namespace milera.declare
 				string dcytMM = AcceptService.GetDcytMM(SBMM);
 				tiripPackage.subPackageType[] subPackageInMemory = AcceptService.GetSubPackageInMemory(GlobalValue.TempFileName, content, dcytMM);
 				string filestr = AcceptService.StructureMessage(GlobalValue.SB05, GlobalValue.NSRSBH, SBMM, dcytMM, subPackageInMemory, false, "");
-				string text = AcceptService.Accept(filestr, sbfl);
+				string response = AcceptService.Accept(filestr, sbfl);
 				tiripPackage.subPackageType[] subPackage = null;
 				tiripPackage.returnStateType returnState = new tiripPackage.returnStateType();
-				if (AcceptService.AnalyticalMessageInMemory(text, ref subPackage, ref returnState))
+				if (AcceptService.AnalyticalMessageInMemory(response, ref subPackage, ref returnState))
 				{
 					// Starts as "2" and becomes "1" only when a package matches this return's type
 					// code, taxpayer number, period start, period end and file name.
 					this.VoidResult = "2";
-					tiripPackage.subPackageType[] array = subPackage;
-					foreach (tiripPackage.subPackageType subPackageType in array)
+					foreach (tiripPackage.subPackageType subPackageType in subPackage)
 					{
 						// The package file name is split on '_'. Index 1 holds the feedback kind,
 						// 2 the return type code, 3 and 4 the period start and end as yyyyMMdd, 5
 						// the taxpayer number and 7 the send count. A name with fewer parts throws
 						// and ends in the generic error path.
-						string[] array2 = subPackageType.paramList[0].value.Split('_');
-						string s = array2[1];
-						if (s.Equals("ZFHZ") || s.Equals("ZFFK"))
+						string[] nameParts = subPackageType.paramList[0].value.Split('_');
+						string feedbackKind = nameParts[1];
+						if (feedbackKind.Equals("ZFHZ") || feedbackKind.Equals("ZFFK"))
 						{
-							bool flag;
+							bool otherReturn;
 							// Periods are stored locally in the "yyyy年MM月dd日" form, so the
 							// yyyyMMdd parts are reformatted before they are compared. For
 							// example, 20240101 becomes 2024年01月01日.
-							if (this.sbxx.SBZLCODE.Equals(array2[2]) && this.sbxx.NSRSBH.Equals(array2[5]) && this.sbxx.SSQQ.Equals(DateTime.ParseExact(array2[3], "yyyyMMdd", null).ToString("yyyy年MM月dd日")))
+							if (this.sbxx.SBZLCODE.Equals(nameParts[2]) && this.sbxx.NSRSBH.Equals(nameParts[5]) && this.sbxx.SSQQ.Equals(DateTime.ParseExact(nameParts[3], "yyyyMMdd", null).ToString("yyyy年MM月dd日")))
 							{
-								flag = !this.sbxx.SSQZ.Equals(DateTime.ParseExact(array2[4], "yyyyMMdd", null).ToString("yyyy年MM月dd日"));
+								otherReturn = !this.sbxx.SSQZ.Equals(DateTime.ParseExact(nameParts[4], "yyyyMMdd", null).ToString("yyyy年MM月dd日"));
 							}
 							else
 							{
-								flag = true;
+								otherReturn = true;
 							}
-							if (!flag)
+							if (!otherReturn)
 							{
 								string a = string.Empty;
-								switch (s)
+								switch (feedbackKind)
 								{
 								case "ZFHZ":
 								{
@@ -361,21 +336,21 @@ namespace milera.declare
 									// ".ZIP" is added and both sides are upper-cased before
 									// matching the local file name.
 									a = (t_SBZFHZXX.SBZFHZ.SBWJ + ".ZIP").ToUpper();
-									bool flag3;
+									bool otherFile;
 									if (t_SBZFHZXX != null)
 									{
-										flag3 = !this.sbxx.FileName.ToUpper().Equals(a);
+										otherFile = !this.sbxx.FileName.ToUpper().Equals(a);
 									}
 									else
 									{
-										flag3 = true;
+										otherFile = true;
 									}
-									if (!flag3)
+									if (!otherFile)
 									{
 										this.VoidResult = "1";
 										if (t_SBZFHZXX != null)
 										{
-											string text2 = string.Empty;
+											string storeAction = string.Empty;
 											SBZFBLL sBZFBLL = new SBZFBLL();
 											SBZF sBZF = sBZFBLL.GetModelBySBXXID(this.sbxx.SBXXID);
 											// A stored record is replaced only when the feedback
@@ -383,19 +358,19 @@ namespace milera.declare
 											// again writes nothing.
 											if (sBZF == null)
 											{
-												text2 = "ADD";
+												storeAction = "ADD";
 											}
 											else if (sBZF.FileName != subPackageType.paramList[0].value)
 											{
-												text2 = "UPDATE";
+												storeAction = "UPDATE";
 											}
-											if (text2.Length > 0)
+											if (storeAction.Length > 0)
 											{
 												sBZF = new SBZF();
 												sBZF.FileName = subPackageType.paramList[0].value;
-												sBZF.HZLX = s;
+												sBZF.HZLX = feedbackKind;
 												sBZF.SBXXID = this.sbxx.SBXXID;
-												sBZF.NSRSBH = array2[5];
+												sBZF.NSRSBH = nameParts[5];
 												sBZF.NSRMC = t_SBZFHZXX.NSRMC;
 												sBZF.SWJGMC = t_SBZFHZXX.SWJGMC;
 												sBZF.SBZFFSSJ = t_SBZFHZXX.SBZFFSSJ;
@@ -408,49 +383,48 @@ namespace milera.declare
 												sBZF.SBSJ = t_SBZFHZXX.SBZFHZ.SBSJ;
 												sBZF.SBSE = (decimal)t_SBZFHZXX.SBZFHZ.SBSE;
 												sBZF.TSXX = t_SBZFHZXX.SBZFHZ.TSXX;
-												sBZF.SBCS = int.Parse(array2[7]);
-												sBZF.SSQQ = array2[3];
-												sBZF.SSQZ = array2[4];
-												sBZF.MW = text;
+												sBZF.SBCS = int.Parse(nameParts[7]);
+												sBZF.SSQQ = nameParts[3];
+												sBZF.SSQZ = nameParts[4];
+												sBZF.MW = response;
 												sBZF.SZ = this.sbxx.SZ;
-												SQLiteConnection sQLiteConnection2 = new SQLiteConnection(belbelix.DBUtility.SQLiteHelper.connectionString);
+												SQLiteConnection connection = new SQLiteConnection(belbelix.DBUtility.SQLiteHelper.connectionString);
 												try
 												{
-													SQLiteTransaction sQLiteTransaction2 = null;
+													SQLiteTransaction transaction = null;
 													try
 													{
-														if (sQLiteConnection2.State == ConnectionState.Closed)
+														if (connection.State == ConnectionState.Closed)
 														{
-															sQLiteConnection2.Open();
+															connection.Open();
 														}
 														// Deleting the old record, adding the new one and
 														// changing the return state share one transaction,
 														// so a failure rolls all of them back together.
-														sQLiteTransaction2 = sQLiteConnection2.BeginTransaction();
-														if (text2 == "UPDATE")
+														transaction = connection.BeginTransaction();
+														if (storeAction == "UPDATE")
 														{
-															sBZFBLL.Delete(this.sbxx.SBXXID, sQLiteTransaction2);
+															sBZFBLL.Delete(this.sbxx.SBXXID, transaction);
 														}
-														sBZFBLL.Add(sBZF, sQLiteTransaction2);
+														sBZFBLL.Add(sBZF, transaction);
 														// A successful void summary marks the return as sent
 														// (2) with result state 9.
 														this.sbxx.BBZT = 2.ToString();
 														this.sbxx.SBJSZT = 9.ToString();
-														this.sbxxBLL.Update(this.sbxx, sQLiteTransaction2);
-														sQLiteTransaction2.Commit();
+														this.sbxxBLL.Update(this.sbxx, transaction);
+														transaction.Commit();
 													}
 													catch (Exception ex)
 													{
-														Exception ex2 = ex;
-														sQLiteTransaction2.Rollback();
-														throw ex2;
+														transaction.Rollback();
+														throw ex;
 													}
 												}
 												finally
 												{
-													if (sQLiteConnection2 != null)
+													if (connection != null)
 													{
-														((IDisposable)sQLiteConnection2).Dispose();
+														connection.Dispose();
 													}
 												}
 											}
@@ -463,93 +437,92 @@ namespace milera.declare
 									sbzfsbfkResponse.T_SBZFFKXX t_SBZFFKXX = new sbzfsbfkResponse.T_SBZFFKXX();
 									t_SBZFFKXX = (sbzfsbfkResponse.T_SBZFFKXX)XmlHelper.ReadXMLString(t_SBZFFKXX, subPackageType.content);
 									a = (t_SBZFFKXX.SBZFFK.SBWJ + ".ZIP").ToUpper();
-									bool flag2;
+									bool otherFile;
 									if (t_SBZFFKXX != null)
 									{
-										flag2 = !this.sbxx.FileName.ToUpper().Equals(a);
+										otherFile = !this.sbxx.FileName.ToUpper().Equals(a);
 									}
 									else
 									{
-										flag2 = true;
+										otherFile = true;
 									}
-									if (!flag2)
+									if (!otherFile)
 									{
 										this.VoidResult = "1";
 										if (t_SBZFFKXX != null)
 										{
 											this.FeedbackText = t_SBZFFKXX.SBZFFK.FKXX;
-											string text3 = string.Empty;
-											SBZFBLL sBZFBLL2 = new SBZFBLL();
-											SBZF sBZF2 = sBZFBLL2.GetModelBySBXXID(this.sbxx.SBXXID);
+											string storeAction = string.Empty;
+											SBZFBLL sBZFBLL = new SBZFBLL();
+											SBZF sBZF = sBZFBLL.GetModelBySBXXID(this.sbxx.SBXXID);
 											// Unlike the summary branch, feedback always deletes
 											// and rewrites the record, even when it is the same
 											// file again.
-											if (sBZF2 == null)
+											if (sBZF == null)
 											{
-												text3 = "ADD";
+												storeAction = "ADD";
 											}
 											else
 											{
-												text3 = "UPDATE";
+												storeAction = "UPDATE";
 											}
-											if (text3.Length > 0)
+											if (storeAction.Length > 0)
 											{
-												sBZF2 = new SBZF();
-												sBZF2.FileName = subPackageType.paramList[0].value;
-												sBZF2.HZLX = s;
-												sBZF2.SBXXID = this.sbxx.SBXXID;
-												sBZF2.NSRSBH = array2[5];
-												sBZF2.NSRMC = GlobalValue.NSRMC;
-												sBZF2.SWJGMC = t_SBZFFKXX.SWJGMC;
-												sBZF2.SBZFSJ = t_SBZFFKXX.SBZFSJ;
-												sBZF2.JYLSH = t_SBZFFKXX.JYLSH;
-												sBZF2.SBWJ = t_SBZFFKXX.SBZFFK.SBWJ;
-												sBZF2.SBZLMC = this.sbxx.SBZLMC;
-												sBZF2.SBZL = t_SBZFFKXX.SBZFFK.SBZL;
-												sBZF2.SBSJ = t_SBZFFKXX.SBZFFK.SBSJ;
-												sBZF2.SBSE = (decimal)t_SBZFFKXX.SBZFFK.SBSE;
-												sBZF2.FKDM = t_SBZFFKXX.SBZFFK.FKDM;
-												sBZF2.FKXX = t_SBZFFKXX.SBZFFK.FKXX;
-												sBZF2.SBCS = int.Parse(array2[7]);
-												sBZF2.SSQQ = array2[3];
-												sBZF2.SSQZ = array2[4];
-												sBZF2.MW = text;
-												sBZF2.SZ = this.sbxx.SZ;
-												sBZF2.SBZFFSSJ = t_SBZFFKXX.SBZFSJ;
-												SQLiteConnection sQLiteConnection3 = new SQLiteConnection(belbelix.DBUtility.SQLiteHelper.connectionString);
+												sBZF = new SBZF();
+												sBZF.FileName = subPackageType.paramList[0].value;
+												sBZF.HZLX = feedbackKind;
+												sBZF.SBXXID = this.sbxx.SBXXID;
+												sBZF.NSRSBH = nameParts[5];
+												sBZF.NSRMC = GlobalValue.NSRMC;
+												sBZF.SWJGMC = t_SBZFFKXX.SWJGMC;
+												sBZF.SBZFSJ = t_SBZFFKXX.SBZFSJ;
+												sBZF.JYLSH = t_SBZFFKXX.JYLSH;
+												sBZF.SBWJ = t_SBZFFKXX.SBZFFK.SBWJ;
+												sBZF.SBZLMC = this.sbxx.SBZLMC;
+												sBZF.SBZL = t_SBZFFKXX.SBZFFK.SBZL;
+												sBZF.SBSJ = t_SBZFFKXX.SBZFFK.SBSJ;
+												sBZF.SBSE = (decimal)t_SBZFFKXX.SBZFFK.SBSE;
+												sBZF.FKDM = t_SBZFFKXX.SBZFFK.FKDM;
+												sBZF.FKXX = t_SBZFFKXX.SBZFFK.FKXX;
+												sBZF.SBCS = int.Parse(nameParts[7]);
+												sBZF.SSQQ = nameParts[3];
+												sBZF.SSQZ = nameParts[4];
+												sBZF.MW = response;
+												sBZF.SZ = this.sbxx.SZ;
+												sBZF.SBZFFSSJ = t_SBZFFKXX.SBZFSJ;
+												SQLiteConnection connection = new SQLiteConnection(belbelix.DBUtility.SQLiteHelper.connectionString);
 												try
 												{
-													SQLiteTransaction sQLiteTransaction3 = null;
+													SQLiteTransaction transaction = null;
 													try
 													{
-														if (sQLiteConnection3.State == ConnectionState.Closed)
+														if (connection.State == ConnectionState.Closed)
 														{
-															sQLiteConnection3.Open();
+															connection.Open();
 														}
-														sQLiteTransaction3 = sQLiteConnection3.BeginTransaction();
-														if (text3 == "UPDATE")
+														transaction = connection.BeginTransaction();
+														if (storeAction == "UPDATE")
 														{
-															sBZFBLL2.Delete(this.sbxx.SBXXID, sQLiteTransaction3);
+															sBZFBLL.Delete(this.sbxx.SBXXID, transaction);
 														}
-														sBZFBLL2.Add(sBZF2, sQLiteTransaction3);
+														sBZFBLL.Add(sBZF, transaction);
 														// Void feedback sets result state 10 and leaves the
 														// report state unchanged.
 														this.sbxx.SBJSZT = 10.ToString();
-														this.sbxxBLL.Update(this.sbxx, sQLiteTransaction3);
-														sQLiteTransaction3.Commit();
+														this.sbxxBLL.Update(this.sbxx, transaction);
+														transaction.Commit();
 													}
 													catch (Exception ex)
 													{
-														Exception ex3 = ex;
-														sQLiteTransaction3.Rollback();
-														throw ex3;
+														transaction.Rollback();
+														throw ex;
 													}
 												}
 												finally
 												{
-													if (sQLiteConnection3 != null)
+													if (connection != null)
 													{
-														((IDisposable)sQLiteConnection3).Dispose();
+														connection.Dispose();
 													}
 												}
 											}
@@ -576,9 +549,9 @@ namespace milera.declare
 				MsgHelper.ShowError("网络连接失败，请检查您的网络！");
 				return "0";
 			}
-			catch (Exception ex4)
+			catch (Exception ex)
 			{
-				MsgHelper.ShowError(ex4.Message);
+				MsgHelper.ShowError(ex.Message);
 				return "0";
 			}
 		}
@@ -714,15 +687,13 @@ namespace milera.declare
 			}
 			catch (SMRZException ex)
 			{
-				SMRZException ex2 = ex;
-				this.smrzErrMSg = ex2.Msg;
+				this.smrzErrMSg = ex.Msg;
 				GlobalValue.FRSMZRZ = 4;
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
-				Exception ex4 = ex3;
 				GlobalValue.FRSMZRZ = 2;
-				LogHelper.WriteLog("网上申报时获取纳税人实名制认证信息出错：" + ex4.ToString());
+				LogHelper.WriteLog("网上申报时获取纳税人实名制认证信息出错：" + ex.ToString());
 			}
 		}
 
