@@ -57,9 +57,9 @@ namespace milera.declare
                             }
                             if (ssqlx == "2")
                             {
-                                DateTime dt1 = DateTime.Parse(dr["SSQQ"].ToString());
+                                DateTime date = DateTime.Parse(dr["SSQQ"].ToString());
 
-                                string strday = dt1.ToString("MM");
+                                string strday = date.ToString("MM");
                                 switch (strday)
                                 {
                                     case "01":
@@ -93,12 +93,12 @@ namespace milera.declare
                             {
                                 if (dr["DKFPRQQ"].ToString().Length > 0)
                                 {
-                                    DateTime dt1 = DateTime.Parse(dr["DKFPRQQ"].ToString());
-                                    string b_day = dt1.ToString("dd日");
+                                    DateTime date = DateTime.Parse(dr["DKFPRQQ"].ToString());
+                                    string b_day = date.ToString("dd日");
                                     // DKFPRQZ is parsed whenever DKFPRQQ is non-empty, so a row
                                     // with a start date but no end date throws here.
-                                    dt1 = DateTime.Parse(dr["DKFPRQZ"].ToString());
-                                    string e_day = dt1.ToString("dd日");
+                                    date = DateTime.Parse(dr["DKFPRQZ"].ToString());
+                                    string e_day = date.ToString("dd日");
 
                                     if (b_day != "")
                                     {
@@ -121,29 +121,29 @@ namespace milera.declare
                             string tbsj = "";
                             if (dr["TBSJ"] != null && dr["TBSJ"].ToString() != "")
                             {
-                                DateTime dt1 = DateTime.Parse(dr["TBSJ"].ToString());
-                                tbsj = dt1.ToString("yyyy-MM-dd");
+                                DateTime date = DateTime.Parse(dr["TBSJ"].ToString());
+                                tbsj = date.ToString("yyyy-MM-dd");
                             }
                             string sbfssj = "";
                             if (dr["SBFSSJ"] != null && dr["SBFSSJ"].ToString() != "")
                             {
-                                DateTime dt1 = DateTime.Parse(dr["SBFSSJ"].ToString());
-                                sbfssj = dt1.ToString("yyyy-MM-dd");
+                                DateTime date = DateTime.Parse(dr["SBFSSJ"].ToString());
+                                sbfssj = date.ToString("yyyy-MM-dd");
                             }
                             string jssj = "";
                             if (dr["JSSJ"] != null && dr["JSSJ"].ToString() != "")
                             {
-                                DateTime dt1 = DateTime.Parse(dr["JSSJ"].ToString());
-                                jssj = dt1.ToString("yyyy-MM-dd");
+                                DateTime date = DateTime.Parse(dr["JSSJ"].ToString());
+                                jssj = date.ToString("yyyy-MM-dd");
                             }
 
                             string yj = "";
-                            string bbzt1 = GetCurrBBZT(bbzt, sbjszt, dr, out yj);//获取与客户端展示一致的报表状态
+                            string statusHtml = GetCurrBBZT(bbzt, sbjszt, dr, out yj);//获取与客户端展示一致的报表状态
                             bool cbxValue = true;//是否选中复选框
 
                             // The checkbox flag is passed as "true" in lower case, so the script
                             // receives a JavaScript-style boolean string.
-                            this.InvokeScript("addtablerows", ssrq, sbzlmc, bbzt1, tbsj, sbfssj, jssj, yj, id, cbxValue.ToString().ToLower());
+                            this.InvokeScript("addtablerows", ssrq, sbzlmc, statusHtml, tbsj, sbfssj, jssj, yj, id, cbxValue.ToString().ToLower());
                         }
 
                         site = "";
@@ -273,9 +273,9 @@ namespace milera.declare
                         }
                         if (ssqlx == "2")
                         {
-                            DateTime dt1 = DateTime.Parse(dr["SSQQ"].ToString());
+                            DateTime date = DateTime.Parse(dr["SSQQ"].ToString());
 
-                            string strday = dt1.ToString("MM");
+                            string strday = date.ToString("MM");
                             switch (strday)
                             {
                                 case "01":
@@ -307,10 +307,10 @@ namespace milera.declare
                         {
                             if (dr["DKFPRQQ"].ToString().Length > 0)
                             {
-                                DateTime dt1 = DateTime.Parse(dr["DKFPRQQ"].ToString());
-                                string b_day = dt1.ToString("dd日");
-                                dt1 = DateTime.Parse(dr["DKFPRQZ"].ToString());
-                                string e_day = dt1.ToString("dd日");
+                                DateTime date = DateTime.Parse(dr["DKFPRQQ"].ToString());
+                                string b_day = date.ToString("dd日");
+                                date = DateTime.Parse(dr["DKFPRQZ"].ToString());
+                                string e_day = date.ToString("dd日");
 
                                 if (b_day != "")
                                 {
@@ -329,27 +329,27 @@ namespace milera.declare
                         string tbsj = "";
                         if (dr["TBSJ"] != null && dr["TBSJ"].ToString() != "")
                         {
-                            DateTime dt1 = DateTime.Parse(dr["TBSJ"].ToString());
-                            tbsj = dt1.ToString("yyyy-MM-dd");
+                            DateTime date = DateTime.Parse(dr["TBSJ"].ToString());
+                            tbsj = date.ToString("yyyy-MM-dd");
                         }
                         string sbfssj = "";
                         if (dr["SBFSSJ"] != null && dr["SBFSSJ"].ToString() != "")
                         {
-                            DateTime dt1 = DateTime.Parse(dr["SBFSSJ"].ToString());
-                            sbfssj = dt1.ToString("yyyy-MM-dd");
+                            DateTime date = DateTime.Parse(dr["SBFSSJ"].ToString());
+                            sbfssj = date.ToString("yyyy-MM-dd");
                         }
                         string jssj = "";
                         if (dr["JSSJ"] != null && dr["JSSJ"].ToString() != "")
                         {
-                            DateTime dt1 = DateTime.Parse(dr["JSSJ"].ToString());
-                            jssj = dt1.ToString("yyyy-MM-dd");
+                            DateTime date = DateTime.Parse(dr["JSSJ"].ToString());
+                            jssj = date.ToString("yyyy-MM-dd");
                         }
 
                         string yj = "";
-                        string bbzt1 = GetCurrBBZT(bbzt, sbjszt, dr, out yj);//获取与客户端展示一致的报表状态
+                        string statusHtml = GetCurrBBZT(bbzt, sbjszt, dr, out yj);//获取与客户端展示一致的报表状态
                         bool cbxValue = true;//是否选中复选框
 
-                        this.InvokeScript("addtablerows", ssrq, sbzlmc, bbzt1, tbsj, sbfssj, jssj, yj, id, cbxValue.ToString().ToLower());
+                        this.InvokeScript("addtablerows", ssrq, sbzlmc, statusHtml, tbsj, sbfssj, jssj, yj, id, cbxValue.ToString().ToLower());
 
                     }
                 }
