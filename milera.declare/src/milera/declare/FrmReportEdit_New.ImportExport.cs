@@ -47,11 +47,11 @@ namespace milera.declare
 					this.axCell1.SetRowHeight(1, 0, 3, i);
 				}
 			}
-			bool flag = false;
+			bool wasCheckCell = false;
 			double cellDouble = 0.0;
-			string text = "";
+			string yffzcValue = "";
 			// For caltavo, sheet 33 cell (6,2) is turned from a check cell into a blank normal cell
-			// while printing. flag records that it was a check cell, and cellDouble keeps its
+			// while printing. wasCheckCell records that it was a check cell, and cellDouble keeps its
 			// value, so that the check cell can be rebuilt afterwards.
 			if (this.DeclarationInfo.SBZLCODE.Contains("caltavo"))
 			{
@@ -61,7 +61,7 @@ namespace milera.declare
 					// other type, it is left alone and is not rebuilt after printing.
 					if (this.axCell1.GetCellType(6, 2, 33) == 4)
 					{
-						flag = true;
+						wasCheckCell = true;
 						cellDouble = this.axCell1.GetCellDouble(6, 2, 33);
 						this.axCell1.SetNormalCell(6, 2, 33);
 						this.axCell1.SetCellInput(6, 2, 33, 5);
@@ -69,28 +69,28 @@ namespace milera.declare
 					}
 				}
 				// This captures which radio cell on sheet 2 is set before ClearYFFZC clears them.
-				// Row 18 means "1" and row 20 means "0". If neither is set, text stays "" and that
+				// Row 18 means "1" and row 20 means "0". If neither is set, yffzcValue stays "" and that
 				// empty value is what RestoreYFFZC receives.
 				if (this.axCell1.GetCellDouble(18, 5, 2) == 1.0)
 				{
-					text = "1";
+					yffzcValue = "1";
 				}
 				else if (this.axCell1.GetCellDouble(20, 5, 2) == 1.0)
 				{
-					text = "0";
+					yffzcValue = "0";
 				}
 				this.ClearYFFZC();
 			}
 			// The array has one slot per tree node, so it is indexed by node position. Slots for
 			// hidden nodes stay null. The print form receives these null gaps and not a compacted
 			// list.
-			string[] array = new string[this.advTreeSheet.Nodes.Count];
+			string[] visibleSheetTags = new string[this.advTreeSheet.Nodes.Count];
 			for (int j = 0; j < this.advTreeSheet.Nodes.Count; j++)
 			{
 				if (this.advTreeSheet.Nodes[j].Visible)
 				{
 					Node node = this.advTreeSheet.Nodes[j];
-					array[j] = node.Tag.ToString();
+					visibleSheetTags[j] = node.Tag.ToString();
 				}
 			}
 			// Builds "tag-text," pairs for the visible nodes. For example, tags 0 and 2 give
@@ -111,7 +111,7 @@ namespace milera.declare
 				frmPrint_New.SheetNames = stringBuilder.ToString().Substring(0, stringBuilder.ToString().Length - 1);
 			}
 			frmPrint_New.SBXXID = this.DeclarationId;
-			frmPrint_New.VisibleSheetInx = array;
+			frmPrint_New.VisibleSheetInx = visibleSheetTags;
 			frmPrint_New.ShowDialog(this);
 
 			// Restores row 3 to height 30 on exactly the same sheet ranges that were collapsed
@@ -134,7 +134,7 @@ namespace milera.declare
 			{
 				if (this.axCell1.IsSheetVisible(33))
 				{
-					if (flag)
+					if (wasCheckCell)
 					{
 						// Rebuilds the check cell with the value that was saved earlier. It is
 						// re-enabled for input with mode 0, after printing had set mode 5.
@@ -145,7 +145,7 @@ namespace milera.declare
 				}
 				// Runs whenever the code contains caltavo, even when sheet 33 is hidden. ClearYFFZC
 				// above also ran without that check.
-				this.RestoreYFFZC(text);
+				this.RestoreYFFZC(yffzcValue);
 			}
 		}
 
@@ -195,12 +195,12 @@ namespace milera.declare
 						// node's position in the tree, not by its tag.
 						if (this.DeclarationType.Contains("10422"))
 						{
-							string text = (node.Tag.ToString() == "1") ? "0" : "1";
-							node.Image = (Image)(Properties.Resources.ResourceManager.GetObject("treb" + text) as Image);
+							string iconSuffix = (node.Tag.ToString() == "1") ? "0" : "1";
+							node.Image = Properties.Resources.ResourceManager.GetObject("treb" + iconSuffix) as Image;
 						}
 						else
 						{
-							node.Image = (Image)(Properties.Resources.ResourceManager.GetObject("treb" + node.Index) as Image);
+							node.Image = Properties.Resources.ResourceManager.GetObject("treb" + node.Index) as Image;
 						}
 					}
 				}
@@ -217,7 +217,7 @@ namespace milera.declare
 			{
 				if (node.Tag.ToString() == sheet)
 				{
-					node.Image = (Image)(Properties.Resources.ResourceManager.GetObject("trea" + node.Index) as Image);
+					node.Image = Properties.Resources.ResourceManager.GetObject("trea" + node.Index) as Image;
 				}
 			}
 		}
@@ -229,31 +229,31 @@ namespace milera.declare
 		/// </summary>
 		private void SortAreaXH1()
 		{
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
-			int num4 = 0;
-			int num5 = 0;
+			int col = 0;
+			int topRow = 0;
+			int rightCol = 0;
+			int bottomRow = 0;
+			int sheet = 0;
 			if (this.AreaName != "A10423_82_1")
 			{
-				if (this.axCell1.GetAreaVar(this.AreaName + "_XH", ref num, ref num2, ref num3, ref num4, ref num5))
+				if (this.axCell1.GetAreaVar(this.AreaName + "_XH", ref col, ref topRow, ref rightCol, ref bottomRow, ref sheet))
 				{
-					int num6 = 1;
-					for (int i = num2; i < num4 + 1; i++)
+					int serial = 1;
+					for (int i = topRow; i < bottomRow + 1; i++)
 					{
-						this.axCell1.SetCellString(num, i, num5, num6.ToString());
-						num6++;
+						this.axCell1.SetCellString(col, i, sheet, serial.ToString());
+						serial++;
 					}
 					return;
 				}
 			}
-			else if (this.axCell1.GetAreaVar(this.AreaName + "_XH", ref num, ref num2, ref num3, ref num4, ref num5))
+			else if (this.axCell1.GetAreaVar(this.AreaName + "_XH", ref col, ref topRow, ref rightCol, ref bottomRow, ref sheet))
 			{
-				int num6 = 1;
-				for (int i = num2; i < num4 + 1; i++)
+				int serial = 1;
+				for (int i = topRow; i < bottomRow + 1; i++)
 				{
-					this.axCell1.SetCellString(num, i, num5, "6." + num6.ToString());
-					num6++;
+					this.axCell1.SetCellString(col, i, sheet, "6." + serial.ToString());
+					serial++;
 				}
 			}
 		}
@@ -266,26 +266,26 @@ namespace milera.declare
 		/// </summary>
 		private void SortAreaXH()
 		{
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
-			int num4 = 0;
-			int num5 = 0;
-			int num6 = 1;
-			if (this.axCell1.GetAreaVar(this.AreaName + "_XH", ref num, ref num2, ref num3, ref num4, ref num5))
+			int col = 0;
+			int topRow = 0;
+			int rightCol = 0;
+			int bottomRow = 0;
+			int sheet = 0;
+			int serial = 1;
+			if (this.axCell1.GetAreaVar(this.AreaName + "_XH", ref col, ref topRow, ref rightCol, ref bottomRow, ref sheet))
 			{
-				int rows = this.axCell1.GetRows(num5) - 1;
-				for (int i = num2; i < rows; i++)
+				int rows = this.axCell1.GetRows(sheet) - 1;
+				for (int i = topRow; i < rows; i++)
 				{
-					string cellString = this.axCell1.GetCellString(1, i, num5);
-					if (!(cellString == "") || i <= num4)
+					string cellString = this.axCell1.GetCellString(1, i, sheet);
+					if (!(cellString == "") || i <= bottomRow)
 					{
-						if (i == num2)
+						if (i == topRow)
 						{
-							num6 = Convert.ToInt32(this.axCell1.GetCellString(num, i, num5));
+							serial = Convert.ToInt32(this.axCell1.GetCellString(col, i, sheet));
 						}
-						this.axCell1.SetCellString(num, i, num5, num6.ToString());
-						num6++;
+						this.axCell1.SetCellString(col, i, sheet, serial.ToString());
+						serial++;
 					}
 				}
 			}
@@ -351,23 +351,23 @@ namespace milera.declare
 			{
 				if (e.sheetindex == 43)
 				{
-					int num = 0;
+					int hiddenSheet = 0;
 					for (int i = 44; i <= 52; i++)
 					{
 						if (!axCell.IsSheetVisible(i))
 						{
-							num = i;
+							hiddenSheet = i;
 							break;
 						}
 					}
-					if (num > 0)
+					if (hiddenSheet > 0)
 					{
-						axCell.SetSheetVisible(num, true);
-						axCell.SetCurSheet(num);
+						axCell.SetSheetVisible(hiddenSheet, true);
+						axCell.SetCurSheet(hiddenSheet);
 						// A10423TreeDic maps a sheet index to a tree-node index. The relabel loop
 						// below, however, indexes Nodes directly by the sheet number 44..52, so
 						// tree position and sheet index must line up for those sheets.
-						this.advTreeSheet.Nodes[this.A10423TreeDic[num]].Visible = true;
+						this.advTreeSheet.Nodes[this.A10423TreeDic[hiddenSheet]].Visible = true;
 					}
 				}
 				else if (e.sheetindex >= 44 && e.sheetindex <= 52)
@@ -379,12 +379,12 @@ namespace milera.declare
 				// The visible foreign-enterprise sheets are renumbered from 1 in sheet order, and
 				// each title is also written into cell (17,1). Hiding the second of three sheets
 				// turns the third one into number 2.
-				int num2 = 1;
+				int serial = 1;
 				for (int i = 44; i <= 52; i++)
 				{
 					if (this.advTreeSheet.Nodes[i].Visible)
 					{
-						this.advTreeSheet.Nodes[i].Text = string.Format("受控外国企业信息报告表{0}", num2++);
+						this.advTreeSheet.Nodes[i].Text = string.Format("受控外国企业信息报告表{0}", serial++);
 						axCell.SetCellString(17, 1, i, this.advTreeSheet.Nodes[i].Text);
 					}
 				}
@@ -456,56 +456,56 @@ namespace milera.declare
 			LogHelper.WriteOperationLog(this.btnImportCll.Text, this.Text);
 			if (this.openFileDialog1.ShowDialog(this) == DialogResult.OK)
 			{
-				string text = this.axCell1.SaveToBase64Str();
+				string backup = this.axCell1.SaveToBase64Str();
 				// SheetChanged is detached during the import and reattached at the end. The early
 				// returns below reattach it before returning.
 				this.axCell1.SheetChanged -= this.axCell1_SheetChanged;
 				this.context.InitReportData(this.DeclarationId.ToString(), true);
 				this.SetSheet(-1);
 				ArrayList sheetIndex = this.GetSheetIndex(this.axCell1);
-				int num = this.axCell1.OpenFile(this.openFileDialog1.FileName, this.pwd);
+				int openResult = this.axCell1.OpenFile(this.openFileDialog1.FileName, this.pwd);
 				// On an OpenFile error the message is shown and the earlier workbook is
-				// restored from text. Codes not listed leave the reason blank.
-				if (num < 0)
+				// restored from backup. Codes not listed leave the reason blank.
+				if (openResult < 0)
 				{
-					string text2 = string.Empty;
-					switch (num)
+					string reason = string.Empty;
+					switch (openResult)
 					{
 					case -99:
-						text2 = "不能下载文件";
+						reason = "不能下载文件";
 						break;
 					case -6:
-						text2 = "不能打开特定版本文件";
+						reason = "不能打开特定版本文件";
 						break;
 					case -5:
-						text2 = "不能打开高版本文件";
+						reason = "不能打开高版本文件";
 						break;
 					case -4:
-						text2 = "密码错误";
+						reason = "密码错误";
 						break;
 					case -3:
-						text2 = "文件格式错误";
+						reason = "文件格式错误";
 						break;
 					case -2:
-						text2 = "文件操作错误";
+						reason = "文件操作错误";
 						break;
 					case -1:
-						text2 = "文件不存在";
+						reason = "文件不存在";
 						break;
 					}
-					MsgHelper.ShowError("导入失败,错误原因:" + text2);
-					this.axCell1.ReadFromBase64Str(text);
+					MsgHelper.ShowError("导入失败,错误原因:" + reason);
+					this.axCell1.ReadFromBase64Str(backup);
 				}
 				else
 				{
-					string text3 = "";
-					this.axCell1.GetStringVar("PWD", ref text3);
+					string fileKey = "";
+					this.axCell1.GetStringVar("PWD", ref fileKey);
 					// Files with no "PWD" variable are rejected as coming from an older version,
 					// and the previous workbook is restored.
-					if (string.IsNullOrEmpty(text3) || text3.Length == 0)
+					if (string.IsNullOrEmpty(fileKey) || fileKey.Length == 0)
 					{
 						MsgHelper.ShowError("请将系统升级到最新版以后，再进行cll文件的导入和导出！");
-						this.axCell1.ReadFromBase64Str(text);
+						this.axCell1.ReadFromBase64Str(backup);
 						this.axCell1.SheetChanged += this.axCell1_SheetChanged;
 						return;
 					}
@@ -514,26 +514,26 @@ namespace milera.declare
 					// "caltavo|X|2023010120231231". CheckCellFile returns the index of the
 					// mismatching field, where 0 is type, 1 is taxpayer and 2 is period, or -1
 					// when all fields match.
-					string text2 = this.DeclarationInfo.SBZLCODE.Substring(0, 5) + "|" + this.DeclarationInfo.NSRSBH + "|" + DateTime.Parse(this.DeclarationInfo.SSQQ).ToString("yyyyMMdd") + DateTime.Parse(this.DeclarationInfo.SSQZ).ToString("yyyyMMdd");
-					int num2 = this.CheckCellFile(text3, text2);
-					if (num2 == 0)
+					string expectedKey = this.DeclarationInfo.SBZLCODE.Substring(0, 5) + "|" + this.DeclarationInfo.NSRSBH + "|" + DateTime.Parse(this.DeclarationInfo.SSQQ).ToString("yyyyMMdd") + DateTime.Parse(this.DeclarationInfo.SSQZ).ToString("yyyyMMdd");
+					int mismatch = this.CheckCellFile(fileKey, expectedKey);
+					if (mismatch == 0)
 					{
 						MsgHelper.ShowError("导入文件的申报种类与当前报表的申报种类不一致！");
-						this.axCell1.ReadFromBase64Str(text);
+						this.axCell1.ReadFromBase64Str(backup);
 						this.axCell1.SheetChanged += this.axCell1_SheetChanged;
 						return;
 					}
-					if (num2 == 1)
+					if (mismatch == 1)
 					{
 						MsgHelper.ShowError("导入文件的纳税人识别号与当前报表的纳税人识别号不一致！");
-						this.axCell1.ReadFromBase64Str(text);
+						this.axCell1.ReadFromBase64Str(backup);
 						this.axCell1.SheetChanged += this.axCell1_SheetChanged;
 						return;
 					}
-					if (num2 == 2)
+					if (mismatch == 2)
 					{
 						MsgHelper.ShowError("导入文件的所属期与当前报表的所属期不一致！");
-						this.axCell1.ReadFromBase64Str(text);
+						this.axCell1.ReadFromBase64Str(backup);
 						this.axCell1.SheetChanged += this.axCell1_SheetChanged;
 						return;
 					}
@@ -543,16 +543,16 @@ namespace milera.declare
 					this.SheetZT = string.Empty;
 					for (int i = 0; i < this.axCell1.GetTotalSheets(); i++)
 					{
-						bool flag = false;
+						bool wasVisible = false;
 						for (int j = 0; j < sheetIndex.Count; j++)
 						{
 							if (i == int.Parse(sheetIndex[j].ToString()))
 							{
-								flag = true;
+								wasVisible = true;
 								break;
 							}
 						}
-						if (flag)
+						if (wasVisible)
 						{
 							this.axCell1.SetSheetVisible(i, true);
 						}
@@ -590,23 +590,13 @@ namespace milera.declare
 		private int CheckCellFile(string defineString, string temp)
 		{
 			int result = -1;
-			string defineString2 = defineString;
-			char[] separator = new char[]
-			{
-				'|'
-			};
-			string[] array = defineString2.Split(separator);
-			string text = temp;
-			char[] separator2 = new char[]
-			{
-				'|'
-			};
-			string[] array2 = text.Split(separator2);
-			for (int i = 0; i < array2.Length; i++)
+			string[] fileFields = defineString.Split('|');
+			string[] expectedFields = temp.Split('|');
+			for (int i = 0; i < expectedFields.Length; i++)
 			{
 				try
 				{
-					if (array2[i] != array[i])
+					if (expectedFields[i] != fileFields[i])
 					{
 						result = i;
 					}
@@ -644,8 +634,8 @@ namespace milera.declare
 			this.saveFileDialog1.FileName = this.DeclarationInfo.SBZLMC + "_" + DateTime.Parse(this.DeclarationInfo.SSQQ).ToString("yyyyMMdd") + "_" + DateTime.Parse(this.DeclarationInfo.SSQZ).ToString("yyyyMMdd") + "_" + GlobalValue.NSRSBH + ".cll";
 			if (this.saveFileDialog1.ShowDialog(this) == DialogResult.OK)
 			{
-				string text = this.DeclarationInfo.SBZLCODE.Substring(0, 5) + "|" + this.DeclarationInfo.NSRSBH + "|" + DateTime.Parse(this.DeclarationInfo.SSQQ).ToString("yyyyMMdd") + DateTime.Parse(this.DeclarationInfo.SSQZ).ToString("yyyyMMdd");
-				this.axCell1.DefineStringVar("PWD", text);
+				string fileKey = this.DeclarationInfo.SBZLCODE.Substring(0, 5) + "|" + this.DeclarationInfo.NSRSBH + "|" + DateTime.Parse(this.DeclarationInfo.SSQQ).ToString("yyyyMMdd") + DateTime.Parse(this.DeclarationInfo.SSQZ).ToString("yyyyMMdd");
+				this.axCell1.DefineStringVar("PWD", fileKey);
 				this.axCell1.SetFilePassword(this.pwd);
 				this.axCell1.SaveFile(this.saveFileDialog1.FileName, 0);
 				this.axCell1.closefile();
@@ -680,13 +670,13 @@ namespace milera.declare
                 }
                 // This snapshot is what gets restored after the export. It undoes the
                 // check-mark text and hides the labels again.
-                string text = this.axCell1.SaveToBase64Str();
-                bool flag = false;
+                string snapshot = this.axCell1.SaveToBase64Str();
+                bool answeredYes = false;
                 if (this.DeclarationType == "10402")
                 {
                     if (this.axCell1.GetCellDouble(4, 29, 0) == 1.0)
                     {
-                        flag = true;
+                        answeredYes = true;
                         this.axCell1.SetCellString(4, 29, 0, "√是");
                         this.axCell1.SetCellString(5, 29, 0, "否");
                     }
@@ -933,11 +923,11 @@ namespace milera.declare
                 }
                 // The restore runs whatever ExportExcelFile returns. The success message is shown
                 // only when it returns 1.
-                bool flag2 = this.axCell1.ExportExcelFile(this.saveFileDialog1.FileName) == 1;
+                bool exported = this.axCell1.ExportExcelFile(this.saveFileDialog1.FileName) == 1;
                 {
                     if (this.DeclarationType == "10402")
                     {
-                        if (flag)
+                        if (answeredYes)
                         {
                             this.axCell1.SetCellDouble(4, 29, 0, 1.0);
                             this.axCell1.SetCellDouble(5, 29, 0, 0.0);
@@ -948,7 +938,7 @@ namespace milera.declare
                             this.axCell1.SetCellDouble(5, 29, 0, 1.0);
                         }
                     }
-                    this.axCell1.ReadFromBase64Str(text);
+                    this.axCell1.ReadFromBase64Str(snapshot);
                     this.axCell1.WorkbookReadonly = true;
                     for (int i = 0; i < this.axCell1.GetTotalSheets(); i++)
                     {
@@ -971,7 +961,7 @@ namespace milera.declare
                 }
                 // The workbook is left editable, even after the restore above set it to read-only.
                 this.axCell1.WorkbookReadonly = false;
-                if (flag2)
+                if (exported)
                 {
                     MsgHelper.ShowInfo("Excel文件导出成功！");
                 }
