@@ -297,13 +297,13 @@ namespace milera.declare
                                 axCell1.GetAreaVar("10104_24_1", ref d1, ref j1, ref e1, ref k1, ref sh1);
                                 int ls = 0;
                                 Dictionary<string, int> cDic = new Dictionary<string, int>();
-                                for (int i1 = j1; i1 <= k1; i1++)
+                                for (int row = j1; row <= k1; row++)
                                 {
-                                    string cc = axCell1.GetCellString(1, i1, sh1).Trim();
+                                    string cc = axCell1.GetCellString(1, row, sh1).Trim();
                                     string cba = cc.Split(',')[0];
                                     if (cba != "")
                                     {
-                                        cDic[cba] = i1;
+                                        cDic[cba] = row;
                                         ls++;
                                     }
 
@@ -347,8 +347,8 @@ namespace milera.declare
                                     SetCellDouble(12, kk, sh1, jsxm.qmye);
 
                                     double rh2 = axCell1.GetRowBestHeight(kk);
-                                    int num = Convert.ToInt32(rh2 * 1.2);
-                                    axCell1.SetRowHeight(1, num, kk, sh1);
+                                    int rowHeight = Convert.ToInt32(rh2 * 1.2);
+                                    axCell1.SetRowHeight(1, rowHeight, kk, sh1);
                                 }
                             }
 
@@ -360,13 +360,13 @@ namespace milera.declare
                                 axCell1.GetAreaVar("10104_24_2", ref d1, ref j1, ref e1, ref k1, ref sh1);
                                 int ls2 = 0;
                                 Dictionary<string, int> cDic = new Dictionary<string, int>();
-                                for (int i1 = j1; i1 <= k1; i1++)
+                                for (int row = j1; row <= k1; row++)
                                 {
-                                    string cc = axCell1.GetCellString(1, i1, sh1).Trim();
+                                    string cc = axCell1.GetCellString(1, row, sh1).Trim();
                                     string cba = cc.Split(',')[0];
                                     if (cba != "")
                                     {
-                                        cDic[cba] = i1;
+                                        cDic[cba] = row;
                                         ls2++;
                                     }
 
@@ -418,8 +418,8 @@ namespace milera.declare
                                     SetCellDouble(12, kk, sh1, msxm.mse);
 
                                     double rh2 = axCell1.GetRowBestHeight(kk);
-                                    int num = Convert.ToInt32(rh2 * 1.2);
-                                    axCell1.SetRowHeight(1, num, kk, sh1);
+                                    int rowHeight = Convert.ToInt32(rh2 * 1.2);
+                                    axCell1.SetRowHeight(1, rowHeight, kk, sh1);
                                 }
                             }
                         }

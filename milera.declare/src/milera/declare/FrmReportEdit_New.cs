@@ -674,9 +674,9 @@ namespace milera.declare
                                   {
                                       try
                                       {
-                                          string str = GlobalValue.GetSbzlWSXX(hdxxsbzl, "HJQYLB").VALUE.Trim();
-                                          string str2 = GlobalValue.GetSbzlWSXX(hdxxsbzl, "KDQSSZYBZ").VALUE.Trim();
-                                          if (str.Equals("1") && (str2.Equals("1") || str2.Equals("2") || str2.Equals("3")))
+                                          string hjqylb = GlobalValue.GetSbzlWSXX(hdxxsbzl, "HJQYLB").VALUE.Trim();
+                                          string kdqsszybz = GlobalValue.GetSbzlWSXX(hdxxsbzl, "KDQSSZYBZ").VALUE.Trim();
+                                          if (hjqylb.Equals("1") && (kdqsszybz.Equals("1") || kdqsszybz.Equals("2") || kdqsszybz.Equals("3")))
                                           {
                                               //可以申报
                                               buttonItem1.Visible = true;
