@@ -566,7 +566,7 @@ namespace milera.declare
                         {
                             // Only the row whose code cell holds 101021601 opens the dialog on
                             // sheet 3.
-                            if (axCell1.GetCellString(IME_CHOTKEY_SHAPE_TOGGLE, e.newrow, 3) == "101021601")
+                            if (axCell1.GetCellString(17, e.newrow, 3) == "101021601")
                             {
                                 int minCol = 0, minRow = 0, maxCol = 0, maxRow = 0, Sheet_Index = 0;
                                 axCell1.GetAreaVar("10311_3_1", ref minCol, ref minRow, ref maxCol, ref maxRow, ref Sheet_Index);

@@ -156,8 +156,8 @@ namespace milera.declare
             // as the final argument to every cell.
             if (isJJDJSM.Equals("Y"))
             {
-                axCell1.SetCellInput(5, IME_CHOTKEY_SHAPE_TOGGLE, 23, 2);
-                axCell1.SetCellInput(6, IME_CHOTKEY_SHAPE_TOGGLE, 23, 2);
+                axCell1.SetCellInput(5, 17, 23, 2);
+                axCell1.SetCellInput(6, 17, 23, 2);
                 // Even with confirmation, column 18 keeps the same final argument as the
                 // unconfirmed path when both JZJTFWTXBZ and JZJTLWTXBZ are "N". Missing flags
                 // default to "Y".
@@ -175,8 +175,8 @@ namespace milera.declare
             }
             else
             {
-                axCell1.SetCellInput(5, IME_CHOTKEY_SHAPE_TOGGLE, 23, 5);
-                axCell1.SetCellInput(6, IME_CHOTKEY_SHAPE_TOGGLE, 23, 5);
+                axCell1.SetCellInput(5, 17, 23, 5);
+                axCell1.SetCellInput(6, 17, 23, 5);
                 axCell1.SetCellInput(5, 18, 23, 5);
                 axCell1.SetCellInput(6, 18, 23, 5);
             }
