@@ -399,9 +399,9 @@ namespace milera.declare
                         {
                             for (int i = 1; i <= insertcount; i++)
                             {
-                                cell.InsertRow2((int)(iOrow + i), 1, 47, 2);
-                                string formula = "round(企业所得税汇总纳税分支机构分配表!H" + (int)(iOrow + i) + "*企业所得税汇总纳税分支机构分配表!H6,2)";
-                                cell.SetFormula(9, (int)(iOrow + i), 47, formula);
+                                cell.InsertRow2(iOrow + i, 1, 47, 2);
+                                string formula = "round(企业所得税汇总纳税分支机构分配表!H" + (iOrow + i) + "*企业所得税汇总纳税分支机构分配表!H6,2)";
+                                cell.SetFormula(9, iOrow + i, 47, formula);
                                 // The area is widened by one row after every insert so that its
                                 // end keeps pace with the rows added.
                                 cell.DefineAreaVar("fzjgfp", iType, iOrow, iEcol, iErow + i, Count);
@@ -410,11 +410,11 @@ namespace milera.declare
                             // sits just below it and sums from row 9 to iErow.
                             if (cell.GetAreaVar("fzjgfp", ref iType, ref iOrow, ref iEcol, ref iErow, ref Count))
                             {
-                                cell.SetFormula(4, (int)(iErow + 1), 47, "sum(D9:D" + iErow + ")");
-                                cell.SetFormula(5, (int)(iErow + 1), 47, "sum(E9:E" + iErow + ")");
-                                cell.SetFormula(6, (int)(iErow + 1), 47, "sum(F9:F" + iErow + ")");
-                                cell.SetFormula(8, (int)(iErow + 1), 47, "sum(H9:H" + iErow + ")");
-                                cell.SetFormula(9, (int)(iErow + 1), 47, "sum(I9:I" + iErow + ")");
+                                cell.SetFormula(4, iErow + 1, 47, "sum(D9:D" + iErow + ")");
+                                cell.SetFormula(5, iErow + 1, 47, "sum(E9:E" + iErow + ")");
+                                cell.SetFormula(6, iErow + 1, 47, "sum(F9:F" + iErow + ")");
+                                cell.SetFormula(8, iErow + 1, 47, "sum(H9:H" + iErow + ")");
+                                cell.SetFormula(9, iErow + 1, 47, "sum(I9:I" + iErow + ")");
                             }
                         }
                         else
@@ -454,14 +454,14 @@ namespace milera.declare
                     {
                         for (int i = 0; i < fzjgcount; i++)
                         {
-                            cell.SetCellString(2, (int)(iOrow + i), 47, zjgfzjg.Tables[0].Rows[(int)(i)]["fzjgNsrsbh"].ToString());
-                            cell.SetCellString(3, (int)(iOrow + i), 47, zjgfzjg.Tables[0].Rows[(int)(i)]["fzjgMc"].ToString());
+                            cell.SetCellString(2, iOrow + i, 47, zjgfzjg.Tables[0].Rows[i]["fzjgNsrsbh"].ToString());
+                            cell.SetCellString(3, iOrow + i, 47, zjgfzjg.Tables[0].Rows[i]["fzjgMc"].ToString());
                             int height = Convert.ToInt32(cell.GetRowBestHeight(iOrow + i) * 1.2);
                             cell.SetRowHeight(1, height, iOrow + i, 47);
-                            cell.SetCellDouble(4, (int)(iOrow + i), 47, double.Parse(zjgfzjg.Tables[0].Rows[(int)(i)]["sxysSrze"].ToString()));
-                            cell.SetCellDouble(5, (int)(iOrow + i), 47, double.Parse(zjgfzjg.Tables[0].Rows[(int)(i)]["sxysGzze"].ToString()));
-                            cell.SetCellDouble(6, (int)(iOrow + i), 47, double.Parse(zjgfzjg.Tables[0].Rows[(int)(i)]["sxysZcze"].ToString()));
-                            cell.SetCellDouble(8, (int)(iOrow + i), 47, double.Parse(zjgfzjg.Tables[0].Rows[(int)(i)]["fpbl"].ToString()));
+                            cell.SetCellDouble(4, iOrow + i, 47, double.Parse(zjgfzjg.Tables[0].Rows[i]["sxysSrze"].ToString()));
+                            cell.SetCellDouble(5, iOrow + i, 47, double.Parse(zjgfzjg.Tables[0].Rows[i]["sxysGzze"].ToString()));
+                            cell.SetCellDouble(6, iOrow + i, 47, double.Parse(zjgfzjg.Tables[0].Rows[i]["sxysZcze"].ToString()));
+                            cell.SetCellDouble(8, iOrow + i, 47, double.Parse(zjgfzjg.Tables[0].Rows[i]["fpbl"].ToString()));
                         }
                         string formula = cell.GetFormula(4, iErow + 1, 47);
                         cell.SetCurSheet(47);

@@ -713,7 +713,7 @@ namespace milera.declare
                 }
                 else
                 {
-                    context.InitCell = (object)CellInit;
+                    context.InitCell = CellInit;
                     context.InitReportByInx(sheets, DeclarationId.ToString());
                     if (sheets.Length > 0)
                     {
