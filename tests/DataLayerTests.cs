@@ -102,7 +102,7 @@ namespace Tax.Tests
                 tran.Commit();
             }
 
-            // As 011 UCSendTaxFile.5 looks up a reply to a financial statement.
+            // As 011 UCSendTaxFile.Feedback looks up a reply to a financial statement.
             List<SBXX> sbxxList = bll.GetModelList(string.Format(" CWBB_FileName = '{0}'", "b.zip"));
 
             Assert.Single(sbxxList);
