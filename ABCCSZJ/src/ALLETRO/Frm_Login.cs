@@ -23,10 +23,10 @@ namespace ALLETRO
             base.Browser.Fixed = true;
             this.Text = "用户登录";
             // The page reaches these handlers as loc.SetUserInfo, loc.SoaToDo and loc.Success.
-            JSObject obj1 = base.Browser.GlobalObject["loc"] as JSObject;
-            obj1.AddFunction("SetUserInfo").Execute += new CfrV8HandlerExecuteEventHandler(this.Frm_Login_Execute_SetUserInfo);
-            obj1.AddFunction("SoaToDo").Execute += new CfrV8HandlerExecuteEventHandler(this.Frm_Login_SoaToDo);
-            obj1.AddFunction("Success").Execute += new CfrV8HandlerExecuteEventHandler(this.Frm_Login_Execute);
+            JSObject loc = base.Browser.GlobalObject["loc"] as JSObject;
+            loc.AddFunction("SetUserInfo").Execute += new CfrV8HandlerExecuteEventHandler(this.Frm_Login_Execute_SetUserInfo);
+            loc.AddFunction("SoaToDo").Execute += new CfrV8HandlerExecuteEventHandler(this.Frm_Login_SoaToDo);
+            loc.AddFunction("Success").Execute += new CfrV8HandlerExecuteEventHandler(this.Frm_Login_Execute);
         }
 
         public event Action<Dictionary<string, string>> Success;
@@ -35,35 +35,35 @@ namespace ALLETRO
         {
             try
             {
-                string cefArg = App.GetCefArg(e, 1);
-                string str2 = App.GetCefArg(e, 0);
-                string token = App.GetToken(str2, "1", "", "");
-                string stoken = App.GetToken(str2, "2", cefArg, "");
-                string s = App.GetCefArg(e, 2);
-                if (!s.StartsWith("http://"))
+                string nsrsbh = App.GetCefArg(e, 1);
+                string uid = App.GetCefArg(e, 0);
+                string token = App.GetToken(uid, "1", "", "");
+                string stoken = App.GetToken(uid, "2", nsrsbh, "");
+                string url = App.GetCefArg(e, 2);
+                if (!url.StartsWith("http://"))
                 {
-                    s = null;
+                    url = null;
                 }
-                string str5 = App.GetCefArg(e, 3);
-                string str6 = App.GetCefArg(e, 4);
-                string str7 = App.GetCefArg(e, 5);
-                string str8 = App.GetCefArg(e, 6);
-                string str9 = App.GetCefArg(e, 7);
-                string str10 = App.GetCefArg(e, 8);
+                string arg3 = App.GetCefArg(e, 3);
+                string gsdjxh = App.GetCefArg(e, 4);
+                string dsdjxh = App.GetCefArg(e, 5);
+                string ver = App.GetCefArg(e, 6);
+                string gszzhbz = App.GetCefArg(e, 7);
+                string dszzhbz = App.GetCefArg(e, 8);
                 // Keys map page arguments 0, 1 and 4 to 8; the stoken entry is derived from
                 // arguments 0 and 1.
-                Dictionary<string, string> obj1 = new Dictionary<string, string>();
-                obj1["uid"] = str2;
-                obj1["snsrsbh"] = cefArg;
-                obj1["stoken"] = stoken;
-                obj1["gsdjxh"] = str6;
-                obj1["dsdjxh"] = str7;
-                obj1["ver"] = str8;
-                obj1["gszzhbz"] = str9;
-                obj1["dszzhbz"] = str10;
+                Dictionary<string, string> user = new Dictionary<string, string>();
+                user["uid"] = uid;
+                user["snsrsbh"] = nsrsbh;
+                user["stoken"] = stoken;
+                user["gsdjxh"] = gsdjxh;
+                user["dsdjxh"] = dsdjxh;
+                user["ver"] = ver;
+                user["gszzhbz"] = gszzhbz;
+                user["dszzhbz"] = dszzhbz;
                 // A Success handler must be attached before the page calls loc.Success; with none,
                 // this throws, the catch logs it and the window stays open.
-                this.Success(obj1);
+                this.Success(user);
                 // Close only after the host has received the values.
                 base.BeginInvoke(new MethodInvoker(base.Close));
             }
@@ -77,17 +77,17 @@ namespace ALLETRO
         {
             try
             {
-                string cefArg = App.GetCefArg(e, 1);
+                string userJson = App.GetCefArg(e, 1);
                 // Parsing first means malformed JSON throws here, so nothing is stored and
                 // OnLogined is not raised.
-                JavaScriptObject obj2 = JSON.Parse<JavaScriptObject>(cefArg);
+                JavaScriptObject user = JSON.Parse<JavaScriptObject>(userJson);
                 // The profile is keyed by the configured server's host, so each server keeps its
                 // own stored profile.
                 string dnsSafeHost = new Uri(Config.SERVERURL).DnsSafeHost;
-                App.Set(dnsSafeHost, "u", cefArg, "");
+                App.Set(dnsSafeHost, "u", userJson, "");
                 if (this.OnLogined != null)
                 {
-                    UIHelper.SafeInvoke<JavaScriptObject>(this, o => this.OnLogined(o), obj2);
+                    UIHelper.SafeInvoke<JavaScriptObject>(this, o => this.OnLogined(o), user);
                 }
             }
             catch (Exception ex)
