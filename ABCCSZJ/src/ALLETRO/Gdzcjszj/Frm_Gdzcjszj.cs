@@ -288,12 +288,12 @@ namespace ALLETRO.Gdzcjszj
             var part = "{0}----{1}----{2}";
             part = string.Format(part, nsrsbh, BelbelixToken, Uid);
 
-            string text = SOLMEREN.Tools.Safe.EncryptDES(part, ranStr);
+            string encryptedPars = SOLMEREN.Tools.Safe.EncryptDES(part, ranStr);
 
             //加密
-            string text2 = SOLMEREN.Tools.Safe.RSAEncrypt(token + ranStr);
+            string encryptedKey = SOLMEREN.Tools.Safe.RSAEncrypt(token + ranStr);
 
-            return new string[] { text,text2};
+            return new string[] { encryptedPars,encryptedKey};
         }
 
         private void Btn_Grzx_Click(object sender, EventArgs e)
