@@ -22,11 +22,9 @@ namespace ZenroNix.Common
         {
 			try
 			{
-				FileInfo[] attachments = null;
-				attachments = GetInfo();
+				FileInfo[] attachments = GetInfo();
 				StringBuilder builder = new StringBuilder();
-				string str = "暂时不提供系统信息获取支持...";
-				builder.AppendLine(str);
+				builder.AppendLine("暂时不提供系统信息获取支持...");
 				// With no older files, a mail carrying only the body is still sent.
 				if ((attachments != null) && (attachments.Length > 0))
 				{
@@ -46,9 +44,9 @@ namespace ZenroNix.Common
 					MailHelper.SendMail("support@mail.example", "MailReceive(1000000001)", "RenvaNex操作日志" + DateTime.Now.ToString("yyyy-MM-dd"), builder.ToString());
 				}
 			}
-			catch (Exception exception3)
+			catch (Exception ex)
 			{
-				LogHelper.WriteLog("发送邮件失败:" + exception3.Message);
+				LogHelper.WriteLog("发送邮件失败:" + ex.Message);
 			}
 		}
 
@@ -61,16 +59,16 @@ namespace ZenroNix.Common
 			string path = Application.StartupPath + @"\log\";
 			if (Directory.Exists(path))
 			{
-				DirectoryInfo info = new DirectoryInfo(path);
-				foreach (FileInfo info2 in info.GetFiles())
+				DirectoryInfo logDir = new DirectoryInfo(path);
+				foreach (FileInfo file in logDir.GetFiles())
 				{
 					// Comparing formatted dates compares calendar days only, so a file made at
 					// 23:59 yesterday already counts as old.
-					if (info2.CreationTime.ToString("yyyy-MM-dd") != DateTime.Now.ToString("yyyy-MM-dd"))
+					if (file.CreationTime.ToString("yyyy-MM-dd") != DateTime.Now.ToString("yyyy-MM-dd"))
 					{
 						try
 						{
-							info2.Delete();
+							file.Delete();
 						}
 						catch (Exception)
 						{
@@ -81,14 +79,14 @@ namespace ZenroNix.Common
 			path = Application.StartupPath + @"\OpLog\";
 			if (Directory.Exists(path))
 			{
-				DirectoryInfo info3 = new DirectoryInfo(path);
-				foreach (FileInfo info2 in info3.GetFiles())
+				DirectoryInfo opLogDir = new DirectoryInfo(path);
+				foreach (FileInfo file in opLogDir.GetFiles())
 				{
-					if (info2.CreationTime.ToString("yyyy-MM-dd") != DateTime.Now.ToString("yyyy-MM-dd"))
+					if (file.CreationTime.ToString("yyyy-MM-dd") != DateTime.Now.ToString("yyyy-MM-dd"))
 					{
 						try
 						{
-							info2.Delete();
+							file.Delete();
 						}
 						catch (Exception)
 						{
@@ -104,44 +102,42 @@ namespace ZenroNix.Common
 			string path = Application.StartupPath + @"\log\";
 			if (Directory.Exists(path))
 			{
-				DirectoryInfo info = new DirectoryInfo(path);
-				FileInfo[] infoArray = info.GetFiles();
-				FileInfo[] infoArray2 = infoArray;
-				for (int i = 0; i < infoArray2.Length; i++)
+				DirectoryInfo logDir = new DirectoryInfo(path);
+				FileInfo[] logFiles = logDir.GetFiles();
+				for (int i = 0; i < logFiles.Length; i++)
 				{
-					FileInfo info2 = infoArray2[i];
-					if (info2.CreationTime.ToString("yyyy-MM-dd") != DateTime.Now.ToString("yyyy-MM-dd"))
+					FileInfo file = logFiles[i];
+					if (file.CreationTime.ToString("yyyy-MM-dd") != DateTime.Now.ToString("yyyy-MM-dd"))
 					{
 						// Each copy gets its own GUID folder under the temp path, so same-named
 						// files from log and OpLog do not collide.
-						string str2 = tmpPath + Guid.NewGuid().ToString() + @"\";
-						if (!Directory.Exists(str2))
-							Directory.CreateDirectory(str2);
-						string str3 = str2 + info2.Name;
-						info2.CopyTo(str3);
-						FileInfo item = new FileInfo(str3);
-						list.Add(item);
+						string copyDir = tmpPath + Guid.NewGuid().ToString() + @"\";
+						if (!Directory.Exists(copyDir))
+							Directory.CreateDirectory(copyDir);
+						string copyPath = copyDir + file.Name;
+						file.CopyTo(copyPath);
+						FileInfo copy = new FileInfo(copyPath);
+						list.Add(copy);
 					}
 				}
 			}
 			path = Application.StartupPath + @"\OpLog\";
 			if (Directory.Exists(path))
 			{
-				DirectoryInfo info3 = new DirectoryInfo(path);
-				FileInfo[] infoArray3 = info3.GetFiles();
-				FileInfo[] infoArray4 = infoArray3;
-				for (int j = 0; j < infoArray4.Length; j++)
+				DirectoryInfo opLogDir = new DirectoryInfo(path);
+				FileInfo[] opLogFiles = opLogDir.GetFiles();
+				for (int j = 0; j < opLogFiles.Length; j++)
 				{
-					FileInfo info4 = infoArray4[j];
-					if (info4.CreationTime.ToString("yyyy-MM-dd") != DateTime.Now.ToString("yyyy-MM-dd"))
+					FileInfo file = opLogFiles[j];
+					if (file.CreationTime.ToString("yyyy-MM-dd") != DateTime.Now.ToString("yyyy-MM-dd"))
 					{
-						string str4 = tmpPath + Guid.NewGuid().ToString() + @"\";
-						if (!Directory.Exists(str4))
-							Directory.CreateDirectory(str4);
-						string str5 = str4 + info4.Name;
-						info4.CopyTo(str5);
-						FileInfo info5 = new FileInfo(str5);
-						list.Add(info5);
+						string copyDir = tmpPath + Guid.NewGuid().ToString() + @"\";
+						if (!Directory.Exists(copyDir))
+							Directory.CreateDirectory(copyDir);
+						string copyPath = copyDir + file.Name;
+						file.CopyTo(copyPath);
+						FileInfo copy = new FileInfo(copyPath);
+						list.Add(copy);
 					}
 				}
 			}
@@ -151,7 +147,7 @@ namespace ZenroNix.Common
 		private static string GetDiskInfro()
 		{
             //盘符|系统盘|总大小GB|剩余大小GB|分区格式   磁盘分区
-            string str = "";
+            string diskInfo = "";
             //系统盘 符
             string sysDrive = Environment.GetFolderPath(Environment.SpecialFolder.System).Substring(0, 2);
             try
@@ -160,30 +156,28 @@ namespace ZenroNix.Common
                 {
                     // One GiB in bytes; integer division truncates, e.g. 500,107,862,016 bytes
                     // gives 465G.
-                    long num = 1024 * 1024 * 1024;
+                    long bytesPerGiB = 1024 * 1024 * 1024;
 
-                    DriveInfo[] info = DriveInfo.GetDrives();
-                    foreach (DriveInfo info2 in info)
+                    DriveInfo[] drives = DriveInfo.GetDrives();
+                    foreach (DriveInfo drive in drives)
                     {
-                        if (info2.DriveType == DriveType.Fixed)
+                        if (drive.DriveType == DriveType.Fixed)
                         {
                             // sysDrive is the first two characters of the system folder, such as
                             // "C:", matched against drive names like "C:\".
-                            if (info2.Name.Contains(sysDrive))
+                            if (drive.Name.Contains(sysDrive))
                             {
-                                object obj2 = str;
-                                str = string.Concat(new object[] { obj2, "|系统盘", info2.Name.Replace(@":\", ""), "(", info2.TotalSize / num, "G,", info2.TotalFreeSpace / num, "G,", info2.DriveFormat, ")" });
+                                diskInfo = string.Concat(new object[] { diskInfo, "|系统盘", drive.Name.Replace(@":\", ""), "(", drive.TotalSize / bytesPerGiB, "G,", drive.TotalFreeSpace / bytesPerGiB, "G,", drive.DriveFormat, ")" });
                             }
                             else
                             {
-                                object obj3 = str;
-                                str = string.Concat(new object[] { obj3, "|", info2.Name.Replace(@":\", ""), "(", info2.TotalSize / num, "G,", info2.TotalFreeSpace / num, "G,", info2.DriveFormat, ")" });
+                                diskInfo = string.Concat(new object[] { diskInfo, "|", drive.Name.Replace(@":\", ""), "(", drive.TotalSize / bytesPerGiB, "G,", drive.TotalFreeSpace / bytesPerGiB, "G,", drive.DriveFormat, ")" });
                             }
                         }
                     }
                     // Each entry is prefixed with '|', e.g. "|系统盘C(465G,120G,NTFS)|D(...)", so the
                     // leading one is trimmed off.
-                    str = str.TrimStart(new char[] { '|' });
+                    diskInfo = diskInfo.TrimStart(new char[] { '|' });
                 }
                 catch (Exception)
                 {
@@ -192,7 +186,7 @@ namespace ZenroNix.Common
             catch (Exception)
             {
             }
-            return str;
+            return diskInfo;
         }
 
 		private static string GetSysInfo()
@@ -201,34 +195,34 @@ namespace ZenroNix.Common
 			// an empty string.
 			try
 			{
-				string str;
+				string ieVersion;
 				using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Internet Explorer"))
 				{
-					str = key.GetValue("Version").ToString();
+					ieVersion = key.GetValue("Version").ToString();
 				}
-				RegistryKey key2 = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows NT\CurrentVersion");
-				string str2 = "当前操作系统信息：" + key2.GetValue("ProductName").ToString();
-				if (key2.GetValue("CSDVersion") != null)
-					str2 = str2 + key2.GetValue("CSDVersion").ToString();
-				str2 = (str2 + ";当前系统版本号：" + key2.GetValue("CurrentBuildNumber").ToString()) + ";当前浏览器版本号" + str;
-				key2.Close();
-				string str3 = "";
-				key2 = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\.NETFramework\Policy");
-				if (key2 != null)
+				RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows NT\CurrentVersion");
+				string sysInfo = "当前操作系统信息：" + regKey.GetValue("ProductName").ToString();
+				if (regKey.GetValue("CSDVersion") != null)
+					sysInfo = sysInfo + regKey.GetValue("CSDVersion").ToString();
+				sysInfo = (sysInfo + ";当前系统版本号：" + regKey.GetValue("CurrentBuildNumber").ToString()) + ";当前浏览器版本号" + ieVersion;
+				regKey.Close();
+				string netVersion = "";
+				regKey = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\.NETFramework\Policy");
+				if (regKey != null)
 				{
-					foreach (string str4 in key2.GetSubKeyNames())
+					foreach (string subKeyName in regKey.GetSubKeyNames())
 					{
 						// Keeps the last subkey starting with "v" in enumeration order, not
 						// necessarily the highest version.
-						if (str4.IndexOf("v") == 0)
+						if (subKeyName.IndexOf("v") == 0)
 						{
-							str3 = str4;
+							netVersion = subKeyName;
 						}
 					}
 				}
-				if (str3 != "")
-					str2 = str2 + ";当前.NETFramework版本号:" + str3;
-				return str2;
+				if (netVersion != "")
+					sysInfo = sysInfo + ";当前.NETFramework版本号:" + netVersion;
+				return sysInfo;
 			}
 			catch (Exception)
 			{
