@@ -30,15 +30,13 @@ namespace ElvaBex.Common
             {
                 DirectoryInfo logdir = new DirectoryInfo(Application.StartupPath + "\\log\\");
                 DirectoryInfo oplogdir = new DirectoryInfo(Application.StartupPath + "\\OpLog\\");
-                FileInfo[] files = null;
-                files = GetInfo();
+                FileInfo[] files = GetInfo();
 
                 StringBuilder sb = new StringBuilder();
 
                 // The body holds only this fixed text; GetSysInfo and GetDiskInfro are not called
                 // here.
-                string str1 = "暂时不提供系统信息获取支持...";
-                sb.AppendLine(str1);
+                sb.AppendLine("暂时不提供系统信息获取支持...");
 
                 // With no older log files, a mail is still sent with the body text alone and
                 // nothing is deleted.
@@ -102,7 +100,7 @@ namespace ElvaBex.Common
                             // continues with the rest.
                             fi.Delete();
                         }
-                        catch (Exception Ex22)
+                        catch (Exception)
                         {
                             
                         }
@@ -123,7 +121,7 @@ namespace ElvaBex.Common
                         {
                             fi.Delete();
                         }
-                        catch (Exception Ex22)
+                        catch (Exception)
                         {
 
                         }
@@ -157,8 +155,8 @@ namespace ElvaBex.Common
                         // The copy, not the live file, is attached to the mail; CopyTo throws if
                         // the target exists, which the fresh GUID folder rules out.
                         fi.CopyTo(newFilePath);
-                        FileInfo f1 = new FileInfo(newFilePath);
-                        localFiles.Add(f1);
+                        FileInfo copy = new FileInfo(newFilePath);
+                        localFiles.Add(copy);
                     }
                 }
             }
@@ -177,8 +175,8 @@ namespace ElvaBex.Common
                         if (!Directory.Exists(subTmpPath)) Directory.CreateDirectory(subTmpPath);
                         string newFilePath = subTmpPath + fi.Name;
                         fi.CopyTo(newFilePath);
-                        FileInfo f1 = new FileInfo(newFilePath);
-                        localFiles.Add(f1);
+                        FileInfo copy = new FileInfo(newFilePath);
+                        localFiles.Add(copy);
 
                     }
                 }
@@ -220,11 +218,11 @@ namespace ElvaBex.Common
                     }
                     diskInfo = diskInfo.TrimStart('|');
                 }
-                catch (Exception Ex1)
+                catch (Exception)
                 {
                 }
             }
-            catch (Exception ex1)
+            catch (Exception)
             {
             }
             return diskInfo;
