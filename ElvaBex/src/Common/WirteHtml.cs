@@ -402,7 +402,7 @@ namespace ElvaBex.Common
                 //自定义javaScript end
 
                 //拼接HTML文本内容
-                string str1 = String.Format(@"<html xmlns='http://www.w3.org/1999/xhtml'>
+                string pageHtml = String.Format(@"<html xmlns='http://www.w3.org/1999/xhtml'>
                                     <head>
                                     <meta http-equiv='Content-Type' content='text/html; charset=utf-8' />
                                     <meta http-equiv='Pragma' content='no-cache'><meta http-equiv='Cache-Control' content='no-cache'><meta http-equiv='Expires' content='0'>
@@ -420,14 +420,14 @@ namespace ElvaBex.Common
                                     </html>", iJavascript, appTypeStringr_td, sbapp);
 
 
-                StringBuilder sbstr1 = new StringBuilder(str1);
+                StringBuilder pageBuilder = new StringBuilder(pageHtml);
                 if (File.Exists(path))
                     File.Delete(path);//删除同名文件
                 if (!Directory.Exists(Path.GetDirectoryName(path)))
                     Directory.CreateDirectory(Path.GetDirectoryName(path));
                 FileStream fs1 = File.Create(path);//创建新文件
                 StreamWriter sw1 = new StreamWriter(fs1, Encoding.UTF8);//创建写入数据流
-                sw1.Write(sbstr1.ToString());//写入文本内容
+                sw1.Write(pageBuilder.ToString());//写入文本内容
                 sw1.Flush();//清空缓冲区
                 sw1.Close();//销毁
 
