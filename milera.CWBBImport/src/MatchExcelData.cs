@@ -1431,7 +1431,7 @@ namespace milera.CWBBImport
                     if (row != null && row.LastCellNum > 0)
                     {
 
-                        string str2 = "";
+                        string rowText = "";
                         for (int k = 0; k < row.LastCellNum; k++)
                         {
                             ICell cll = null;
@@ -1447,11 +1447,11 @@ namespace milera.CWBBImport
                             {
                                 // Row text is concatenated cell by cell, so a header split over
                                 // several cells still compares as one string.
-                                str2 = str2 + GetChinese(GetExcelCellValue(row.Cells[k]));
+                                rowText = rowText + GetChinese(GetExcelCellValue(row.Cells[k]));
 
                             }
                         }
-                        tmpval = test.LevenshteinDistancePercent(heads, str2);
+                        tmpval = test.LevenshteinDistancePercent(heads, rowText);
                         if (tmpval > oldval)
                         {
                             headrow = j;
