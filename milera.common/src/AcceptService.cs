@@ -330,8 +330,8 @@ namespace milera.common
         public static string StructureMessage(string ServiceId, string NSRSBH, string SBMM, string JMMM, subPackageType[] businessContent,bool isCA,string CERTSN)
         {
             LogHelper.WriteLog("---------------------------构造报文开始--------------------------------");
-            DateTime dt1 = DateTime.Now;
-            LogHelper.WriteLog("开始时间：" + dt1.ToString("yyyy-MM-dd HH:mm:ss"));
+            DateTime startTime = DateTime.Now;
+            LogHelper.WriteLog("开始时间：" + startTime.ToString("yyyy-MM-dd HH:mm:ss"));
 
             tiripPackageType TiripPackage = new tiripPackageType();
 
@@ -497,11 +497,11 @@ namespace milera.common
 
             string str = XmlHelper.CreateXMLString(TiripPackage);
 
-            DateTime dt2 = DateTime.Now;
-            LogHelper.WriteLog("结束时间：" + dt2.ToString("yyyy-MM-dd HH:mm:ss"));
+            DateTime endTime = DateTime.Now;
+            LogHelper.WriteLog("结束时间：" + endTime.ToString("yyyy-MM-dd HH:mm:ss"));
 
             LogHelper.WriteLog("---------------------------构造报文结束--------------------------------");
-            TimeSpan ts = dt2 - dt1;
+            TimeSpan ts = endTime - startTime;
             LogHelper.WriteLog(string.Format("构造报文耗费时：{0}毫秒", ts.Milliseconds));
             return str;
         }
@@ -1498,8 +1498,8 @@ namespace milera.common
         public static bool AnalyticalMessageForCA(string acceptResponseStr, ref subPackageType[] subPackage,object obj,string ZS, ref returnStateType returnState,ref string msg)
         {
             LogHelper.WriteLog("---------------------------解析反馈信息开始--------------------------------");
-            DateTime dt1 = DateTime.Now;
-            LogHelper.WriteLog("开始时间：" + dt1.ToString("yyyy-MM-dd HH:mm:ss"));
+            DateTime startTime = DateTime.Now;
+            LogHelper.WriteLog("开始时间：" + startTime.ToString("yyyy-MM-dd HH:mm:ss"));
 
             AxXTXAppCOMLib.AxXTXApp axApp = (AxXTXAppCOMLib.AxXTXApp)obj;
             tiripPackageType response = new tiripPackageType();
@@ -1646,11 +1646,11 @@ namespace milera.common
                 #endregion
             }
 
-            DateTime dt2 = DateTime.Now;
-            LogHelper.WriteLog("结束时间：" + dt2.ToString("yyyy-MM-dd HH:mm:ss"));
+            DateTime endTime = DateTime.Now;
+            LogHelper.WriteLog("结束时间：" + endTime.ToString("yyyy-MM-dd HH:mm:ss"));
 
             LogHelper.WriteLog("---------------------------解析反馈信息结束--------------------------------");
-            TimeSpan ts = dt2 - dt1;
+            TimeSpan ts = endTime - startTime;
             LogHelper.WriteLog(string.Format("发送报文耗时：{0}毫秒", ts.Milliseconds));
 
             return false;
