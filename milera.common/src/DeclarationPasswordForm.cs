@@ -166,9 +166,9 @@ namespace milera.common
             // The password is trimmed the same way as during validation, so the checked length
             // matches what is sent.
             this.SBMM = this.textSBMM.Text.Trim();
-            bool flag = true;
-            string str = string.Empty;
-            string str2 = string.Empty;
+            bool success = true;
+            string returnMessage = string.Empty;
+            string returnCode = string.Empty;
             try
             {
                 // The temporary directory must exist before a message is built that uses
@@ -177,17 +177,17 @@ namespace milera.common
                 {
                     Directory.CreateDirectory(GlobalValue.TempPath);
                 }
-                milera.common.publiccxRequest.T_REQUEST obj2 = new milera.common.publiccxRequest.T_REQUEST {
+                milera.common.publiccxRequest.T_REQUEST request = new milera.common.publiccxRequest.T_REQUEST {
                     TaxpayerId = this.NSRSBH
                 };
                 string xmlFilename = GlobalValue.TempFileName;
-                string assemblyNotationLog = XmlHelper.CreateXMLString(obj2);
+                string assemblyNotationLog = XmlHelper.CreateXMLString(request);
                 // A dynamic password is derived from the filing password and sent with it in the
                 // request.
                 string dcytMM = AcceptService.GetDcytMM(this.SBMM);
                 milera.common.tiripPackage.subPackageType[] subPackageArray = AcceptService.GetSubPackageInMemory(GlobalValue.TempFileName, assemblyNotationLog, dcytMM);
-                string str5 = AcceptService.StructureMessage(GlobalValue.TY01, this.NSRSBH, this.SBMM, dcytMM, subPackageArray, false, "");
-                string message = AcceptService.Accept(str5, 0);
+                string requestMessage = AcceptService.StructureMessage(GlobalValue.TY01, this.NSRSBH, this.SBMM, dcytMM, subPackageArray, false, "");
+                string message = AcceptService.Accept(requestMessage, 0);
                 milera.common.tiripPackage.returnStateType type = new milera.common.tiripPackage.returnStateType();
                 milera.common.tiripPackage.subPackageType[] packageArray = null;
                 if (AcceptService.AnalyticalMessageInMemory(message, ref packageArray, ref type))
@@ -196,46 +196,46 @@ namespace milera.common
                     // failure.
                     if ((type.returnCode != null) && type.returnCode.Trim().Equals("00000000"))
                     {
-                        flag = true;
+                        success = true;
                     }
                     else
                     {
                         if (type.returnCode == "99998888")
                         {
-                            str = type.returnMessage;
+                            returnMessage = type.returnMessage;
                         }
                         else
                         {
-                            str = type.returnMessage;
+                            returnMessage = type.returnMessage;
                         }
-                        str2 = type.returnCode;
-                        flag = false;
+                        returnCode = type.returnCode;
+                        success = false;
                     }
                 }
                 else
                 {
                     if (type.returnCode == "99998888")
                     {
-                        str = type.returnMessage;
+                        returnMessage = type.returnMessage;
                     }
                     else
                     {
-                        str = type.returnMessage;
+                        returnMessage = type.returnMessage;
                     }
-                    str2 = type.returnCode;
-                    flag = false;
+                    returnCode = type.returnCode;
+                    success = false;
                 }
             }
             catch (Exception exception)
             {
-                str = "系统异常：" + exception.Message;
-                str2 = "";
+                returnMessage = "系统异常：" + exception.Message;
+                returnCode = "";
                 LogHelper.WriteLog("FunctionInterface校验申报密码出错：" + exception.ToString());
-                flag = false;
+                success = false;
             }
-            Msg = str;
-            MsgCode = str2;
-            return flag;
+            Msg = returnMessage;
+            MsgCode = returnCode;
+            return success;
         }
 
         private void btCancel_Click(object sender, EventArgs e)
