@@ -128,9 +128,9 @@ namespace belbelix._10409
                     // QysdsGlqyNd_20120101_20121231_{NSRSBH}.zip. The XML and CRC names below
                     // follow the same pattern.
                     rjzsb.ZipName = string.Format("QysdsGlqyNd_{0}_{1}_{2}.zip", DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd"), DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
-                    string str = string.Format("taxML_QysdsGlqyNd_{0}_{1}_{2}_V10.xml", DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd"), DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
-                    string str2 = string.Format("taxML_QysdsGlqyNd_{0}_{1}_{2}_CRC.xml", DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd"), DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
-                    string fileName = string.Format("{0}\\{1}", GlobalValue.TempPath, str);
+                    string xmlName = string.Format("taxML_QysdsGlqyNd_{0}_{1}_{2}_V10.xml", DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd"), DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
+                    string crcName = string.Format("taxML_QysdsGlqyNd_{0}_{1}_{2}_CRC.xml", DateTime.Parse(base.SSQ_Q).ToString("yyyyMMdd"), DateTime.Parse(base.SSQ_Z).ToString("yyyyMMdd"), GlobalValue.NSRSBH);
+                    string fileName = string.Format("{0}\\{1}", GlobalValue.TempPath, xmlName);
                     XmlHelper.CreateXMLFile1(glywwl, fileName);
                     StreamReader reader = new StreamReader(fileName, Encoding.GetEncoding("GBK"));
                     string xmlText = reader.ReadToEnd();
@@ -158,12 +158,12 @@ namespace belbelix._10409
                     crc.FILE = new CRCFILE[1];
                     crc.FILE[0] = new CRCFILE
                     {
-                        NAME = str,
+                        NAME = xmlName,
                         CRCVALUE = ZipUtil.GetCRC32ByPath(fileName)
                     };
-                    string str6 = string.Format("{0}\\{1}", GlobalValue.TempPath, str2);
-                    XmlHelper.CreateXMLFile1(crc, str6);
-                    rjzsb.CRCPath = str6;
+                    string crcPath = string.Format("{0}\\{1}", GlobalValue.TempPath, crcName);
+                    XmlHelper.CreateXMLFile1(crc, crcPath);
+                    rjzsb.CRCPath = crcPath;
                     // The single report is wrapped in a parent whose Reports array holds it.
                     return new ReportJZSB { Reports = new ReportJZSB[] { rjzsb } };
                 }
