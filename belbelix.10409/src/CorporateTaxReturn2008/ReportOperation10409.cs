@@ -219,20 +219,20 @@ namespace belbelix._10409
                 // code list must have at least as many entries as the name list, or an
                 // IndexOutOfRangeException is thrown. Extra codes are dropped. A null glgxlxMc or
                 // glgxlxDm throws NullReferenceException.
-                string[] strArray = t_taxMl02.sbbQysds2008NdGlywwlbgbFb1.body[i].glgxlx.glgxlxMc.Split(new char[] { ',' });
-                string[] strArray2 = t_taxMl02.sbbQysds2008NdGlywwlbgbFb1.body[i].glgxlx.glgxlxDm.Split(new char[] { ',' });
-                IList<RelationshipType> list2 = new List<RelationshipType>();
-                for (int j = 0; j < strArray.Length; j++)
+                string[] relationNames = t_taxMl02.sbbQysds2008NdGlywwlbgbFb1.body[i].glgxlx.glgxlxMc.Split(new char[] { ',' });
+                string[] relationCodes = t_taxMl02.sbbQysds2008NdGlywwlbgbFb1.body[i].glgxlx.glgxlxDm.Split(new char[] { ',' });
+                IList<RelationshipType> relationships = new List<RelationshipType>();
+                for (int j = 0; j < relationNames.Length; j++)
                 {
                     RelationshipType glgxlx = new RelationshipType();
-                    glgxlx.glgxlxDm = strArray2[j];
-                    glgxlx.glgxlxMc = strArray[j];
-                    list2.Add(glgxlx);
+                    glgxlx.glgxlxDm = relationCodes[j];
+                    glgxlx.glgxlxMc = relationNames[j];
+                    relationships.Add(glgxlx);
                 }
-                // The array is sized from the name count, which equals list2.Count, so CopyTo fits
+                // The array is sized from the name count, which equals relationships.Count, so CopyTo fits
                 // exactly.
-                RelationshipType[] glgxlxArray = new RelationshipType[strArray.Length];
-                list2.CopyTo(glgxlxArray, 0);
+                RelationshipType[] glgxlxArray = new RelationshipType[relationNames.Length];
+                relationships.CopyTo(glgxlxArray, 0);
                 item.Relationships = glgxlxArray;
                 item.TaxpayerId = t_taxMl02.sbbQysds2008NdGlywwlbgbFb1.body[i].nsrsbh;
                 item.LegalRepresentative = t_taxMl02.sbbQysds2008NdGlywwlbgbFb1.body[i].fddbr;
