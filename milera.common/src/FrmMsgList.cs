@@ -180,8 +180,8 @@ namespace milera.common
                             }
                             break;
                         case "cl_delete":
-                            DialogResult dr1 = MessageBox.Show(this, "是否删除此消息？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                            if (dr1 == DialogResult.Yes)
+                            DialogResult answer = MessageBox.Show(this, "是否删除此消息？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                            if (answer == DialogResult.Yes)
                             {
                                 bllmsg.Delete(strId);
                                 // The grid is rebuilt after delete so the removed row disappears
@@ -308,8 +308,8 @@ namespace milera.common
                             }
                             break;
                         case "cc_delete":
-                            DialogResult dr1 = MessageBox.Show(this, "是否删除此消息？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                            if (dr1 == DialogResult.Yes)
+                            DialogResult answer = MessageBox.Show(this, "是否删除此消息？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                            if (answer == DialogResult.Yes)
                             {
                                 // A fresh object is used for the delete, so it runs by id even
                                 // when the lookup above returned null.
