@@ -97,21 +97,21 @@ namespace milera.common
                 //代理设置
                 if (ds.Tables.Count > 1)
                 {
-                    DataRow dr1 = null;
+                    DataRow proxyRow = null;
                     foreach (DataRow d in ds.Tables[1].Rows)
                     {
                         if (d["DLLX"].ToString() != "" && d["DLLX"].ToString() != "不使用代理")
                         {
-                            dr1 = d;
+                            proxyRow = d;
                             break;
                         }
                     }
-                    if (dr1 != null)
+                    if (proxyRow != null)
                     {
-                        IWebProxy wp = new WebProxy("http://" + dr1["DLDZ"].ToString() + ":" + dr1["DLDK"].ToString());
-                        if (dr1["YHYZ"] != null && dr1["YHYZ"].ToString().Trim().Equals("1"))
+                        IWebProxy wp = new WebProxy("http://" + proxyRow["DLDZ"].ToString() + ":" + proxyRow["DLDK"].ToString());
+                        if (proxyRow["YHYZ"] != null && proxyRow["YHYZ"].ToString().Trim().Equals("1"))
                         {
-                            NetworkCredential cre = new NetworkCredential(dr1["YHM"].ToString(), dr1["MM"].ToString());
+                            NetworkCredential cre = new NetworkCredential(proxyRow["YHM"].ToString(), proxyRow["MM"].ToString());
                             wp.Credentials = cre;
                         }
                         accept.Proxy = wp;
