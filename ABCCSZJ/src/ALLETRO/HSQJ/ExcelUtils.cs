@@ -428,19 +428,19 @@ namespace ALLETRO.HSQJ
 				string ret = cell.CellType == CellType.String ? cell.StringCellValue : "";
 				if (r > 0)
 				{
-					IRow row1 = sheet.GetRow(r - 1);
-					if (row1 != null)
+					IRow rowAbove = sheet.GetRow(r - 1);
+					if (rowAbove != null)
 					{
 						// Scans leftward in the row above for the nearest non-empty merged string
 						// cell and prefixes it. For example "本年发生期" above "借方累计" gives
 						// "本年发生期借方累计".
 						for (int i = c; i >= 0; i--)
 						{
-							ICell cell1 = row1.GetCell(i);
-							if (cell1 != null && cell1.IsMergedCell && cell1.CellType == CellType.String
-								&& string.IsNullOrEmpty(cell1.StringCellValue) == false)
+							ICell cellAbove = rowAbove.GetCell(i);
+							if (cellAbove != null && cellAbove.IsMergedCell && cellAbove.CellType == CellType.String
+								&& string.IsNullOrEmpty(cellAbove.StringCellValue) == false)
 							{
-								ret = cell1 + ret;
+								ret = cellAbove + ret;
 								break;
 							}
 						}
@@ -508,9 +508,9 @@ namespace ALLETRO.HSQJ
             foreach (var item in list)
             {
                 string source = "";
-                foreach (var item1 in item)
+                foreach (var cell in item)
                 {
-                    source += item1.Value;
+                    source += cell.Value;
                 }
                 double score = MatchScore(headString, source);
                 if (score > max)
