@@ -504,9 +504,9 @@ namespace milera.CWBBImport
                                     LRB lrb = new LRB();
                                     lrb.lrb_xmmc = str;
                                     try { lrb.lrb_snje = GetCellValue(rows.Cells[real_preRowCol1]); }
-                                    catch (Exception ex0) { lrb.lrb_snje = 0; }
+                                    catch (Exception) { lrb.lrb_snje = 0; }
                                     try { lrb.lrb_bnje = GetCellValue(rows.Cells[real_preRowCol2]); }
-                                    catch (Exception ex0) { lrb.lrb_bnje = 0; }
+                                    catch (Exception) { lrb.lrb_bnje = 0; }
                                     allRows.Add(lrb);
                                 }
 
@@ -542,9 +542,9 @@ namespace milera.CWBBImport
                                     LRB lrb = new LRB();
                                     lrb.lrb_xmmc = str;
                                     try { lrb.lrb_snje = GetCellValue(rows.Cells[real_curRowCol2_qz]); }
-                                    catch (Exception ex0) { lrb.lrb_snje = 0; }
+                                    catch (Exception) { lrb.lrb_snje = 0; }
                                     try { lrb.lrb_bnje = GetCellValue(rows.Cells[real_curRowCol1_qz]); }
-                                    catch (Exception ex0) { lrb.lrb_bnje = 0; }
+                                    catch (Exception) { lrb.lrb_bnje = 0; }
 
                                     allRows.Add(lrb);
                                 }
@@ -1288,15 +1288,15 @@ namespace milera.CWBBImport
         {
             for (int i = 0; i < 10; i++)
             {
-                IRow row0 = sheet.GetRow(i);
-                if (row0 != null && row0.LastCellNum > 0)
+                IRow row = sheet.GetRow(i);
+                if (row != null && row.LastCellNum > 0)
                 {
-                    for (int j = 0; j < row0.LastCellNum; j++)
+                    for (int j = 0; j < row.LastCellNum; j++)
                     {
                         ICell cll = null;
                         try
                         {
-                            cll = row0.Cells[j];
+                            cll = row.Cells[j];
                         }
                         catch (Exception ex)
                         {
