@@ -158,11 +158,11 @@ namespace ALLETRO.Gdzcjszj
                 Stream st = Myrp.GetResponseStream();
                 Stream so = new FileStream(filename, FileMode.Create);
                 byte[] by = new byte[1024];
-                int osize = st.Read(by, 0, (int)by.Length);
+                int osize = st.Read(by, 0, by.Length);
                 while (osize > 0)
                 {
                     so.Write(by, 0, osize);
-                    osize = st.Read(by, 0, (int)by.Length);
+                    osize = st.Read(by, 0, by.Length);
                 }
                 so.Flush(); st.Flush();
                 so.Close(); st.Close();
