@@ -512,7 +512,7 @@ namespace ALLETRO.Znsb
             try
             {
                 znsbData.Rows.Clear();
-                var jd = SOLMEREN.Tools.JSON.Parse<Newtonsoft.Json.JavaScriptArray>((string)e.Arguments[0].StringValue);
+                var jd = SOLMEREN.Tools.JSON.Parse<Newtonsoft.Json.JavaScriptArray>(e.Arguments[0].StringValue);
 
                 if (jd != null)
                 {
@@ -609,7 +609,7 @@ namespace ALLETRO.Znsb
         {
             try
             {
-                var jd = SOLMEREN.Tools.JSON.Parse<Newtonsoft.Json.JavaScriptObject>((string)e.Arguments[0].StringValue);
+                var jd = SOLMEREN.Tools.JSON.Parse<Newtonsoft.Json.JavaScriptObject>(e.Arguments[0].StringValue);
                 for (int i = 0; i < znsbData.Rows.Count; i++)
                 {
                     var r = znsbData.Rows[i];
