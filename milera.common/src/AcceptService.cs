@@ -803,7 +803,7 @@ namespace milera.common
         {
             try
             {
-                string OpenLogFile = ((object)ConfigurationManager.AppSettings["OpenLogFile"]).ToString();
+                string OpenLogFile = ConfigurationManager.AppSettings["OpenLogFile"].ToString();
                 //是否打开日志文件
                 if (OpenLogFile != null && OpenLogFile.Equals("1"))
                 {

@@ -112,7 +112,7 @@ namespace belbelix._caltavo
                 
                 // The XML file is written even when no row has data, with an empty body.
                 // isSaveData only decides whether that file is read back into the result.
-                milera.common.XmlHelper.CreateXMLFile((object)zb, path);
+                milera.common.XmlHelper.CreateXMLFile(zb, path);
             }
             catch (Exception ex)
             {
@@ -468,7 +468,7 @@ namespace belbelix._caltavo
                 }
                 else isSaveData = false;
 
-                milera.common.XmlHelper.CreateXMLFile((object)zb, path);
+                milera.common.XmlHelper.CreateXMLFile(zb, path);
             }
             catch (Exception ex)
             {
