@@ -53,7 +53,7 @@ namespace milera.declare
         /// <summary>
         /// This holds the declarations being paid. DoWork links each one to the acceptance result.
         /// </summary>
-        List<belbelix.Model.SBCL> list = new List<belbelix.Model.SBCL>();
+        List<belbelix.Model.SBCL> declarations = new List<belbelix.Model.SBCL>();
         //税种分类（消费税、增值税、企业所得税、个人所得税...）
         public string SZFL = string.Empty;
         //申报税期
@@ -123,9 +123,9 @@ namespace milera.declare
             // minus that sum. BCJSSE is the same difference cast to text. ifnull turns "no
             // deduction rows" into 0, so for SBSE 1000 with KKHZ rows of 300 and 200 this gives
             // YJJE 500, WJJE 500 and BCJSSE "500".
-            string s = "SELECT SBXXID,SZ,SBBZLMC,SBZL,SSQQ,SSQZ,SBSE,(SELECT ifnull(sum(KKCL.KKJE),0) FROM KKCL WHERE KKCL.HZLX='KKHZ' AND  KKCL.SBXXID =SBCL.SBXXID ) as YJJE,(SELECT SBCL.SBSE - ifnull(sum(KKCL.KKJE),0) FROM KKCL WHERE KKCL.HZLX='KKHZ' AND  KKCL.SBXXID =SBCL.SBXXID ) as WJJE,(SELECT CAST(SBCL.SBSE - ifnull(sum(KKCL.KKJE),0) as text) FROM KKCL WHERE KKCL.HZLX='KKHZ' AND  KKCL.SBXXID =SBCL.SBXXID ) as BCJSSE,SBWJ FROM SBCL WHERE HZLX = 'SBHZ' and SBXXID in (" + ids + ")";
+            string sql = "SELECT SBXXID,SZ,SBBZLMC,SBZL,SSQQ,SSQZ,SBSE,(SELECT ifnull(sum(KKCL.KKJE),0) FROM KKCL WHERE KKCL.HZLX='KKHZ' AND  KKCL.SBXXID =SBCL.SBXXID ) as YJJE,(SELECT SBCL.SBSE - ifnull(sum(KKCL.KKJE),0) FROM KKCL WHERE KKCL.HZLX='KKHZ' AND  KKCL.SBXXID =SBCL.SBXXID ) as WJJE,(SELECT CAST(SBCL.SBSE - ifnull(sum(KKCL.KKJE),0) as text) FROM KKCL WHERE KKCL.HZLX='KKHZ' AND  KKCL.SBXXID =SBCL.SBXXID ) as BCJSSE,SBWJ FROM SBCL WHERE HZLX = 'SBHZ' and SBXXID in (" + ids + ")";
             
-            DataSet ds = sbxxBLL.GetListBySQL(s);
+            DataSet ds = sbxxBLL.GetListBySQL(sql);
             if (ds != null && ds.Tables[0].Rows.Count > 0)
             {
                 string s1 = string.Format("{0}({1}至{2})", ds.Tables[0].Rows[0]["SBBZLMC"].ToString(), ds.Tables[0].Rows[0]["SSQQ"].ToString(), ds.Tables[0].Rows[0]["SSQZ"].ToString());
@@ -241,16 +241,16 @@ namespace milera.declare
         /// wjje starts as the declared tax SBSE. It is replaced by WJJE from the first KKCL row
         /// whose SBZL matches, and later matches are ignored. yjje is left as passed in.
         /// </summary>
-        private void ReturnJE(belbelix.Model.SBCL sbcl, List<belbelix.Model.KKCL> list, ref double yjje, ref double wjje)
+        private void ReturnJE(belbelix.Model.SBCL sbcl, List<belbelix.Model.KKCL> kkclList, ref double yjje, ref double wjje)
         {
             double ybtse=double.Parse(sbcl.SBSE.ToString());
-            if (list != null && list.Count > 0)
+            if (kkclList != null && kkclList.Count > 0)
             {
-                for (int i = 0; i < list.Count; i++)
+                for (int i = 0; i < kkclList.Count; i++)
                 {
-                    if (sbcl.SBZL.Equals(list[i].SBZL))
+                    if (sbcl.SBZL.Equals(kkclList[i].SBZL))
                     {
-                        ybtse = Convert.ToDouble(list[i].WJJE);
+                        ybtse = Convert.ToDouble(kkclList[i].WJJE);
                         break;
                     }
                 }
@@ -332,7 +332,7 @@ namespace milera.declare
                     LoadTaxPaymentInfo(sblist, kklist);
                     // This keeps the caller's list object; DoWork walks it for every declaration
                     // being paid.
-                    list = sblist;
+                    declarations = sblist;
                 }
             }
             catch (Exception ex)
@@ -360,7 +360,7 @@ namespace milera.declare
                 belbelix.Model.SBCL sbclModel = sbclBLL.GetModelBySBXXID(sbxxid);
                 // Entries are added to the existing list, so repeated calls accumulate
                 // declarations.
-                list.Add(sbclModel);
+                declarations.Add(sbclModel);
             }
             catch (Exception ex)
             {
@@ -416,7 +416,7 @@ namespace milera.declare
 
         private bool ValidateInfo()
         {
-            bool flag = false;
+            bool focusSet = false;
             StringBuilder strErr = new StringBuilder();
 
             if (txtYHZH.SelectedValue != null)
@@ -432,9 +432,9 @@ namespace milera.declare
             else
             {
                 strErr.AppendFormat("没有可以选择的银行账号信息！");
-                // Setting flag here keeps focus from moving to the amount box when the account is
+                // Setting focusSet here keeps focus from moving to the amount box when the account is
                 // missing.
-                flag = true;
+                focusSet = true;
             }
 
             // Both amounts are parsed from the display text, so the text must stay parseable under
@@ -443,10 +443,10 @@ namespace milera.declare
             {
                 strErr.AppendFormat("{0}申报缴税金额不能为0，请填写本次申报缴税金额。\r\n", lblSBZL.Text.Trim());
                 wizardPayment.BackButtonEnabled = eWizardButtonState.Auto;
-                if (!flag)
+                if (!focusSet)
                 {
                     txtBCJSJE.Focus();
-                    flag = true;
+                    focusSet = true;
                 }
             }
 
@@ -455,10 +455,10 @@ namespace milera.declare
             {
                 strErr.AppendFormat("{0}本次缴税金额{1}不能大于未缴税额{2}，请修改本次申报缴税金额。\r\n", lblSBZL.Text.Trim(), txtBCJSJE.Text.Trim(), lblWJSE.Text.Trim());
                 wizardPayment.BackButtonEnabled = eWizardButtonState.Auto;
-                if (!flag)
+                if (!focusSet)
                 {
                     txtBCJSJE.Focus();
-                    flag = true;
+                    focusSet = true;
                 }
             }
             if (strErr.Length > 0) MsgHelper.ShowWarning(strErr.ToString());
@@ -592,7 +592,7 @@ namespace milera.declare
                     // Nothing is written locally when no reply arrived.
                     if (!string.IsNullOrEmpty(ret))
                     {
-                        bool flag = false;
+                        bool accepted = false;
                         tiripPackage.subPackageType[] mmsubpackages = null;
                         tiripPackage.returnStateType state = new tiripPackage.returnStateType();
                         using (SQLiteConnection conn = new SQLiteConnection(SQLiteHelper.connectionString))//连接数据库
@@ -613,7 +613,7 @@ namespace milera.declare
                                 int DZYZ_FKZT = 0;
                                 // Each returned subpackage overwrites the same result fields, so
                                 // the last subpackage wins. DZYZ_FKZT is set to 14 after the loop
-                                // however many subpackages there were, but flag becomes true only
+                                // however many subpackages there were, but accepted becomes true only
                                 // if at least one was read.
                                 if (AcceptService.AnalyticalMessageInMemory(ret, ref mmsubpackages, ref state))
                                 {
@@ -631,7 +631,7 @@ namespace milera.declare
                                         ywsljg.swjgMc = t_dzhz.swjgMc;
                                         ywsljg.JYSLXX = t_dzhz.jyslxx;
                                         ywsljg.DZYZData = t_dzhz.dzyzData;
-                                        flag = true;
+                                        accepted = true;
                                     }
                                     DZYZ_FKZT = 14;
                                     backgroundWorker1.ReportProgress(2, "缴税申请已受理......");
@@ -640,7 +640,7 @@ namespace milera.declare
                                 {
                                     backgroundWorker1.ReportProgress(2, "缴税申请受理失败，" + state.returnMessage);
                                     common.LogHelper.WriteLog("缴税申请受理失败，" + state.returnMessage);
-                                    flag = false;
+                                    accepted = false;
                                 }
 
                                 // The raw reply and its return state are stored whether or not it
@@ -654,7 +654,7 @@ namespace milera.declare
                                 ywsljg.FID = ywsljgBLL.GetMaxFID();
                                 ywsljgBLL.Add(ywsljg, sqliteTran);  //保存业务受理结果表
 
-                                foreach (var model in list)
+                                foreach (var model in declarations)
                                 {
                                     // The declaration is found by period start and end, formatted
                                     // as "yyyy年MM月dd日", by type code and by file name plus ".zip".
@@ -695,7 +695,7 @@ namespace milera.declare
 
                                 // The result row, the relation rows and the status updates are
                                 // committed together. On any exception they are all rolled back
-                                // and flag is cleared, so the feedback query below is skipped.
+                                // and accepted is cleared, so the feedback query below is skipped.
                                 sqliteTran.Commit();
                             }
                             catch (Exception ex)
@@ -704,11 +704,11 @@ namespace milera.declare
                                 //错误日志记录
                                 LogHelper.WriteLog(ex);
                                 backgroundWorker1.ReportProgress(5, "获取缴税结果异常：" + ex.Message);
-                                flag = false;
+                                accepted = false;
                             }
                         }
                         
-                        if (flag)
+                        if (accepted)
                         {
                             FeedbackResult.DeclarationPassword = SBMM;
                             // The feedback query uses SSQ with "01日" appended, i.e. the first day
@@ -721,7 +721,7 @@ namespace milera.declare
                                 StringBuilder strFKXX = new StringBuilder();
                                 int fkfk = 0;
                                 int kkchg = 0;
-                                foreach (var item in list)
+                                foreach (var item in declarations)
                                 {
                                     belbelix.Model.SBCL model = item;
                                     belbelix.Model.SBXX hisDeclare = null;
@@ -840,7 +840,7 @@ namespace milera.declare
 
                     if (!string.IsNullOrEmpty(ret))
                     {
-                        bool flag = false;
+                        bool accepted = false;
                         tiripPackage.subPackageType[] mmsubpackages = null;
                         tiripPackage.returnStateType state = new tiripPackage.returnStateType();
                         using (SQLiteConnection conn = new SQLiteConnection(SQLiteHelper.connectionString))//连接数据库
@@ -876,7 +876,7 @@ namespace milera.declare
                                         ywsljg.swjgMc = t_dzhz.swjgMc;
                                         ywsljg.JYSLXX = t_dzhz.jyslxx;
                                         ywsljg.DZYZData = t_dzhz.dzyzData;
-                                        flag = true;
+                                        accepted = true;
                                     }
                                     DZYZ_FKZT = 14;
                                     backgroundWorker1.ReportProgress(2, "缴税申请已受理......");
@@ -897,7 +897,7 @@ namespace milera.declare
                                     }
                                     backgroundWorker1.ReportProgress(2, "缴税申请受理失败，" + sErrMsg);
                                     common.LogHelper.WriteLog("缴税申请受理失败，" + sErrMsg);
-                                    flag = false;
+                                    accepted = false;
                                 }
 
                                 ywsljg.MW = ret;   //保存ret全部xml成功信息
@@ -906,7 +906,7 @@ namespace milera.declare
                                 ywsljg.FID = ywsljgBLL.GetMaxFID();
                                 ywsljgBLL.Add(ywsljg, sqliteTran);  //保存业务受理结果表
 
-                                foreach (var model in list)
+                                foreach (var model in declarations)
                                 {
                                     // This path builds the file name from FileName rather than
                                     // SBWJ.
@@ -940,11 +940,11 @@ namespace milera.declare
                                 //错误日志记录
                                 LogHelper.WriteLog(ex);
                                 backgroundWorker1.ReportProgress(5, "获取缴税结果异常：" + ex.Message);
-                                flag = false;
+                                accepted = false;
                             }
                         }
                         
-                        if (flag)
+                        if (accepted)
                         {
                             tiripPackage.subPackageType[] subpackages1 = FeedbackResult.GetResponseResult_CA(GlobalValue.NSRSBH, SSQ + "01日", int.Parse(SZFL), ref ret, PIN, CertID, axAPP);
                             if (subpackages1 != null)
@@ -953,7 +953,7 @@ namespace milera.declare
                                 StringBuilder strFKXX = new StringBuilder();
                                 int fkfk = 0;
                                 int kkchg = 0;
-                                foreach (var item in list)
+                                foreach (var item in declarations)
                                 {
                                     belbelix.Model.SBCL model = item;
                                     belbelix.Model.SBXX hisDeclare = null;
@@ -1059,8 +1059,7 @@ namespace milera.declare
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             // Only the UserState text is shown. Every ReportProgress call passes a string.
-            string s = e.UserState.ToString();
-            txtmessage.Text = s;
+            txtmessage.Text = e.UserState.ToString();
         }
 
         /// <summary>
