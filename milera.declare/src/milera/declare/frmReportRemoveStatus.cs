@@ -78,7 +78,7 @@ namespace milera.declare
         {
             string reqXML = string.Empty;
             string reqMW = string.Empty;
-            bool flag = false;
+            bool accepted = false;
             // Loaded before the try block, so a non-numeric sbxxid throws FormatException out to
             // DoWork. This also replaces the form's sbxx, which later steps read.
             sbxx = sbxxBLL.GetModel(int.Parse(sbxxid));
@@ -177,7 +177,7 @@ namespace milera.declare
                                 // Reporting 22 here, inside the transaction, re-enables closing
                                 // even though the refusal is still written below and committed.
                                 backgroundWorker1.ReportProgress(22, "");
-                                flag = false;
+                                accepted = false;
                             }
 
                             ywsljg.MW = rtnStr;
@@ -217,7 +217,7 @@ namespace milera.declare
                             {
                                 // true only after a successful commit of an accepted reply; a
                                 // refusal returns false even though it was stored.
-                                flag = true;
+                                accepted = true;
                             }
                         }
                         catch (Exception exc)
@@ -229,13 +229,13 @@ namespace milera.declare
                             transaction.Rollback();
                             LogHelper.WriteLog("解析作废受理结果异常：" + exc.ToString());
                             backgroundWorker1.ReportProgress(22, "");
-                            flag = false;
+                            accepted = false;
                         }
                     }
 
                 }
 
-                return flag;
+                return accepted;
             }
             catch (System.Net.WebException)
             {
@@ -276,7 +276,7 @@ namespace milera.declare
         {
             string reqXML = string.Empty;
             string reqMW = string.Empty;
-            bool flag = false;
+            bool accepted = false;
             sbxx = sbxxBLL.GetModel(int.Parse(sbxxid));
             try
             {
@@ -371,7 +371,7 @@ namespace milera.declare
                                     }
                                 }
                                 backgroundWorker1.ReportProgress(22, "");
-                                flag = false;
+                                accepted = false;
                             }
 
                             ywsljg.MW = rtnStr;
@@ -407,7 +407,7 @@ namespace milera.declare
 
                             if (slzt != 0)
                             {
-                                flag = true;
+                                accepted = true;
                             }
                         }
                         catch (Exception exc)
@@ -416,12 +416,12 @@ namespace milera.declare
                             transaction.Rollback();
                             LogHelper.WriteLog("解析作废受理结果异常：" + exc.ToString());
                             backgroundWorker1.ReportProgress(22, "");
-                            flag = false;
+                            accepted = false;
                         }
                     }
                 }
 
-                return flag;
+                return accepted;
             }
             catch (Exception exc)
             {
