@@ -589,7 +589,7 @@ namespace milera.declare
         /// <returns></returns>
         private bool IsWHSYJSF(string NSRSBH)
         {
-            bool flag = false;
+            bool hasSbzl10106 = false;
             try
             {
                 belbelix.BLL.HDXXBLL hdxxBll = new belbelix.BLL.HDXXBLL();
@@ -609,7 +609,7 @@ namespace milera.declare
                             {
                                 if (detail.SBZLCODE.Equals("10106"))
                                 {
-                                    flag = true;
+                                    hasSbzl10106 = true;
                                     break;
                                 }
                             }
@@ -621,9 +621,9 @@ namespace milera.declare
             catch (Exception ex)
             {
                 LogHelper.WriteLog("增值税申报成功后，自动获取核定信息报错：" + ex.ToString());
-                flag = false;
+                hasSbzl10106 = false;
             }
-            return flag;
+            return hasSbzl10106;
         }
 
         /// <summary>
