@@ -107,7 +107,7 @@ namespace milera.declare
                             if (sbxx == null)
                                 continue;
 
-                            bool flag = false;
+                            bool isSelected = false;
                             // Only declarations the user selected are updated. Ids are compared as
                             // exact strings, so spaces around the commas in DeclarationIds prevent
                             // a match.
@@ -116,11 +116,11 @@ namespace milera.declare
                                 id = id1;
                                 if (id.Equals(sbxx.SBXXID.ToString()))
                                 {
-                                    flag = true;
+                                    isSelected = true;
                                     break;
                                 }
                             }
-                            if (!flag) continue;
+                            if (!isSelected) continue;
 
                             switch (objectType)
                             {
