@@ -373,7 +373,7 @@ namespace milera.declare
                             for (int i = 0; i < sbclList.Count; i++)
                             {
                                 //设置是否进行缴税
-                                bool flag = false;
+                                bool paymentSent = false;
 
                                 // A non-blank declaration password selects the password path.
                                 // Otherwise the CA certificate path with PIN and CertID is used,
@@ -381,14 +381,14 @@ namespace milera.declare
                                 if (DeclarePassword != null && DeclarePassword.Trim().Length > 0)
                                 {
                                     //调用缴款操作发送缴款申请
-                                    flag = SendTaxPayment(DeclarePassword, BankAccountNumber, sbclList[i]);
+                                    paymentSent = SendTaxPayment(DeclarePassword, BankAccountNumber, sbclList[i]);
                                 }
                                 else
                                 {
                                     //调用缴款操作发送缴款申请
-                                    flag = SendTaxPayment_CA(PIN, BankAccountNumber, sbclList[i], CertID, axAPP);
+                                    paymentSent = SendTaxPayment_CA(PIN, BankAccountNumber, sbclList[i], CertID, axAPP);
                                 }
-                                if (!flag)
+                                if (!paymentSent)
                                     errorNumber++;
 
                             }
