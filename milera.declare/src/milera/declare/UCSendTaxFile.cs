@@ -517,19 +517,19 @@ namespace milera.declare
                         SqlTran = conn.BeginTransaction();
                         int m = 0;
                         string strScan = string.Empty;
-                        bool flag = false;
+                        bool parsed = false;
                         // The certificate type decides how the reply is read. Only crypt2 checks
                         // it against the server certificate for the taxpayer id, and that path
                         // also returns strScan.
                         if (milera.common.GlobalValue.CATYPE == milera.common.GlobalValue.crypt2)
                         {
-                            flag = AcceptService.AnalyticalMessageForCA(mw, ref pac, axAPP, milera.common.GlobalValue.GetFWQZS(milera.common.GlobalValue.NSRSBH), ref rts, ref strScan);
+                            parsed = AcceptService.AnalyticalMessageForCA(mw, ref pac, axAPP, milera.common.GlobalValue.GetFWQZS(milera.common.GlobalValue.NSRSBH), ref rts, ref strScan);
                         }
                         else
                         {
-                            flag = AcceptService.AnalyticalMessageInMemory(mw, ref pac, ref rts);
+                            parsed = AcceptService.AnalyticalMessageInMemory(mw, ref pac, ref rts);
                         }
-                        if (flag)
+                        if (parsed)
                         {
                             foreach (subPackageType pak in pac)
                             {
