@@ -34,39 +34,39 @@ namespace milera.declare
                 bool sbzlStatus = false;
                 string message = "";
                 StringBuilder sb = new StringBuilder();
-                if (list != null && list.Count > 0)
+                if (declarationItems != null && declarationItems.Count > 0)
                 {
                     string tishi = string.Empty;
-                    for (int i = 0; i < list.Count; i++)
+                    for (int i = 0; i < declarationItems.Count; i++)
                     {
                         // Each return starts at 0. Types 0 and -1 have no case in the switch
                         // below, so such a return adds only the separator line.
                         promptLevel = 0;
                         message = "";
-                        if (list[i].HZLX.Equals("SBHZ"))
+                        if (declarationItems[i].HZLX.Equals("SBHZ"))
                         {
                             // Once set, sbzlStatus stays true for the rest of the loop. It later
                             // decides whether the stored HDXX data is refreshed after sending.
-                            if (list[i].SBZL.Equals("10104") || list[i].SBZL.Equals("10105"))
+                            if (declarationItems[i].SBZL.Equals("10104") || declarationItems[i].SBZL.Equals("10105"))
                             {
                                 sbzlStatus = true;//附加税
                             }
                             this.successful = true;
                             // Substring(0, 3) requires SBZL to have at least three characters, or
                             // it throws.
-                            if (list[i].SBZL.Substring(0, 3).Equals("197"))
+                            if (declarationItems[i].SBZL.Substring(0, 3).Equals("197"))
                             {
                                 this.declarationBll = new belbelix.BLL.SBXXBLL();
-                                belbelix.Model.SBXX sbxx = this.declarationBll.GetModel(list[i].SBXXID);
+                                belbelix.Model.SBXX sbxx = this.declarationBll.GetModel(declarationItems[i].SBXXID);
                                 // For 197-prefixed returns the text is built here from the
                                 // day-of-month range and promptLevel stays 0, so the switch adds nothing
                                 // more. A range from the 1st to the 15th shows as "(01日-15日)".
-                                tishi += list[i].SBBZLMC + "(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "-" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n<color>申报成功！</color>\r\n";
+                                tishi += declarationItems[i].SBBZLMC + "(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "-" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n<color>申报成功！</color>\r\n";
                             }
-                            else if (list[i].SBZL.Substring(0, 3).Equals("198"))
+                            else if (declarationItems[i].SBZL.Substring(0, 3).Equals("198"))
                             {
                                 //财务报表类还是要提示申报状态
-                                if (FinancialReportCodes.Contains(list[i].SBZL))
+                                if (FinancialReportCodes.Contains(declarationItems[i].SBZL))
                                 {
                                     //财务报表
                                     promptLevel = 6;
@@ -76,9 +76,9 @@ namespace milera.declare
                                     // If TSXX contains a '|', the second segment is appended as-is
                                     // and promptLevel stays 0. For example "A|B" appends "B". Without a
                                     // '|', type 5 is used.
-                                    if (list[i].TSXX.Split(new char[] { '|' }).Length > 1)
+                                    if (declarationItems[i].TSXX.Split(new char[] { '|' }).Length > 1)
                                     {
-                                        tishi += (list[i].TSXX.Split(new char[] { '|' }))[1];//其他，后录表
+                                        tishi += (declarationItems[i].TSXX.Split(new char[] { '|' }))[1];//其他，后录表
                                     }
                                     else
                                     {
@@ -91,12 +91,12 @@ namespace milera.declare
                                 // Amounts below 1 get type 5. Amounts of 1 or more get type 1 only
                                 // outside settlement mode; in settlement mode promptLevel is decided by
                                 // kkclList below.
-                                if (!(double.Parse(list[i].SBSE.ToString()) < 1))
+                                if (!(double.Parse(declarationItems[i].SBSE.ToString()) < 1))
                                 {
                                     if (!this.SettlementMode)
                                     {
                                         promptLevel = 1;//提示是否开票，识别上一期的申报表
-                                        if (list[i].SBZL.Equals("caltavo"))
+                                        if (declarationItems[i].SBZL.Equals("caltavo"))
                                         {
                                             T_HDXXSBZL hdsdxx_sbzl = GlobalValue.GetHDXXSBZL("caltavo");
                                             var wsxx_zsbbjnbz = GlobalValue.GetSbzlWSXX(hdsdxx_sbzl, "ZSBBJNBZ");
@@ -129,7 +129,7 @@ namespace milera.declare
                                     // values leave promptLevel unchanged.
                                     for (int j = 0; j < kkclList.Count; j++)
                                     {
-                                        if (list[i].SBZL.Equals(kkclList[j].SBZL))
+                                        if (declarationItems[i].SBZL.Equals(kkclList[j].SBZL))
                                         {
                                             if (kkclList[j].HZLX.Equals("KKHZ"))
                                             {
@@ -152,34 +152,34 @@ namespace milera.declare
                         {
                             // Only SBFK is handled here. Any other HZLX value leaves promptLevel at 0 and
                             // adds no text.
-                            if (list[i].HZLX.Equals("SBFK"))
+                            if (declarationItems[i].HZLX.Equals("SBFK"))
                             {
-                                if (!list[i].SBZL.Substring(0, 3).Equals("197"))
+                                if (!declarationItems[i].SBZL.Substring(0, 3).Equals("197"))
                                 {
                                     // An FKDM of "1" gives type 7 and anything else gives type 4.
                                     // Both carry FKXX as the message.
-                                    if (list[i].FKDM == "1")
+                                    if (declarationItems[i].FKDM == "1")
                                     {
                                         promptLevel = 7;
-                                        message = list[i].FKXX;
+                                        message = declarationItems[i].FKXX;
                                     }
                                     else
                                     {
                                         promptLevel = 4;
-                                        message = list[i].FKXX;
+                                        message = declarationItems[i].FKXX;
                                     }
                                 }
                                 else
                                 {
                                     this.declarationBll = new belbelix.BLL.SBXXBLL();
-                                    belbelix.Model.SBXX sbxx = this.declarationBll.GetModel(list[i].SBXXID);
-                                    if (list[i].FKDM == "1")
+                                    belbelix.Model.SBXX sbxx = this.declarationBll.GetModel(declarationItems[i].SBXXID);
+                                    if (declarationItems[i].FKDM == "1")
                                     {
-                                        tishi += list[i].SBBZLMC + "(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "-" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n<color>申报受理中！</color>\r\n";
+                                        tishi += declarationItems[i].SBBZLMC + "(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "-" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n<color>申报受理中！</color>\r\n";
                                     }
                                     else
                                     {
-                                        tishi += list[i].SBBZLMC + "(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "-" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n<color>申报失败！</color>！\r\n";
+                                        tishi += declarationItems[i].SBBZLMC + "(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "-" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n<color>申报失败！</color>！\r\n";
                                     }
                                 }
 
@@ -192,10 +192,10 @@ namespace milera.declare
                         // The test is a substring search on the joined list, not an exact match,
                         // so any SBZL that appears inside it also qualifies. For example "0435" or
                         // "1043" would match.
-                        if (list[i].HZLX.Equals("SBHZ") && "caltavo,10435,10436,10433".Contains(list[i].SBZL))
+                        if (declarationItems[i].HZLX.Equals("SBHZ") && "caltavo,10435,10436,10433".Contains(declarationItems[i].SBZL))
                         {
                             this.declarationBll = new belbelix.BLL.SBXXBLL();
-                            belbelix.Model.SBXX sbxx = this.declarationBll.GetModel(list[i].SBXXID);
+                            belbelix.Model.SBXX sbxx = this.declarationBll.GetModel(declarationItems[i].SBXXID);
                             
                             if (sbxx != null)
                             {
@@ -205,26 +205,26 @@ namespace milera.declare
                             }
                             
                             // 行数减免附加
-                            if (list[i].SBZL == "caltavo")
+                            if (declarationItems[i].SBZL == "caltavo")
                             {
                                 cz = axCell1.GetCellDouble(6, 4, 33);
                             }
-                            else if (list[i].SBZL == "10435")
+                            else if (declarationItems[i].SBZL == "10435")
                             {
                                 cz = axCell1.GetCellDouble(12, 21, 0);
                             }
-                            else if (list[i].SBZL == "10436")
+                            else if (declarationItems[i].SBZL == "10436")
                             {
                                 cz = axCell1.GetCellDouble(5, 24, 0);
                             }
-                            else if (list[i].SBZL == "10433")
+                            else if (declarationItems[i].SBZL == "10433")
                             {
                                 cz = axCell1.GetCellDouble(6, 23, 0);
                             }
-                            if (list[i].SBZL == "10435" || list[i].SBZL == "10436")
+                            if (declarationItems[i].SBZL == "10435" || declarationItems[i].SBZL == "10436")
                             {
                                 Dictionary<string, int[]> ksqdmap = reliefCatalogMain;
-                                if (list[i].SBZL == "10436")
+                                if (declarationItems[i].SBZL == "10436")
                                 {
                                     ksqdmap = reliefCatalogShort;
                                 }
@@ -262,7 +262,7 @@ namespace milera.declare
                         // This runs after the relief text is built and replaces zlxx for every
                         // accepted 103-prefixed return. Once sbzlStatus is set, it also applies to
                         // every later accepted return in the list.
-                        if (list[i].HZLX.Equals("SBHZ") && (list[i].SBZL.Substring(0, 3) == "103" || sbzlStatus))
+                        if (declarationItems[i].HZLX.Equals("SBHZ") && (declarationItems[i].SBZL.Substring(0, 3) == "103" || sbzlStatus))
                         {
                             bool hdimo = false;
                             // Any failure while reading the stored HDXX data leaves hdimo false,
@@ -313,37 +313,37 @@ namespace milera.declare
                                 {
                                     // The IsCorrection form uses correctionNotice plus the relief lines in sb
                                     // instead of zlxx.
-                                    tishi += string.Format(correctionSuccessMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), correctionNotice + "\r\n" + sb.ToString());
+                                    tishi += string.Format(correctionSuccessMessage, declarationItems[i].SBBZLMC, declarationItems[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), declarationItems[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), correctionNotice + "\r\n" + sb.ToString());
                                 }
                                 else
                                 {
-                                    tishi += string.Format(declaredNoPaymentMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
+                                    tishi += string.Format(declaredNoPaymentMessage, declarationItems[i].SBBZLMC, declarationItems[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), declarationItems[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
                                 }
                                 break;
                             case 2:
-                                tishi += string.Format(declaredAndPaidMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
+                                tishi += string.Format(declaredAndPaidMessage, declarationItems[i].SBBZLMC, declarationItems[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), declarationItems[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
                                 break;
                             case 3:
-                                tishi += string.Format(paymentFailedMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message, zlxx);
+                                tishi += string.Format(paymentFailedMessage, declarationItems[i].SBBZLMC, declarationItems[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), declarationItems[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message, zlxx);
                                 break;
                             case 4:
-                                tishi += string.Format(declarationFailedMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message);
+                                tishi += string.Format(declarationFailedMessage, declarationItems[i].SBBZLMC, declarationItems[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), declarationItems[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message);
                                 break;
                             case 5:
                                 if (IsCorrection)
                                 {
-                                    tishi += string.Format(correctionSuccessMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), correctionNotice + "\r\n" + sb.ToString());
+                                    tishi += string.Format(correctionSuccessMessage, declarationItems[i].SBBZLMC, declarationItems[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), declarationItems[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), correctionNotice + "\r\n" + sb.ToString());
                                 }
                                 else
                                 {
-                                    tishi+= string.Format(declaredSuccessMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
+                                    tishi+= string.Format(declaredSuccessMessage, declarationItems[i].SBBZLMC, declarationItems[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), declarationItems[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), zlxx);
                                 }
                                 break;
                             case 6:
-                                tishi += string.Format(reportsDeclaredMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"));
+                                tishi += string.Format(reportsDeclaredMessage, declarationItems[i].SBBZLMC, declarationItems[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), declarationItems[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"));
                                 break;
                             case 7:
-                                tishi += string.Format(declarationPendingMessage, list[i].SBBZLMC, list[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), list[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message);
+                                tishi += string.Format(declarationPendingMessage, declarationItems[i].SBBZLMC, declarationItems[i].SSQQ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), declarationItems[i].SSQZ.GetDateByStrWithNoSplit().ToString("yyyy年MM月dd日"), message);
                                 break;
                         }
                         // The separator is added for every return, even one that produced no text.

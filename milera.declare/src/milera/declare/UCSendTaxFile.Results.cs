@@ -36,7 +36,7 @@ namespace milera.declare
             string strTS = "注：您可在【信息查询】模块下选择【申报缴税结果查询】查看到申报缴税回执信息。";
             if (boo)
             {
-                list = new List<SBCL>();
+                declarationItems = new List<SBCL>();
                 string sbxxids = string.Empty;
                 for (int k = 0; k < SubPackage.Length; k++)
                 {
@@ -49,47 +49,47 @@ namespace milera.declare
                 // the IN clause.
                 sbxxids = sbxxids.Substring(0, sbxxids.Length - 1);
 
-                list = declarationItemBll.GetModelList(" SBWJ in(" + sbxxids + ")");
+                declarationItems = declarationItemBll.GetModelList(" SBWJ in(" + sbxxids + ")");
                 
 
-                if (list != null && list.Count > 0)
+                if (declarationItems != null && declarationItems.Count > 0)
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("-----------------------------------------------------------\r\n\n");
-                    for (int i = 0; i < list.Count; i++)
+                    for (int i = 0; i < declarationItems.Count; i++)
                     {
 
                         SBXXBLL sbxxbll = new SBXXBLL();
-                        SBXX sbxx = sbxxbll.GetModel(list[i].SBXXID);
+                        SBXX sbxx = sbxxbll.GetModel(declarationItems[i].SBXXID);
                         string info = string.Empty;
                         // An SBFK row is a failure or pending feedback: FKDM "1" means still being
                         // processed, anything else means rejected. Any other HZLX is treated as a
                         // successful filing.
-                        if (list[i].HZLX.Equals("SBFK"))
+                        if (declarationItems[i].HZLX.Equals("SBFK"))
                         {
                             // Only code 19701 with a non-empty DKFPRQQ gets the extra day range,
                             // for example "(01日至15日)". Both DKFPRQQ and DKFPRQZ must parse as
                             // dates.
                             if (sbxx != null && sbxx.DKFPRQQ != "" && sbxx.SBZLCODE.Equals("19701"))
                             {
-                                info += "申报种类：" + list[i].SBBZLMC + "(" +
-                                Utils.GetDateByStrWithNoSplit(list[i].SSQQ).ToString("yyyy年MM月dd日") +
-                                "-" + Utils.GetDateByStrWithNoSplit(list[i].SSQZ).ToString("yyyy年MM月dd日") + ")(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "至" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n\n";
+                                info += "申报种类：" + declarationItems[i].SBBZLMC + "(" +
+                                Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQQ).ToString("yyyy年MM月dd日") +
+                                "-" + Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQZ).ToString("yyyy年MM月dd日") + ")(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "至" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n\n";
                             }
                             else
                             {
-                                info += "申报种类：" + list[i].SBBZLMC + "(" +
-                                Utils.GetDateByStrWithNoSplit(list[i].SSQQ).ToString("yyyy年MM月dd日") +
-                                "-" + Utils.GetDateByStrWithNoSplit(list[i].SSQZ).ToString("yyyy年MM月dd日") + ")\r\n\n";
+                                info += "申报种类：" + declarationItems[i].SBBZLMC + "(" +
+                                Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQQ).ToString("yyyy年MM月dd日") +
+                                "-" + Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQZ).ToString("yyyy年MM月dd日") + ")\r\n\n";
                             }
-                            if (list[i].FKDM == "1")
+                            if (declarationItems[i].FKDM == "1")
                                 info += "申报状态：更正申报受理中！\r\n\n";
                             else
                                 info += "申报状态：更正申报失败！\r\n\n";
 
                             // Server text uses bare "\n". Each one becomes "\r\n\n" so the text
                             // box shows a line break plus a blank line.
-                            info += "失败原因：\r\n\n" + list[i].FKXX.Replace("\n", "\r\n\n") + "\r\n\n";
+                            info += "失败原因：\r\n\n" + declarationItems[i].FKXX.Replace("\n", "\r\n\n") + "\r\n\n";
                             info += "-----------------------------------------------------------\r\n\n";
                         }
                         else
@@ -98,14 +98,14 @@ namespace milera.declare
                             string tsxxa = "";
                             // TSXX is pipe-separated and only the second field is shown, so "a|b"
                             // yields "b". Without a pipe, no extra text is added.
-                            if (list[i].TSXX.Contains("|"))
+                            if (declarationItems[i].TSXX.Contains("|"))
                             {
-                                string[] tsxxs = list[i].TSXX.Split('|');
+                                string[] tsxxs = declarationItems[i].TSXX.Split('|');
                                 tsxxa = tsxxs[1];
                             }
-                            info += "申报种类：" + list[i].SBBZLMC + "(" +
-                                Utils.GetDateByStrWithNoSplit(list[i].SSQQ).ToString("yyyy年MM月dd日") +
-                                "-" + Utils.GetDateByStrWithNoSplit(list[i].SSQZ).ToString("yyyy年MM月dd日") + ")\r\n\n";
+                            info += "申报种类：" + declarationItems[i].SBBZLMC + "(" +
+                                Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQQ).ToString("yyyy年MM月dd日") +
+                                "-" + Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQZ).ToString("yyyy年MM月dd日") + ")\r\n\n";
                             info += string.Format("\r\n申报状态：更正申报成功！{0}\r\n",tsxxa);
                             if (jsxx != null)
                             {
@@ -146,13 +146,13 @@ namespace milera.declare
                                 // Without settlement figures, a declared tax of 1 yuan or more
                                 // counts as unpaid and triggers the payment reminder. 0.99 gets no
                                 // reminder.
-                                if (!(double.Parse(list[i].SBSE.ToString()) < 1))
+                                if (!(double.Parse(declarationItems[i].SBSE.ToString()) < 1))
                                 {
                                     tsFlag = true;
                                 }
                                 if (tsFlag)
                                 {
-                                    info += string.Format("\r\n您的" + list[i].SBBZLMC + "报表现在已更正申报成功但还没有完成缴税，为避免产生滞纳金，请您及时通过【电子缴税】功能进行缴税。\r\n", tsxxa);
+                                    info += string.Format("\r\n您的" + declarationItems[i].SBBZLMC + "报表现在已更正申报成功但还没有完成缴税，为避免产生滞纳金，请您及时通过【电子缴税】功能进行缴税。\r\n", tsxxa);
                                 }
                             }
 
@@ -188,7 +188,7 @@ namespace milera.declare
             string strTS = "注：您可在【信息查询】模块下选择【申报缴税结果查询】查看到申报缴税回执信息。";
             if (boo)
             {
-                list = new List<SBCL>();
+                declarationItems = new List<SBCL>();
                 string sbxxids = string.Empty;
                 for (int k = 0; k < SubPackage.Length; k++)
                 {
@@ -196,72 +196,72 @@ namespace milera.declare
                 }
                 sbxxids = sbxxids.Substring(0, sbxxids.Length - 1);
 
-                list = declarationItemBll.GetModelList(" SBWJ in(" + sbxxids + ")");
-                if (list != null && list.Count > 0)
+                declarationItems = declarationItemBll.GetModelList(" SBWJ in(" + sbxxids + ")");
+                if (declarationItems != null && declarationItems.Count > 0)
                 {
                     StringBuilder sb = new StringBuilder();
                     sb.Append("-----------------------------------------------------------\r\n\n");
-                    for (int i = 0; i < list.Count; i++)
+                    for (int i = 0; i < declarationItems.Count; i++)
                     {
 
                         SBXXBLL sbxxbll = new SBXXBLL();
-                        SBXX sbxx = sbxxbll.GetModel(list[i].SBXXID);
+                        SBXX sbxx = sbxxbll.GetModel(declarationItems[i].SBXXID);
                         string info = string.Empty;
-                        if (list[i].HZLX.Equals("SBFK"))
+                        if (declarationItems[i].HZLX.Equals("SBFK"))
                         {
                             if (sbxx != null && sbxx.DKFPRQQ != "" && sbxx.SBZLCODE.Equals("19701"))
                             {
-                                info += "申报种类：" + list[i].SBBZLMC + "(" +
-                                Utils.GetDateByStrWithNoSplit(list[i].SSQQ).ToString("yyyy年MM月dd日") +
-                                "-" + Utils.GetDateByStrWithNoSplit(list[i].SSQZ).ToString("yyyy年MM月dd日") + ")(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "至" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n\n";
+                                info += "申报种类：" + declarationItems[i].SBBZLMC + "(" +
+                                Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQQ).ToString("yyyy年MM月dd日") +
+                                "-" + Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQZ).ToString("yyyy年MM月dd日") + ")(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "至" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n\n";
                             }
                             else
                             {
-                                info += "申报种类：" + list[i].SBBZLMC + "(" +
-                                Utils.GetDateByStrWithNoSplit(list[i].SSQQ).ToString("yyyy年MM月dd日") +
-                                "-" + Utils.GetDateByStrWithNoSplit(list[i].SSQZ).ToString("yyyy年MM月dd日") + ")\r\n\n";
+                                info += "申报种类：" + declarationItems[i].SBBZLMC + "(" +
+                                Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQQ).ToString("yyyy年MM月dd日") +
+                                "-" + Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQZ).ToString("yyyy年MM月dd日") + ")\r\n\n";
                             }
-                            if (list[i].FKDM == "1")
+                            if (declarationItems[i].FKDM == "1")
                                 info += "申报状态：申报受理中！\r\n\n";
                             else
                                 info += "申报状态：申报失败！\r\n\n";
 
-                            info += "失败原因：\r\n\n" + list[i].FKXX.Replace("\n", "\r\n\n") + "\r\n\n";
+                            info += "失败原因：\r\n\n" + declarationItems[i].FKXX.Replace("\n", "\r\n\n") + "\r\n\n";
                             info += "-----------------------------------------------------------\r\n\n";
                         }
                         else
                         {
                             CSPTClient.SendLog("网上申报", "E-wssb");
                             string tsxxa = "";
-                            if (list[i].TSXX.Contains("|"))
+                            if (declarationItems[i].TSXX.Contains("|"))
                             {
-                                string[] tsxxs = list[i].TSXX.Split('|');
+                                string[] tsxxs = declarationItems[i].TSXX.Split('|');
                                 tsxxa = tsxxs[1];
                             }
                             // Same day-range rule as for SBFK rows: code 19701 with a non-empty
                             // DKFPRQQ.
                             if (sbxx != null && sbxx.DKFPRQQ != "" && sbxx.SBZLCODE.Equals("19701"))
                             {
-                                info += "申报种类：" + list[i].SBBZLMC + "(" +
-                                Utils.GetDateByStrWithNoSplit(list[i].SSQQ).ToString("yyyy年MM月dd日") +
-                                "-" + Utils.GetDateByStrWithNoSplit(list[i].SSQZ).ToString("yyyy年MM月dd日") + ")(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "至" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n\n";
+                                info += "申报种类：" + declarationItems[i].SBBZLMC + "(" +
+                                Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQQ).ToString("yyyy年MM月dd日") +
+                                "-" + Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQZ).ToString("yyyy年MM月dd日") + ")(" + DateTime.Parse(sbxx.DKFPRQQ).ToString("dd日") + "至" + DateTime.Parse(sbxx.DKFPRQZ).ToString("dd日") + ")\r\n\n";
                             }
                             else
                             {
-                                info += "申报种类：" + list[i].SBBZLMC + "(" +
-                                Utils.GetDateByStrWithNoSplit(list[i].SSQQ).ToString("yyyy年MM月dd日") +
-                                "-" + Utils.GetDateByStrWithNoSplit(list[i].SSQZ).ToString("yyyy年MM月dd日") + ")\r\n\n";
+                                info += "申报种类：" + declarationItems[i].SBBZLMC + "(" +
+                                Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQQ).ToString("yyyy年MM月dd日") +
+                                "-" + Utils.GetDateByStrWithNoSplit(declarationItems[i].SSQZ).ToString("yyyy年MM月dd日") + ")\r\n\n";
                             }
                             if (SettlementMode)
                             {
                                 // Code 10421 reminds the user to file the related-party report
                                 // separately. Codes in FinancialReportCodes ask the user to wait
                                 // 10 minutes before filing the annual income tax return.
-                                if (list[i].SBZL.Equals("10421"))
+                                if (declarationItems[i].SBZL.Equals("10421"))
                                 {
                                     info += string.Format("申报状态：申报成功，{0}如需申报《企业年度关联业务往来报告表》，请到报表填写窗口填写《企业年度关联业务往来报告表》进行申报。\r\n\n", tsxxa);
                                 }
-                                else if (FinancialReportCodes.Contains(list[i].SBZL))
+                                else if (FinancialReportCodes.Contains(declarationItems[i].SBZL))
                                 {
                                     info += "申报状态：申报成功，您财务报表已申报成功，请等10分钟再申报所得税年报\r\n\n";
                                 }
@@ -272,12 +272,12 @@ namespace milera.declare
                             }
                             else
                             {
-                                if (list[i].SBZL.Equals("10421"))
+                                if (declarationItems[i].SBZL.Equals("10421"))
                                 {
                                     info += string.Format("申报状态：申报成功，{0}如需申报《企业年度关联业务往来报告表》，请到报表填写窗口填写《企业年度关联业务往来报告表》进行申报。\r\n\n", tsxxa);
                                     info += strTS + "\r\n\n";
                                 }
-                                else if (FinancialReportCodes.Contains(list[i].SBZL))
+                                else if (FinancialReportCodes.Contains(declarationItems[i].SBZL))
                                 {
                                     info += "申报状态：申报成功，您财务报表已申报成功，请等10分钟再申报所得税年报\r\n\n";
                                 }
@@ -292,20 +292,20 @@ namespace milera.declare
                                     {
                                         // Codes starting with 197 or 198 never get the payment
                                         // reminder, whatever SBSE is.
-                                        if (!list[i].SBZL.Substring(0, 3).Equals("197"))
+                                        if (!declarationItems[i].SBZL.Substring(0, 3).Equals("197"))
                                         {
-                                            if (!list[i].SBZL.Substring(0, 3).Equals("198"))
+                                            if (!declarationItems[i].SBZL.Substring(0, 3).Equals("198"))
                                             {
                                                 // Declared tax under 1 yuan is treated as nothing
                                                 // owed.
-                                                if (!(double.Parse(list[i].SBSE.ToString()) < 1))
+                                                if (!(double.Parse(declarationItems[i].SBSE.ToString()) < 1))
                                                 {
-                                                    if (list[i].SBZL.Equals("caltavo"))
+                                                    if (declarationItems[i].SBZL.Equals("caltavo"))
                                                     {
                                                         // For caltavo, the ZSBBJNBZ setting decides: "Y", in
                                                         // any letter case, suppresses the reminder and any
                                                         // other value shows it.
-                                                        taxMLslHdxxcxResponse.T_HDXXSBZL sbxx1 = GlobalValue.GetHDXXSBZL(list[i].SBZL);
+                                                        taxMLslHdxxcxResponse.T_HDXXSBZL sbxx1 = GlobalValue.GetHDXXSBZL(declarationItems[i].SBZL);
                                                         string json = GlobalValue.GetSbzlWSXX(sbxx1, "ZSBBJNBZ").VALUE;
 
                                                         if (json.ToUpper().Equals("Y"))
@@ -327,7 +327,7 @@ namespace milera.declare
                                         info += string.Format("\r\n申报状态：申报成功！{0}\r\n", tsxxa);
                                         if (tsFlag)
                                         {
-                                            info += string.Format("您的" + list[i].SBBZLMC + "报表现在已申报成功但还没有完成缴税，为避免产生滞纳金，请您及时通过【电子缴税】功能进行缴税。\r\n", tsxxa);
+                                            info += string.Format("您的" + declarationItems[i].SBBZLMC + "报表现在已申报成功但还没有完成缴税，为避免产生滞纳金，请您及时通过【电子缴税】功能进行缴税。\r\n", tsxxa);
                                         }
                                     }
                                     info += strTS + "\r\n\n";
@@ -346,7 +346,7 @@ namespace milera.declare
                 // was matched above.
                 if (SettlementMode)
                 {
-                    if (list != null && list.Count > 0)
+                    if (declarationItems != null && declarationItems.Count > 0)
                     {
                         List<SBCL> sbclList = new List<SBCL>();
                         // Only successful receipts (SBHZ) with tax of 1 yuan or more are charged,

@@ -46,7 +46,7 @@ namespace milera.declare
         public string CertID = string.Empty;
         public object axAPP = null;//ca实例化对象
         List<KKCL> kkclList = null;//扣款处理类型
-        List<SBCL> list = null;
+        List<SBCL> declarationItems = null;
         /// <summary>
         /// Set by callers that need to know whether the declaration went through before they
         /// continue.
