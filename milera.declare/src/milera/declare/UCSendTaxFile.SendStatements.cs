@@ -62,24 +62,24 @@ namespace milera.declare
                     belbelix.BLL.BBJYTJBLL bll = new belbelix.BLL.BBJYTJBLL();
                     // The filter is built by formatting the numeric SBXXID into the WHERE text.
                     DataSet ds = bll.GetList(string.Format(" SBXXID={0}", sbxxModel.SBXXID));
-                    List<common.jsnbjyflRequest.TransactionCategoryItem> list = new List<common.jsnbjyflRequest.TransactionCategoryItem>();
+                    List<common.jsnbjyflRequest.TransactionCategoryItem> categoryItems = new List<common.jsnbjyflRequest.TransactionCategoryItem>();
                     foreach (DataRow dr in ds.Tables[0].Rows)
                     {
-                        common.jsnbjyflRequest.TransactionCategoryItem item = new common.jsnbjyflRequest.TransactionCategoryItem();
+                        common.jsnbjyflRequest.TransactionCategoryItem categoryItem = new common.jsnbjyflRequest.TransactionCategoryItem();
                         // JYLXCOUNT must parse as a number; a null or empty cell makes
                         // double.Parse throw and aborts the whole send.
-                        item.jycs = double.Parse(dr["JYLXCOUNT"].ToString());
+                        categoryItem.jycs = double.Parse(dr["JYLXCOUNT"].ToString());
                         // The serializer writes jycs only when jycsSpecified is true, so it is set
                         // together with the value.
-                        item.jycsSpecified = true;
-                        item.jyid = dr["JYLXCODE"].ToString();
-                        list.Add(item);
+                        categoryItem.jycsSpecified = true;
+                        categoryItem.jyid = dr["JYLXCODE"].ToString();
+                        categoryItems.Add(categoryItem);
                     }
                     // With no check rows, NBJYFLXX stays unset rather than becoming an empty
                     // array.
-                    if (list.Count > 0)
+                    if (categoryItems.Count > 0)
                     {
-                        request.NBJYFLXX = list.ToArray();
+                        request.NBJYFLXX = categoryItems.ToArray();
                     }
                     //生成临时文件目录
                     if (!Directory.Exists(common.GlobalValue.TempPath))
