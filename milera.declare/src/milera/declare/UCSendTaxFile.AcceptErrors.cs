@@ -36,10 +36,9 @@ namespace milera.declare
             // final !isSendSuccess block writes only that record, not every ID in the list.
             belbelix.Model.SBXX sbxx = null;
 
-            string str = DeclarationIds;
             // An empty or malformed entry (for example "12,,13") makes Int32.Parse throw. The
             // outer catch then logs it, and the remaining IDs are skipped.
-            string[] arrSbxxids = str.Split(',');
+            string[] arrSbxxids = DeclarationIds.Split(',');
 
             try
             {
