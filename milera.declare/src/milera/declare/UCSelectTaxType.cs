@@ -557,7 +557,7 @@ namespace milera.declare
         /// <returns></returns>
         public bool CheckSBZL(string sbzl, taxMLslHdxxcxResponse.T_HDXX hdxx)
         {
-            bool flag = false;
+            bool isApproved = false;
             try
             {
                 if (hdxx != null)
@@ -566,37 +566,37 @@ namespace milera.declare
                     {
                         if (sbzlitem.SBZLCODE != null && sbzlitem.SBZLCODE.Equals(sbzl))
                         {
-                            flag = true;
+                            isApproved = true;
                             break;
                         }
                     }
 
                     /*非核定表时：不含JZSB且为198开头的种类则输出true*/
-                    if (!flag)
+                    if (!isApproved)
                     {
                         // A code shorter than three characters throws here, and the catch returns
                         // false.
                         if (!sbzl.Contains("JZSB") && sbzl.Substring(0, 3) == "198")
                         {
-                            flag = true;
+                            isApproved = true;
                         }
                         else
                         {
-                            flag = false;
+                            isApproved = false;
                         }
                     }
                 }
                 else
                 {
-                    flag = false;
+                    isApproved = false;
                 }
             }
             catch (Exception ex)
             {
-                flag = false;
+                isApproved = false;
                 LogHelper.WriteLog(ex);
             }
-            return flag;
+            return isApproved;
         }
 
         /// <summary>
@@ -776,7 +776,7 @@ namespace milera.declare
                     //判断小规模双定户，只能介质申报
                     if (Sbmod.SBZLCODE == "10105")
                     {
-                        bool flag = false;
+                        bool isDoubleFixed = false;
                         taxMLslHdxxcxResponse.T_HDXXSBZL sbzlxx = milera.common.GlobalValue.GetHDXXSBZL(Sbmod.SBZLCODE);
                         if (sbzlxx != null)
                         {
@@ -786,13 +786,13 @@ namespace milera.declare
                                 // then disabled and unchecked.
                                 if (sbzlwsxx.CODE == "SDHBZ" && sbzlwsxx.VALUE == "Y")
                                 {
-                                    flag = true;
+                                    isDoubleFixed = true;
                                 }
                             }
                         }
 
                         //如果为双定户flag为true
-                        if (flag)
+                        if (isDoubleFixed)
                         {
                             this.advTreeSBB.SelectedNode.Enabled = false;
                             this.advTreeSBB.SelectedNode.Checked = false;
