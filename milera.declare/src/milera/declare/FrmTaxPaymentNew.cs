@@ -21,7 +21,7 @@ namespace milera.declare
         public string Sbxxids = string.Empty;
         string tsxx = string.Empty;
         //查询的结果信息
-        List<SBCL> list = new List<SBCL>();
+        List<SBCL> payableDeclarations = new List<SBCL>();
         List<SBCL> sblist = new List<SBCL>();
         List<KKCL> kklist = new List<KKCL>();
         List<T_GZSBJSXX> gzsbJsxx = new List<T_GZSBJSXX>();
@@ -162,23 +162,23 @@ namespace milera.declare
                         frmProgress.Tips = "正在获取最新结果，请稍候...";
                         frmProgress.DoWork += new System.EventHandler(frmProgress_DoWork);
                         frmProgress.ShowDialog(this);
-                        // sblist, list, kklist and tsxx are filled by frmProgress_DoWork during
+                        // sblist, payableDeclarations, kklist and tsxx are filled by frmProgress_DoWork during
                         // ShowDialog, so they are only read after the dialog returns.
                         if (sblist != null && sblist.Count > 0)
                         {
-                            // tsxx can hold per-tax notes from GetJSXX while list still has
+                            // tsxx can hold per-tax notes from GetJSXX while payableDeclarations still has
                             // payable items. The page change is cancelled either way, but Next is
                             // only disabled when nothing is payable.
                             if (tsxx != null && tsxx.Trim().Length > 0)
                             {
                                 MsgHelper.ShowInfo(tsxx);
                                 e.Cancel = true;
-                                if (list.Count == 0)
+                                if (payableDeclarations.Count == 0)
                                 {
                                     wizardSelectTaxType.NextButtonEnabled = eWizardButtonState.False;
                                 }
                             }
-                            else if (list.Count == 0)
+                            else if (payableDeclarations.Count == 0)
                             {
                                 MsgHelper.ShowError("当前税种没有申报成功，不能进行电子缴税！");
                                 e.Cancel = true;
@@ -198,7 +198,7 @@ namespace milera.declare
                                 // DataLoad returns an empty string on success. Any text is an
                                 // error, so the page change is cancelled and Next and Finish are
                                 // turned off on the confirmation page.
-                                string msg = ucTaxPaymentInfo1.DataLoad(list, kklist);
+                                string msg = ucTaxPaymentInfo1.DataLoad(payableDeclarations, kklist);
                                 if (msg.Length > 0)
                                 {
                                     MsgHelper.ShowError(msg);
@@ -332,7 +332,7 @@ namespace milera.declare
         }
 
         /// <summary>
-        /// This fills sblist, then kklist and list, and sets tsxx. kklist and list are only
+        /// This fills sblist, then kklist and payableDeclarations, and sets tsxx. kklist and payableDeclarations are only
         /// replaced when sblist has rows, so otherwise they keep what they held before.
         /// </summary>
         private void frmProgress_DoWork(object sender, System.EventArgs e)
@@ -371,7 +371,7 @@ namespace milera.declare
                         // against the SBZL of the returned rows.
                         string[] _SBZL = Sbxxids.Split(',');
                         tsxx = string.Empty;
-                        list = GetJSXX(sblist, _SBZL, kklist, ref tsxx);
+                        payableDeclarations = GetJSXX(sblist, _SBZL, kklist, ref tsxx);
                     }
                 }
             }
@@ -417,7 +417,7 @@ namespace milera.declare
                         if (sblist[j].SBSE > 1)
                         {
                             string sbSbcljsj = sblist[j].SBCLSJ;
-                            bool flag = true;
+                            bool notVoided = true;
                             for (int l = 0; l < sblist.Count; l++)
                             {
                                 if (SBZL[i].Equals(sblist[l].SBZL) && sblist[l].HZLX.Equals("ZFHZ"))
@@ -428,12 +428,12 @@ namespace milera.declare
                                     // reaches the catch in the caller.
                                     if (DateTime.Parse(sbSbcljsj) < DateTime.Parse(zfSbcljsj) && sblist[j].SBWJ == sblist[l].SBWJ)
                                     {
-                                        flag = false;
+                                        notVoided = false;
                                         break;
                                     }
                                 }
                             }
-                            if (flag)
+                            if (notVoided)
                             {
                                 bool paid = false;
                                 if (kklist != null && kklist.Count > 0)
