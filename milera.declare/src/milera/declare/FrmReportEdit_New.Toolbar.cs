@@ -223,10 +223,10 @@ namespace milera.declare
                                 {
                                     for (int i = V_START_COL; i <= V_END_COL; i++)
                                     {
-                                        string str = axCell1.GetCellString(i, int_newcurrrow, i_currrow);
+                                        string cellText = axCell1.GetCellString(i, int_newcurrrow, i_currrow);
                                         if (string.IsNullOrEmpty(axCell1.GetFormula(i, int_newcurrrow, i_currrow)))
                                         {
-                                            if (str.Equals("————") || str.Equals("－") || str.Equals("-") || str.Equals("*"))
+                                            if (cellText.Equals("————") || cellText.Equals("－") || cellText.Equals("-") || cellText.Equals("*"))
                                             {
                                                 continue;
                                             }
@@ -681,18 +681,18 @@ namespace milera.declare
             {
                 resetReport.ISSelAllState = true;
             }
-            StringBuilder s = new StringBuilder();
+            StringBuilder sheetNames = new StringBuilder();
             for (int i = 0; i < advTreeSheet.Nodes.Count; i++)
             {
                 if (advTreeSheet.Nodes[i].Visible)
                 {
                     // Each visible sheet is listed as "tag-text,". The trailing comma is dropped
                     // below.
-                    s.AppendFormat("{0}-{1},",advTreeSheet.Nodes[i].Tag.ToString(),advTreeSheet.Nodes[i].Text);
+                    sheetNames.AppendFormat("{0}-{1},",advTreeSheet.Nodes[i].Tag.ToString(),advTreeSheet.Nodes[i].Text);
                 }
             }
-            if (s != null && s.Length > 0)
-                resetReport.SheetNames = s.ToString().Substring(0, s.Length - 1);
+            if (sheetNames != null && sheetNames.Length > 0)
+                resetReport.SheetNames = sheetNames.ToString().Substring(0, sheetNames.Length - 1);
 
             if (resetReport.ShowDialog(this) == DialogResult.OK)
             {
@@ -719,8 +719,7 @@ namespace milera.declare
                     {
                         // The sheets string ends with a comma, which is stripped before splitting.
                         // Each reset sheet is then removed from SheetZT.
-                        string str = sheets.Substring(0, sheets.Length - 1);
-                        string[] csheets = str.Split(',');
+                        string[] csheets = sheets.Substring(0, sheets.Length - 1).Split(',');
            
                         for (int i = 0; i < csheets.Length; i++)
                         {
@@ -979,17 +978,17 @@ namespace milera.declare
         /// </summary>
         public bool HasSheets(string _sheetid)
         {
-            bool flag = false;
+            bool isListed = false;
             // Returns true only when the id matches one of these sheet numbers exactly.
-            string ss = "8,10,11,13,14,15,35,39,43,46,47";
-            for (int i = 0; i < ss.Split(',').Length; i++)
+            string sheetIds = "8,10,11,13,14,15,35,39,43,46,47";
+            for (int i = 0; i < sheetIds.Split(',').Length; i++)
             {
-                if (_sheetid == ss.Split(',')[i].ToString())
+                if (_sheetid == sheetIds.Split(',')[i])
                 {
-                    flag = true;
+                    isListed = true;
                 }
             }
-            return flag;
+            return isListed;
         }
 
         public void PrintSet(AxCELL50Lib.AxCell cell, int inx)
