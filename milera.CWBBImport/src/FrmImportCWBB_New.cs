@@ -201,10 +201,10 @@ namespace milera.CWBBImport
                 {
                     dt.Rows.Clear();
                     DirectoryInfo dicinfo = new DirectoryInfo(path);
-                    FileInfo[] list = dicinfo.GetFiles("*.xml");
-                    for (int i = 0; i < list.Length; i++)
+                    FileInfo[] xmlFiles = dicinfo.GetFiles("*.xml");
+                    for (int i = 0; i < xmlFiles.Length; i++)
                     {
-                        FileInfo item = list[i];
+                        FileInfo xmlFile = xmlFiles[i];
                         for (int j = 0; j < fileNames.Length; j++)
                         {
                             string[] sch = fileNames[j].Split('|');
@@ -212,13 +212,13 @@ namespace milera.CWBBImport
                             {
                                 // In zip mode the name must match the segment-truncating rule, not
                                 // the plain template.
-                                if (IsFileName(item.Name.ToUpper(), sch[0], DateTime.Parse(ssq_q).ToString("yyyyMMdd")))
+                                if (IsFileName(xmlFile.Name.ToUpper(), sch[0], DateTime.Parse(ssq_q).ToString("yyyyMMdd")))
                                 {
                                     DataRow dr = dt.NewRow();
                                     dr["check"] = "True";
                                     dr["tableName"] = sch[1];
-                                    dr["fileName"] = item.Name;
-                                    dr["path"] = item.FullName;
+                                    dr["fileName"] = xmlFile.Name;
+                                    dr["path"] = xmlFile.FullName;
                                     dt.Rows.Add(dr);
                                     // The break stops at the first matching entry, so each file is
                                     // listed at most once.
@@ -227,13 +227,13 @@ namespace milera.CWBBImport
                             }
                             else
                             {
-                                if (IsFileName(item.Name.ToUpper(), sch[0]))
+                                if (IsFileName(xmlFile.Name.ToUpper(), sch[0]))
                                 {
                                     DataRow dr = dt.NewRow();
                                     dr["check"] = "True";
                                     dr["tableName"] = sch[1];
-                                    dr["fileName"] = item.Name;
-                                    dr["path"] = item.FullName;
+                                    dr["fileName"] = xmlFile.Name;
+                                    dr["path"] = xmlFile.FullName;
                                     dt.Rows.Add(dr);
                                     break;
                                 }
@@ -312,20 +312,20 @@ namespace milera.CWBBImport
         {
             try
             {
-                FileInfo[] list = Dir.GetFiles("*.xml");
-                for (int i = 0; i < list.Length; i++)
+                FileInfo[] xmlFiles = Dir.GetFiles("*.xml");
+                for (int i = 0; i < xmlFiles.Length; i++)
                 {
-                    FileInfo item = list[i];
+                    FileInfo xmlFile = xmlFiles[i];
                     for (int j = 0; j < filenams.Length; j++)
                     {
                         string[] sch = filenams[j].Split('|');
-                        if (IsFileName(item.Name, sch[0]))
+                        if (IsFileName(xmlFile.Name, sch[0]))
                         {
                             DataRow dr = dt.NewRow();
                             dr["check"] = "True";
                             dr["tableName"] = sch[1];
-                            dr["fileName"] = item.Name;
-                            dr["path"] = item.FullName;
+                            dr["fileName"] = xmlFile.Name;
+                            dr["path"] = xmlFile.FullName;
                             dt.Rows.Add(dr);
                             break;
                         }
@@ -352,9 +352,9 @@ namespace milera.CWBBImport
                 DirectoryInfo[] dics = Dir.GetDirectories();
                 for (int i = 0; i < dics.Length; i++)
                 {
-                    DirectoryInfo item = dics[i];
-                    GetXmlFileInDic(filenams, item, dt);
-                    GetXmlFileByDic(filenams, item, dt);
+                    DirectoryInfo subDir = dics[i];
+                    GetXmlFileInDic(filenams, subDir, dt);
+                    GetXmlFileByDic(filenams, subDir, dt);
                 }
             }
             catch (UnauthorizedAccessException)
@@ -538,21 +538,21 @@ namespace milera.CWBBImport
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            IList<string> list = new List<string>();
+            IList<string> selectedPaths = new List<string>();
             for (int i = 0; i < dtGvFiles.Rows.Count; i++)
             {
                 DataGridViewRow dr = dtGvFiles.Rows[i];
                 if (dr.Cells[0].Value.ToString() == "True")
                 {
-                    list.Add(dr.Cells[3].Value.ToString());
+                    selectedPaths.Add(dr.Cells[3].Value.ToString());
                 }
             }
             // FileNames is replaced and the dialog returns OK only when at least one row is
             // ticked. Otherwise the dialog stays open, warning only if there were rows to tick.
-            if (list.Count > 0)
+            if (selectedPaths.Count > 0)
             {
-                fileNames = new string[list.Count];
-                list.CopyTo(fileNames, 0);
+                fileNames = new string[selectedPaths.Count];
+                selectedPaths.CopyTo(fileNames, 0);
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Close();
             }
