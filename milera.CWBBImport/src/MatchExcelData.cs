@@ -483,12 +483,12 @@ namespace milera.CWBBImport
                             if (rows != null)
                             {
                                 ICell cl = null;
-                                String str = "";
+                                String rowLabel = "";
 
                                 try
                                 {
                                     cl = rows.Cells[real_curRowCol1];
-                                    str = GetChinese(GetExcelCellValue(cl));
+                                    rowLabel = GetChinese(GetExcelCellValue(cl));
 
                                 }
                                 catch (Exception ex)
@@ -498,11 +498,11 @@ namespace milera.CWBBImport
 
                                 // Labels with no Chinese characters, such as blank cells or pure
                                 // numbers, are skipped. A label column past the row end also
-                                // leaves str empty through the catch.
-                                if (str.Length > 0)
+                                // leaves rowLabel empty through the catch.
+                                if (rowLabel.Length > 0)
                                 {
                                     LRB lrb = new LRB();
-                                    lrb.lrb_xmmc = str;
+                                    lrb.lrb_xmmc = rowLabel;
                                     try { lrb.lrb_snje = GetCellValue(rows.Cells[real_preRowCol1]); }
                                     catch (Exception) { lrb.lrb_snje = 0; }
                                     try { lrb.lrb_bnje = GetCellValue(rows.Cells[real_preRowCol2]); }
@@ -526,21 +526,21 @@ namespace milera.CWBBImport
                             if (rows != null)
                             {
                                 ICell cl = null;
-                                String str = "";
+                                String rowLabel = "";
                                 try
                                 {
                                     cl = rows.Cells[real_curRowCol2];
-                                    str = GetChinese(GetExcelCellValue(cl));
+                                    rowLabel = GetChinese(GetExcelCellValue(cl));
                                 }
                                 catch (Exception ex)
                                 {
 
                                 }
 
-                                if (str.Length > 0)
+                                if (rowLabel.Length > 0)
                                 {
                                     LRB lrb = new LRB();
-                                    lrb.lrb_xmmc = str;
+                                    lrb.lrb_xmmc = rowLabel;
                                     try { lrb.lrb_snje = GetCellValue(rows.Cells[real_curRowCol2_qz]); }
                                     catch (Exception) { lrb.lrb_snje = 0; }
                                     try { lrb.lrb_bnje = GetCellValue(rows.Cells[real_curRowCol1_qz]); }
@@ -553,9 +553,9 @@ namespace milera.CWBBImport
                     }
 
                     List<int> used = new List<int>();
-                    foreach (string str in names)
+                    foreach (string xmmc in names)
                     {
-                        string vstr = str;
+                        string vstr = xmmc;
                         vstr = GetChinese(vstr);
                         for (int i = 0; i < allRows.Count; i++)
                         {
@@ -984,9 +984,9 @@ namespace milera.CWBBImport
             xmmcs = GetMatchXM(sbzlcode, "SYZQYB");
 
             List<int> used = new List<int>();
-            foreach (string str in xmmcs)
+            foreach (string xmmc in xmmcs)
             {
-                string vstr = str;
+                string vstr = xmmc;
                 vstr = GetChinese(vstr);
                 for (int i = dataStartRow; i <= dataLastRow; i++)
                 {
@@ -1098,24 +1098,24 @@ namespace milera.CWBBImport
                 if (rows != null)
                 {
                     ICell cl = null;
-                    String str = "";
+                    String rowLabel = "";
                     try
                     {
                         // A label column of -1 or past the row end throws, and the row is treated
                         // as unlabelled.
                         cl = rows.Cells[xm];
-                        str = GetChinese(GetExcelCellValue(cl));
+                        rowLabel = GetChinese(GetExcelCellValue(cl));
                     }
                     catch (Exception ex)
                     {
 
                     }
 
-                    if (str.Length > 0)
+                    if (rowLabel.Length > 0)
                     {
                         SYZQYB data = new SYZQYB();
 
-                        data.xmmc = str;
+                        data.xmmc = rowLabel;
 
 
                         try { data.syzqybdb_bnje_sszb = GetCellValue(rows.Cells[je1]); }
@@ -1135,22 +1135,22 @@ namespace milera.CWBBImport
                 if (rows != null)
                 {
                     ICell cl = null;
-                    String str = "";
+                    String rowLabel = "";
                     try
                     {
                         cl = rows.Cells[xm2];
-                        str = GetChinese(GetExcelCellValue(cl));
+                        rowLabel = GetChinese(GetExcelCellValue(cl));
                     }
                     catch (Exception ex)
                     {
 
                     }
 
-                    if (str.Length > 0)
+                    if (rowLabel.Length > 0)
                     {
                         SYZQYB data = new SYZQYB();
 
-                        data.xmmc = str;
+                        data.xmmc = rowLabel;
 
 
                         try { data.syzqybdb_bnje_sszb = GetCellValue(rows.Cells[je2]); }
@@ -1164,9 +1164,9 @@ namespace milera.CWBBImport
             List<int> used = new List<int>();
 
             //按项目名称返回顺序，
-            foreach (string str in xmmcs)
+            foreach (string xmmc in xmmcs)
             {
-                string vstr = str;
+                string vstr = xmmc;
                 vstr = GetChinese(vstr);
                 for (int i = 0; i < syzqyb_rs.Count; i++)
                 {
@@ -1266,14 +1266,14 @@ namespace milera.CWBBImport
         /// <returns></returns>
         public static string GetChinese(string text)
         {
-            char[] str = text.ToCharArray();
+            char[] chars = text.ToCharArray();
             string val = "";
-            for (int i = 0; i < str.Length; i++)
+            for (int i = 0; i < chars.Length; i++)
             {
-                if (str[i] >= 0x4e00 &&
-                str[i] <= 0x9fbb)
+                if (chars[i] >= 0x4e00 &&
+                chars[i] <= 0x9fbb)
                 {
-                    val += str[i];
+                    val += chars[i];
                 }
             }
             return val;
@@ -1380,7 +1380,7 @@ namespace milera.CWBBImport
             for (int i = 0; i < wook.NumberOfSheets; i++)
             {
                 var sheet = wook.GetSheetAt(i);
-                string str = "";
+                string sheetText = "";
                 // The sheet's last row (LastRowNum) is not included. Only text cells contribute,
                 // and numeric cells are ignored.
                 for (int j = 0; j < sheet.LastRowNum; j++)
@@ -1393,7 +1393,7 @@ namespace milera.CWBBImport
                             if (row.Cells[k] != null && row.Cells[k].CellType == CellType.String)
                             {
 
-                                if (row.Cells[k].StringCellValue != null) str += GetChinese(row.Cells[k].StringCellValue.Trim());
+                                if (row.Cells[k].StringCellValue != null) sheetText += GetChinese(row.Cells[k].StringCellValue.Trim());
                             }
 
                         }
@@ -1405,7 +1405,7 @@ namespace milera.CWBBImport
                 {
                     ern += a;
                 }
-                tmpval = test.LevenshteinDistancePercent(str, ern);
+                tmpval = test.LevenshteinDistancePercent(sheetText, ern);
                 if (tmpval > oldval)
                 {
                     oldval = tmpval;
