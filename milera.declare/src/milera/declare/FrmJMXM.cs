@@ -41,12 +41,12 @@ namespace milera.declare
                 items = itemTxt.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 foreach (var line in items)
                 {
-                    string[] s = line.Split('|');
+                    string[] fields = line.Split('|');
                     // Fiter must be assigned before the form loads. A row is hidden from the list
                     // when Fiter returns true for its code.
-                    if (!Fiter(s[0]))
+                    if (!Fiter(fields[0]))
                     {
-                        this.grdJMXM.Rows.Add(s[0], s[1], s[2]);
+                        this.grdJMXM.Rows.Add(fields[0], fields[1], fields[2]);
                     }
                 }
             }
@@ -56,14 +56,14 @@ namespace milera.declare
                 items = itemTxt.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 foreach (var line in items)
                 {
-                    string[] s = line.Split('|');
+                    string[] fields = line.Split('|');
                     // Empty lines are skipped here, and a row is kept only when its fourth field
                     // equals _type. Lines with fewer than four fields would throw.
-                    if (s[0] != "" && _type.Equals(s[3]))
+                    if (fields[0] != "" && _type.Equals(fields[3]))
                     {
-                        if (!Fiter(s[0]))
+                        if (!Fiter(fields[0]))
                         {
-                            this.grdJMXM.Rows.Add(s[0], s[1], s[2]);
+                            this.grdJMXM.Rows.Add(fields[0], fields[1], fields[2]);
                         }
                     }
                 }
@@ -74,10 +74,10 @@ namespace milera.declare
                 items = itemTxt.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 foreach (var line in items)
                 {
-                    string[] s = line.Split('|');
-                    if (!Fiter(s[0]))
+                    string[] fields = line.Split('|');
+                    if (!Fiter(fields[0]))
                     {
-                        this.grdJMXM.Rows.Add(s[0], s[1], s[2]);
+                        this.grdJMXM.Rows.Add(fields[0], fields[1], fields[2]);
                     }
                 }
             }
@@ -97,18 +97,18 @@ namespace milera.declare
                     // empty the built-in JMXM list is used instead.
                     if (!string.IsNullOrEmpty(JMXZDM.zzsjmdm.jsdm) && !string.IsNullOrEmpty(JMXZDM.zzsjmdm.msdm))
                     {
-                        string str = "";
+                        string joinedCodes = "";
                         if (!string.IsNullOrEmpty(JMXZDM.zzsjmdm.jsdm))
                         {
-                            str += JMXZDM.zzsjmdm.jsdm;
+                            joinedCodes += JMXZDM.zzsjmdm.jsdm;
                         }
                         if (!string.IsNullOrEmpty(JMXZDM.zzsjmdm.msdm))
                         {
-                            str += "&" + JMXZDM.zzsjmdm.msdm;
+                            joinedCodes += "&" + JMXZDM.zzsjmdm.msdm;
                         }
                         // The cached codes are joined with '&' and split on '&', so the result
                         // only holds the section headers if the jsdm and msdm values carry them.
-                        items = str.Split('&');
+                        items = joinedCodes.Split('&');
                     }
                     else
                     {
@@ -121,29 +121,29 @@ namespace milera.declare
                     itemTxt = Resources.JMXM;
                     items = itemTxt.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                 }
-                int flag = 0;
-                foreach (var flie in items)
+                int kind = 0;
+                foreach (var entry in items)
                 {
-                    string line = flie.Trim();
-                    string[] s = line.Split('|');
+                    string line = entry.Trim();
+                    string[] fields = line.Split('|');
                     // In the increase-tax list, section header lines switch the kind: lines after
                     // "减税:" count as kind 1 and lines after "免税:" as kind 2. Lines before either
                     // header have kind 0 and are skipped unless _type is "0".
                     if (line == "减税:")
                     {
-                        flag = 1;
+                        kind = 1;
                     }
                     else if (line == "免税:")
                     {
-                        flag = 2;
+                        kind = 2;
                     }
-                    else if (flag.ToString() == _type)
+                    else if (kind.ToString() == _type)
                     {
-                        if (s.Length >= 3)
+                        if (fields.Length >= 3)
                         {
-                            if (!Fiter(s[0]))
+                            if (!Fiter(fields[0]))
                             {
-                                this.grdJMXM.Rows.Add(s[0], s[1], s[2]);
+                                this.grdJMXM.Rows.Add(fields[0], fields[1], fields[2]);
                             }
                         }
                     }
@@ -191,12 +191,12 @@ namespace milera.declare
                     // is removed by the Trim in the loop below.
                     items = itemTxt.Split(new string[] { "\n" }, StringSplitOptions.None);
                 }
-                foreach (var col in items)
+                foreach (var entry in items)
                 {
-                    string[] s = col.Trim().Split('|');
-                    if (!Fiter(s[0]))
+                    string[] fields = entry.Trim().Split('|');
+                    if (!Fiter(fields[0]))
                     {
-                        this.grdJMXM.Rows.Add(s[0], s[1], s[2]);
+                        this.grdJMXM.Rows.Add(fields[0], fields[1], fields[2]);
                     }
                 }
             }
@@ -210,11 +210,11 @@ namespace milera.declare
             JMXMTSXX = new Dictionary<string, string>();
             string itemTxt = Resources.JMXMTSXX;
             string[] items = itemTxt.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-            foreach (var col in items)
+            foreach (var entry in items)
             {
-                string line = col.Trim();
-                string[] s = line.Split('|');
-                JMXMTSXX.Add(s[0], s[1]);
+                string line = entry.Trim();
+                string[] fields = line.Split('|');
+                JMXMTSXX.Add(fields[0], fields[1]);
             }
         }
 
