@@ -62,22 +62,21 @@ namespace milera.declare.BCSBContorl
         /// </summary>
         public override string ValueCheck()
         {
-            string str = "";
             // Checks run in field order and return on the first empty field, so only one message
             // shows at a time. An empty string means every field is filled.
             if (cmbYear.Text.Length==0)
             {
-                return str = "所属年份不能为空！";
+                return "所属年份不能为空！";
             }
             if (cmbSBZSLX.Text.Length == 0)
             {
-                return str = "申报征收类型不能为空！";
+                return "申报征收类型不能为空！";
             }
             if (dtQYZCRQ.Text.Length == 0)
             {
-                return str = "企业注册日期不能为空！";
+                return "企业注册日期不能为空！";
             }
-            return str;
+            return "";
         }
         //获取界面参数
         public override Dictionary<string, string> GetPara()
