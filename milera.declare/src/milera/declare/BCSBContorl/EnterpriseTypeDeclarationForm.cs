@@ -65,26 +65,25 @@ namespace milera.declare.BCSBContorl
         /// </summary>
         public override string ValueCheck()
         {
-            string str = "";
             // Returns the message for the first empty field in on-screen order. An empty string
             // means the form is complete.
             if (cmbYear.Text.Length == 0)
             {
-                return str = "所属年份不能为空！";
+                return "所属年份不能为空！";
             }
             if (cmbSBBLX.Text.Length == 0)
             {
-                return str = "适用申报表类型不能为空！";
+                return "适用申报表类型不能为空！";
             }
             if (dtQYZCRQ.Text.Length == 0)
             {
-                return str = "企业注册日期不能为空！";
+                return "企业注册日期不能为空！";
             }
             if (cmbQYLX.Text.Length == 0)
             {
-                return str = "企业类型不能为空！";
+                return "企业类型不能为空！";
             }
-            return str;
+            return "";
         }
         //获取界面参数
         public override Dictionary<string, string> GetPara()
