@@ -694,8 +694,8 @@ namespace milera.declare
                                   {
                                       try
                                       {
-                                          string str = GlobalValue.GetSbzlWSXX(hdxxsbzl, "HZNSQYLBDM").VALUE.Trim();
-                                          if(str=="1")/// 只有合伙企业才可以办理这个报表
+                                          string hznsqylbdm = GlobalValue.GetSbzlWSXX(hdxxsbzl, "HZNSQYLBDM").VALUE.Trim();
+                                          if(hznsqylbdm=="1")/// 只有合伙企业才可以办理这个报表
                                           {
                                               if(GlobalValue.GetSbzlWSXX(hdxxsbzl, "KDQSSZYQYBZ")!= null)
                                               {
@@ -747,8 +747,8 @@ namespace milera.declare
                               {
                                   try
                                   {
-                                      string str = GlobalValue.GetSbzlWSXX(hdxxsbzl, "ZJGBSBZ").VALUE.Trim();
-                                      if (str.Equals("1"))
+                                      string zjgbsbz = GlobalValue.GetSbzlWSXX(hdxxsbzl, "ZJGBSBZ").VALUE.Trim();
+                                      if (zjgbsbz.Equals("1"))
                                       {
                                           if (DeclarationInfo.BBZT == "11" || DeclarationInfo.BBZT == "12" || DeclarationInfo.BBZT == "0"
                                              || DeclarationInfo.SBJSZT == "7" || DeclarationInfo.SBJSZT == "9")
@@ -786,8 +786,8 @@ namespace milera.declare
                               {
                                   try
                                   {
-                                      string str = GlobalValue.GetSbzlWSXX(hdxxsbzl, "ZJGBSBZ").VALUE.Trim();
-                                      if (str.Equals("1"))
+                                      string zjgbsbz = GlobalValue.GetSbzlWSXX(hdxxsbzl, "ZJGBSBZ").VALUE.Trim();
+                                      if (zjgbsbz.Equals("1"))
                                       {
                                           
                                           if (DeclarationInfo.BBZT == "11" || DeclarationInfo.BBZT == "12" || DeclarationInfo.BBZT == "0"
