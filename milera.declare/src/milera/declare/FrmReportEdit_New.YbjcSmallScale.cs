@@ -106,14 +106,14 @@ namespace milera.declare
                             axCell1.GetAreaVar("A10105_3_1", ref r_beg, ref c_beg, ref c_end, ref r_cur, ref c_cur);
                             int rows = r_cur - c_beg + 1;
                             int line = 0;
-                            Dictionary<string, int> list = new Dictionary<string, int>();
+                            Dictionary<string, int> rowByName = new Dictionary<string, int>();
                             for (int i = c_beg; i <= r_cur; i++)
                             {
                                 string hmc = axCell1.GetCellString(1, i, c_cur).Trim();
                                 string r_hmc = hmc.Split(',')[0];
                                 if (r_hmc != "")
                                 {
-                                    list[r_hmc] = i;
+                                    rowByName[r_hmc] = i;
                                     line += 1;
                                 }
                             }
@@ -132,9 +132,9 @@ namespace milera.declare
                                 int r_r = 0;
 
                                 string v_r_hmc = r_hmc.Split('|')[0];
-                                if (list.ContainsKey(v_r_hmc))
+                                if (rowByName.ContainsKey(v_r_hmc))
                                 {
-                                    r_r = list[v_r_hmc];
+                                    r_r = rowByName[v_r_hmc];
                                 }
                                 else
                                 {
@@ -167,7 +167,7 @@ namespace milera.declare
                             axCell1.GetAreaVar("A10105_3_2", ref r_beg, ref c_beg, ref c_end, ref r_cur, ref c_cur);
                             int rows = r_cur - c_beg + 1;
                             int line = 0;
-                            Dictionary<string, int> list = new Dictionary<string, int>();
+                            Dictionary<string, int> rowByName = new Dictionary<string, int>();
 
                             for (int i = c_beg; i <= r_cur; i++)
                             {
@@ -175,7 +175,7 @@ namespace milera.declare
                                 string r_hmc = hmc.Split(',')[0];
                                 if (r_hmc != "")
                                 {
-                                    list[r_hmc] = i;
+                                    rowByName[r_hmc] = i;
                                     line += 1;
                                 }
                             }
@@ -201,9 +201,9 @@ namespace milera.declare
                                 else
                                 {
                                     string v_r_hmc = r_hmc.Split('|')[0];
-                                    if (list.ContainsKey(v_r_hmc))
+                                    if (rowByName.ContainsKey(v_r_hmc))
                                     {
-                                        r_r = list[v_r_hmc];
+                                        r_r = rowByName[v_r_hmc];
                                     }
                                     else
                                     {
