@@ -66,7 +66,7 @@ namespace milera.declare
             // Keys are CODE followed by the trimmed name. Once a key is here, the entry is never
             // written again, so the first matching row wins. Within a row, the first layout is
             // tried before the second.
-            List<string> list = new List<string>();
+            List<string> writtenKeys = new List<string>();
             foreach (getLsxxResponse.FeedbackIndicator item in LSXX)
             {
                 if (item.ZBDM == ZBDM)
@@ -96,9 +96,9 @@ namespace milera.declare
                                             // that fails to parse is therefore still marked as
                                             // used, and later rows and the second layout never
                                             // retry it.
-                                            if (!list.Contains(lsxx.CODE + value))
+                                            if (!writtenKeys.Contains(lsxx.CODE + value))
                                             {
-                                                list.Add(lsxx.CODE + value);
+                                                writtenKeys.Add(lsxx.CODE + value);
                                                 axCell1.SetCellDouble(writeL1, i, sht, double.Parse(lsxx.VALUE));
                                             }
                                         }
@@ -116,9 +116,9 @@ namespace milera.declare
                                     {
                                         try
                                         {
-                                            if (!list.Contains(lsxx.CODE + value))
+                                            if (!writtenKeys.Contains(lsxx.CODE + value))
                                             {
-                                                list.Add(lsxx.CODE + value);
+                                                writtenKeys.Add(lsxx.CODE + value);
                                                 axCell1.SetCellDouble(writeL2, i, sht, double.Parse(lsxx.VALUE));
                                             }
                                         }
