@@ -190,14 +190,14 @@ namespace milera.declare
         /// <returns></returns>
         private bool getjjdjsmbz(ref string isJJDJSM, ref string msg)
         {
-            FrmProgressLoad obj = new FrmProgressLoad();
+            FrmProgressLoad progressForm = new FrmProgressLoad();
             bool retbool = false;
             string isJJDJSMref = string.Empty;
             string msgref = string.Empty;
 
             string code = string.Empty;
-            obj.Tips = "正在获取加计抵减政策信息，请稍候...";
-            obj.DoWork += (s, e) =>
+            progressForm.Tips = "正在获取加计抵减政策信息，请稍候...";
+            progressForm.DoWork += (s, e) =>
             {
                 //获取加计抵减政策
                 var jjdjjqsb = DalTzscyjqsb.QueryTzscyjqsb(GlobalValue.NSRSBH, DateTime.Now.ToString("yyyyMM"));
@@ -245,7 +245,7 @@ namespace milera.declare
             // ShowDialog blocks until DoWork finishes. The lambda writes only to locals, and they
             // are copied out after this line, so the ref arguments stay unset until the dialog
             // closes.
-            obj.ShowDialog();
+            progressForm.ShowDialog();
             isJJDJSM = isJJDJSMref;
             // current_JJDJSMBZ is stored on every fetch. Once it is "Y", isshowzzsts1 skips both
             // the fetch and the prompts on later calls.
