@@ -53,13 +53,13 @@ namespace milera.declare
 
         private List<string> Selected(int cell)
         {
-            List<string> list = new List<string>();
+            List<string> selectedValues = new List<string>();
             foreach (DataGridViewRow row in grdSelect.Rows)
             {
                 if (Convert.ToBoolean(row.Cells[0].Value) && row.Cells.Count > cell)
-                    list.Add(Convert.ToString(row.Cells[cell].Value));
+                    selectedValues.Add(Convert.ToString(row.Cells[cell].Value));
             }
-            return list;
+            return selectedValues;
         }
 
         private void grdSelect_CellContentClick(object sender, DataGridViewCellEventArgs e)
