@@ -400,25 +400,25 @@ namespace milera.declare
         {
             NSRFZJGBLL nsrfzjgbll = new NSRFZJGBLL();
             // Both values go through SqlText because the filter is built as SQL text.
-            IList<NSRFZJG> list = nsrfzjgbll.GetModelList(string.Format(" nsrsbh = '{0}' {1}", SqlText(GlobalValue.NSRSBH),
+            IList<NSRFZJG> branches = nsrfzjgbll.GetModelList(string.Format(" nsrsbh = '{0}' {1}", SqlText(GlobalValue.NSRSBH),
                 string.Format(" and nd='{0}'", SqlText(this.comboND.Text))));
             decimal sumSrze, sumGzze, sumZcze, sumSxhje, sumfprs;
-            if (list != null && list.Count > 0)
+            if (branches != null && branches.Count > 0)
             {
                 // Sums start only when there is at least one branch; an empty or null list is
                 // bound as is, with no total row.
                 sumSrze = sumGzze = sumZcze = sumSxhje = sumfprs = 0;
                 //合计行
-                for (int i = 0; i < list.Count; i++)
+                for (int i = 0; i < branches.Count; i++)
                 {
                     // Each amount must have a value, since .Value on an empty nullable throws. An
                     // empty ratio text is skipped and does not count toward the ratio total.
-                    sumSrze += list[i].sxysSrze.Value;
-                    sumGzze += list[i].sxysGzze.Value;
-                    sumZcze += list[i].sxysZcze.Value;
-                    sumSxhje += list[i].sxysHj.Value;
-                    if (!string.IsNullOrEmpty(list[i].fpbl))
-                        sumfprs += decimal.Parse(list[i].fpbl);
+                    sumSrze += branches[i].sxysSrze.Value;
+                    sumGzze += branches[i].sxysGzze.Value;
+                    sumZcze += branches[i].sxysZcze.Value;
+                    sumSxhje += branches[i].sxysHj.Value;
+                    if (!string.IsNullOrEmpty(branches[i].fpbl))
+                        sumfprs += decimal.Parse(branches[i].fpbl);
                 }
 
                 // A summary row is added to the bound list itself, so every later row count
@@ -432,9 +432,9 @@ namespace milera.declare
                 _nsrfzjg.sxysZcze = sumZcze;
                 _nsrfzjg.sxysHj = sumSxhje;
                 _nsrfzjg.fpbl = sumfprs.ToString();
-                list.Add(_nsrfzjg);
+                branches.Add(_nsrfzjg);
             }
-            dtGridVwFZJG.DataSource = list;
+            dtGridVwFZJG.DataSource = branches;
             dtGridVwFZJG.Update();
             // This runs after binding, so it also formats the total row. For example a ratio of
             // "0.25" is shown as "0.2500000000".
