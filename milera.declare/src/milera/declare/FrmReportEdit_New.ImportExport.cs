@@ -95,20 +95,20 @@ namespace milera.declare
 			}
 			// Builds "tag-text," pairs for the visible nodes. For example, tags 0 and 2 give
 			// "0-Name0,2-Name2,". The trailing comma is cut off before the string is passed on.
-			StringBuilder stringBuilder = new StringBuilder();
+			StringBuilder sheetNames = new StringBuilder();
 			for (int j = 0; j < this.advTreeSheet.Nodes.Count; j++)
 			{
 				if (this.advTreeSheet.Nodes[j].Visible)
 				{
-					stringBuilder.AppendFormat("{0}-{1},", this.advTreeSheet.Nodes[j].Tag.ToString(), this.advTreeSheet.Nodes[j].Text);
+					sheetNames.AppendFormat("{0}-{1},", this.advTreeSheet.Nodes[j].Tag.ToString(), this.advTreeSheet.Nodes[j].Text);
 				}
 			}
 			FrmPrint_New frmPrint_New = new FrmPrint_New(this.axCell1);
 			// When no node is visible the builder is empty, and SheetNames is left unset rather
 			// than given an empty string.
-			if (stringBuilder != null && stringBuilder.Length > 0)
+			if (sheetNames != null && sheetNames.Length > 0)
 			{
-				frmPrint_New.SheetNames = stringBuilder.ToString().Substring(0, stringBuilder.ToString().Length - 1);
+				frmPrint_New.SheetNames = sheetNames.ToString().Substring(0, sheetNames.ToString().Length - 1);
 			}
 			frmPrint_New.SBXXID = this.DeclarationId;
 			frmPrint_New.VisibleSheetInx = visibleSheetTags;
