@@ -352,7 +352,7 @@ namespace milera.declare
 
             fileName = fileName.ToUpper();
             setinfo = setinfo.ToUpper();
-            bool b = false;
+            bool isMatch = false;
 
             //要导出的文件名称 
             setinfo = st.Replace("NSRSBH", GlobalValue.NSRSBH).Replace("YM", DateTime.Parse(ssq_q).ToString("yyyyMM"))
@@ -361,7 +361,7 @@ namespace milera.declare
 
             if (fileName.Equals(setinfo.ToUpper()))
             {
-                b = true;
+                isMatch = true;
             }
             else
             {
@@ -373,11 +373,11 @@ namespace milera.declare
                     .Replace("RQZ", DateTime.Parse(ssq_z).ToString("yyyyMMdd")) + ".XML";
 
                     if (fileName.Equals(setinfo.ToUpper()))
-                        b = true;
+                        isMatch = true;
                 }
             }
 
-            return b;
+            return isMatch;
         }
         /// <summary>
         /// 汇算清缴逻辑，根据所属期与文件名的关系进行判断是否为要获取的文件
@@ -386,7 +386,7 @@ namespace milera.declare
         {
             fileName = fileName.ToUpper();
             setinfo = setinfo.ToUpper();
-            bool b = false;
+            bool isMatch = false;
 
             //要导出的文件名称
             setinfo = setinfo.Replace("NSRSBH", GlobalValue.NSRSBH).Replace("YM", DateTime.Parse(ssq_q).ToString("yyyyMM"))
@@ -395,35 +395,35 @@ namespace milera.declare
 
             // Names containing TAXML must split into exactly 6 parts on '_', and other names into
             // exactly 5. Any other count never matches.
-            string[] s = fileName.Split('_');
+            string[] nameParts = fileName.Split('_');
 
             string sqStart = string.Empty; string sqEnd = string.Empty;
             if (fileName.IndexOf("TAXML") > -1)
             {//TAXML_000000000000000000_201612_201612_0005.xml
-                if (s.Length == 6)
+                if (nameParts.Length == 6)
                 {
-                    sqStart = s[2]; sqEnd = s[3];
+                    sqStart = nameParts[2]; sqEnd = nameParts[3];
                     // string.Replace changes every occurrence of the token in the name, not only
                     // the period field.
                     fileName = fileName.Replace(sqStart, sqStart.Substring(0, 4));
                     fileName = fileName.Replace(sqEnd, sqEnd.Substring(0, 4));
                     if (fileName.Equals(setinfo))
-                        b = true;
+                        isMatch = true;
                 }
             }
             else
             {//NSrSbH_201501_201501_0005.xml
-                if (s.Length == 5)
+                if (nameParts.Length == 5)
                 {
-                    sqStart = s[1]; sqEnd = s[2];
+                    sqStart = nameParts[1]; sqEnd = nameParts[2];
                     fileName = fileName.Replace(sqStart, sqStart.Substring(0, 4));
                     fileName = fileName.Replace(sqEnd, sqEnd.Substring(0, 4));
                     if (fileName.Equals(setinfo))
-                        b = true;
+                        isMatch = true;
                 }
             }
 
-            return b;
+            return isMatch;
         }
 
         /// <summary>
