@@ -72,15 +72,15 @@ namespace milera.declare
                 // from 2 up to the last sheet.
                 for (int i = 4; i < axCell1.GetTotalSheets(); i++)
                 {
-                    String s = axCell1.GetSheetLabel(i);
-                    if (first && dic.ContainsKey(s))
+                    String sheetLabel = axCell1.GetSheetLabel(i);
+                    if (first && dic.ContainsKey(sheetLabel))
                     {
-                        bool tmp = dic[s];
+                        bool isRequired = dic[sheetLabel];
                         // The boolean's hash code is 1 for true and 0 for false, so column 4 of
                         // row i + 5 on sheet 1 stores the flag as a number. Later calls with first
                         // set to false read it back from that cell.
-                        axCell1.SetCellDouble(4, i + 5, 1, (double)tmp.GetHashCode());
-                        if (tmp.GetHashCode() == 1)//若为真则打√
+                        axCell1.SetCellDouble(4, i + 5, 1, (double)isRequired.GetHashCode());
+                        if (isRequired.GetHashCode() == 1)//若为真则打√
                         {
                             axCell1.SetCellString(5, i + 5, 1, "√");
                         }
@@ -88,11 +88,11 @@ namespace milera.declare
                         {
                             axCell1.SetCellString(5, i + 5, 1, "");
                         }
-                        advTreeSheet.Nodes[A10423TreeDic[i]].Visible = tmp;
+                        advTreeSheet.Nodes[A10423TreeDic[i]].Visible = isRequired;
 
                         // Sheets that are not required get their flag cell set to input mode 5 and
                         // greyed. The code treats mode 5 as a cell that cannot be edited.
-                        if (!tmp)
+                        if (!isRequired)
                         {
                             axCell1.SetCellInput(4, i + 5, 1, 5);
                             axCell1.SetCellBackColor(3, i + 5, 1,
@@ -104,7 +104,7 @@ namespace milera.declare
                         // string. A sheet that is shown and listed here still gets its flag cell
                         // locked and greyed, so the user cannot untick it.
                         if ("A105000纳税调整项目明细表,A105050职工薪酬纳税调整明细表,A101010一般企业收入明细表,A102010一般企业成本支出明细表,A101020金融企业收入明细表,A102020金融企业支出明细表,A103000事业单位、民间非营利组织收入、支出明细表,A109000跨地区经营汇总纳税企业年度分摊企业所得税明细表,A109010企业所得税汇总纳税分支机构所得税分配表"
-                             .Contains(s) && tmp)
+                             .Contains(sheetLabel) && isRequired)
                         {
                             axCell1.SetCellInput(4, i + 5, 1, 5);
                             axCell1.SetCellBackColor(3, i + 5, 1,
