@@ -30,9 +30,9 @@ namespace milera.declare
             string itemTxt = rm.GetString("XMMC") ?? string.Empty;
             foreach (string line in itemTxt.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries))
             {
-                string[] s = line.Trim().Split('|');
-                if (s.Length >= 7 && (Fiter == null || !Fiter(s[0])))
-                    grdXMMC.Rows.Add(s[0], s[1], s[2], s[3], s[4], s[5], s[6]);
+                string[] fields = line.Trim().Split('|');
+                if (fields.Length >= 7 && (Fiter == null || !Fiter(fields[0])))
+                    grdXMMC.Rows.Add(fields[0], fields[1], fields[2], fields[3], fields[4], fields[5], fields[6]);
             }
         }
 
