@@ -394,7 +394,7 @@ namespace milera.declare
         /// <returns></returns>
         public bool IsCurSQ(string SSQQ, string SSQZ,int SSQLX,string SBZLCode)
         {
-            bool b = false;
+            bool isCurrent = false;
             try
             {
                 string sbzl = GlobalValue.DSsbzl;
@@ -473,7 +473,7 @@ namespace milera.declare
                             // The comparison is an exact string match, so the caller must pass
                             // dates in the same yyyy年MM月dd日 form with zero-padded month and day.
                             if (SSQQ == sqq && SSQZ == sqz)
-                                b = true;
+                                isCurrent = true;
                         }
                     }
                 }
@@ -484,7 +484,7 @@ namespace milera.declare
                 MsgHelper.ShowError(ex.Message);
                 LogHelper.WriteLog(ex);
             }
-            return b;
+            return isCurrent;
         }
 
         /// <summary>
