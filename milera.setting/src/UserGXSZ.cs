@@ -31,7 +31,7 @@ namespace milera.setting
         /// Cleared by switchIE_ValueChanging when the non-IE component is missing, and read by
         /// switchIE_ValueChanged.
         /// </summary>
-        bool flag = true;
+        bool webKitAvailable = true;
 
         private static string SqlText(string value)
         {
@@ -179,8 +179,8 @@ namespace milera.setting
                             {
                                 // A row whose SJ equals this node's tag is a child of this node, so
                                 // that row is looked for under this node.
-                                string a = advTree1.Nodes[j].Tag.ToString();
-                                if (a.Equals(dsGNXX.Tables[0].Rows[i]["SJ"].ToString()))
+                                string nodeTag = advTree1.Nodes[j].Tag.ToString();
+                                if (nodeTag.Equals(dsGNXX.Tables[0].Rows[i]["SJ"].ToString()))
                                     XD(advTree1.Nodes[j], dsGNXX.Tables[0].Rows[i]["GNBH"].ToString(), dsGNXX.Tables[0].Rows[i]["SFKY"].ToString().Equals("1") ? true : false);
                             }
                         }
@@ -209,7 +209,7 @@ namespace milera.setting
             return result;
         }
      //找到树结点中的
-        private void XD(DevComponents.AdvTree.Node _node, string _gnbh, bool b)
+        private void XD(DevComponents.AdvTree.Node _node, string _gnbh, bool functionEnabled)
         {
             // Depth-first search below _node for the tag _gnbh. It stops at the first match within
             // a level and only ever adds a check.
@@ -219,7 +219,7 @@ namespace milera.setting
                 {
                     if (_node.Nodes[i].Tag.ToString().Equals(_gnbh))
                     {
-                        if (b)
+                        if (functionEnabled)
                         {
                             _node.Nodes[i].Checked = true;
                         }
@@ -227,7 +227,7 @@ namespace milera.setting
                     }
                     else
                     {
-                        XD(_node.Nodes[i], _gnbh, b);
+                        XD(_node.Nodes[i], _gnbh, functionEnabled);
                     }
                 }
             }
@@ -262,7 +262,7 @@ namespace milera.setting
                 }
                 else
                 {
-                    bool flag = false;
+                    bool anySiblingChecked = false;
                     if (sNode.Parent != null)
                     {
                         if (sNode.Parent.Checked)
@@ -271,11 +271,11 @@ namespace milera.setting
                             {
                                 if (sNode.Parent.Nodes[i].Checked)
                                 {
-                                    flag = true;
+                                    anySiblingChecked = true;
                                     break;
                                 }
                             }
-                            if (!flag)
+                            if (!anySiblingChecked)
                                 sNode.Parent.Checked = false;
                         }
                     }
@@ -328,7 +328,7 @@ namespace milera.setting
 
             if (gnList != null && gnList.Count > 0)
             {
-                bool flag = true;
+                bool allInserted = true;
                 using (SQLiteConnection conn = new SQLiteConnection(SQLiteHelper.connectionString))
                 {
                     SQLiteTransaction tran = null;
@@ -351,13 +351,13 @@ namespace milera.setting
                             // An insert that affects no row also rolls back the delete.
                             if (SQLiteHelper.ExecuteSqlTran(conn, tran, strUpdate) <= 0)
                             {
-                                flag = false;
+                                allInserted = false;
                                 tran.Rollback();
                                 break;
                             }
                         }
 
-                        if (flag)
+                        if (allInserted)
                         {
                             tran.Commit();
                             MsgHelper.ShowInfo("保存成功！");
@@ -434,12 +434,12 @@ namespace milera.setting
             // a bool in column 2. A null cell makes the cast throw.
             for (int i = 0; i < 3 && i < dgv_JSXX.Rows.Count; i++)
             {
-                bool flag = _qxgndll.SFCZ("2005", dgv_JSXX.Rows[i].Cells[0].Value.ToString());
+                bool hasFunction2005 = _qxgndll.SFCZ("2005", dgv_JSXX.Rows[i].Cells[0].Value.ToString());
 
                 QXGNB _qxgnb = new QXGNB();
                 // Only differences are sent: CZLX "0" for a role where SFCZ reports function 2005
                 // but the box is clear, and "1" where it does not but the box is ticked.
-                if (flag)
+                if (hasFunction2005)
                 {
                     if (!((bool)dgv_JSXX.Rows[i].Cells[2].Value))
                     {
@@ -463,8 +463,8 @@ namespace milera.setting
 
             if (_qxgnb0 != null && _qxgnb0.Count > 0)
             {
-                bool flag = _qxgndll.BCXX(_qxgnb0, GlobalValue.UserName);
-                if (flag)
+                bool saved = _qxgndll.BCXX(_qxgnb0, GlobalValue.UserName);
+                if (saved)
                 {
                     MsgHelper.ShowWarning("保存成功！");
                 }
@@ -519,9 +519,9 @@ namespace milera.setting
 
             try
             {
-                // flag is cleared in switchIE_ValueChanging and never set back to true here, so
+                // webKitAvailable is cleared in switchIE_ValueChanging and never set back to true here, so
                 // after one refusal every later change is undone for the life of this control.
-                if (!flag)
+                if (!webKitAvailable)
                 {
                     switchIE.Value = true;
                     return;
@@ -563,7 +563,7 @@ namespace milera.setting
             {
                 if (Facade.NewWebKit()==false)
                 {
-                    flag = false;
+                    webKitAvailable = false;
                     MsgHelper.ShowWarning("您当前系统缺少必要组件，无法使用非IE的浏览模式，请联系客服人员！");
                 }
             }
