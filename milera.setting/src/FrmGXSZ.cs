@@ -97,7 +97,7 @@ namespace milera.setting {
 
 			LogHelper.WriteOperationLog(btnSave.Text, this.Text);
 
-			List<GNMKB> list = new List<GNMKB>();
+			List<GNMKB> hiddenFunctions = new List<GNMKB>();
 			for (int i = 0; i < this.advTree1.Nodes.Count; i++) {
 				GNMKB m = new GNMKB();
 				// Only unticked nodes are stored. Mandatory nodes are disabled and ticked, so they
@@ -106,7 +106,7 @@ namespace milera.setting {
 					m.SFKY = "0";
 					m.GNBH = this.advTree1.Nodes[i].Tag.ToString();
 					m.CZLX = "1";
-					list.Add(m);
+					hiddenFunctions.Add(m);
 				}
 
 				for (int j = 0; j < this.advTree1.Nodes[i].Nodes.Count; j++) {
@@ -115,13 +115,13 @@ namespace milera.setting {
 						m2.SFKY = "0";
 						m2.GNBH = this.advTree1.Nodes[i].Nodes[j].Tag.ToString();
 						m2.CZLX = "1";
-						list.Add(m2);
+						hiddenFunctions.Add(m2);
 					}
 				}
 			}
 
-			if (list != null && list.Count > 0) {
-				bool flag = true;
+			if (hiddenFunctions != null && hiddenFunctions.Count > 0) {
+				bool allInserted = true;
 				using (SQLiteConnection conn = new SQLiteConnection(SQLiteHelper.connectionString)) {
 					SQLiteTransaction trans = null;
 					try {
@@ -133,19 +133,19 @@ namespace milera.setting {
 						trans = conn.BeginTransaction();
 						string strSQl = "delete from UserFunction where DLZH=@DLZH and NSRSBH=@NSRSBH";
 						ExecuteTran(conn, trans, strSQl, Param("@DLZH", GlobalValue.UserName), Param("@NSRSBH", GlobalValue.NSRSBH));
-						for (int i = 0; i < list.Count; i++) {
+						for (int i = 0; i < hiddenFunctions.Count; i++) {
 							// Only GNBH from the list item is written. SFKY and CZLX on the item
 							// are not used here.
 							string strSql = "insert into UserFunction(nsrsbh,dlzh,gnbh,sfky,sfbx) values(@NSRSBH,@DLZH,@GNBH,0,0)";
-							int n = ExecuteTran(conn, trans, strSql, Param("@NSRSBH", GlobalValue.NSRSBH), Param("@DLZH", GlobalValue.UserName), Param("@GNBH", list[i].GNBH));
+							int n = ExecuteTran(conn, trans, strSql, Param("@NSRSBH", GlobalValue.NSRSBH), Param("@DLZH", GlobalValue.UserName), Param("@GNBH", hiddenFunctions[i].GNBH));
 							if (n <= 0) {
-								flag = false;
+								allInserted = false;
 								trans.Rollback();
 								break;
 							}
 						}
 
-						if (flag) {
+						if (allInserted) {
 							trans.Commit();
 							MsgHelper.ShowInfo("保存成功！");
 							this.DialogResult = DialogResult.Yes;
@@ -231,28 +231,28 @@ namespace milera.setting {
 		/// false.
 		/// </summary>
 		private bool SFBX(DataSet ds, string strGNBH) {
-			bool flag = false;
+			bool isMandatory = false;
 			if (ds != null && ds.Tables[0].Rows.Count > 0) {
 				for (int i = 0; i < ds.Tables[0].Rows.Count; i++) {
 					if (ds.Tables[0].Rows[i]["gnbh"].ToString().Equals(strGNBH)) {
-						flag = true;
+						isMandatory = true;
 						break;
 					}
 				}
 			}
-			return flag;
+			return isMandatory;
 		}
 		//递归勾选子功能
-		private void XD(Node _node, string _gnbh, bool b) {
+		private void XD(Node _node, string _gnbh, bool functionEnabled) {
 			// Searches depth-first and stops at the first sibling match. It only ever sets a tick
 			// and never clears one.
 			if (_node.Nodes.Count > 0) {
 				for (int i = 0; i < _node.Nodes.Count; i++) {
 					if (_node.Nodes[i].Tag.ToString().Equals(_gnbh)) {
-						if (b) _node.Nodes[i].Checked = true;
+						if (functionEnabled) _node.Nodes[i].Checked = true;
 						break;
 					} else
-						XD(_node.Nodes[i], _gnbh, b);
+						XD(_node.Nodes[i], _gnbh, functionEnabled);
 				}
 			}
 		}
@@ -276,15 +276,15 @@ namespace milera.setting {
 						}
 					}
 				} else {
-					bool flag = false;
+					bool anySiblingChecked = false;
 					if (node.Parent != null && node.Parent.Checked == true) {
 						for (int i = 0; i < node.Parent.Nodes.Count; i++) {
 							if (node.Parent.Nodes[i].Checked == true) {
-								flag = true;
+								anySiblingChecked = true;
 								break;
 							}
 						}
-						if (!flag)
+						if (!anySiblingChecked)
 							node.Parent.Checked = false;
 					}
 					if (node.Nodes != null && node.Nodes.Count > 0) {
