@@ -29,12 +29,12 @@ namespace milera.print
         /// The WebBrowser is needed by the three-argument GetPrintContent. The other constructor
         /// leaves it null, so with that instance only the overloads that take HTML directly work.
         /// </summary>
-        public SOLMERENPrint(string RenvaNex, System.Windows.Forms.WebBrowser obj)
+        public SOLMERENPrint(string RenvaNex, System.Windows.Forms.WebBrowser browser)
         {
             try
             {
                 RenvaNexPath = RenvaNex;
-                webBrowser = obj;
+                webBrowser = browser;
                 fileList = new Dictionary<string, string>();
                 // Errors from ClearFile are swallowed here, so the object is still built even when
                 // the directories could not be prepared.
@@ -441,21 +441,21 @@ namespace milera.print
 
                 try
                 {
-                    DriveInfo[] fives = DriveInfo.GetDrives();
+                    DriveInfo[] drives = DriveInfo.GetDrives();
                     string info = "";
                     long canUserSpace = 0;
-                    foreach (DriveInfo item in fives)
+                    foreach (DriveInfo drive in drives)
                     {
-                        if (item.DriveType == DriveType.Fixed &&
-                            (item.DriveFormat == "NTFS"
-                            || item.DriveFormat == "FAT32"
-                            || item.DriveFormat == "FAT"))
+                        if (drive.DriveType == DriveType.Fixed &&
+                            (drive.DriveFormat == "NTFS"
+                            || drive.DriveFormat == "FAT32"
+                            || drive.DriveFormat == "FAT"))
                         {
                             try
                             {
 
-                                maxFreespace = item.TotalFreeSpace;
-                                info = "系统检测到您的财税专家软件本地数据存储的磁盘分区为【" + item.Name.Substring(0, 1) + "盘】当前空闲空间仅剩【" + (item.TotalFreeSpace / 1024 / 1024) + "M】，";
+                                maxFreespace = drive.TotalFreeSpace;
+                                info = "系统检测到您的财税专家软件本地数据存储的磁盘分区为【" + drive.Name.Substring(0, 1) + "盘】当前空闲空间仅剩【" + (drive.TotalFreeSpace / 1024 / 1024) + "M】，";
 
                             }
                             catch (Exception ee)
@@ -464,7 +464,7 @@ namespace milera.print
                             }
 
 
-                            string path = item.Name + "RenvaNex";
+                            string path = drive.Name + "RenvaNex";
                             if (Directory.Exists(path))
                             {
                                 exsit = path;
@@ -474,10 +474,10 @@ namespace milera.print
                             {
                                 // Keeps the largest TotalFreeSpace seen so far. Drives whose free
                                 // space is zero never replace the system drive.
-                                if (!item.Name.Contains(storagePath) && item.TotalFreeSpace > canUserSpace)
+                                if (!drive.Name.Contains(storagePath) && drive.TotalFreeSpace > canUserSpace)
                                 {
-                                    canUserSpace = item.TotalFreeSpace;
-                                    storagePath = item.Name;
+                                    canUserSpace = drive.TotalFreeSpace;
+                                    storagePath = drive.Name;
                                 }
                             }
                         }
@@ -500,7 +500,7 @@ namespace milera.print
 
                     if (string.IsNullOrEmpty(storagePath))
                         storagePath = @"C:\";
-                    // item.Name already ends in "\", so this gives for example "D:\RenvaNex".
+                    // drive.Name already ends in "\", so this gives for example "D:\RenvaNex".
                     storagePath += "RenvaNex";
                 }
                 if (!Directory.Exists(storagePath))
@@ -550,8 +550,8 @@ namespace milera.print
                 // divInfo must hold at least three colon-separated parts, "id:width:height". Fewer
                 // parts make the [1] or [2] index throw, and that is reported as false, the same
                 // as empty content.
-                string[] array = divInfo.Split(':');
-                string id = array[0];
+                string[] divParts = divInfo.Split(':');
+                string id = divParts[0];
 
                 // {0} receives the element's inner HTML and {1} the print CSS. Any brace in this
                 // template other than these two placeholders would make string.Format throw.
@@ -636,8 +636,8 @@ namespace milera.print
             bool bolResult = false;
             try
             {
-                string[] array = divInfo.Split(':');
-                string id = array[0];
+                string[] divParts = divInfo.Split(':');
+                string id = divParts[0];
 
                 string html = "<!DOCTYPE html><html><head lang=\"en\">    <meta charset=\"UTF-8\">    <title></title>    <style>{1}</style></head><body>{0}</body></html>";
 
