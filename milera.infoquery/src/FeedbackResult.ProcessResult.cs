@@ -31,7 +31,7 @@ namespace milera.infoquery
             // call do not carry over.
             lastProcessTime = "";
             tsxx = "";
-            bool flag = false;
+            bool resultObtained = false;
             FileNames = string.Empty;
             KKFileNames = string.Empty;
             try
@@ -109,7 +109,7 @@ namespace milera.infoquery
                         belbelix.BLL.SBXXBLL bll = new belbelix.BLL.SBXXBLL();
                         if (hqPackageTypes!=null&&hqPackageTypes.Length>0)
                         {
-                            // Packages are handled in the order ArrSort leaves them. flag and tsxx
+                            // Packages are handled in the order ArrSort leaves them. resultObtained and tsxx
                             // are overwritten by later packages, so the returned value and message
                             // come from the last package that set them.
                             ArrSort(ref hqPackageTypes);
@@ -133,11 +133,11 @@ namespace milera.infoquery
                                 // directly.
                                 if (AppSBZL == "YJHZ")
                                 {
-                                    flag = GetYJCG(AppSBZL, flag, sendxml, tt, paramInfo, AppSBZL);
+                                    resultObtained = GetYJCG(AppSBZL, resultObtained, sendxml, tt, paramInfo, AppSBZL);
                                 }
                                 else if (AppSBZL == "YJFK")
                                 {
-                                    flag = GetYJFK(AppSBZL, flag, sendxml, tt, paramInfo, AppSBZL);
+                                    resultObtained = GetYJFK(AppSBZL, resultObtained, sendxml, tt, paramInfo, AppSBZL);
                                 }
                                 else
                                 {
@@ -217,10 +217,10 @@ namespace milera.infoquery
                                                         SQLiteTransaction tran = null;
                                                         if (conn.State == ConnectionState.Closed) conn.Open();
                                                         tran = conn.BeginTransaction();
-                                                        SBXX s = new SBXX();
-                                                        s.SBXXID = sbxx1.SBXXID;
-                                                        s.CWBBFileName = (T_SBHZ.SBHZ.SBWJ + ".zip");
-                                                        bll.UpdateCWBB(s, tran);
+                                                        SBXX cwbbRecord = new SBXX();
+                                                        cwbbRecord.SBXXID = sbxx1.SBXXID;
+                                                        cwbbRecord.CWBBFileName = (T_SBHZ.SBHZ.SBWJ + ".zip");
+                                                        bll.UpdateCWBB(cwbbRecord, tran);
                                                         tran.Commit();
                                                         sbxxs = bll.GetModelList($" CWBB_FileName='{(T_SBHZ.SBHZ.SBWJ + ".zip").Replace("'", "''")}'");
                                                         if (sbxxs != null && sbxxs.Count > 0)
@@ -271,10 +271,10 @@ namespace milera.infoquery
                                                         SQLiteTransaction tran = null;
                                                         if (conn.State == ConnectionState.Closed) conn.Open();
                                                         tran = conn.BeginTransaction();
-                                                        var s = new SBXX();
-                                                        s.SBXXID = sbxx1.SBXXID;
-                                                        s.CWBBFileName = (T_SBFK.SBFK.SBWJ + ".zip");
-                                                        bll.UpdateCWBB(s, tran);
+                                                        var cwbbRecord = new SBXX();
+                                                        cwbbRecord.SBXXID = sbxx1.SBXXID;
+                                                        cwbbRecord.CWBBFileName = (T_SBFK.SBFK.SBWJ + ".zip");
+                                                        bll.UpdateCWBB(cwbbRecord, tran);
                                                         tran.Commit();
                                                     }
                                                     sbxxs = bll.GetModelList($" CWBB_FileName='{(T_SBFK.SBFK.SBWJ + ".zip").Replace("'", "''")}'");
@@ -317,30 +317,29 @@ namespace milera.infoquery
                                             List<SBXX> sbxxs = bll.GetModelList(string.Format("SBZLCODE='{0}' and NSRSBH='{1}' and SSQQ='{2}' and SSQZ='{3}'", paramInfo[2].Replace("'", "''"), paramInfo[5].Replace("'", "''"), DateTime.ParseExact(paramInfo[3], "yyyyMMdd", null).ToString("yyyy年MM月dd日"), DateTime.ParseExact(paramInfo[4], "yyyyMMdd", null).ToString("yyyy年MM月dd日")));
                                             if (sbxxs != null && sbxxs.Count > 0)
                                             {
-                                                SBXX s = new SBXX();
-                                                s = sbxxs[0];
+                                                SBXX localRecord = sbxxs[0];
                                                 milera.common.sbhzxxResponse.T_SBHZXX T_SBHZ = new milera.common.sbhzxxResponse.T_SBHZXX();
                                                 T_SBHZ = (milera.common.sbhzxxResponse.T_SBHZXX)milera.common.XmlHelper.ReadXMLString(T_SBHZ, tt.content);
                                                 // An amount that differs from the local SBSE rejects
                                                 // the match and tells the user both amounts, with
-                                                // flag false. A form at BBZT "11" is also rejected,
-                                                // but with flag true. Only otherwise is the local
+                                                // resultObtained false. A form at BBZT "11" is also rejected,
+                                                // but with resultObtained true. Only otherwise is the local
                                                 // record adopted and given the returned file name.
-                                                if (s.SBSE != Convert.ToDecimal(T_SBHZ.SBHZ.SBSE))
+                                                if (localRecord.SBSE != Convert.ToDecimal(T_SBHZ.SBHZ.SBSE))
                                                 {
                                                     sbxx = null;
-                                                    tsxx = string.Format("{0}所属期：{1}-{2},申报成功的应补退税额为：{3}元，本地报表的应补退税额为：{4}元，请确认本地报表数据是否为申报数据！", s.SBZLMC, s.SSQQ, s.SSQZ, T_SBHZ.SBHZ.SBSE, s.SBSE);
-                                                    flag = false;
+                                                    tsxx = string.Format("{0}所属期：{1}-{2},申报成功的应补退税额为：{3}元，本地报表的应补退税额为：{4}元，请确认本地报表数据是否为申报数据！", localRecord.SBZLMC, localRecord.SSQQ, localRecord.SSQZ, T_SBHZ.SBHZ.SBSE, localRecord.SBSE);
+                                                    resultObtained = false;
                                                 }
-                                                else if (s.BBZT == "11")
+                                                else if (localRecord.BBZT == "11")
                                                 {
                                                     sbxx = null;
                                                     tsxx = string.Format("请确认该申报表是否填写！");
-                                                    flag = true;
+                                                    resultObtained = true;
                                                 }
                                                 else
                                                 {
-                                                    sbxx = s;
+                                                    sbxx = localRecord;
                                                     sbxx.FileName = T_SBHZ.SBHZ.SBWJ + ".zip";
                                                 }
                                             }
@@ -350,17 +349,16 @@ namespace milera.infoquery
                                             List<SBXX> sbxxs = bll.GetModelList(string.Format("SBZLCODE='{0}' and NSRSBH='{1}' and SSQQ='{2}' and SSQZ='{3}'", paramInfo[2].Replace("'", "''"), paramInfo[5].Replace("'", "''"), DateTime.ParseExact(paramInfo[3], "yyyyMMdd", null).ToString("yyyy年MM月dd日"), DateTime.ParseExact(paramInfo[4], "yyyyMMdd", null).ToString("yyyy年MM月dd日")));
                                             if (sbxxs != null && sbxxs.Count > 0)
                                             {
-                                                SBXX s = new SBXX();
-                                                s = sbxxs[0];
+                                                SBXX localRecord = sbxxs[0];
                                                 milera.common.sbfkxxResponse.T_SBFKXX T_SBFK = new milera.common.sbfkxxResponse.T_SBFKXX();
                                                 T_SBFK = (milera.common.sbfkxxResponse.T_SBFKXX)milera.common.XmlHelper.ReadXMLString(T_SBFK, tt.content);
                                                 if (T_SBFK.SBFK != null && T_SBFK.SBFK.FKDM.Equals("4"))
                                                 {
-                                                    if (s.BBZT == "11")
+                                                    if (localRecord.BBZT == "11")
                                                     {
                                                         sbxx = null;
                                                         tsxx = string.Format("请确认该申报表是否填写！");
-                                                        flag = true;
+                                                        resultObtained = true;
                                                     }
                                                     else
                                                     {
@@ -372,7 +370,7 @@ namespace milera.infoquery
                                                 {
                                                     sbxx = null;
                                                     tsxx = "未查询到最新处理结果，请过5分钟以后再试！";
-                                                    flag = false;
+                                                    resultObtained = false;
                                                 }
                                             }
                                         }
@@ -381,8 +379,7 @@ namespace milera.infoquery
                                             List<SBXX> sbxxs = bll.GetModelList(string.Format("SBZLCODE='{0}' and NSRSBH='{1}' and SSQQ='{2}' and SSQZ='{3}'", paramInfo[2].Replace("'", "''"), paramInfo[5].Replace("'", "''"), DateTime.ParseExact(paramInfo[3], "yyyyMMdd", null).ToString("yyyy年MM月dd日"), DateTime.ParseExact(paramInfo[4], "yyyyMMdd", null).ToString("yyyy年MM月dd日")));
                                             if (sbxxs != null && sbxxs.Count > 0)
                                             {
-                                                SBXX currZFFK = new SBXX();
-                                                currZFFK = sbxxs[0];
+                                                SBXX currZFFK = sbxxs[0];
                                                 milera.common.sbzfcghzr.T_SBZFHZXX T_SBZFHZ = new milera.common.sbzfcghzr.T_SBZFHZXX();
                                                 T_SBZFHZ = (milera.common.sbzfcghzr.T_SBZFHZXX)milera.common.XmlHelper.ReadXMLString(T_SBZFHZ, tt.content);
                                                 var 作废处理时间_测 = T_SBZFHZ.SBZFCLSJ;
@@ -398,7 +395,7 @@ namespace milera.infoquery
                                                     {
                                                         sbxx = null;
                                                         tsxx = string.Format("请确认该申报表是否填写！");
-                                                        flag = true;
+                                                        resultObtained = true;
                                                     }
                                                     else { sbxx = sbxxs[0]; sbxx.FileName = T_SBZFHZ.SBZFHZ.SBWJ + ".zip"; }
                                                 }
@@ -416,24 +413,24 @@ namespace milera.infoquery
                                         switch (AppSBZL)
                                         {
                                             case "SBHZ":
-                                                flag = GetSBHZ(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, pzxh, pzcs, sbxx);
+                                                resultObtained = GetSBHZ(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, pzxh, pzcs, sbxx);
                                                 break;
                                             case "SBFK":
-                                                flag = GetSBFK(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, pzxh, sbxx);
+                                                resultObtained = GetSBFK(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, pzxh, sbxx);
                                                 break;
                                             case "KKHZ":
-                                                flag = SaveKKSummary(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, sbxx);
+                                                resultObtained = SaveKKSummary(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, sbxx);
                                                 break;
                                             case "KKFK":
                                                 string 
                                                     result = string.Empty;
-                                                flag = GetKKFK2(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, sbxx, ref result, false);
+                                                resultObtained = GetKKFK2(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, sbxx, ref result, false);
                                                 break;
                                             case "ZFHZ":
-                                                flag = GetZFHZ(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, sbxx);
+                                                resultObtained = GetZFHZ(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, sbxx);
                                                 break;
                                             case "ZFFK":
-                                                flag = GetZFFK(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, sbxx);
+                                                resultObtained = GetZFFK(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, sbxx);
                                                 break;
                                         }
                                     }
@@ -450,23 +447,23 @@ namespace milera.infoquery
                                             switch (AppSBZL)
                                             {
                                                 case "SBHZ":
-                                                    flag = GetSBHZ(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, pzxh, pzcs, sbxx1, "");
+                                                    resultObtained = GetSBHZ(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, pzxh, pzcs, sbxx1, "");
                                                     break;
                                                 case "SBFK":
-                                                    flag = GetSBFK(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, pzxh, sbxx1, "");
+                                                    resultObtained = GetSBFK(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, pzxh, sbxx1, "");
                                                     break;
                                                 case "KKHZ":
-                                                    flag = GetKKHZ(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, sbxx1, dt);
+                                                    resultObtained = GetKKHZ(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, sbxx1, dt);
                                                     break;
                                                 case "KKFK":
                                                     var result = string.Empty;
-                                                    flag = GetKKFK(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, sbxx1, ref result, dt);
+                                                    resultObtained = GetKKFK(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, sbxx1, ref result, dt);
                                                     break;
                                                 case "ZFHZ":
-                                                    flag = GetZFHZ(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, sbxx1, "");
+                                                    resultObtained = GetZFHZ(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, sbxx1, "");
                                                     break;
                                                 case "ZFFK":
-                                                    flag = GetZFFK(AppSBZL, flag, sendxml, bll, tt, paramInfo, AppSBZL, sbxx1, "");
+                                                    resultObtained = GetZFFK(AppSBZL, resultObtained, sendxml, bll, tt, paramInfo, AppSBZL, sbxx1, "");
                                                     break;
                                             }
                                         }
@@ -477,7 +474,7 @@ namespace milera.infoquery
                             // For codes in QYSDSNB, a filing still at SBJSZT "3" is marked SBJSZT
                             // "7" and BBZT "2" once more than five minutes have passed since
                             // SBFSSJ, whatever the packages said. For example, SBFSSJ at 10:00 is
-                            // marked at 10:05 plus any amount. This also sets flag to true.
+                            // marked at 10:05 plus any amount. This also sets resultObtained to true.
                             if (GlobalValue.QYSDSNB.Contains(sbxx1.SBZLCODE))
                             {
                                 if (sbxx1 is object && sbxx1.SBFSSJ is object&&sbxx1.SBFSSJ.Trim().Length>0&&sbxx1.SBJSZT=="3")
@@ -497,7 +494,7 @@ namespace milera.infoquery
                                                 sbxx1.SBJSZT = (7).ToString();
                                                 sbxx1.BBZT = (2).ToString();
                                                 bll.Update(sbxx1, tran);
-                                                flag = true;
+                                                resultObtained = true;
                                                 tran.Commit();
                                             }
                                             catch (Exception ex)
@@ -537,7 +534,7 @@ namespace milera.infoquery
                                             sbxx1.SBJSZT = (7).ToString();
                                             sbxx1.BBZT = (2).ToString();
                                             bll.Update(sbxx1, tran);
-                                            flag = true;
+                                            resultObtained = true;
                                             tran.Commit();
                                         }
                                         catch (Exception ex)
@@ -576,7 +573,7 @@ namespace milera.infoquery
             {
                 // tsxx is a ref parameter, so the caller still sees this message even though the
                 // exception is rethrown.
-                flag = false;
+                resultObtained = false;
                 tsxx = "查询申报缴税处理结果时出现异常！";
                 milera.common.LogHelper.WriteLog(ex);
                 throw ex;
@@ -586,7 +583,7 @@ namespace milera.infoquery
                 // Cleared on success, failure and exception alike.
                 DeclarationPassword = string.Empty;
             }
-            return flag;
+            return resultObtained;
         }
     }
 }
