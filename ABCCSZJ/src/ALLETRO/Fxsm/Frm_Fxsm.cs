@@ -357,9 +357,9 @@ namespace ALLETRO.Fxsm
                 Action<string> action = null;
                 if (action == null)
                 {
-                    action = delegate (string s)
+                    action = delegate (string importHtml)
                     {
-                        this.frm = new milera.CWBBImport.FrmImport(s);
+                        this.frm = new milera.CWBBImport.FrmImport(importHtml);
                         this.frm.WriteExcelData += new milera.CWBBImport.WriteData(this.Frm_WriteExcelData);
                         this.frm.ShowDialog();
                     };
@@ -396,8 +396,8 @@ namespace ALLETRO.Fxsm
                 StringBuilder sb = new StringBuilder("[");
                 for (var i = 0; i < znsbData.Rows.Count; i++)
                 {
-                    DataRow dataRow = znsbData.Rows[i];
-                    sb.Append(dataRow["data"]);
+                    DataRow record = znsbData.Rows[i];
+                    sb.Append(record["data"]);
                     if (i != znsbData.Rows.Count - 1)
                     {
                         sb.Append(",");
@@ -489,11 +489,11 @@ namespace ALLETRO.Fxsm
                 // return value is set and the page receives undefined.
                 for (var i = 0; i < znsbData.Rows.Count; i++)
                 {
-                    DataRow dataRow = znsbData.Rows[i];
-                    if (dataRow["nsrsbh"].ToString() == nsrsbh)
+                    DataRow record = znsbData.Rows[i];
+                    if (record["nsrsbh"].ToString() == nsrsbh)
                     {
                         ////获取对应报送信息
-                        e.SetReturnValue(CfrV8Value.CreateString(dataRow["data"] + ""));
+                        e.SetReturnValue(CfrV8Value.CreateString(record["data"] + ""));
                         return;
                     }
                 }
@@ -511,13 +511,13 @@ namespace ALLETRO.Fxsm
                 // The table is cleared before parsing. A bad item partway through leaves only the
                 // rows added so far, and unparsable input leaves the table empty.
                 znsbData.Rows.Clear();
-                var array = SOLMEREN.Tools.JSON.Parse<JavaScriptArray>(e.Arguments[0].StringValue);
-                if (array != null)
+                var records = SOLMEREN.Tools.JSON.Parse<JavaScriptArray>(e.Arguments[0].StringValue);
+                if (records != null)
                 {
-                    for (var i = 0; i < array.Count; i++)
+                    for (var i = 0; i < records.Count; i++)
                     {
-                        JavaScriptObject obj = array[i] as JavaScriptObject;
-                        znsbData.Rows.Add(obj["nsrsbh"], JavaScriptConvert.SerializeObject(obj));
+                        JavaScriptObject record = records[i] as JavaScriptObject;
+                        znsbData.Rows.Add(record["nsrsbh"], JavaScriptConvert.SerializeObject(record));
                     }
                 }
             }
@@ -549,8 +549,8 @@ namespace ALLETRO.Fxsm
                 // ignored and is not added.
                 for (var i = 0; i < znsbData.Rows.Count; i++)
                 {
-                    DataRow dataRow = znsbData.Rows[i];
-                    if (dataRow["nsrsbh"].ToString() == info["nsrsbh"].ToString())
+                    DataRow record = znsbData.Rows[i];
+                    if (record["nsrsbh"].ToString() == info["nsrsbh"].ToString())
                     {
                         znsbData.Rows[i].ItemArray = new object[] { info["nsrsbh"], JavaScriptConvert.SerializeObject(info) };
                         break;
@@ -571,8 +571,8 @@ namespace ALLETRO.Fxsm
                 // Only the first matching row is removed.
                 for (var i = 0; i < znsbData.Rows.Count; i++)
                 {
-                    DataRow dataRow = znsbData.Rows[i];
-                    if (dataRow["nsrsbh"].ToString() == nsrsbh)
+                    DataRow record = znsbData.Rows[i];
+                    if (record["nsrsbh"].ToString() == nsrsbh)
                     {
                         znsbData.Rows.RemoveAt(i);
                         break;
@@ -645,8 +645,8 @@ namespace ALLETRO.Fxsm
                 // an upsert and the record moves to the end of the list.
                 for (var i = 0; i < znsbData.Rows.Count; i++)
                 {
-                    DataRow dataRow = znsbData.Rows[i];
-                    if (dataRow["nsrsbh"].ToString() == data["nsrsbh"].ToString())
+                    DataRow record = znsbData.Rows[i];
+                    if (record["nsrsbh"].ToString() == data["nsrsbh"].ToString())
                     {
                         znsbData.Rows.RemoveAt(i);
                         break;
@@ -808,14 +808,14 @@ namespace ALLETRO.Fxsm
             }
         }
 
-        private void Cef_Success(Dictionary<string, string> obj)
+        private void Cef_Success(Dictionary<string, string> loginInfo)
         {
             // The login result must hold the keys snsrsbh, stoken, uid and ver. A missing key
             // throws before the page is reloaded.
-            Nsrsbh = obj["snsrsbh"].ToString();
-            BelbelixToken = obj["stoken"].ToString();
-            UID = obj["uid"].ToString();
-            Ver = obj["ver"].ToString();
+            Nsrsbh = loginInfo["snsrsbh"].ToString();
+            BelbelixToken = loginInfo["stoken"].ToString();
+            UID = loginInfo["uid"].ToString();
+            Ver = loginInfo["ver"].ToString();
 
             Log.Write(string.Format("风险扫描参数  uid:{0},nsrsbh:{1},ver:{2}", UID, Nsrsbh, Ver));
 
