@@ -435,22 +435,22 @@ namespace ALLETRO
 
         public static void CsptLog(string appName, string feature, string ruleCode = "")
         {
-            JavaScriptObject obj = new JavaScriptObject();
-            obj["appName"] = "财税客户端";
-            obj["ruleCode"] = ruleCode;
-            obj["pageUrl"] = "solmeren";
-            obj["pageTitle"] = feature;
-            obj["feature"] = feature;
-            obj["appName"] = appName;
-            obj["browseType"] = "Chrome";
-            obj["browseVersion"] = "5.0 (Windows NT 10.0; WOW64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/57.0.3112.113 Safari/537.36";
-            obj["device"] = "财税客户端";
-            obj["ip"] = Vars.IP;
-            obj["location"] = Vars.Region;
-            obj["sessionId"] = Vars.SessionId;
-            obj["userId"] = Vars.UID;
-            obj["browseDate"] = Time.ToString("yyyy-MM-dd HH:mm:ss");
-            SOLMEREN.Tools.ActionLog.GetInstance(Vars.UserToken).Write(obj);
+            JavaScriptObject logEntry = new JavaScriptObject();
+            logEntry["appName"] = "财税客户端";
+            logEntry["ruleCode"] = ruleCode;
+            logEntry["pageUrl"] = "solmeren";
+            logEntry["pageTitle"] = feature;
+            logEntry["feature"] = feature;
+            logEntry["appName"] = appName;
+            logEntry["browseType"] = "Chrome";
+            logEntry["browseVersion"] = "5.0 (Windows NT 10.0; WOW64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/57.0.3112.113 Safari/537.36";
+            logEntry["device"] = "财税客户端";
+            logEntry["ip"] = Vars.IP;
+            logEntry["location"] = Vars.Region;
+            logEntry["sessionId"] = Vars.SessionId;
+            logEntry["userId"] = Vars.UID;
+            logEntry["browseDate"] = Time.ToString("yyyy-MM-dd HH:mm:ss");
+            SOLMEREN.Tools.ActionLog.GetInstance(Vars.UserToken).Write(logEntry);
         }
 
 
@@ -703,12 +703,12 @@ namespace ALLETRO
         public static string GetAYPLocation()
         {
 
-            object obj = Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\WOW6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\{907C5D39-CCD0-47A7-B012-FC9E0DA5AEE5}_is1", "InstallLocation", "");
-            if (obj == null || string.IsNullOrEmpty(obj.ToString()))
+            object installLocation = Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\WOW6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\{907C5D39-CCD0-47A7-B012-FC9E0DA5AEE5}_is1", "InstallLocation", "");
+            if (installLocation == null || string.IsNullOrEmpty(installLocation.ToString()))
             {
-                obj = Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\{907C5D39-CCD0-47A7-B012-FC9E0DA5AEE5}_is1", "InstallLocation", "");
+                installLocation = Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\{907C5D39-CCD0-47A7-B012-FC9E0DA5AEE5}_is1", "InstallLocation", "");
             }
-            return obj == null ? "" : obj.ToString();
+            return installLocation == null ? "" : installLocation.ToString();
         }
     }
 }
