@@ -243,24 +243,24 @@ namespace ALLETRO
         private void grid_backs_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0) return;
-            bool flag = (bool)grid_backs.Rows[e.RowIndex].Cells[0].Value;
+            bool wasChecked = (bool)grid_backs.Rows[e.RowIndex].Cells[0].Value;
 
-            foreach (DataGridViewRow item in grid_backs.Rows)
+            foreach (DataGridViewRow row in grid_backs.Rows)
             {
-                item.Cells[0].Value = false;
+                row.Cells[0].Value = false;
             }
-            grid_backs.Rows[e.RowIndex].Cells[0].Value = !flag;
+            grid_backs.Rows[e.RowIndex].Cells[0].Value = !wasChecked;
         }
 
         private void buttonX1_Click(object sender, EventArgs e)
         {
             string bakfile = string.Empty;
             // Takes the first checked row, which is the only one given the click handler.
-            foreach (DataGridViewRow item in grid_backs.Rows)
+            foreach (DataGridViewRow row in grid_backs.Rows)
             {
-                if ((bool)item.Cells[0].Value)
+                if ((bool)row.Cells[0].Value)
                 {
-                    bakfile = item.Tag.ToString();
+                    bakfile = row.Tag.ToString();
                     break;
                 }
             }
@@ -328,11 +328,11 @@ namespace ALLETRO
         private void buttonX2_Click(object sender, EventArgs e)
         {
             string bakfile = string.Empty;
-            foreach (DataGridViewRow item in grid_backs.Rows)
+            foreach (DataGridViewRow row in grid_backs.Rows)
             {
-                if ((bool)item.Cells[0].Value)
+                if ((bool)row.Cells[0].Value)
                 {
-                    bakfile = item.Tag.ToString();
+                    bakfile = row.Tag.ToString();
                     break;
                 }
             }
