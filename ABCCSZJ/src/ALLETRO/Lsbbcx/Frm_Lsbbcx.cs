@@ -294,11 +294,11 @@ namespace ALLETRO.Lsbbcx
                 {
                     string host = new Uri(Config.SERVERURL).DnsSafeHost;
                     data = App.Get(host, "bind-dzsb","");
-                    JavaScriptObject obj = SOLMEREN.Tools.JSON.Parse<JavaScriptObject>(data);
+                    JavaScriptObject bindings = SOLMEREN.Tools.JSON.Parse<JavaScriptObject>(data);
                     string ret = "";
-                    if(obj!=null && obj["list"]!=null)
+                    if(bindings!=null && bindings["list"]!=null)
                     {
-                        ret = JavaScriptConvert.SerializeObject(obj["list"]);
+                        ret = JavaScriptConvert.SerializeObject(bindings["list"]);
                     }
                     e.SetReturnValue(CfrV8Value.CreateString(ret));
                 }
