@@ -180,23 +180,23 @@ namespace milera.userinfo
         /// <summary>
         /// 身份证号
         /// </summary>
-        /// <param name="obj"></param>
+        /// <param name="idNumber"></param>
         /// <returns></returns>
-        private string xxSfz(object obj)
+        private string xxSfz(object idNumber)
         {
-            if (obj == null) return "";
-            string sfz = obj.ToString();
+            if (idNumber == null) return "";
+            string sfz = idNumber.ToString();
             if (string.IsNullOrEmpty(sfz)) return "";
-            string s1 = "";
+            string firstFive = "";
             if (sfz.Length > 5)
-                s1 = sfz.Substring(0, 5);
-            string s2 = "";
+                firstFive = sfz.Substring(0, 5);
+            string lastFour = "";
             if (sfz.Length > 10)
-                s2 = sfz.Substring(sfz.Length - 4, 4);
+                lastFour = sfz.Substring(sfz.Length - 4, 4);
             // Masks the ID number but keeps the first five and last four characters, e.g.
             // "123456789012345678" becomes "12345********5678". A value of 6 to 10 characters
             // keeps only the first five. Five characters or fewer show only the mask.
-            return s1 + "********" + s2;
+            return firstFive + "********" + lastFour;
         }
 
         /// <summary>
@@ -206,9 +206,9 @@ namespace milera.userinfo
         private void SetToUi(JavaScriptArray users)
         {
             dataGridView1.Rows.Clear();
-            foreach (var item in users)
+            foreach (var entry in users)
             {
-                var user = item as JavaScriptObject;
+                var user = entry as JavaScriptObject;
                 // Entries whose authorisation has lapsed are never added, so they cannot be
                 // selected, edited or submitted.
                 if (user["rzztmc"] != null && user["rzztmc"].ToString() == "认证失效")
