@@ -28,10 +28,10 @@ namespace milera.print
 
         private void FrmPrintView_Load(object sender, EventArgs e)
         {
-            foreach (KeyValuePair<string, string> item in fileList)
+            foreach (KeyValuePair<string, string> page in fileList)
             {
-                string[] file = item.Value.Split('|');
-                string pdfPath = Path.Combine(printViewDir, item.Key + ".pdf");
+                string[] file = page.Value.Split('|');
+                string pdfPath = Path.Combine(printViewDir, page.Key + ".pdf");
                 if (HtmlToPDFHelper.HtmlToPDF(file[0], pdfPath, FrmPross.GetPrintSetString(file[1], file[2])))
                 {
                     webBrowser1.Navigate(pdfPath);
