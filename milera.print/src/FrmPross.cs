@@ -66,12 +66,12 @@ namespace milera.print
         {
             List<string> pdfFiles = new List<string>();
             progressBar1.Maximum = fileList.Count + 1;
-            foreach (KeyValuePair<string, string> item in fileList)
+            foreach (KeyValuePair<string, string> page in fileList)
             {
                 lblInfo.Text = string.Format("正在生成打印文件（{0}/{1}）...", pdfFiles.Count + 1, fileList.Count);
                 Refresh();
-                string[] file = item.Value.Split('|');
-                string pdfPath = Path.Combine(pdfDir ?? printDir, item.Key + ".pdf");
+                string[] file = page.Value.Split('|');
+                string pdfPath = Path.Combine(pdfDir ?? printDir, page.Key + ".pdf");
                 if (!HtmlToPDFHelper.HtmlToPDF(file[0], pdfPath, GetPrintSetString(file[1], file[2])))
                 {
                     return;
