@@ -72,11 +72,11 @@ namespace milera.print
                 return;
             }
             htmlFileList = new List<string>();
-            foreach (KeyValuePair<string, string> item in htmlContent)
+            foreach (KeyValuePair<string, string> fragment in htmlContent)
             {
                 // Fragments that are empty or only whitespace are skipped, so the list can hold
                 // fewer files than the dictionary has entries.
-                CreateHtml(item.Key, cssURL, item.Value);
+                CreateHtml(fragment.Key, cssURL, fragment.Value);
             }
             if (htmlFileList != null && htmlFileList.Count > 0)
             {
@@ -85,11 +85,11 @@ namespace milera.print
                 if (htmlFileList.Count > 1) //转换html 为PDF
                 {
 
-                    foreach (string item in htmlFileList)
+                    foreach (string htmlFile in htmlFileList)
                     {
                         // The per-page result is ignored; a page that fails to convert is just
                         // missing from the merge.
-                        HtmlToPDFHelper.HtmlToPDF(item, item.Replace(".html", ".pdf"), printSet.GetPrintSetString()); //生成pdf 文件
+                        HtmlToPDFHelper.HtmlToPDF(htmlFile, htmlFile.Replace(".html", ".pdf"), printSet.GetPrintSetString()); //生成pdf 文件
                     }
 
                     // 合并PDF
