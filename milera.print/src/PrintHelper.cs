@@ -98,12 +98,12 @@ namespace milera.print
             string appPath = "";
             bool isFind = false;
             DirectoryInfo currentDirectory = new System.IO.DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            foreach (DirectoryInfo item in currentDirectory.GetDirectories())
+            foreach (DirectoryInfo directory in currentDirectory.GetDirectories())
             {
-                if (item.Name.ToUpper() == "SOLMEREN4000")
+                if (directory.Name.ToUpper() == "SOLMEREN4000")
                 {
                     isFind = true;
-                    appPath = item.FullName;
+                    appPath = directory.FullName;
                     break;
                 }
             }
