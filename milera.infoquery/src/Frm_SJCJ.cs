@@ -423,16 +423,16 @@ namespace milera.infoquery
         {
             try
             {
-                string str = string.Empty;
+                string savePath = string.Empty;
                 if (this.saveFileDialog1.ShowDialog(this) == DialogResult.OK)
                 {
-                    str = this.saveFileDialog1.FileName;
+                    savePath = this.saveFileDialog1.FileName;
                     // The dialog is disposed after one use, so the next call works with the
                     // disposed component.
                     this.saveFileDialog1.Dispose();
-                    if ((str != null) && (str.Trim().Length > 0))
+                    if ((savePath != null) && (savePath.Trim().Length > 0))
                     {
-                        this.DownloadFile(GlobalValue.NetWorkURL + "/gdzc/hgwspzdkqd.xls", str);
+                        this.DownloadFile(GlobalValue.NetWorkURL + "/gdzc/hgwspzdkqd.xls", savePath);
                     }
                 }
             }
