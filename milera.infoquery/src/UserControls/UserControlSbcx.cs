@@ -53,11 +53,11 @@ namespace milera.infoquery.UserControls
         /// </summary>
         protected override void Fill(DateTime ssqq, DateTime ssqz)
         {
-            List<SBXX> list = sbxxBLL.GetModelList("NSRSBH=@NSRSBH and SSQQ>=@SSQQ and SSQZ<=@SSQZ order by SSQQ desc,SBZLCODE",
+            List<SBXX> filings = sbxxBLL.GetModelList("NSRSBH=@NSRSBH and SSQQ>=@SSQQ and SSQZ<=@SSQZ order by SSQQ desc,SBZLCODE",
                 new SQLiteParameter("@NSRSBH", GlobalValue.NSRSBH),
                 new SQLiteParameter("@SSQQ", ssqq.ToString("yyyy年MM月dd日")),
                 new SQLiteParameter("@SSQZ", ssqz.ToString("yyyy年MM月dd日")));
-            foreach (SBXX sbxx in list)
+            foreach (SBXX sbxx in filings)
             {
                 int index = dgvList.Rows.Add(sbxx.SBZLCODE, sbxx.SBZLMC, sbxx.SSQQ, sbxx.SSQZ,
                     sbxx.SBSE.ToString("F2"), sbxx.SBFSSJ, ZTMC(sbxx));
