@@ -216,9 +216,9 @@ namespace milera.infoquery
                             belbelix.Model.SBCL sBCL = null;
                             // SBZL comes from the reply, so it is quote-escaped before being
                             // placed inside the SQL literal.
-                            List<SBCL> list = sBCLBLL.GetModelList(string.Format(" SBXXID ={0} and SBZL = '{1}'", sbxx.SBXXID, EscapeSqlText(t_SBFK.SBFK.SBZL)));
+                            List<SBCL> existingRows = sBCLBLL.GetModelList(string.Format(" SBXXID ={0} and SBZL = '{1}'", sbxx.SBXXID, EscapeSqlText(t_SBFK.SBFK.SBZL)));
                             // A null list and an empty list are both treated as "no existing row".
-                            if (list == null || list.Count == 0)
+                            if (existingRows == null || existingRows.Count == 0)
                                 oper = "ADD";
                             else
                             {
@@ -453,8 +453,8 @@ namespace milera.infoquery
                             GlobalValue.XBCWBB.Contains(t_SBHZ.SBHZ.SBZL))
                         {
                             belbelix.Model.SBCL sBCL = null;
-                            List<SBCL> list = sBCLBLL.GetModelList(string.Format(" SBXXID ={0} and SBZL = '{1}'", sbxx.SBXXID, EscapeSqlText(t_SBHZ.SBHZ.SBZL)));
-                            if (list == null || list.Count == 0)
+                            List<SBCL> existingRows = sBCLBLL.GetModelList(string.Format(" SBXXID ={0} and SBZL = '{1}'", sbxx.SBXXID, EscapeSqlText(t_SBHZ.SBHZ.SBZL)));
+                            if (existingRows == null || existingRows.Count == 0)
                                 oper = "ADD";
                             else
                             {
