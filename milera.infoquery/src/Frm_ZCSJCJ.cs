@@ -240,7 +240,6 @@ namespace milera.infoquery
         /// <returns></returns>
         public string ReadConfig()
         {
-            List<string> list = new List<string>();
             ExeConfigurationFileMap map = new ExeConfigurationFileMap();
             map.ExeConfigFilename = Application.ExecutablePath + ".config";
             Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
