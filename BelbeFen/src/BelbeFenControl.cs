@@ -82,12 +82,12 @@ namespace BelbeFen
                 List<string> lst = new List<string>();
                 if (ds != null && ds.Tables[0].Rows.Count > 0)
                 {
-                    foreach (DataRow item in ds.Tables[0].Rows)
+                    foreach (DataRow yearRow in ds.Tables[0].Rows)
                     {
-                        if (!lst.Contains(item["YEAR"].ToString()))
+                        if (!lst.Contains(yearRow["YEAR"].ToString()))
                         {
-                            lst.Add(item["YEAR"].ToString());
-                            txtYear.Items.Add(item["YEAR"].ToString());
+                            lst.Add(yearRow["YEAR"].ToString());
+                            txtYear.Items.Add(yearRow["YEAR"].ToString());
                         }
                     }
 
@@ -227,7 +227,7 @@ namespace BelbeFen
         /// <returns></returns>
         public string BbztName(string sbxxid, string bbzt, string sbjszt, double sbse, string SBZLCODE, string CWBBFSJG)
         {
-            string str = string.Empty;
+            string statusName = string.Empty;
             string connectionString = string.Empty;
             KKCLBLL kkclb1 = new KKCLBLL();
             DataSet ds = null;
@@ -240,22 +240,22 @@ namespace BelbeFen
                 switch (bbzt)
                 {
                     case "0":
-                        str = "报表有误";
+                        statusName = "报表有误";
                         break;
                     case "1"://已审核
-                        str = "已审核";
+                        statusName = "已审核";
                         break;
                     case "2":
-                        str = "已生成数据";
+                        statusName = "已生成数据";
                         break;
                     case "11":
-                        str = "未填写";
+                        statusName = "未填写";
                         break;
                     case "12":
-                        str = "待申报";
+                        statusName = "待申报";
                         break;
                     case "16":
-                        str = "审核不通过";
+                        statusName = "审核不通过";
                         break;
                     default:
                         break;
@@ -267,11 +267,11 @@ namespace BelbeFen
                 {
                     case "3":
                         //申报状态提交中
-                        str = "失败,请获取申报结果";
+                        statusName = "失败,请获取申报结果";
                         break;
                     case "4":
                         //申报成功
-                        str = "申报成功";
+                        statusName = "申报成功";
                         break;
                     case "5":
                         //待缴款
@@ -300,18 +300,18 @@ namespace BelbeFen
                                 }
                                 if (jl_fk == c)
                                 {
-                                    str = "缴税失败";
+                                    statusName = "缴税失败";
 
                                 }
                                 //如果总金额等于本期计算金额，就是缴税成功,有时会多1分钱误差，神奇啊
                                 if ((kkje == sbse || (Math.Abs(Math.Round(kkje - sbse, 2)) == 0.01) )&& jl_hz > 0)
                                 {
-                                    str = "缴税成功";
+                                    statusName = "缴税成功";
                                 }
                                 //如果总金额不等于本期计算金额，就是部分缴税
                                 else if (kkje != sbse && jl_hz > 0)
                                 {
-                                    str = "部分缴税";
+                                    statusName = "部分缴税";
                                 }
 
                             }
@@ -323,34 +323,34 @@ namespace BelbeFen
                                 if (hzlx == "KKFK")
                                 {
 
-                                    str = "缴税失败";
+                                    statusName = "缴税失败";
                                 }
                                 if (hzlx == "KKHZ")
                                 {
                                     if (kkje == sbse || kkje > sbse||Math.Abs(Math.Round(sbse - kkje, 2)) == 0.01)
                                     {
-                                        str = "缴税成功";
+                                        statusName = "缴税成功";
                                     }
                                     else
                                     {
-                                        str = "部分缴税";
+                                        statusName = "部分缴税";
                                     }
                                 }
                             }
                         }
                         else
                         {//缴税中
-                            str = " ";
-                            str =" ";
+                            statusName = " ";
+                            statusName =" ";
                         }
                         break;
                     case "6":
                         //申报失败
-                        str = "申报失败";
+                        statusName = "申报失败";
                         break;
                     case "7":
                         //处理异常
-                        str = "申报失败";
+                        statusName = "申报失败";
                         break;
                     case "8":
                         if(c>0)
@@ -380,18 +380,18 @@ namespace BelbeFen
                                     }
                                     if (jl_fk == c)
                                     {
-                                        str = "缴税失败";
+                                        statusName = "缴税失败";
                                       
                                     }
                                     //如果总金额等于本期计算金额，就是缴税成功
                                     if (kkje == sbse && jl_hz > 0)
                                     {
-                                        str = "缴税成功";
+                                        statusName = "缴税成功";
                                     }
                                     //如果总金额不等于本期计算金额，就是部分缴税
                                     if (kkje != sbse && jl_hz > 0)
                                     {
-                                        str = "部分缴税";
+                                        statusName = "部分缴税";
                                     }
 
                                 }
@@ -406,17 +406,17 @@ namespace BelbeFen
                                     if (hzlx == "KKFK")
                                     {
 
-                                        str = "缴税失败";
+                                        statusName = "缴税失败";
                                     }
                                     if (hzlx == "KKHZ")
                                     {
                                         if (wjje == sbse)
                                         {
-                                            str = "缴税成功";
+                                            statusName = "缴税成功";
                                         }
                                         else
                                         { 
-                                            str="部分缴税";
+                                            statusName="部分缴税";
                                         }
                                     }
                                 }
@@ -428,35 +428,35 @@ namespace BelbeFen
                         }
                         else
                         {
-                            str=" ";
-                            str=" ";
+                            statusName=" ";
+                            statusName=" ";
                         }
                         break;
                     case 
                         
                         "9":
                         //作废成功
-                    str = "作废成功";
+                    statusName = "作废成功";
                         break;
                     case "10":
                         //作废失败
-                        str = "作废失败";
+                        statusName = "作废失败";
                         break;
                     case "13":
                         //作废失败
-                        str = "失败,请获取作废结果";
+                        statusName = "失败,请获取作废结果";
                         break;
                     case "14":
-                        str = "失败,请获取缴税结果";
+                        statusName = "失败,请获取缴税结果";
                         break;
                     case "17":
-                        str = "缴税失败";
+                        statusName = "缴税失败";
                         break;
                     default:
                         break;
                 }
             }
-            return str;
+            return statusName;
         }
         #endregion
 
