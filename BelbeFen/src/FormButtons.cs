@@ -38,11 +38,11 @@ namespace BelbeFen
         {
             if (Win is DevComponents.DotNetBar.Metro.MetroAppForm && Parent != null)
             {
-                foreach (Control item in Parent.Controls)
+                foreach (Control sibling in Parent.Controls)
                 {
-                    if (item.Top < 10)
+                    if (sibling.Top < 10)
                     {
-                        item.Top = item.Top + 3;
+                        sibling.Top = sibling.Top + 3;
                     }
                 }
             }
@@ -54,11 +54,11 @@ namespace BelbeFen
         {
             if (Win is DevComponents.DotNetBar.Metro.MetroAppForm && Parent != null)
             {
-                foreach (Control item in Parent.Controls)
+                foreach (Control sibling in Parent.Controls)
                 {
-                    if (item.Top < 10)
+                    if (sibling.Top < 10)
                     {
-                        item.Top = item.Top - 3;
+                        sibling.Top = sibling.Top - 3;
                     }
                 }
             }
