@@ -449,8 +449,8 @@ namespace BelbeFen
 		/// </summary>
 		protected int SetQRCodeInCell(string bbmc,double sbse, string ssqq, string ssqz, string sblsh,int col, int row, int sheet, AxCELL50Lib.AxCell axcell)
 		{
-			DotNetBarcode b = new DotNetBarcode();
-			b.Type = DotNetBarcode.Types.QRCode;
+			DotNetBarcode barcode = new DotNetBarcode();
+			barcode.Type = DotNetBarcode.Types.QRCode;
 			
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
 			sb.AppendFormat("纳税人名称：{0}\n", this.NSRMC);
@@ -466,7 +466,7 @@ namespace BelbeFen
 			try
 			{
 				//生成二维码
-                b.Save(txt, QrCodeFilename, 200, 200);
+                barcode.Save(txt, QrCodeFilename, 200, 200);
 				if (axcell != null)
 				{
 					
