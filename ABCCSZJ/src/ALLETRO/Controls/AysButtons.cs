@@ -107,11 +107,11 @@ namespace ALLETRO.Controls
         {
             if (Win is MetroAppForm && Parent != null)
             {
-                foreach (Control item in Parent.Controls)
+                foreach (Control sibling in Parent.Controls)
                 {
-                    if (item.Top < 10)
+                    if (sibling.Top < 10)
                     {
-                        item.Top = item.Top + 3;
+                        sibling.Top = sibling.Top + 3;
                     }
                 }
             }
@@ -121,11 +121,11 @@ namespace ALLETRO.Controls
         {
             if (Win is MetroAppForm && Parent != null)
             {
-                foreach (Control item in Parent.Controls)
+                foreach (Control sibling in Parent.Controls)
                 {
-                    if (item.Top < 10)
+                    if (sibling.Top < 10)
                     {
-                        item.Top = item.Top - 3;
+                        sibling.Top = sibling.Top - 3;
                     }
                 }
             }
