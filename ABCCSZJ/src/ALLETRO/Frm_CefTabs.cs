@@ -66,21 +66,21 @@ namespace ALLETRO
 		public void AddCef(string url, ALLETRO.Controls.IBrowser parent)
 		{
 			//查找未关闭的，还不要显示的DotNetbar.TabItem
-			foreach (DevComponents.DotNetBar.TabItem item in Tab_Browsers.Tabs)
+			foreach (DevComponents.DotNetBar.TabItem tab in Tab_Browsers.Tabs)
 			{
-				if (!item.Visible)
+				if (!tab.Visible)
 				{
 
 					// Controls[0] is assumed to exist on every attached panel; a hidden tab whose
 					// control is not a CefBrowser is still moved to the end but skipped.
-					Controls.CefBrowser cefu = item.AttachedControl.Controls[0] as Controls.CefBrowser;
-					Tab_Browsers.Tabs.Remove(item);
-					Tab_Browsers.Tabs.Add(item);
+					Controls.CefBrowser cefu = tab.AttachedControl.Controls[0] as Controls.CefBrowser;
+					Tab_Browsers.Tabs.Remove(tab);
+					Tab_Browsers.Tabs.Add(tab);
 					if (cefu != null)
 					{
 						cefu.LoadUrl(url);
-						Tab_Browsers.SelectedTab = item;
-						item.Visible = true;
+						Tab_Browsers.SelectedTab = tab;
+						tab.Visible = true;
 						return;
 					}
 				}
