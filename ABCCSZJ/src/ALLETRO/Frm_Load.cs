@@ -296,12 +296,12 @@ namespace ALLETRO
                 if (System.IO.Directory.Exists(completePath))
                 {
                     var root = new DirectoryInfo(completePath);
-                    var list = root.GetFiles();
-                    foreach (var item in list)
+                    var cacheFiles = root.GetFiles();
+                    foreach (var cacheFile in cacheFiles)
                     {
                         try
                         {
-                            System.IO.File.Delete(item.FullName);
+                            System.IO.File.Delete(cacheFile.FullName);
                         }
                         catch
                         {
