@@ -150,9 +150,9 @@ namespace ALLETRO.Gdzcjszj
                 Application.DoEvents();
                 HttpWebRequest Myrq = (HttpWebRequest)HttpWebRequest.Create(URL);
                 Myrq.CookieContainer = new CookieContainer();
-                foreach (var item in cookies)
+                foreach (var cookie in cookies)
                 {
-                    Myrq.CookieContainer.Add(new Uri(URL), new Cookie(item.Key, item.Value));
+                    Myrq.CookieContainer.Add(new Uri(URL), new Cookie(cookie.Key, cookie.Value));
                 }
                 HttpWebResponse Myrp = (HttpWebResponse)Myrq.GetResponse();
                 Stream st = Myrp.GetResponseStream();
