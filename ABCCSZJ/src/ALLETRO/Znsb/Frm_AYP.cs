@@ -456,18 +456,18 @@ namespace ALLETRO.Znsb
         {
             try
             {
-                var list = new StringBuilder("[");
+                var json = new StringBuilder("[");
                 for (int i = 0; i < this.znsbData.Rows.Count; i++)
                 {
                     var dr = this.znsbData.Rows[i];
-                    list.Append(dr["data"]);
+                    json.Append(dr["data"]);
                     if (i != this.znsbData.Rows.Count - 1)
                     {
-                        list.Append(",");
+                        json.Append(",");
                     }
                 }
-                list.Append("]");
-                e.SetReturnValue(CfrV8Value.CreateString(list.ToString()));
+                json.Append("]");
+                e.SetReturnValue(CfrV8Value.CreateString(json.ToString()));
             }
             catch (Exception ex) {
                 Log.Write(ex);
@@ -570,13 +570,13 @@ namespace ALLETRO.Znsb
             try
             {
                 this.znsbData.Rows.Clear();
-                JavaScriptArray list = JSON.Parse<JavaScriptArray>(e.Arguments[0].StringValue);
-                if (list != null)
+                JavaScriptArray records = JSON.Parse<JavaScriptArray>(e.Arguments[0].StringValue);
+                if (records != null)
                 {
-                    for (int i = 0; i < list.Count; i++)
+                    for (int i = 0; i < records.Count; i++)
                     {
-                        JavaScriptObject item = list[i] as JavaScriptObject;
-                        this.znsbData.Rows.Add(item["nsrsbh"], JavaScriptConvert.SerializeObject(item));
+                        JavaScriptObject record = records[i] as JavaScriptObject;
+                        this.znsbData.Rows.Add(record["nsrsbh"], JavaScriptConvert.SerializeObject(record));
                     }
                 }
             }
@@ -598,13 +598,13 @@ namespace ALLETRO.Znsb
         {
             try
             {
-                JavaScriptObject item = JSON.Parse<JavaScriptObject>(App.GetCefArg(e, 0));
+                JavaScriptObject record = JSON.Parse<JavaScriptObject>(App.GetCefArg(e, 0));
                 for (int i = 0; i < this.znsbData.Rows.Count; i++)
                 {
                     DataRow dr = this.znsbData.Rows[i];
-                    if (dr["nsrsbh"].ToString() == item["nsrsbh"].ToString())
+                    if (dr["nsrsbh"].ToString() == record["nsrsbh"].ToString())
                     {
-                        this.znsbData.Rows[i].ItemArray = new[] { item["nsrsbh"], JavaScriptConvert.SerializeObject(item) };
+                        this.znsbData.Rows[i].ItemArray = new[] { record["nsrsbh"], JavaScriptConvert.SerializeObject(record) };
                         break;
                     }
                 }
@@ -638,17 +638,17 @@ namespace ALLETRO.Znsb
         {
             try
             {
-                JavaScriptObject item = JSON.Parse<JavaScriptObject>(e.Arguments[0].StringValue);
+                JavaScriptObject record = JSON.Parse<JavaScriptObject>(e.Arguments[0].StringValue);
                 for (int i = 0; i < this.znsbData.Rows.Count; i++)
                 {
                     DataRow dr = this.znsbData.Rows[i];
-                    if (dr["nsrsbh"].ToString() == item["nsrsbh"].ToString())
+                    if (dr["nsrsbh"].ToString() == record["nsrsbh"].ToString())
                     {
                         this.znsbData.Rows.RemoveAt(i);
                         break;
                     }
                 }
-                this.znsbData.Rows.Add(item["nsrsbh"], JavaScriptConvert.SerializeObject(item));
+                this.znsbData.Rows.Add(record["nsrsbh"], JavaScriptConvert.SerializeObject(record));
             }
             catch (Exception ex) {
                 Log.Write(ex);
@@ -813,18 +813,18 @@ namespace ALLETRO.Znsb
         public string Dqr { get; set; }
         public String XFURL = "";
 
-        private void Cef_Success(Dictionary<string, string> obj)
+        private void Cef_Success(Dictionary<string, string> loginInfo)
         {
-            this.Nsrsbh = obj["snsrsbh"].ToString();
-            this.BelbelixToken = obj["stoken"].ToString();
-            this.UID = obj["uid"].ToString();
-            this.Nsrmc = obj["nsrmc"].ToString();
-            this.Gsdjxh = obj["gsdjxh"].ToString();
-            this.Dsdjxh = obj["dsdjxh"].ToString();
-            this.Ver = obj["ver"].ToString();
-            this.Gszzhbz = obj["gszzhbz"].ToString();
-            this.Dszzhbz = obj["dszzhbz"].ToString();
-            this.Dqr = obj["dqr"].ToString();
+            this.Nsrsbh = loginInfo["snsrsbh"].ToString();
+            this.BelbelixToken = loginInfo["stoken"].ToString();
+            this.UID = loginInfo["uid"].ToString();
+            this.Nsrmc = loginInfo["nsrmc"].ToString();
+            this.Gsdjxh = loginInfo["gsdjxh"].ToString();
+            this.Dsdjxh = loginInfo["dsdjxh"].ToString();
+            this.Ver = loginInfo["ver"].ToString();
+            this.Gszzhbz = loginInfo["gszzhbz"].ToString();
+            this.Dszzhbz = loginInfo["dszzhbz"].ToString();
+            this.Dqr = loginInfo["dqr"].ToString();
             Frm_ZnsbLoc_Load(null, null);
         }
 
