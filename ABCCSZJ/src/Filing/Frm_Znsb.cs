@@ -179,14 +179,14 @@ namespace ALLETRO.Znsb
             try
             {
                 string host = new Uri(Config.SERVERURL).DnsSafeHost;
-                string list = App.Get(host, "bind-dzsb", "");
-                var listObj = JSON.Parse<JavaScriptObject>(list);
+                string bindingsJson = App.Get(host, "bind-dzsb", "");
+                var bindings = JSON.Parse<JavaScriptObject>(bindingsJson);
                 string result = "";
-                if (listObj != null)
+                if (bindings != null)
                 {
-                    if (listObj["list"] != null)
+                    if (bindings["list"] != null)
                     {
-                        result = JavaScriptConvert.SerializeObject(listObj["list"]);
+                        result = JavaScriptConvert.SerializeObject(bindings["list"]);
                     }
                 }
                 e.SetReturnValue(CfrV8Value.CreateString(result));
@@ -240,10 +240,10 @@ namespace ALLETRO.Znsb
             try
             {
                 znsbData.Rows.Clear();
-                var array = JSON.Parse<JavaScriptArray>(e.Arguments[0].StringValue);
-                for (var i = 0; i < array.Count; i++)
+                var records = JSON.Parse<JavaScriptArray>(e.Arguments[0].StringValue);
+                for (var i = 0; i < records.Count; i++)
                 {
-                    var dzsb = array[i] as JavaScriptObject;
+                    var dzsb = records[i] as JavaScriptObject;
                     znsbData.Rows.Add(dzsb["nsrsbh"], JavaScriptConvert.SerializeObject(dzsb));
                 }
             }
