@@ -1048,7 +1048,7 @@ namespace milera.common
         /// </summary>
         static void SetRefNextPos(AxCell cell, int sheet, int CurrentCol, int CurrentRow, int MaxCol, int MaxRow, ref int startCol, ref int startRow, ref int col1, ref int row1, ref int col2, ref int row2, ref int refsheet, string areaname)
         {
-            bool flag = false;
+            bool hasLink = false;
             string refareaname = string.Empty;
             if (focusRefs != null)
             {
@@ -1063,12 +1063,12 @@ namespace milera.common
                     if (focusareaname == areaname)
                     {
                         refareaname = refdlname;
-                        flag = true;
+                        hasLink = true;
                         break;
                     }
                 }
             }
-            if (flag)
+            if (hasLink)
             {
                 if (cell.GetAreaVar(refareaname, ref col1, ref row1, ref col2, ref row2, ref refsheet))
                 {
@@ -1189,7 +1189,7 @@ namespace milera.common
         /// </summary>
         static bool SetNextPosCell(AxCell cell, int CurrentRow, int CurrentCol, int MaxRow, int MaxCol, int startCol, int startRow, int nextStartCol)
         {
-            bool flag = false;
+            bool moved = false;
             int sheet = cell.GetCurSheet();
             for (int i = startRow; i <= MaxRow; i++)
             {
@@ -1201,20 +1201,20 @@ namespace milera.common
                        !cell.IsColHidden(j, sheet) && !cell.IsRowHidden(i, sheet))
                         {
                             cell.SetCellNextPos(CurrentCol, CurrentRow, sheet, j, i);
-                            flag = true;
+                            moved = true;
                             break;
                         }
 
                     }
 
                 }
-                if (flag)
+                if (moved)
                 {
                     break;
                 }
                 startCol = nextStartCol;
             }
-            return flag;
+            return moved;
         }
         /// <summary>
         /// Column-major version of SetNextPosCell. Only the first column starts at startRow; later
@@ -1222,7 +1222,7 @@ namespace milera.common
         /// </summary>
         static bool SetNextPosCellAsCol(AxCell cell, int CurrentRow, int CurrentCol, int MaxRow, int MaxCol, int startCol, int startRow, int nextStartRow)
         {
-            bool flag = false;
+            bool moved = false;
             int sheet = cell.GetCurSheet();
 
             for (int j = startCol; j <= MaxCol; j++)
@@ -1235,19 +1235,19 @@ namespace milera.common
                        !cell.IsColHidden(j, sheet) && !cell.IsRowHidden(i, sheet))
                         {
                             cell.SetCellNextPos(CurrentCol, CurrentRow, sheet, j, i);
-                            flag = true;
+                            moved = true;
                             break;
                         }
                     }
 
                 }
-                if (flag)
+                if (moved)
                 {
                     break;
                 }
                 startRow = nextStartRow;
             }
-            return flag;
+            return moved;
         }
 
         /// <summary>
@@ -1256,21 +1256,21 @@ namespace milera.common
         /// </summary>
         static bool IsNextPosCell(AxCell cell, int col, int row)
         {
-            bool flag = false;
+            bool canTakeFocus = false;
             int startCol = 0;
             int startRow = 0;
             int endCol = 0;
             int endRow = 0;
             if (cell.GetMergeRange(col, row, ref startCol, ref startRow, ref endCol, ref endRow) == 0)
             {
-                flag = true;
+                canTakeFocus = true;
             }
             else
             {
                 if (col == startCol && row == startRow)
-                    flag = true;
+                    canTakeFocus = true;
             }
-            return flag;
+            return canTakeFocus;
         }
         /// <summary>
         /// 判断单元格是否在合并单元格内
@@ -1283,18 +1283,18 @@ namespace milera.common
         /// <returns></returns>
         static bool IsMergeRange(AxCell cell, int col, int row, ref int startCol, ref int startRow)
         {
-            bool flag = false;
+            bool isMerged = false;
             int endCol = 0;
             int endRow = 0;
             if (cell.GetMergeRange(col, row, ref startCol, ref startRow, ref endCol, ref endRow) == 0)
             {
-                flag = false;
+                isMerged = false;
             }
             else
             {
-                flag = true;
+                isMerged = true;
             }
-            return flag;
+            return isMerged;
         }
         static bool GetFirstCellInArea(AxCell cell, string areaName, out int col, out int row)
         {
@@ -1303,7 +1303,7 @@ namespace milera.common
             int col2 = 0;
             int row2 = 0;
             int refsheet = 0;
-            bool flag = false;
+            bool found = false;
             col = 0;
             row = 0;
             if (cell.GetAreaVar(areaName, ref col1, ref row1, ref col2, ref row2, ref refsheet))
@@ -1319,18 +1319,18 @@ namespace milera.common
                             {
                                 col = j;
                                 row = i;
-                                flag = true;
+                                found = true;
                                 break;
                             }
                         }
                     }
-                    if (flag)
+                    if (found)
                     {
                         break;
                     }
                 }
             }
-            return flag;
+            return found;
         }
 
         /// <summary>
@@ -1354,7 +1354,7 @@ namespace milera.common
             int row2 = 0;
             int refsheet = 0;
 
-            bool flag = false;
+            bool isInArea = false;
 
             for (int i = 0; i < count; i++)
             {
@@ -1366,12 +1366,12 @@ namespace milera.common
                 {
                     if (col >= col1 && col <= col2 && row >= row1 && row <= row2)
                     {
-                        flag = true;
+                        isInArea = true;
                         break;
                     }
                 }
             }
-            return flag;
+            return isInArea;
         }
         /// <summary>
         /// 通过sheet页下标读取多个sheet页
@@ -1456,19 +1456,19 @@ namespace milera.common
 
             for (int i = 1; i < rows; i++)
             {
-                bool flag = false;
+                bool moved = false;
                 for (int j = 1; j < cols; j++)
                 {
                     if (_cell.GetCellInput(j, i, sheetInx) < 5 &&
                        !_cell.IsColHidden(j, sheetInx) && !_cell.IsRowHidden(i, sheetInx))
                     {
                         _cell.MoveToCell(j, i);
-                        flag = true;
+                        moved = true;
                         break;
                     }
                 }
 
-                if (flag)
+                if (moved)
                     return;
             }
         }
