@@ -328,15 +328,15 @@ namespace milera.common
             // Converts a number to bijective base 26, which has no zero digit. A remainder of 0
             // means 'Z'. For example, 28 gives "AB" and 26 gives "Z". Zero or a negative number
             // gives an empty string.
-            string s = string.Empty;
+            string letters = string.Empty;
             while (n > 0)
             {
                 int m = n % 26;
                 if (m == 0) m = 26;
-                s = (char)(m + 64) + s;
+                letters = (char)(m + 64) + letters;
                 n = (n - m) / 26;
             }
-            return s;
+            return letters;
         }
         #region 数值转26转加行
         public static string To26Cell(int col, int row)
@@ -521,8 +521,8 @@ namespace milera.common
             {
                 for (int i = begRow; i <= currCell; i++)
                 {
-                    string text = c.GetCellString(ToInt(col), i, shellIndex);
-                    Match ma = Regex.Match(text, "(^[1-9]\\d*)[(（<>=]*");
+                    string cellText = c.GetCellString(ToInt(col), i, shellIndex);
+                    Match ma = Regex.Match(cellText, "(^[1-9]\\d*)[(（<>=]*");
                     if (ma.Success)
                     {
                         if (!r.ContainsKey(ma.Groups[1].Value))
@@ -555,8 +555,8 @@ namespace milera.common
             {
                 for (int i = 1; i <= begCol; i++)
                 {
-                    string text = c.GetCellString(i, int.Parse(row), shellIndex).Trim();
-                    Match ma = Regex.Match(text, "(^[1-9]\\d*)[(（<>=]*");
+                    string cellText = c.GetCellString(i, int.Parse(row), shellIndex).Trim();
+                    Match ma = Regex.Match(cellText, "(^[1-9]\\d*)[(（<>=]*");
                     if (ma.Success)
                     {
                         if (!r.ContainsKey(ma.Groups[1].Value))
@@ -750,9 +750,9 @@ namespace milera.common
             List<string> rr = new List<string>();
             foreach (string cell in cells)
             {
-                int s = GetCellString(cell).Length;
-                m += s;
-                if (s == 0) rr.Add(cell);
+                int length = GetCellString(cell).Length;
+                m += length;
+                if (length == 0) rr.Add(cell);
             }
             if (m != 0)
             {
@@ -773,8 +773,8 @@ namespace milera.common
             int m = 0;
             foreach (string cell in cells)
             {
-                int s = GetCellString(cell).Length;
-                m += s;
+                int length = GetCellString(cell).Length;
+                m += length;
             }
             return m > 0;
         }
@@ -1012,8 +1012,8 @@ namespace milera.common
             if (_cell != null)
             {
                 AxCell _cell = (AxCell)this.Cell;
-                string s = _cell.GetCellString(col, row, sheet);
-                if (string.IsNullOrEmpty(s))
+                string cellText = _cell.GetCellString(col, row, sheet);
+                if (string.IsNullOrEmpty(cellText))
                     return 0.0;
                 else
                     return Convert.ToDouble(_cell.GetCellString(col, row, sheet));
