@@ -42,19 +42,19 @@ namespace milera.common
                         if (_cell.IsColHidden(col, SheetInx))
                             continue;
                         string cellValue = _cell.GetCellString(col, row, SheetInx).Trim();
-                        bool flag = false;
+                        bool isSkippedCol = false;
                         if (stringSeparators.Length > 0)
                         {
                             for (int i = 0; i < stringSeparators.Length; i++)
                             {
                                 if (stringSeparators[i] == col.ToString())
                                 {
-                                    flag = true;
+                                    isSkippedCol = true;
                                     break;
                                 }
                             }
                         }
-                         if(!flag)
+                         if(!isSkippedCol)
                         {
                             if (string.IsNullOrEmpty(cellValue))
                             {
@@ -148,20 +148,20 @@ namespace milera.common
                     {
                         string cellValue = _cell.GetCellString(col, row, SheetInx);
                         string[] stringSeparators = nullColsInx.Split(',');
-                        bool flag = false;
+                        bool isSkippedCol = false;
                         if (stringSeparators.Length > 0)
                         {
                             for (int i = 0; i < stringSeparators.Length; i++)
                             {
                                 if (stringSeparators[i] == col.ToString())
                                 {
-                                    flag = true;
+                                    isSkippedCol = true;
                                     break;
                                 }
                             }
                         }
 
-                        if (!flag)
+                        if (!isSkippedCol)
                         {
                             if (string.IsNullOrEmpty(cellValue))
                             {
