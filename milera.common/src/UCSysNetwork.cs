@@ -61,10 +61,10 @@ namespace milera.common
                      }
                      else
                      {
-                         int num=0;
+                         int port=0;
                          // TryParse only proves the text is an integer; it does not limit it to a
                          // port range. The text box caps input at 9 characters.
-                         if(!int.TryParse(txtDLDK.Text,out num))
+                         if(!int.TryParse(txtDLDK.Text,out port))
                          {
                              strError.Append("服务器端口格式有误！\n");
                              txtDLDK.Focus();
