@@ -35,21 +35,21 @@ namespace milera.common
                     // send they remain for the next call.
                     if (MailHelper.SendMail("support@mail.example", "SOLMEREN4000技术支持", "SOLMEREN4000操作日志信息", sb.ToString(), fileInfo))
                     {
-                        bool flag = false;
+                        bool deleted = false;
                         // Deletion is attempted once; if it fails, the files remain for the next call.
                         do
                         {
                             try
                             {
                                 di.Delete(true);
-                                flag = true;
+                                deleted = true;
                             }
                             catch
                             {
-                                flag = false;
+                                deleted = false;
                                 break;
                             }
-                        } while (!flag);
+                        } while (!deleted);
                     }
                 }
                 catch (Exception ex)
