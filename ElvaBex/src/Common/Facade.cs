@@ -1439,9 +1439,9 @@ uid  nvarchar(20),dqr  nvarchar(20))";
             using (StreamReader streamReader = new StreamReader(filePath))
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(type);
-                object obj = xmlSerializer.Deserialize(streamReader);
+                object loaded = xmlSerializer.Deserialize(streamReader);
                 streamReader.Close();
-                return obj;
+                return loaded;
             }
         }
 
