@@ -29,17 +29,17 @@ namespace ElvaBex.DBUtility
                 if (parameters != null)
                     cmd.Parameters.AddRange(parameters);
                 conn.Open();
-                object obj = cmd.ExecuteScalar();
-                return obj == System.DBNull.Value ? null : obj;
+                object scalar = cmd.ExecuteScalar();
+                return scalar == System.DBNull.Value ? null : scalar;
             }
         }
 
         /// <summary>查询结果的第一个值不为 0 时为 true</summary>
         public static bool Exists(string sql, params SQLiteParameter[] parameters)
         {
-            object obj = GetSingle(sql, parameters);
+            object scalar = GetSingle(sql, parameters);
             int count;
-            return obj != null && int.TryParse(obj.ToString(), out count) && count != 0;
+            return scalar != null && int.TryParse(scalar.ToString(), out count) && count != 0;
         }
 
         public static DataSet Query(string sql, params SQLiteParameter[] parameters)
