@@ -359,14 +359,14 @@ namespace ElvaBex.DAL
             {
                 strSql.Append(" where " + strWhere);
             }
-            object obj = DbHelperSQLiteMSG.GetSingle(strSql.ToString());
-            if (obj == null)
+            object recordCount = DbHelperSQLiteMSG.GetSingle(strSql.ToString());
+            if (recordCount == null)
             {
                 return 0;
             }
             else
             {
-                return Convert.ToInt32(obj);
+                return Convert.ToInt32(recordCount);
             }
         }
         /// <summary>
