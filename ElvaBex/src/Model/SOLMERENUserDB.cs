@@ -271,17 +271,17 @@ namespace ElvaBex.Model
         {
 
             string strSql = "select max(uid) from table_nsrxx where uname='" + (uname ?? "").Replace("'", "''") + "'";
-            object obj = SQLiteHelper.ExecuteScalar(strSql);
+            object maxUid = SQLiteHelper.ExecuteScalar(strSql);
             // max() over no rows yields NULL, which becomes DBNull or null, and DBNull prints as
             // "". Either way the first uid is 1. Otherwise the result is max plus one, so a stored
             // max of 4 gives 5.
-            if (obj == null || obj.ToString() == "")
+            if (maxUid == null || maxUid.ToString() == "")
             {
                 return 1;
             }
             else
             {
-                return Convert.ToInt32(obj) + 1;
+                return Convert.ToInt32(maxUid) + 1;
             }
         }
 
