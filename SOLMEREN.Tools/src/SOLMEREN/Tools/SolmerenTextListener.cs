@@ -61,14 +61,14 @@ namespace SOLMEREN.Tools
 
         public override void Write(object obj)
         {
-            string text = Format(obj, "");
-            WriteAll(m_fileName, text);
+            string entry = Format(obj, "");
+            WriteAll(m_fileName, entry);
         }
 
         public override void WriteLine(object obj)
         {
-            string text = Format(obj, "");
-            WriteAll(m_fileName, text);
+            string entry = Format(obj, "");
+            WriteAll(m_fileName, entry);
         }
 
         public override void WriteLine(string message)
@@ -79,8 +79,8 @@ namespace SOLMEREN.Tools
 
         public override void WriteLine(object obj, string category)
         {
-            string text = Format(obj, category);
-            WriteAll(m_fileName, text);
+            string entry = Format(obj, category);
+            WriteAll(m_fileName, entry);
         }
 
         public override void WriteLine(string message, string category)
