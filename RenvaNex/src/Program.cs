@@ -66,10 +66,9 @@ namespace RenvaNex
         {
             Process current = Process.GetCurrentProcess();
             Process[] processes = Process.GetProcessesByName(current.ProcessName);
-            Process[] array = processes;
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < processes.Length; i++)
             {
-                Process process = array[i];
+                Process process = processes[i];
                 if (process.Id != current.Id)
                 {
                     return process;
