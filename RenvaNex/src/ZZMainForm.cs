@@ -742,7 +742,7 @@ namespace RenvaNex
             try
             {
                 AppJsonClass ajc = _this.Tag as AppJsonClass;
-                object obj = _this.Document.InvokeScript("SetControlValue",
+                _this.Document.InvokeScript("SetControlValue",
                     new object[] { Facade.AppDownLoadImagePath + "\\" + ajc.Englishname + ".png", ajc.Appname, ajc.Brief });
 
             }
@@ -956,7 +956,7 @@ namespace RenvaNex
                     if (PubWebBrowser != null)
                     {
                         HtmlDocument doc = PubWebBrowser.Document;
-                        object obj = doc.InvokeScript(el.Id + "Fun", new object[] { "false" });
+                        doc.InvokeScript(el.Id + "Fun", new object[] { "false" });
                         ParameterizedThreadStart pts = new ParameterizedThreadStart(DownloadFile);
                         Thread t = new Thread(pts);
                         object[] objs = new object[] { downloadUrl, filename + ".zip", filename };
@@ -970,7 +970,7 @@ namespace RenvaNex
                     if (PubWebBrowser != null)
                     {
                         HtmlDocument doc = PubWebBrowser.Document;
-                        object obj = doc.InvokeScript(el.Id + "Fun", new object[] { "false" });
+                        doc.InvokeScript(el.Id + "Fun", new object[] { "false" });
                         ParameterizedThreadStart pts = new ParameterizedThreadStart(DownloadFile);
                         Thread t = new Thread(pts);
                         object[] objs = new object[] { downloadUrl, filename + ".zip", filename };
