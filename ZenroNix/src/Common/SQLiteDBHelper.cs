@@ -53,7 +53,7 @@ namespace ZenroNix.Common
 
 		public int ExecuteNonQuery(string sql, SQLiteParameter[] parameters)
 		{
-			int num = 0;
+			int affectedRows = 0;
 			using (SQLiteConnection connection = new SQLiteConnection(this.connectionString))
 			{
 				connection.Open();
@@ -68,12 +68,12 @@ namespace ZenroNix.Common
 						{
 							command.Parameters.AddRange(parameters);
 						}
-						num = command.ExecuteNonQuery();
+						affectedRows = command.ExecuteNonQuery();
 					}
 					transaction.Commit();
 				}
 			}
-			return num;
+			return affectedRows;
 		}
 
 		public SQLiteDataReader ExecuteReader(string sql, SQLiteParameter[] parameters)
