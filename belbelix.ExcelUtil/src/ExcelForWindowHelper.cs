@@ -706,15 +706,15 @@ namespace belbelix.ExcelUtil
         /// </summary>
         public static bool ChkIsNull(DataRow dr)
         {
-            bool flag = true; 
+            bool isEmpty = true; 
 
             for (int i = 0; i < dr.ItemArray.Length; i++)
             {
                 if (!string.IsNullOrEmpty(dr.ItemArray[i].ToString().Trim()))
-                    flag = false;
+                    isEmpty = false;
             }
             
-            return flag;
+            return isEmpty;
         }
     }
 }
