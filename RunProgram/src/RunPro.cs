@@ -101,13 +101,13 @@ namespace RunProgram
                 string PWD = UID;
                 string Bdnsrsbh = PWD;
 
-                string flag = Bdnsrsbh; 
+                string mode = Bdnsrsbh; 
 
                 for (int i = 0; i < argus.Length; i++)
                 {
                     if (argus[i].IndexOf("/e") == 0)
                     {
-                        flag = "e";
+                        mode = "e";
 
                         // Only the text between the first and second ':' is kept, so a value that
                         // contains ':' is cut short.
@@ -121,7 +121,7 @@ namespace RunProgram
 
                     if (argus[i].IndexOf("/a") == 0)
                     {
-                        flag = "a";
+                        mode = "a";
 
                         string[] zz = argus[i].Split(':');
 
@@ -152,14 +152,14 @@ namespace RunProgram
                     }
                 }
 
-                if (flag == "e")
+                if (mode == "e")
                 {
                     GlobalValue.OpenDataFile(Bdnsrsbh.Split(';')[0]);
                     int result = SetEnterpriseInfo(Bdnsrsbh, UID, PWD);
 
                     return result;
                 }
-                else if (flag == "a")
+                else if (mode == "a")
                 {
                     // Every taxpayer's file holds the agent's list, which 切换纳税人 reads from the
                     // file in use; the taxpayer picked then opens its own.
