@@ -39,8 +39,8 @@ namespace SOLMEREN.Tools
                 string hash = tmp[tmp.Length - 1];
                 string dump = tmp[tmp.Length - 2];
 
-                bool b = hash == Safe.FileHash(one).ToLower();
-                if (!b)
+                bool hashMatches = hash == Safe.FileHash(one).ToLower();
+                if (!hashMatches)
                 {
                     // One mismatched file stops the run before any file is passed to OnFile.
                     throw new Exception(one + "不是财税专家备份文件");
