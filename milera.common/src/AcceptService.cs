@@ -310,12 +310,12 @@ namespace milera.common
 
             XmlHelper.CreateXMLFile(TiripPackage, fileName);
 
-            string str = FileDeal.ReadFile(fileName, "GBK");
+            string messageXml = FileDeal.ReadFile(fileName, "GBK");
 
             //完毕后删除临时文件
             File.Delete(fileName);
 
-            return str;
+            return messageXml;
         }
 
         /// <summary>
@@ -495,7 +495,7 @@ namespace milera.common
 
             TiripPackage.businessContent = businessContent;
 
-            string str = XmlHelper.CreateXMLString(TiripPackage);
+            string messageXml = XmlHelper.CreateXMLString(TiripPackage);
 
             DateTime endTime = DateTime.Now;
             LogHelper.WriteLog("结束时间：" + endTime.ToString("yyyy-MM-dd HH:mm:ss"));
@@ -503,7 +503,7 @@ namespace milera.common
             LogHelper.WriteLog("---------------------------构造报文结束--------------------------------");
             TimeSpan ts = endTime - startTime;
             LogHelper.WriteLog(string.Format("构造报文耗费时：{0}毫秒", ts.Milliseconds));
-            return str;
+            return messageXml;
         }
 
         /// <summary>
@@ -577,9 +577,7 @@ namespace milera.common
 
             TiripPackage.businessContent = businessContent;
 
-            string str = XmlHelper.CreateXMLString(TiripPackage);
-
-            return str;
+            return XmlHelper.CreateXMLString(TiripPackage);
         }
 
 
@@ -749,9 +747,7 @@ namespace milera.common
 
             TiripPackage.businessContent = businessContent;
 
-            string str = XmlHelper.CreateXMLString(TiripPackage);
-
-            return str;
+            return XmlHelper.CreateXMLString(TiripPackage);
         }
         /// <summary>
         /// 获取文件WBDZBW压缩包
