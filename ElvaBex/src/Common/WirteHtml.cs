@@ -254,9 +254,9 @@ namespace ElvaBex.Common
             //所有应用数据SystemCongig
             string jsonURL = Facade.AppResonseURL + "/RenvaNex.php?mod=appType";
             //写本地缓存
-            string str = Facade.GetWebJsonContentByHttpRequest(jsonURL, Encoding.UTF8);
+            string appJson = Facade.GetWebJsonContentByHttpRequest(jsonURL, Encoding.UTF8);
             //反序列化对象
-            List<ElvaBex.Model.AppJsonClass> appList = JavaScriptConvert.DeserializeObject(str, typeof(List<ElvaBex.Model.AppJsonClass>)) as List<ElvaBex.Model.AppJsonClass>;
+            List<ElvaBex.Model.AppJsonClass> appList = JavaScriptConvert.DeserializeObject(appJson, typeof(List<ElvaBex.Model.AppJsonClass>)) as List<ElvaBex.Model.AppJsonClass>;
 
             try
             {
