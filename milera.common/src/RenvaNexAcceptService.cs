@@ -176,9 +176,7 @@ namespace milera.common
             tiripPackage.routerSession = routerSession;
             tiripPackage.businessContent = businessContent;
             string filepath = Facade.FileSavePath + "\\SendModel.xml";
-            string str = "";
-            str = XmlHelper.CreateXMLString(tiripPackage);
-            return str;
+            return XmlHelper.CreateXMLString(tiripPackage);
         }
         /// <summary>
         /// 内容包加密压缩
