@@ -86,7 +86,7 @@ namespace SOLMEREN.Tools
             ICell cell = row.GetCell(c);
             if (cell!=null)
             {
-                var str= getStringValue(cell);
+                var headerText= getStringValue(cell);
                 if (r > 0)
                 {
                     var beforeRow = sheet.GetRow(r - 1);
@@ -102,7 +102,7 @@ namespace SOLMEREN.Tools
                                 // sub-column title carries its group name.
                                 if (beforeCell.IsMergedCell && !string.IsNullOrEmpty(getStringValue(cell)))
                                 {
-                                    str = beforeCell + str;
+                                    headerText = beforeCell + headerText;
                                     break;
                                 }
                                 
@@ -112,7 +112,7 @@ namespace SOLMEREN.Tools
                     }
                 }
                 
-                return str;
+                return headerText;
             }
             
             // A missing cell gives null, and the caller skips it, so row dictionaries can have
@@ -309,14 +309,14 @@ namespace SOLMEREN.Tools
             var curV = 0;
             foreach (var i in list)
             {
-                var str = "";
+                var rowText = "";
                 foreach (var j in i)
                 {
                     // Cells are joined in column order and compared with all the requested titles
                     // joined together.
-                    str += j.Value;
+                    rowText += j.Value;
                 }
-                var crr= MatchScore(headString, str);
+                var crr= MatchScore(headString, rowText);
                 if (crr > maxS)
                 {
                     maxS = crr;
