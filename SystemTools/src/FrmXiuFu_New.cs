@@ -68,10 +68,10 @@ namespace SystemTools
                 this.CreateBatFile();
                 this.backgroundWorker1.ReportProgress(30, "批处理文件已创建，准备执行批处理文件……");
                 Thread.Sleep(1000);
-                var str = string.Format(@"{0}\CellCtrl\Res.bat", Application.StartupPath);
+                var batPath = string.Format(@"{0}\CellCtrl\Res.bat", Application.StartupPath);
                 // The script is started elevated and waited for, then the control is created to
                 // check that the registration took effect.
-                var startInfo = new ProcessStartInfo(str) { Verb = "runas", UseShellExecute = true };
+                var startInfo = new ProcessStartInfo(batPath) { Verb = "runas", UseShellExecute = true };
                 using (var process = Process.Start(startInfo))
                 {
                     process.WaitForExit();
