@@ -18,7 +18,7 @@ namespace belbelix._10104
     {
         public override bool ValidateData(ref IList<ValidationMessage> _valInfoList)
         {
-            bool flag = true;
+            bool isValid = true;
             if (this.Cell != null)
             {
                 _cell = (AxCELL50Lib.AxCell)this.Cell;
@@ -36,22 +36,22 @@ namespace belbelix._10104
                 // Each step uses the non-short-circuit &= so every validator runs even after an
                 // earlier one fails, and all messages are gathered in one pass. Changing this to
                 // && would stop at the first failing step and hide later messages.
-                flag &= ValidateData0(ref _valInfoList);//卷首校验
-                flag &= ValidateData1(ref _valInfoList);//表内校验
-                flag &= ValidateData2(ref _valInfoList);//表间校验
-                flag &= ValidateData3(ref _valInfoList);//表表间校验
-                flag &= ValidateData5(ref _valInfoList);
-                flag &= ValidateData6(ref _valInfoList);
-                flag &= ValidateData7(ref _valInfoList);
-                flag &= ValidateData8(ref _valInfoList);
-                flag &= ValidateData9(ref _valInfoList);
-                flag &= ValidateData10(ref _valInfoList);
-                flag &= ValidateData11(ref _valInfoList);
-                flag &= ValidateData12(ref _valInfoList);
-                flag &= ValidateData13(ref _valInfoList);
-                flag &= ValidateData14(ref _valInfoList);
-                flag &= ValidateData15(ref _valInfoList);
-                flag &= ValidateData16(ref _valInfoList);
+                isValid &= ValidateData0(ref _valInfoList);//卷首校验
+                isValid &= ValidateData1(ref _valInfoList);//表内校验
+                isValid &= ValidateData2(ref _valInfoList);//表间校验
+                isValid &= ValidateData3(ref _valInfoList);//表表间校验
+                isValid &= ValidateData5(ref _valInfoList);
+                isValid &= ValidateData6(ref _valInfoList);
+                isValid &= ValidateData7(ref _valInfoList);
+                isValid &= ValidateData8(ref _valInfoList);
+                isValid &= ValidateData9(ref _valInfoList);
+                isValid &= ValidateData10(ref _valInfoList);
+                isValid &= ValidateData11(ref _valInfoList);
+                isValid &= ValidateData12(ref _valInfoList);
+                isValid &= ValidateData13(ref _valInfoList);
+                isValid &= ValidateData14(ref _valInfoList);
+                isValid &= ValidateData15(ref _valInfoList);
+                isValid &= ValidateData16(ref _valInfoList);
 
                 //投入产出法核定农产品增值税进项税额计算表与成本法核定农产品增值税进项税额计算表，这两张报表不能同时填写，只能填写任意一张。
                 int errRow = -1;
@@ -96,37 +96,37 @@ namespace belbelix._10104
                     warnInfo.Col = 1;
                     warnInfo.Row = 10;
                     _valInfoList.Add(warnInfo);
-                    flag = false;
+                    isValid = false;
                 }
                 else
                 {
                     if (tr)
                     {
-                        flag &= ValidateData17(ref _valInfoList);
+                        isValid &= ValidateData17(ref _valInfoList);
                     }
                     if (cb)
                     {
-                        flag &= ValidateData18(ref _valInfoList);
+                        isValid &= ValidateData18(ref _valInfoList);
                     }
                 }
-                flag &= ValidateData19(ref _valInfoList);
-                flag &= ValidateData20(ref _valInfoList);
-                flag &= ValidateData21(ref _valInfoList);
-                flag &= ValidateData22(ref _valInfoList);
-                flag &= ValidateData23(ref _valInfoList);
-                flag &= ValidateData24(ref _valInfoList);
-                flag &= ValidateData25(ref _valInfoList);
-                flag &= ValidateData26(ref _valInfoList);
-                flag &= ValidateData27(ref _valInfoList);
-                flag &= ValidateData28(ref _valInfoList);
-                flag &= ValidateData29(ref _valInfoList);
-                flag &= ValidateData30(ref _valInfoList);
-                flag &= ValidateData35(ref _valInfoList);
+                isValid &= ValidateData19(ref _valInfoList);
+                isValid &= ValidateData20(ref _valInfoList);
+                isValid &= ValidateData21(ref _valInfoList);
+                isValid &= ValidateData22(ref _valInfoList);
+                isValid &= ValidateData23(ref _valInfoList);
+                isValid &= ValidateData24(ref _valInfoList);
+                isValid &= ValidateData25(ref _valInfoList);
+                isValid &= ValidateData26(ref _valInfoList);
+                isValid &= ValidateData27(ref _valInfoList);
+                isValid &= ValidateData28(ref _valInfoList);
+                isValid &= ValidateData29(ref _valInfoList);
+                isValid &= ValidateData30(ref _valInfoList);
+                isValid &= ValidateData35(ref _valInfoList);
                 // The count in the log is the whole list size, which includes any entries the
                 // caller put in the list before this call.
-                LogHelper.WriteEntry(string.Format("数据验证完成，验证结果为{0}。", flag ? "通过" : string.Format("不通过，共有{0}条不符合验证规则", _valInfoList.Count)), LogHelper.LogType.Information, 10104);
-                LogHelper.WriteLog(string.Format("{0}：数据验证完成，验证结果为{1}。", SBZL, flag ? "通过" : string.Format("不通过，共有{0}条不符合验证规则", _valInfoList.Count)));
-                return flag;
+                LogHelper.WriteEntry(string.Format("数据验证完成，验证结果为{0}。", isValid ? "通过" : string.Format("不通过，共有{0}条不符合验证规则", _valInfoList.Count)), LogHelper.LogType.Information, 10104);
+                LogHelper.WriteLog(string.Format("{0}：数据验证完成，验证结果为{1}。", SBZL, isValid ? "通过" : string.Format("不通过，共有{0}条不符合验证规则", _valInfoList.Count)));
+                return isValid;
             }
             else
             {
@@ -701,7 +701,7 @@ namespace belbelix._10104
         {
             // The method returns false when the area is missing or when every scanned cell is an
             // empty string.
-            bool flag = false;
+            bool hasData = false;
             int sheet = 0, startRow = 0, endRo = 0, startCol = 0, endCol = 0;
             // isData reads the static _cell, and only ValidateData assigns it. SaveData's calls to
             // isData therefore rely on ValidateData having run earlier on a cell. If the area name
@@ -714,12 +714,12 @@ namespace belbelix._10104
                 {
                     if (GetCellValue(col, i, sheet).Length > 0)
                     {
-                        flag = true;
+                        hasData = true;
                         break;
                     }
                 }
             }
-            return flag;
+            return hasData;
         }
         public override void SetSBInfo(string _sbxxid)
         {
