@@ -18,7 +18,7 @@ namespace belbelix._10104
         /// </summary>
         private bool ValidateData1(ref IList<ValidationMessage> valInfoList)
         {
-            bool flag = true;
+            bool isValid = true;
             ValidationMessage m = new ValidationMessage();
             double dSum = 0;
             for (int row = 22; row <= 24; row++)//审核预征率
@@ -39,7 +39,7 @@ namespace belbelix._10104
                             m.Row = row;
                             m.SheetInx = 1;
                             valInfoList.Add(m);
-                            flag = false;
+                            isValid = false;
                         }
                     }
                     else
@@ -52,7 +52,7 @@ namespace belbelix._10104
                             m.Row = row;
                             m.SheetInx = 1;
                             valInfoList.Add(m);
-                            flag = false;
+                            isValid = false;
                         }
                     }
 
@@ -62,19 +62,19 @@ namespace belbelix._10104
             this.SetCurrentSheet(1);
             for (int i = 22; i <= 24; i++)
             {
-                // flag is combined with &= so every rule still runs and reports its own error, and
+                // isValid is combined with &= so every rule still runs and reports its own error, and
                 // the result stays false after the first failure. Both sides are compared as
                 // absolute values. For example, F22 = -1000 gives a limit of 160.00 for |G22|.
-                flag &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble((("G" + i)))), "<=", GlobalValue.Round(Math.Abs(this.GetCellDouble((("F" + i)))) * 0.16, 2), ("G" + i), "13A,13B,13C第2列绝对值应小于等于1列绝对值*0.16");
-                flag &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble((("I" + i)))), "<=", GlobalValue.Round(Math.Abs(this.GetCellDouble((("H" + i)))) * 0.16, 2), ("I" + i), "13A,13B,13C第4列绝对值应小于等于3列绝对值*0.16");
-                flag &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble((("K" + i)))), "<=", GlobalValue.Round(Math.Abs(this.GetCellDouble((("J" + i)))) * 0.16, 2), ("K" + i), "13A,13B,13C第6列绝对值应小于等于5列绝对值*0.16");
+                isValid &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble((("G" + i)))), "<=", GlobalValue.Round(Math.Abs(this.GetCellDouble((("F" + i)))) * 0.16, 2), ("G" + i), "13A,13B,13C第2列绝对值应小于等于1列绝对值*0.16");
+                isValid &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble((("I" + i)))), "<=", GlobalValue.Round(Math.Abs(this.GetCellDouble((("H" + i)))) * 0.16, 2), ("I" + i), "13A,13B,13C第4列绝对值应小于等于3列绝对值*0.16");
+                isValid &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble((("K" + i)))), "<=", GlobalValue.Round(Math.Abs(this.GetCellDouble((("J" + i)))) * 0.16, 2), ("K" + i), "13A,13B,13C第6列绝对值应小于等于5列绝对值*0.16");
             }
             // The product is rounded before Abs is taken. For example, J8 = -500 gives a limit of
             // 85.00 for |K8|.
-            flag &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble("K8")), "<=", Math.Abs(GlobalValue.Round(this.GetCellDouble("J8") * 0.17, 2)), "K8", "第1行第6列的绝对值应该<=第5列*17%的绝对值");
-            flag &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble("K9")), "<=", Math.Abs(GlobalValue.Round(this.GetCellDouble("J9") * 0.17, 2)), "K9", "第2行第6列的绝对值应该<=第5列*17%的绝对值");
-            flag &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble("K11")), "<=", Math.Abs(GlobalValue.Round(this.GetCellDouble("J11") * 0.11, 2)), "K11", "第3行第6列的绝对值应该<=第5列*11%的绝对值");
-            flag &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble("K12")), "<=", Math.Abs(GlobalValue.Round(this.GetCellDouble("J12") * 0.11, 2)), "K12", "第4行第6列的绝对值应该<=第5列*11%的绝对值");
+            isValid &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble("K8")), "<=", Math.Abs(GlobalValue.Round(this.GetCellDouble("J8") * 0.17, 2)), "K8", "第1行第6列的绝对值应该<=第5列*17%的绝对值");
+            isValid &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble("K9")), "<=", Math.Abs(GlobalValue.Round(this.GetCellDouble("J9") * 0.17, 2)), "K9", "第2行第6列的绝对值应该<=第5列*17%的绝对值");
+            isValid &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble("K11")), "<=", Math.Abs(GlobalValue.Round(this.GetCellDouble("J11") * 0.11, 2)), "K11", "第3行第6列的绝对值应该<=第5列*11%的绝对值");
+            isValid &= this.AddValidateErrorRule(Math.Abs(this.GetCellDouble("K12")), "<=", Math.Abs(GlobalValue.Round(this.GetCellDouble("J12") * 0.11, 2)), "K12", "第4行第6列的绝对值应该<=第5列*11%的绝对值");
 
             #region 校验分录13a、13c、13d和分录7a、7c、7d
           
@@ -106,7 +106,7 @@ namespace belbelix._10104
                     if (val < lowwer || val > upper)
                     {
                         this.AddError("K" + r, string.Format("第{0}行第六列应该>=第五列*{1}的绝对值-6={2}，且第6列<=第五列*{3}的绝对值+6={4}", this.GetCellString("E" + r), rowList[r][1], lowwer, rowList[r][0], upper));
-                        flag = false;
+                        isValid = false;
 
                     }
                 }
@@ -131,7 +131,7 @@ namespace belbelix._10104
                 m.SheetInx = 1;
                 m.ErrorContent = string.Format("第6行第9列应小于等于第1、3行第9列之和【{0}】", GlobalValue.Round(dSubLSale2 + dSubLSale3, 2));
                 valInfoList.Add(m);
-                flag = false;
+                isValid = false;
             }
             dSubTax1 = GetCellDouble(15, 14, 1, 2);
             dSubTax2 = GetCellDouble(15, 8, 1, 2);
@@ -145,7 +145,7 @@ namespace belbelix._10104
                 m.SheetInx = 1;
                 m.ErrorContent = string.Format("第6行第10列应小于等于第1、3行第10列之和【{0}】", Math.Round(dSubTax2 + dSubTax3, 2, MidpointRounding.AwayFromZero));
                 valInfoList.Add(m);
-                flag = false;
+                isValid = false;
             }
 
             //15行开始--------------------------
@@ -165,7 +165,7 @@ namespace belbelix._10104
                 m.SheetInx = 1;
                 m.ErrorContent = string.Format("第7行第9列应小于等于第2、4、5行第9列之和【{0}】", GlobalValue.Round(dSubLSale2 + dSubLSale3 + dSubTax4, 2));
                 valInfoList.Add(m);
-                flag = false;
+                isValid = false;
             }
             dSubTax1 = GetCellDouble(15, 15, 1, 2);
             dSubTax2 = GetCellDouble(15, 9, 1, 2);
@@ -181,7 +181,7 @@ namespace belbelix._10104
                 m.SheetInx = 1;
                 m.ErrorContent = string.Format("第7行第10列应小于等于第2、4、5行第10列之和【{0}】", GlobalValue.Round(dSubTax2 + dSubTax3 + dSubTax4, 2));
                 valInfoList.Add(m);
-                flag = false;
+                isValid = false;
             }
 
             // Row 25 is compared with rows 16, 17, 19 and 20. Row 18 is not part of this sum.
@@ -198,7 +198,7 @@ namespace belbelix._10104
                 m.SheetInx = 1;
                 m.ErrorContent = string.Format("第14行第9列应小于等于第8、9a、10、11行第9列之和【{0}】", GlobalValue.Round(dSubLSale1 + dSubLSale2 + dSubLSale3 + dSubLSale4, 2));
                 valInfoList.Add(m);
-                flag = false;
+                isValid = false;
             }
             dSumTax = GetCellDouble(15, 25, 1, 2);
             dSubTax1 = GetCellDouble(15, 16, 1, 2);
@@ -213,7 +213,7 @@ namespace belbelix._10104
                 m.SheetInx = 1;
                 m.ErrorContent = string.Format("第14行第10列应小于等于第8、9a、10、11行第10列之和【{0}】", Math.Round(dSubTax1 + dSubTax2 + dSubTax3 + dSubTax4, 2, MidpointRounding.AwayFromZero));
                 valInfoList.Add(m);
-                flag = false;
+                isValid = false;
             }
             #endregion
             #region 校验附表三
@@ -222,17 +222,17 @@ namespace belbelix._10104
             dSum = Math.Round((this.GetCellDouble("1:N18") + this.GetCellDouble("1:N21")) + this.GetCellDouble("1:N22") + this.GetCellDouble("1:N23"), 2);
             if (dSum >= 0)
             {
-                flag &= AddValidateErrorRule(this.GetCellDouble("1:N26"), "<=", dSum, "1:N26", "附表一第15行第9列值:【{0}】必须小于等于第9b、12、13a、13b行第9列之和:【{1}】");
+                isValid &= AddValidateErrorRule(this.GetCellDouble("1:N26"), "<=", dSum, "1:N26", "附表一第15行第9列值:【{0}】必须小于等于第9b、12、13a、13b行第9列之和:【{1}】");
             }
             dSum = Math.Round(GetCellDouble("1:O18") + GetCellDouble("1:O21") + GetCellDouble("1:O22") + GetCellDouble("1:O23"), 2);
             if (dSum >= 0)
             {
-                flag &= AddValidateErrorRule(this.GetCellDouble("1:O26"), "<=", dSum, "1:O26", "附表一第15行第10列值:【{0}】必须小于等于第9b、12、13a、13b行第10列之和:【{1}】");
+                isValid &= AddValidateErrorRule(this.GetCellDouble("1:O26"), "<=", dSum, "1:O26", "附表一第15行第10列值:【{0}】必须小于等于第9b、12、13a、13b行第10列之和:【{1}】");
             }
             dSum = Math.Round(this.GetCellDouble("1:S18") + this.GetCellDouble("1:S21") + this.GetCellDouble("1:S22") + this.GetCellDouble("1:S23"), 2);
             if (dSum >= 0)
             {
-                flag &= AddValidateErrorRule(this.GetCellDouble("1:S26"), "<=", dSum, "1:S26", "附表一第15行第14列值:【{0}】必须小于等于第9b、12、13a、13b行第14列之和:【{1}】");
+                isValid &= AddValidateErrorRule(this.GetCellDouble("1:S26"), "<=", dSum, "1:S26", "附表一第15行第14列值:【{0}】必须小于等于第9b、12、13a、13b行第14列之和:【{1}】");
             }
             // Cross-sheet equality is enforced only while sheet 3 is visible. The comparison is
             // exact on doubles, so row 13 col 16 must match the two-decimal rounded sum exactly.
@@ -251,7 +251,7 @@ namespace belbelix._10104
                     m.SheetInx = 1;
                     m.ErrorContent = string.Format("第5行第11列应等于附表三第3行第1列、第4行第1列的和【{0}】元", Math.Round(dval3 + dval4, 2, MidpointRounding.AwayFromZero));
                     valInfoList.Add(m);
-                    flag = false;
+                    isValid = false;
                 }
             }
 
@@ -277,7 +277,7 @@ namespace belbelix._10104
             if (iCount9Rate > 0)
             {
                 m = new ValidationMessage();
-                // Type 1 marks a warning. It is added to WarningList and flag is left unchanged.
+                // Type 1 marks a warning. It is added to WarningList and isValid is left unchanged.
                 m.Type = 1;
                 m.Row = 11;
                 m.Col = 6;
@@ -365,7 +365,7 @@ namespace belbelix._10104
             }
             #endregion
              // False if at least one error was recorded; warnings alone still return true.
-             return flag;
+             return isValid;
         }
 
        
