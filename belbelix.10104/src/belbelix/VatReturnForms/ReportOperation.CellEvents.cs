@@ -294,7 +294,6 @@ namespace belbelix._10104
             int cursheet = _cell.GetCurSheet();
             if (cursheet==7)
             {
-                string text =e.text;
                 bool rowisnotnull = false;
                 // The edited cell is skipped while counting, because the grid may still hold its
                 // old value. The new text is then judged separately.
@@ -317,18 +316,17 @@ namespace belbelix._10104
         /// </summary>
         private void SetDeductionAmounts()
         {
-            int row1, row2, col1, row3, col2;
-            row1 = row2 = col1 = row3 = col2 = 0;
-            if (_cell.GetAreaVar("10104_24_2", ref row1, ref row2, ref col1, ref row3, ref col2))
+            int startCol, startRow, endCol, endRow, areaSheet;
+            startCol = startRow = endCol = endRow = areaSheet = 0;
+            if (_cell.GetAreaVar("10104_24_2", ref startCol, ref startRow, ref endCol, ref endRow, ref areaSheet))
             {
                 int rowidx = 0;
                 int rowidx1 = 0;
                 int rowidx2 = 0;
                 // The codes are read from column 1 of sheet 24 within area 10104_24_2. If a code
                 // occurs on several rows, the last one wins.
-                for (int entryIdx = row2; entryIdx <= row3; entryIdx++)
+                for (int entryIdx = startRow; entryIdx <= endRow; entryIdx++)
                 {
-                    string s = _cell.GetCellString(1, entryIdx, 24);
                     if (_cell.GetCellString(1, entryIdx, 24).Contains("0001081521"))
                     {
                         rowidx = entryIdx;
