@@ -54,31 +54,31 @@ namespace belbelix._19821
         public bool ValidateData001(IList<Model.SBBYZXX> sbbyzxx)
         {
             bool isSuccess = true;
-            bool flag = false;
+            bool hasInput = false;
             Model.SBBYZXX errMsg = null;
 
             // Checks six named areas. Areas 1 and 2 are tested over columns 2 and 3, and areas 3
-            // to 6 over columns 5 and 6. As soon as one area holds input, flag is set and the loop
+            // to 6 over columns 5 and 6. As soon as one area holds input, hasInput is set and the loop
             // stops.
             for (int i = 1; i <= 6; i++)
             {
                 string strCell = string.Format("B19821_0_{0}", i);
-                string str = string.Empty;
+                string areaCols = string.Empty;
                 int iEmptyFlag = 0;
                 if (i <= 2)
                 {
-                    str = "2,3";
+                    areaCols = "2,3";
                 }
-                else { str = "5,6"; }
-                if (!ValidateUtil.GetValidateAreaNull(_cell, strCell, str, out iEmptyFlag))
+                else { areaCols = "5,6"; }
+                if (!ValidateUtil.GetValidateAreaNull(_cell, strCell, areaCols, out iEmptyFlag))
                 {
-                    flag = true;
+                    hasInput = true;
                     break;
                 }
             }
             // The balance rules run only when something was entered. A fully blank sheet instead
             // yields one error, anchored at column 2, row 7 of sheet 0.
-            if (flag)
+            if (hasInput)
             {
                 if (this.Cell != null)
                 {
@@ -109,7 +109,7 @@ namespace belbelix._19821
         /// </summary>
         public object SaveData001(Model.SBXML sbxx)
         {
-            bool flag = false;
+            bool hasItems = false;
 
             BalanceSheetDocument model = new BalanceSheetDocument();
             try
@@ -138,9 +138,9 @@ namespace belbelix._19821
 
                         item.ItemCode = cwbb_fblc_dm;
                         //期末余额
-                        item.ClosingBalance = (double)this.GetCellDouble(string.Format("0:B{0}", l), 2);
+                        item.ClosingBalance = this.GetCellDouble(string.Format("0:B{0}", l), 2);
                         //年初余额
-                        item.OpeningBalance = (double)this.GetCellDouble(string.Format("0:C{0}", l), 2);
+                        item.OpeningBalance = this.GetCellDouble(string.Format("0:C{0}", l), 2);
                         items.Add(item);
                     }
                 }
@@ -155,29 +155,29 @@ namespace belbelix._19821
 
                         item.ItemCode = cwbb_fblc_dm;
                         //期末余额
-                        item.ClosingBalance = (double)this.GetCellDouble(string.Format("0:E{0}", l), 2);
+                        item.ClosingBalance = this.GetCellDouble(string.Format("0:E{0}", l), 2);
                         //年初余额
-                        item.OpeningBalance = (double)this.GetCellDouble(string.Format("0:F{0}", l), 2);
+                        item.OpeningBalance = this.GetCellDouble(string.Format("0:F{0}", l), 2);
                         items.Add(item);
                     }
                 }
                 // If no row carries a code, null is returned and no document is produced.
                 if (items.Count > 0)
                 {
-                    flag = true;
+                    hasItems = true;
 
                     model.BalanceSheet.Items = items.ToArray();
 
                 }
                 else
-                    flag = false;
+                    hasItems = false;
             }
             catch (Exception ex)
             {
-                flag = false;
+                hasItems = false;
                 LogHelper.WriteLog("19821_001:SaveData001：" + ex.ToString());
             }
-            if (flag)
+            if (hasItems)
                 return model;
             else
                 return null;
@@ -201,21 +201,21 @@ namespace belbelix._19821
                 // The QR code is built from the filing details before the text line is written
                 // below the sheet.
                 SetQRCodeInCell(sbxx.SBZLMC, (double)sbxx.SBSE, sbxx.SSQQ, sbxx.SSQZ, sbxx.SBLSH, 6, 1, 0);
-                string str = "";
+                string filingText = "";
                 if (!string.IsNullOrEmpty(sbxx.SBLSH))
                 {
                     // The trailing spaces keep the filing number and the print password apart on
                     // one printed line.
-                    str += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
+                    filingText += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
                 }
 
                 if (!string.IsNullOrEmpty(sbxx.SBLSH))
                 {
-                    str += string.Format("打印密码：{0}", sbxx.DYMM);
+                    filingText += string.Format("打印密码：{0}", sbxx.DYMM);
                 }
                 // Row 34 on sheet 0 is the line under the balance sheet where the filing number
                 // and print password are shown.
-                SetCellString("0:A34", str);
+                SetCellString("0:A34", filingText);
 
             }
         }
@@ -267,7 +267,7 @@ namespace belbelix._19821
         /// </summary>
         public object SaveData002(Model.SBXML sbxx)
         {
-            bool flag = false;
+            bool hasItems = false;
             // The statement is saved only if sheet 1 has some text input. A blank sheet returns
             // null rather than a document of zeros.
             if (!this.IsFill(1)) { return null; }
@@ -291,8 +291,8 @@ namespace belbelix._19821
                 {
                     IncomeExpenseItem item = new IncomeExpenseItem();
                     item.cwbb_fblc_dm = (j + 1).ToString();
-                    item.bys = (double)this.GetCellDouble(string.Format("1:B{0}", j + 7), 2);
-                    item.bnljs = (double)this.GetCellDouble(string.Format("1:C{0}", j + 7), 2);
+                    item.bys = this.GetCellDouble(string.Format("1:B{0}", j + 7), 2);
+                    item.bnljs = this.GetCellDouble(string.Format("1:C{0}", j + 7), 2);
                     items.Add(item);
                 }
                 // Codes continue at 11 from columns E and F. Rows 8 and 9 (j = 1, 2) are skipped,
@@ -303,8 +303,8 @@ namespace belbelix._19821
                     if (j == 1 || j == 2) { continue; }
                     IncomeExpenseItem item = new IncomeExpenseItem();
                     item.cwbb_fblc_dm = index.ToString();
-                    item.bys = (double)this.GetCellDouble(string.Format("1:E{0}", j + 7), 2);
-                    item.bnljs = (double)this.GetCellDouble(string.Format("1:F{0}", j + 7), 2);
+                    item.bys = this.GetCellDouble(string.Format("1:E{0}", j + 7), 2);
+                    item.bnljs = this.GetCellDouble(string.Format("1:F{0}", j + 7), 2);
                     index++;
                     items.Add(item);
                 }
@@ -317,28 +317,28 @@ namespace belbelix._19821
                     if (j == 1 || j == 2 || j == 4 || j == 5 || j == 6 || j == 7) { continue; }
                     IncomeExpenseItem item = new IncomeExpenseItem();
                     item.cwbb_fblc_dm = index.ToString();
-                    item.bys = (double)this.GetCellDouble(string.Format("1:H{0}", j + 7), 2);
-                    item.bnljs = (double)this.GetCellDouble(string.Format("1:I{0}", j + 7), 2);
+                    item.bys = this.GetCellDouble(string.Format("1:H{0}", j + 7), 2);
+                    item.bnljs = this.GetCellDouble(string.Format("1:I{0}", j + 7), 2);
                     index++;
                     items.Add(item);
 
                 }
                 if (items.Count > 0)
                 {
-                    flag = true;
+                    hasItems = true;
 
                     model.IncomeExpense.Items = items.ToArray();
 
                 }
                 else
-                    flag = false;
+                    hasItems = false;
             }
             catch (Exception ex)
             {
-                flag = false;
+                hasItems = false;
                 LogHelper.WriteLog("198201:SaveData002：" + ex.ToString());
             }
-            if (flag)
+            if (hasItems)
                 return model;
             else
                 return null;
@@ -360,20 +360,20 @@ namespace belbelix._19821
         {
             if (sbxx != null)
             {
-                string str = "";
+                string filingText = "";
 
                 if (!string.IsNullOrEmpty(sbxx.SBLSH))
                 {
-                    str += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
+                    filingText += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
                 }
 
                 if (!string.IsNullOrEmpty(sbxx.SBLSH))
                 {
-                    str += string.Format("打印密码：{0}", sbxx.DYMM);
+                    filingText += string.Format("打印密码：{0}", sbxx.DYMM);
                 }
                 // Same text as on the balance sheet, placed under the income and expenditure
                 // statement at row 18 of sheet 1.
-                SetCellString("1:A18", str);
+                SetCellString("1:A18", filingText);
 
             }
         }
@@ -475,7 +475,7 @@ namespace belbelix._19821
         /// </summary>
         public object SaveData004(Model.SBXML sbxx)
         {
-            bool flag = false;
+            bool hasItems = false;
             // Nothing is filed for the schedule when sheet 3 has no text input.
             if (!this.IsFill(3)) { return null; }
             _19821._004.TaxBasisDocument model = new _19821._004.TaxBasisDocument();
@@ -493,34 +493,34 @@ namespace belbelix._19821
                 model.sbbCwbb19821ZxxxCzbzsrzcb.head.publicHead.tbr = "";
                 model.sbbCwbb19821ZxxxCzbzsrzcb.head.publicHead.tbrq = ToJ3Date(GetCellString("0:E4"));
                 List<_19821._004.TaxBasisItem> items = new List<_19821._004.TaxBasisItem>();
-                int a = 1;
+                int lineNo = 1;
                 // Rows 7 to 53 map to line numbers 1 to 47, in order. Every row is emitted, even
                 // when empty. Column 2 goes to bns and column 3 to sns.
                 for (int j = 7; j <= 53; j++)
                 {
                     item = new _19821._004.TaxBasisItem();
-                    item.hc = a.ToString();
-                    item.bns = (double)this.GetCellDouble(2, j, 3, 2);
-                    item.sns = (double)this.GetCellDouble(3, j, 3, 2);
-                    a = a + 1;
+                    item.hc = lineNo.ToString();
+                    item.bns = this.GetCellDouble(2, j, 3, 2);
+                    item.sns = this.GetCellDouble(3, j, 3, 2);
+                    lineNo = lineNo + 1;
                     items.Add(item);
                 }
                 if (items.Count > 0)
                 {
-                    flag = true;
+                    hasItems = true;
                     model.sbbCwbb19821ZxxxCzbzsrzcb.body = items.ToArray();
                 }
                 else
                 {
-                    flag = false;
+                    hasItems = false;
                 }
             }
             catch (Exception ex)
             {
-                flag = false;
+                hasItems = false;
                 LogHelper.WriteLog("198201:SaveData004：" + ex.ToString());
             }
-            if (flag)
+            if (hasItems)
             {
                 return model;
             }
@@ -548,19 +548,19 @@ namespace belbelix._19821
         {
             if (sbxx != null)
             {
-                string str = "";
+                string filingText = "";
 
                 if (!string.IsNullOrEmpty(sbxx.SBLSH))
                 {
-                    str += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
+                    filingText += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
                 }
 
                 if (!string.IsNullOrEmpty(sbxx.SBLSH))
                 {
-                    str += string.Format("打印密码：{0}", sbxx.DYMM);
+                    filingText += string.Format("打印密码：{0}", sbxx.DYMM);
                 }
                 // Same text, placed under the schedule at row 55 of sheet 3.
-                SetCellString("3:A55", str);
+                SetCellString("3:A55", filingText);
 
             }
         }
@@ -577,12 +577,12 @@ namespace belbelix._19821
             // The same value fills the sheet headers and the XML nsrsbh field.
             return !string.IsNullOrEmpty(GlobalValue.SHXYDM) ? GlobalValue.SHXYDM : GlobalValue.NSRSBH;
         }
-        public string ToJ3Date(string str)
+        public string ToJ3Date(string dateText)
         {
             // Any text DateTime.Parse accepts under the current culture becomes eight digits,
             // year, month, day. Empty or unparsable text throws, and the caller's catch turns that
             // into a null result.
-            return DateTime.Parse(str).ToString("yyyyMMdd");
+            return DateTime.Parse(dateText).ToString("yyyyMMdd");
         }
         #endregion
 
