@@ -160,20 +160,20 @@ namespace belbelix._19827
                     // number exists.
                     SetQRCodeInCell(sbxx.SBZLMC, (double)sbxx.SBSE, sbxx.SSQQ, sbxx.SSQZ, sbxx.SBLSH, 8, 1, 0);
 
-                    String sb = "";
+                    String filingText = "";
                     if (!(string.IsNullOrEmpty(sbxx.SBLSH)))
                     {
                         // The padding of eleven spaces separates the serial number from the
                         // password label within the single cell.
-                        sb += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
+                        filingText += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
                     }
                     if (!(string.IsNullOrEmpty(sbxx.SBLSH)))
                     {
-                        sb += string.Format("打印密码：{0}", sbxx.DYMM);
+                        filingText += string.Format("打印密码：{0}", sbxx.DYMM);
                     }
                     // When SBLSH is null or empty, the cell is set to an empty string, which
                     // clears any earlier text.
-                    this.SetCellString("0:A40", sb);
+                    this.SetCellString("0:A40", filingText);
                 } 
             }
             
@@ -263,16 +263,16 @@ namespace belbelix._19827
         {
             if (sbxx != null)
             {
-                String sb = "";
+                String filingText = "";
                 if (!(string.IsNullOrEmpty(sbxx.SBLSH)))
                 {
-                    sb += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
+                    filingText += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
                 }
                 if (!(string.IsNullOrEmpty(sbxx.SBLSH)))
                 {
-                    sb += string.Format("打印密码：{0}", sbxx.DYMM);
+                    filingText += string.Format("打印密码：{0}", sbxx.DYMM);
                 }
-                this.SetCellString("1:A16", sb);
+                this.SetCellString("1:A16", filingText);
             }
         }
 
@@ -399,16 +399,16 @@ namespace belbelix._19827
         {
             if (sbxx != null)
             {
-                String sb = "";
+                String filingText = "";
                 if (!(string.IsNullOrEmpty(sbxx.SBLSH)))
                 {
-                    sb += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
+                    filingText += string.Format("申报流水号：{0}", sbxx.SBLSH + "           ");
                 }
                 if (!(string.IsNullOrEmpty(sbxx.SBLSH)))
                 {
-                    sb += string.Format("打印密码：{0}", sbxx.DYMM);
+                    filingText += string.Format("打印密码：{0}", sbxx.DYMM);
                 }
-                this.SetCellString("2:A18", sb);
+                this.SetCellString("2:A18", filingText);
             }
         }
 
@@ -422,7 +422,7 @@ namespace belbelix._19827
             // at the first hit. A cell counts only if its input mode is not 5, its type is 0 or 3,
             // and its trimmed text is non-empty. A sheet with no such cell returns false.
             int sheetcounts = _cell.GetTotalSheets();
-            bool flag = false;
+            bool hasInput = false;
 
             int rows = _cell.GetRows(i); //获取表格总行数
             for (int row = 1; row <= rows; row++)
@@ -435,16 +435,16 @@ namespace belbelix._19827
                         && _cell.GetCellType(col, row, i) != 3))
                         && (_cell.GetCellString(col, row, i).Trim().Length > 0))
                     {
-                        flag = true;
+                        hasInput = true;
                         break;
                     }
                 }
-                if (flag)
+                if (hasInput)
                 {
                     break;
                 }
             }
-            return flag;
+            return hasInput;
         }
 
 
@@ -454,11 +454,11 @@ namespace belbelix._19827
             return !String.IsNullOrEmpty(GlobalValue.SHXYDM) ? GlobalValue.SHXYDM : GlobalValue.NSRSBH;
         }
 
-        public string ToJ3Date(string str)
+        public string ToJ3Date(string dateText)
         {
             // Throws FormatException on an unparsable string. Output is always 8 digits, year
             // first.
-            return DateTime.Parse(str).ToString("yyyyMMdd");
+            return DateTime.Parse(dateText).ToString("yyyyMMdd");
         }
         #endregion
 
@@ -475,11 +475,11 @@ namespace belbelix._19827
         {
             AxCell cell = (AxCell)this.Cell;
            
-            bool flag = false;
+            bool isSuccess = false;
 
             _sbxxcode = "19827";//表单名称
             _cellversion = this.GetCellString("0:H40");
-            return flag;
+            return isSuccess;
         }
 
         public override belbelix.Model.SBXX SaveDataSBXX(belbelix.Model.SBXX sbxx)
