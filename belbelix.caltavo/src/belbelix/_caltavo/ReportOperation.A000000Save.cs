@@ -15,62 +15,62 @@ namespace belbelix._caltavo
 	{
 		/// <summary>
 		/// Maps a row-list index "0" to "12" to checkRowCol.R01 to R13. Each list holds "col,row"
-		/// pairs separated by '|'. Any other index leaves array null, so nothing is read.
+		/// pairs separated by '|'. Any other index leaves rowColPairs null, so nothing is read.
 		/// </summary>
 		public void SearchRowValue(string IndexID, AxCELL50Lib.AxCell _cell)
 		{
-			string[] array = null;
+			string[] rowColPairs = null;
 			switch (IndexID)
 			{
 			case "0":
-				array = checkRowCol.R01.Split('|');
+				rowColPairs = checkRowCol.R01.Split('|');
 				break;
 			case "1":
-				array = checkRowCol.R02.Split('|');
+				rowColPairs = checkRowCol.R02.Split('|');
 				break;
 			case "2":
-				array = checkRowCol.R03.Split('|');
+				rowColPairs = checkRowCol.R03.Split('|');
 				break;
 			case "3":
-				array = checkRowCol.R04.Split('|');
+				rowColPairs = checkRowCol.R04.Split('|');
 				break;
 			case "4":
-				array = checkRowCol.R05.Split('|');
+				rowColPairs = checkRowCol.R05.Split('|');
 				break;
 			case "5":
-				array = checkRowCol.R06.Split('|');
+				rowColPairs = checkRowCol.R06.Split('|');
 				break;
 			case "6":
-				array = checkRowCol.R07.Split('|');
+				rowColPairs = checkRowCol.R07.Split('|');
 				break;
 			case "7":
-				array = checkRowCol.R08.Split('|');
+				rowColPairs = checkRowCol.R08.Split('|');
 				break;
 			case "8":
-				array = checkRowCol.R09.Split('|');
+				rowColPairs = checkRowCol.R09.Split('|');
 				break;
 			case "9":
-				array = checkRowCol.R10.Split('|');
+				rowColPairs = checkRowCol.R10.Split('|');
 				break;
 			case "10":
-				array = checkRowCol.R11.Split('|');
+				rowColPairs = checkRowCol.R11.Split('|');
 				break;
 			case "11":
-				array = checkRowCol.R12.Split('|');
+				rowColPairs = checkRowCol.R12.Split('|');
 				break;
 			case "12":
-				array = checkRowCol.R13.Split('|');
+				rowColPairs = checkRowCol.R13.Split('|');
 				break;
 			}
 
-			if (array != null)
+			if (rowColPairs != null)
 			{
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < rowColPairs.Length; i++)
 				{
-					string[] pair = array[i].Split(',');
+					string[] pair = rowColPairs[i].Split(',');
 					// The whole "col,row" text is the key. The value is always read from sheet 2,
 					// at the column and row parsed from that same pair.
-					SetXmlSaveValue(array[i], GetCellDouble(int.Parse(pair[0]), int.Parse(pair[1]), 2), _cell);
+					SetXmlSaveValue(rowColPairs[i], GetCellDouble(int.Parse(pair[0]), int.Parse(pair[1]), 2), _cell);
 				}
 			}
 		}
@@ -101,7 +101,7 @@ namespace belbelix._caltavo
 
 		public ReportXmlData A000000SaveData(int _sbxxid, string sheetName, AxCELL50Lib.AxCell _cell)
 		{
-			bool flag = true;
+			bool attachXml = true;
 			ReportXmlData sbxml = new ReportXmlData();
 			int firstRow = 0;
 			int firstCol = 0;
@@ -289,8 +289,8 @@ namespace belbelix._caltavo
 			LogHelper.WriteLog($"{base.SBZL}:{_cell.GetSheetLabel(2)}数据组装完成");
 			sbxml.SBXXID = _sbxxid;
 			sbxml.FileName = $"{base.SBZL}_{sheetName}";
-			// flag is never cleared in this method, so the Base64 data is always attached.
-			if (flag)
+			// attachXml is never cleared in this method, so the Base64 data is always attached.
+			if (attachXml)
 			{
 				sbxml.SBXMLData = XmlHelper.ReadXMLtoBase64(xmlPath, true);
 			}
@@ -324,22 +324,22 @@ namespace belbelix._caltavo
 		/// </summary>
 		public bool A00ValidateData(ref IList<SBBYZXX> _valInfoList)
 		{
-			bool flag = true;
+			bool isValid = true;
 			// The test is >= 0, so a sum of exactly zero still requires the tick in 1:D14.
 			if (GetCellDouble("3:D6") + GetCellDouble("3:D7") >= 0.0 && GetCellDouble("1:D14") == 0.0)
 			{
 				AddError("1:D14", "主表A100000营业收入+营业成本≥0,A104000期间费用明细表必须勾选");
-				flag = false;
+				isValid = false;
 			}
 			if (GetCellDouble("9:C8") + GetCellDouble("9:E8") != 0.0 && GetCellDouble("1:D15") == 0.0)
 			{
 				AddError("1:D15", "主期间费用明细表A104000第1行“职工薪酬”<> 0,A105000纳税调整项目明细表必须勾选");
-				flag = false;
+				isValid = false;
 			}
 			if (GetCellDouble("3:D7") != 0.0 && GetCellDouble("9:C8") + GetCellDouble("9:E8") != 0.0 && GetCellDouble("1:D20") == 0.0)
 			{
 				AddError("1:D20", "主表A100000第2行“营业成本”<>0时，期间费用明细表A104000第1行“职工薪酬”<>0时,A105050职工薪酬纳税调整明细表必须勾选");
-				flag = false;
+				isValid = false;
 			}
 			if ((GetCellDouble("6:C26") > 0.0 || GetCellDouble("7:C42") > 0.0) && GetCellDouble("1:D22") == 0.0)
 			{
@@ -349,43 +349,43 @@ namespace belbelix._caltavo
 			// ticked. The sum of those ticks must not be zero.
 			if (GetCellDouble("1:D27") == 1.0)
 			{
-				double num = 0.0;
+				double tickSum = 0.0;
 				for (int i = 58; i <= 86; i++)
 				{
-					num += GetCellDouble("1:D" + i);
+					tickSum += GetCellDouble("1:D" + i);
 				}
-				if (num == 0.0)
+				if (tickSum == 0.0)
 				{
 					AddError("1:D58", "A105100企业重组纳税调整明细表选中时，A.非货币性资产投资递延纳税调整明细表、B.居民企业资产（股权）划转特殊性税务处理申报表、C.企业重组所得税特殊性税务处理报告表三个表至少选中一项");
-					flag = false;
+					isValid = false;
 				}
 			}
 			if (GetCellDouble("9:C8") > 0.0 && GetCellDouble("1:D20") == 0.0)
 			{
 				AddError("1:D20", "A104000期间费用明细表销售费用的职工薪酬>0,必须勾选纳税调整项目明细表A105000、职工薪酬纳税调整明细表A105050");
-				flag = false;
+				isValid = false;
 			}
 			if (GetCellDouble("9:C14") > 0.0 && GetCellDouble("1:D23") == 0.0)
 			{
 				AddError("1:D23", "A104000期间费用明细表销售费用的资产折旧摊销费>0,必须勾选纳税调整项目明细表A105000、资产折旧、摊销情况及纳税调整明细表A105080");
-				flag = false;
+				isValid = false;
 			}
 			if (GetCellDouble("9:E8") > 0.0 && GetCellDouble("1:D20") == 0.0)
 			{
 				AddError("1:D20", "A104000期间费用明细表管理费用的职工薪酬>0,必须勾选纳税调整项目明细表A105000、职工薪酬纳税调整明细表A105050");
-				flag = false;
+				isValid = false;
 			}
 			if (GetCellDouble("9:E14") > 0.0 && GetCellDouble("1:D23") == 0.0)
 			{
 				AddError("1:D23", "A104000期间费用明细表管理费用的资产折旧摊销费>0,必须勾选纳税调整项目明细表A105000、资产折旧、摊销情况及纳税调整明细表A105080");
-				flag = false;
+				isValid = false;
 			}
-			return flag;
+			return isValid;
 		}
 
 		public ReportXmlData A00SaveData(int _sbxxid, string sheetName, AxCELL50Lib.AxCell _cell)
 		{
-			bool flag = true;
+			bool attachXml = true;
 			ReportXmlData sbxml = new ReportXmlData();
 			string xmlPath = $"{GlobalValue.TempPath}\\xml\\caltavo";
 			if (!Directory.Exists(xmlPath))
@@ -408,14 +408,14 @@ namespace belbelix._caltavo
 				// The print password is keyed on the taxpayer id, the sheet code and this same
 				// date, so it follows the date shown on the form.
 				t_taxML.tbbd.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "caltavo_042", fillDate);
-				List<T_taxMLTbbdBodyTbMxxx> list = new List<T_taxMLTbbdBodyTbMxxx>();
+				List<T_taxMLTbbdBodyTbMxxx> entries = new List<T_taxMLTbbdBodyTbMxxx>();
 				// A000000 is always declared as filled, whatever the ticks say.
-				T_taxMLTbbdBodyTbMxxx item = new T_taxMLTbbdBodyTbMxxx
+				T_taxMLTbbdBodyTbMxxx fixedEntry = new T_taxMLTbbdBodyTbMxxx
 				{
 					ndsds2014ABdxlDm = "A000000",
 					tbbz = "Y"
 				};
-				list.Add(item);
+				entries.Add(fixedEntry);
 				// Rows 9 to 47 each give one entry. The code comes from column 1 and the flag
 				// comes from column 4: "Y" only when the tick equals 1.
 				for (int i = 9; i <= 47; i++)
@@ -431,28 +431,28 @@ namespace belbelix._caltavo
 						entry.ndsds2014ABdxlDm = _cell.GetCellString(1, i, 1);
 						entry.tbbz = "N";
 					}
-					list.Add(entry);
+					entries.Add(entry);
 				}
 				// Fixed codes "1", "2" and "3" take their ticks from rows 48, 85 and 86. Entry
 				// order here is the order written to the XML.
-				item = new T_taxMLTbbdBodyTbMxxx
+				fixedEntry = new T_taxMLTbbdBodyTbMxxx
 				{
 					ndsds2014ABdxlDm = "1",
 					tbbz = ((GetCellDouble(4, 48, 1) != 1.0) ? "N" : "Y")
 				};
-				list.Add(item);
-				item = new T_taxMLTbbdBodyTbMxxx
+				entries.Add(fixedEntry);
+				fixedEntry = new T_taxMLTbbdBodyTbMxxx
 				{
 					ndsds2014ABdxlDm = "2",
 					tbbz = ((GetCellDouble(4, 85, 1) != 1.0) ? "N" : "Y")
 				};
-				list.Add(item);
-				item = new T_taxMLTbbdBodyTbMxxx
+				entries.Add(fixedEntry);
+				fixedEntry = new T_taxMLTbbdBodyTbMxxx
 				{
 					ndsds2014ABdxlDm = "3",
 					tbbz = ((GetCellDouble(4, 86, 1) != 1.0) ? "N" : "Y")
 				};
-				list.Add(item);
+				entries.Add(fixedEntry);
 				// Code "4" is "Y" when any row from 58 to 83 is ticked. The loop stops at the
 				// first tick found.
 				bool anyTicked = false;
@@ -464,25 +464,25 @@ namespace belbelix._caltavo
 						break;
 					}
 				}
-				item = new T_taxMLTbbdBodyTbMxxx
+				fixedEntry = new T_taxMLTbbdBodyTbMxxx
 				{
 					ndsds2014ABdxlDm = "4",
 					tbbz = ((!anyTicked) ? "N" : "Y")
 				};
-				list.Add(item);
-				item = new T_taxMLTbbdBodyTbMxxx
+				entries.Add(fixedEntry);
+				fixedEntry = new T_taxMLTbbdBodyTbMxxx
 				{
 					ndsds2014ABdxlDm = "yffjjkcqkgjb",
 					tbbz = ((GetCellDouble(4, 87, 1) != 1.0) ? "N" : "Y")
 				};
-				list.Add(item);
+				entries.Add(fixedEntry);
 				// The list always has 45 entries at this point (1 + 39 + 5), so tbxx is always
 				// set.
-				if (list.Count > 0)
+				if (entries.Count > 0)
 				{
-					T_taxMLTbbdBodyTbMxxx[] array = new T_taxMLTbbdBodyTbMxxx[list.Count];
-					list.CopyTo(array, 0);
-					t_taxML.tbbd.body.tbxx = array;
+					T_taxMLTbbdBodyTbMxxx[] entryArray = new T_taxMLTbbdBodyTbMxxx[entries.Count];
+					entries.CopyTo(entryArray, 0);
+					t_taxML.tbbd.body.tbxx = entryArray;
 				}
 				XmlHelper.CreateXMLFile(t_taxML, xmlPath);
 			}
@@ -494,7 +494,7 @@ namespace belbelix._caltavo
 			LogHelper.WriteLog($"{base.SBZL}:{_cell.GetSheetLabel(1)}数据组装完成");
 			sbxml.SBXXID = _sbxxid;
 			sbxml.FileName = $"{base.SBZL}_{sheetName}";
-			if (flag)
+			if (attachXml)
 			{
 				sbxml.SBXMLData = XmlHelper.ReadXMLtoBase64(xmlPath, true);
 			}
