@@ -357,14 +357,14 @@ namespace belbelix._caltavo
         public override bool ValCellVersion(ref string _cellversion, ref string _sbxxcode)
         {
             AxCell cell = (AxCell)Cell;
-            bool flag = false;
+            bool hasVersion = false;
             if (!cell.GetCellString(14, 1, 0).Equals(""))
             {
                 _cellversion = cell.GetCellString(14, 1, 0);
-                flag = true;
+                hasVersion = true;
             }
             _sbxxcode = SBZL;
-            return flag;
+            return hasVersion;
         }
 
         /// <summary>已申报的报表：封面写申报流水号、打印密码及二维码；补充申报时清空。</summary>
