@@ -489,7 +489,7 @@ namespace belbelix._10401
 		/// <param name="areaname">区域名称</param>
 		private bool GetClickInArea(int row, int col, string areaname)
 		{
-			bool flag = false;
+			bool inArea = false;
 			int c1 = 0, c2 = 0, r1 = 0, r2 = 0, r1_p = 0;
 			AxCell axcell = (AxCell) base.Cell;
 			// Only "fzjgfp" is recognised. Any other name, or a failed area lookup, returns false.
@@ -504,12 +504,12 @@ namespace belbelix._10401
 							if (row > r1 && row <= r2 && col >= c1 && col <= c2)
 							{
 								
-								flag = true;
+								inArea = true;
 							}
 						}
 					break;
 			}
-			return flag;
+			return inArea;
 		}
 		#endregion
 		#region 发生粘贴时的事件
