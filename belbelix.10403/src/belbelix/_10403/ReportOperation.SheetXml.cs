@@ -18,9 +18,9 @@ namespace belbelix._10403
             // An item is returned for every known sheet name; only its payload depends on the
             // sheet being visible.
             DeclarationXmlItem tempmodel = new DeclarationXmlItem();
-            // flag stays true unless an attachment case finds its sheet hidden. It alone decides
+            // attachXml stays true unless an attachment case finds its sheet hidden. It alone decides
             // whether the Base64 payload is read at the end.
-            bool flag = true;
+            bool attachXml = true;
             // All sheets write into one folder, xml\10403, under GlobalValue.TempPath. The Exists
             // check only skips a CreateDirectory call that would do nothing anyway.
             string temppath = string.Format("{0}\\xml\\10403", GlobalValue.TempPath);
@@ -146,7 +146,7 @@ namespace belbelix._10403
                 case "002":
                     try
                     {
-                        // A hidden sheet 1 takes the else branch, which clears flag, so no payload
+                        // A hidden sheet 1 takes the else branch, which clears attachXml, so no payload
                         // is produced for it.
                         if (cell.IsSheetVisible(1))
                         {
@@ -191,7 +191,7 @@ namespace belbelix._10403
                             f_10403_002.sbbQysdsNdASrmxb.body.qtYyw = GetCellDouble(4, 30, 1);
                             XmlHelper.CreateXMLFile(f_10403_002, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -266,7 +266,7 @@ namespace belbelix._10403
                             f_10403_003.sbbQysdsNdAJrqySrmxb.body.qt = GetCellDouble(4, 52, 2);
                             XmlHelper.CreateXMLFile(f_10403_003, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -308,7 +308,7 @@ namespace belbelix._10403
                             f_10403_004.sbbQysdsNdAFqySrmxb.body.ynsSrzebz = GetCellDouble(4, 20, 3);
                             XmlHelper.CreateXMLFile(f_10403_004, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -362,7 +362,7 @@ namespace belbelix._10403
                             f_10403_005.sbbQysdsNdACbfymxb.body.cwfy = GetCellDouble(4, 32, 4);
                             XmlHelper.CreateXMLFile(f_10403_005, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -439,7 +439,7 @@ namespace belbelix._10403
                             f_10403_006.sbbQysdsNdAJrqyCbmxb.body.qtYyw = GetCellDouble(4, 54, 5);
                             XmlHelper.CreateXMLFile(f_10403_006, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -479,7 +479,7 @@ namespace belbelix._10403
                             f_10403_007.sbbQysdsNdAFqyZcmxb.body.zykcZcze = GetCellDouble(4, 18, 6);
                             XmlHelper.CreateXMLFile(f_10403_007, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -654,7 +654,7 @@ namespace belbelix._10403
                             f_10403_008.sbbQysdsNdANstzxmmxb.body.tjje.hj = GetCellDouble(7, 60, 7);
                             XmlHelper.CreateXMLFile(f_10403_008, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -744,7 +744,7 @@ namespace belbelix._10403
                             f_10403_009.sbbQysdsNdAMbksmxb.body.kjzYhndmbKsehj = GetCellDouble(13, 14, 8);
                             XmlHelper.CreateXMLFile(f_10403_009, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -824,7 +824,7 @@ namespace belbelix._10403
                             f_10403_010.sbbQysdsNdASsyhmxb.body.sshyGyQt = cell.GetDroplistCellKey(4, 51, 9);
                             XmlHelper.CreateXMLFile(f_10403_010, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -1013,7 +1013,7 @@ namespace belbelix._10403
                             f_10403_011.sbbQysdsNdAYwsdsDmmxb.body.hj.dldm = GetCellDouble(18, cell.GetRows(10) - 4, 10);
                             XmlHelper.CreateXMLFile(f_10403_011, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -1089,7 +1089,7 @@ namespace belbelix._10403
                             f_10403_012.sbbQysdsNdAGyjzNstzb.body.nstze.hj = GetCellDouble(7, 16, 11);
                             XmlHelper.CreateXMLFile(f_10403_012, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -1126,7 +1126,7 @@ namespace belbelix._10403
                             f_10403_013.sbbQysdsNdAGkxcNstzb.body.ljjzYhndKce = GetCellDouble(3, 15, 12);
                             XmlHelper.CreateXMLFile(f_10403_013, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -1272,7 +1272,7 @@ namespace belbelix._10403
                             f_10403_014.sbbQysdsNdAZczjTzmxb.body.nstze.hj = GetCellDouble(9, 24, 13);
                             XmlHelper.CreateXMLFile(f_10403_014, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -1384,7 +1384,7 @@ namespace belbelix._10403
                             f_10403_015.sbbQysdsNdAZcjzTzmxb.body.nstze.hj = GetCellDouble(7, 22, 14);
                             XmlHelper.CreateXMLFile(f_10403_015, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -1533,7 +1533,7 @@ namespace belbelix._10403
                             f_10403_016.sbbQysdsNdATzsdmxb.body.tzssbczl.beizhu = cell.GetCellString(12, cell.GetRows(15) - 9, 15);
                             XmlHelper.CreateXMLFile(f_10403_016, temppath);
                         }
-                        else flag = false;
+                        else attachXml = false;
 
                     }
                     catch (Exception ex)
@@ -1556,11 +1556,11 @@ namespace belbelix._10403
             // "007" it is "X_007".
             tempmodel.FileName = string.Format("{0}_{1}", SBZL, sheetName);
             // The Base64 payload is read back from the file written inside the case, at the same
-            // path. When flag is true, that file has to exist at temppath. The attachment cases
-            // set flag to false when their sheet is hidden. In that case no file is written in
+            // path. When attachXml is true, that file has to exist at temppath. The attachment cases
+            // set attachXml to false when their sheet is hidden. In that case no file is written in
             // this call, SBXMLData is not assigned, and the item is still returned with its ID and
             // file name.
-            if (flag) tempmodel.SBXMLData = XmlHelper.ReadXMLtoBase64(temppath, true);
+            if (attachXml) tempmodel.SBXMLData = XmlHelper.ReadXMLtoBase64(temppath, true);
             return tempmodel;
         }
     }
