@@ -26,7 +26,7 @@ namespace belbelix._10409
         /// <returns></returns>
         private SBXML GetXmlBySheet(int _sbxxID,string sheetName, AxCELL50Lib.AxCell _cell)
         {
-            bool flag=true;
+            bool attachXml=true;
             SBXML _sbxml = new SBXML();
             // Every sheet writes to TempPath\xml\10409\<sheetName>.xml. Running the same sheet
             // again overwrites the previous file.
@@ -1191,18 +1191,18 @@ namespace belbelix._10409
                             }
                         }
                         // The XML file is written only when at least one block was kept. Otherwise
-                        // flag is set to false, so the final Base64 read is skipped.
+                        // attachXml is set to false, so the final Base64 read is skipped.
                         if (_skwgqyList.Count > 0)
                         {
                             T_taxMLSbbQysdsSkwgqyBgSkwgqyBodyJh[] _skwgqyArray = new T_taxMLSbbQysdsSkwgqyBgSkwgqyBodyJh[_skwgqyList.Count];
                             _skwgqyList.CopyTo(_skwgqyArray, 0);
                             _taxML_011.sbbQysdsSkwgqyBg.body = _skwgqyArray;
                             XmlHelper.CreateXMLFile(_taxML_011, strPath);
-                            flag = true;
+                            attachXml = true;
                         }
                         else
                         {
-                            flag = false;
+                            attachXml = false;
                         }
 
                     }
@@ -1267,10 +1267,10 @@ namespace belbelix._10409
             // The file name is the declaration type joined to the sheet code. For example, SBZL
             // "10409" with sheet "003" gives "10409_003".
             _sbxml.FileName = string.Format("{0}_{1}", this.SBZL, sheetName);
-            // SBXMLData is filled only when flag is true. Only sheet "011" can clear flag, and it
+            // SBXMLData is filled only when attachXml is true. Only sheet "011" can clear attachXml, and it
             // does so when no block is added. In that case the caller gets an SBXML with an ID and
             // a file name but no data, and no file is read.
-            if(flag)
+            if(attachXml)
             _sbxml.SBXMLData = XmlHelper.ReadXMLtoBase64(strPath,true);
             return _sbxml;
         }
