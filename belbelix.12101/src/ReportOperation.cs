@@ -2316,14 +2316,14 @@ namespace belbelix._12101
         public override bool ValCellVersion(ref string _cellversion, ref string _sbxxcode)
         {
             AxCELL50Lib.AxCell _cell = (AxCELL50Lib.AxCell)Cell;
-            bool flag = false;
+            bool hasVersion = false;
             if (!string.IsNullOrEmpty(_cell.GetCellString(9, 1, 1)))
             {
                 _cellversion = _cell.GetCellString(9, 1, 1);
-                flag = true;
+                hasVersion = true;
             }
             _sbxxcode = SBZL;
-            return flag;
+            return hasVersion;
         }
     }
 }
