@@ -568,7 +568,7 @@ select min(ssqq) from sbxx where sbzlcode='{0}' and ssqq like '{3}%' and nsrsbh=
         private SBXML GetXmlBySheet(int _sbxxID, string sheetName, AxCell _cell)
         {
             long size = 0;
-            bool flag = true;
+            bool attachXml = true;
             SBXML _sbxml = new SBXML();
             double v = 0;
             // Each sheet is written to a fixed temp file, {TempPath}\xml\19802\{sheet}.xml. The
@@ -744,7 +744,7 @@ select min(ssqq) from sbxx where sbzlcode='{0}' and ssqq like '{3}%' and nsrsbh=
             //存xml名
             _sbxml.FileName = string.Format("{0}_{1}", SBZL, sheetName);
             //写入申报事实数据，防止申报数据为空
-            if (flag)
+            if (attachXml)
                 _sbxml.SBXMLData = XmlHelper.ReadXMLtoBase64(basePath, true); ;
 
             return _sbxml;
