@@ -53,18 +53,18 @@ namespace belbelix._19823
         public bool ValidateData001(IList<SBBYZXX> sbbyzxx)
         {
             bool state = true;
-            bool b = false;
-            bool c = false;
+            bool assetsFilled = false;
+            bool liabilitiesFilled = false;
             // This scans rows 8 to 33 of sheet 0, column 3 (C) and column 4 (D). Only cells whose
             // input kind equals 2 count. The break ends the row scan at the first non-blank cell,
-            // so b only records that something was entered on this side.
+            // so assetsFilled only records that something was entered on this side.
             for (int i = 8; i <= 33; i++)
             {
                 if (_cell.GetCellInput(3, i, 0) == 2)
                 {
                     if (_cell.GetCellString(3, i, 0).Trim().Length > 0)
                     {
-                        b = true;
+                        assetsFilled = true;
                         break;
                     }
                 }
@@ -72,7 +72,7 @@ namespace belbelix._19823
                 {
                     if (_cell.GetCellString(4, i, 0).Trim().Length > 0)
                     {
-                        b = true;
+                        assetsFilled = true;
                         break;
                     }
                 }
@@ -85,7 +85,7 @@ namespace belbelix._19823
                 {
                     if (_cell.GetCellString(7, i, 0).Trim().Length > 0)
                     {
-                        c = true;
+                        liabilitiesFilled = true;
                         break;
                     }
                 }
@@ -93,7 +93,7 @@ namespace belbelix._19823
                 {
                     if (_cell.GetCellString(8, i, 0).Trim().Length > 0)
                     {
-                        c = true;
+                        liabilitiesFilled = true;
                         break;
                     }
                 }
@@ -101,7 +101,7 @@ namespace belbelix._19823
             // The totals are compared only when at least one input cell on either side holds text.
             // A blank sheet gets a single error anchored at column 3, row 8, sheet 0, and the
             // equality checks are skipped, so they never fire on an empty form.
-            if (!b && !c)
+            if (!assetsFilled && !liabilitiesFilled)
             {
                 SBBYZXX yz = new SBBYZXX();
                 yz.Col = 3;
@@ -833,11 +833,11 @@ namespace belbelix._19823
             }
         }
 
-        public string ToJ3Date(string str)
+        public string ToJ3Date(string dateText)
         {
             // DateTime.Parse uses the current culture and throws on unparsable input. For example,
             // "2023-03-31" becomes "20230331".
-            DateTime time = DateTime.Parse(str);
+            DateTime time = DateTime.Parse(dateText);
             return time.ToString("yyyyMMdd");
         }
 
