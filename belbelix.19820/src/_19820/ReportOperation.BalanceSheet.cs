@@ -85,12 +85,12 @@ namespace belbelix._19820
 
             if (!(bLeft || bRigth))
             {
-                belbelix.Model.SBBYZXX item = new belbelix.Model.SBBYZXX();
-                item.Col = 5;
-                item.Row = 10;
-                item.SheetInx = 0;
-                item.ErrorContent = "资产负债表必须填写，不能空表保存！";
-                sbbyzxx.Add(item);
+                belbelix.Model.SBBYZXX message = new belbelix.Model.SBBYZXX();
+                message.Col = 5;
+                message.Row = 10;
+                message.SheetInx = 0;
+                message.ErrorContent = "资产负债表必须填写，不能空表保存！";
+                sbbyzxx.Add(message);
                 bReturn = false;
             }
             else
@@ -199,9 +199,9 @@ namespace belbelix._19820
             return !string.IsNullOrEmpty(milera.common.GlobalValue.SHXYDM) ? milera.common.GlobalValue.SHXYDM : milera.common.GlobalValue.NSRSBH;
         }
 
-        public string ToJ3Date(string str)
+        public string ToJ3Date(string dateText)
         {
-            return System.DateTime.Parse(str).ToString("yyyyMMdd");
+            return System.DateTime.Parse(dateText).ToString("yyyyMMdd");
         }
 
     }
