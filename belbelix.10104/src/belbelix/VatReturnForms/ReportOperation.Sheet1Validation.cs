@@ -256,8 +256,8 @@ namespace belbelix._10104
             }
 
             #endregion
-            string str;
-            double dtmpVal;
+            string unbilledSalesText;
+            double taxRatio;
             #region 校验：纳税人将4行的“9%税率的服务、不动产和无形资产”数据错填入3行的“9%税率的货物及加工修理修配劳务”
             double iCount9Rate=0;
             // Columns 6, 8, 10 and 12 of row 11 are examined; 7, 9 and 11 are skipped. The
@@ -294,10 +294,10 @@ namespace belbelix._10104
             for (int i = 8; i <= 30; i++)
             {
                 //5列出现负值
-                str = _cell.GetCellString(10, i, 1);
+                unbilledSalesText = _cell.GetCellString(10, i, 1);
                 // Empty cells are skipped before reading the number, so a blank cell never
                 // triggers the negative-value warning.
-                if (str.Length > 0)
+                if (unbilledSalesText.Length > 0)
                 {
                     if (this.GetCellDouble(10, i, 1, 2) < 0)
                     {
@@ -326,15 +326,15 @@ namespace belbelix._10104
                     // and -170 give 0.17, which is above 0.16 and warns.
                     if (dSaleKX > 0 || dSaleKX < 0)
                     {
-                        dtmpVal = dTaxKX / dSaleKX ;
-                        if (dtmpVal > 0.16)
+                        taxRatio = dTaxKX / dSaleKX ;
+                        if (taxRatio > 0.16)
                         {
                             m = new ValidationMessage();
                             m.Type = 1;
                             m.Row = i;
                             m.Col = 10;
                             m.SheetInx = 1;
-                            m.ErrorContent = string.Format("第{0}行第10列 / 第{0}行第9列的税负率【{1}】> 16%，请您检查第{0}的销售额、销项税额是否填写有误！。", _cell.GetCellString(5, i, 1), dtmpVal);
+                            m.ErrorContent = string.Format("第{0}行第10列 / 第{0}行第9列的税负率【{1}】> 16%，请您检查第{0}的销售额、销项税额是否填写有误！。", _cell.GetCellString(5, i, 1), taxRatio);
                             WarningList.Add(m);
                         }
                     }
@@ -348,15 +348,15 @@ namespace belbelix._10104
                     {
                         // For example, sales 1000 and tax 110 give 0.11, which is above 0.10 and
                         // produces a warning.
-                        dtmpVal = dTaxKX / dSaleKX;
-                        if (dtmpVal > 0.10)
+                        taxRatio = dTaxKX / dSaleKX;
+                        if (taxRatio > 0.10)
                         {
                             m = new ValidationMessage();
                             m.Type = 1;
                             m.Row = i;
                             m.Col = 10;
                             m.SheetInx = 1;
-                            m.ErrorContent = string.Format("第{0}行第10列 / 第{0}行第9列的税负率【{1}】> 10%，请您检查第{0}的销售额、销项税额是否填写有误！。", _cell.GetCellString(5, i, 1), dtmpVal);
+                            m.ErrorContent = string.Format("第{0}行第10列 / 第{0}行第9列的税负率【{1}】> 10%，请您检查第{0}的销售额、销项税额是否填写有误！。", _cell.GetCellString(5, i, 1), taxRatio);
                             WarningList.Add(m);
                         }
                     }
