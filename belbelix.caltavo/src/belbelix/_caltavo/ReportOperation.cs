@@ -410,7 +410,7 @@ namespace belbelix._caltavo
                 this.SetCellInput("H" + rowFrom, type == 2 ? 5 : 1);
             } while (rowFrom++ < rowTo);
 
-            int s = 0;
+            int forcedRows = 0;
             _cell.GetAreaVar(String.Format(areaTpl, index, 3), ref colFrom, ref rowFrom, ref colTo, ref rowTo, ref sheetIndex);
             do
             {
@@ -423,10 +423,10 @@ namespace belbelix._caltavo
                 this.SetCellInput("E" + rowFrom, type == 3 ? 5 : 2);
                 // The first row of area 3 always gets mode 2 in column E, whatever the type. This
                 // replaces the mode-5 setting made just above.
-                if (s == 0)
+                if (forcedRows == 0)
                 {
                     this.SetCellInput("E" + rowFrom, 2);
-                    s++;
+                    forcedRows++;
                 }
                 this.SetCellInput("H" + rowFrom, type == 3 ? 5 : 1);
             } while (rowFrom++ < rowTo);
