@@ -180,13 +180,13 @@ namespace belbelix._10104
                                 // element only when the cell has text.
                                 if (m.lc >= 15 && m.lc <= 17)
                                 {
-                                    string s = _cell.GetCellString(4, y, 1);
-                                    if (s.Trim().Length > 0)
+                                    string levyRateText = _cell.GetCellString(4, y, 1);
+                                    if (levyRateText.Trim().Length > 0)
                                     {
                                         m.yzlSpecified = true;
                                         // double.Parse uses the current culture and throws on text
                                         // that is not a number. That aborts the whole sheet.
-                                        m.yzl = double.Parse(s) / 100;
+                                        m.yzl = double.Parse(levyRateText) / 100;
                                     }
                                 }
                             }
@@ -1901,7 +1901,7 @@ namespace belbelix._10104
                         //1.1 获取减税项目数据
                         if (_cell.GetAreaVar("10104_24_1", ref index, ref beginRow, ref maxRow, ref endRow, ref endCol))
                         {
-                            int s = 1;
+                            int lineNo = 1;
                             for (int rowindex = beginRow; rowindex <= endRow; rowindex++)
                             {
                                 string shuchu = _cell.GetCellString(1, rowindex, endCol).Trim();
@@ -1920,13 +1920,13 @@ namespace belbelix._10104
                                         m.jsxzdm = "fzjgyzjnsk";
                                         m.jsxzmc = _cell.GetCellString(1, rowindex, endCol).Trim();
                                     } 
-                                    m.lc = s;
+                                    m.lc = lineNo;
                                     m.qcye = this.GetCellDouble(4, rowindex, endCol);
                                     m.bqfse = this.GetCellDouble(6, rowindex, endCol);
                                     m.bqydjse = this.GetCellDouble(8, rowindex, endCol);
                                     m.bqsjdjse = this.GetCellDouble(10, rowindex, endCol);
                                     m.qmye = this.GetCellDouble(12, rowindex, endCol);
-                                    s = s + 1;
+                                    lineNo = lineNo + 1;
                                     jsxm_mxxx.Add(m);
                                 }
                             }
@@ -1975,11 +1975,11 @@ namespace belbelix._10104
                                         // The full-width comma is turned into ASCII for this test
                                         // and for the split below, so either comma separates the
                                         // code from the name.
-                                        string str = _cell.GetCellString(1, rowindex, endCol).Trim().Replace('，', ',');
-                                        if (str.Contains(","))
+                                        string codeAndName = _cell.GetCellString(1, rowindex, endCol).Trim().Replace('，', ',');
+                                        if (codeAndName.Contains(","))
                                         {
-                                            m.msxzdm = str.Split(',')[0];
-                                            m.msxzmc = str.Split(',')[1];
+                                            m.msxzdm = codeAndName.Split(',')[0];
+                                            m.msxzmc = codeAndName.Split(',')[1];
                                             m.lc = Convert.ToInt64(_cell.GetCellString(3, rowindex, endCol).Trim());
                                             m.mzzzsxmxse = this.GetCellDouble(4, rowindex, endCol);
                                             m.msxsekcxmBqsjkcje = this.GetCellDouble(6, rowindex, endCol);
