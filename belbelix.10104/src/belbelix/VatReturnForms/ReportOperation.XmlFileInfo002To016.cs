@@ -767,21 +767,20 @@ namespace belbelix._10104
 
             // The agent summary is read into the document type named here, and its data lives
             // under sbbDlqysecdd.
-            SmallEnterpriseReturnDocument obj = (SmallEnterpriseReturnDocument)XmlHelper.ReadXMLString(new SmallEnterpriseReturnDocument(), Encoding.GetEncoding("GBK").GetString(buff));
+            SmallEnterpriseReturnDocument summaryDocument = (SmallEnterpriseReturnDocument)XmlHelper.ReadXMLString(new SmallEnterpriseReturnDocument(), Encoding.GetEncoding("GBK").GetString(buff));
 
             AgentVatSummaryReport Data = root.zzsSbb.dlqyzzsxxsehjxsecdd = new Tax.VatReturnData.AgentVatSummaryReport();
 
             InitObject(Data);
 
-            Data.sbbhead.nsrmc = obj.sbbDlqysecdd.head.publicHead.nsrmc;
-            Data.sbbhead.nsrsbh = obj.sbbDlqysecdd.head.publicHead.nsrsbh;
-            Data.sbbhead.skssqq = obj.sbbDlqysecdd.head.publicHead.sssq.rqQ;
-            Data.sbbhead.skssqz = obj.sbbDlqysecdd.head.publicHead.sssq.rqZ;
+            Data.sbbhead.nsrmc = summaryDocument.sbbDlqysecdd.head.publicHead.nsrmc;
+            Data.sbbhead.nsrsbh = summaryDocument.sbbDlqysecdd.head.publicHead.nsrsbh;
+            Data.sbbhead.skssqq = summaryDocument.sbbDlqysecdd.head.publicHead.sssq.rqQ;
+            Data.sbbhead.skssqz = summaryDocument.sbbDlqysecdd.head.publicHead.sssq.rqZ;
 
 
-            var sdbsd = obj.sbbDlqysecdd;
+            var sdbsd = summaryDocument.sbbDlqysecdd;
 
-            var asf = sdbsd.body.xx_mxxx;
 
 
             List<AgentVatSalesRow> girdData = new List<AgentVatSalesRow>();
@@ -789,16 +788,16 @@ namespace belbelix._10104
             // Both the sales grid and the input grid number their rows from 1 by array position.
             for (int i = 0; i < sdbsd.body.xx_mxxx.Length; i++)
             {
-                var a = sdbsd.body.xx_mxxx[i];
+                var salesEntry = sdbsd.body.xx_mxxx[i];
                  AgentVatSalesRow row = new AgentVatSalesRow();
                  row.RowSequenceNo = i+1;
-                 row.SalesQuantity = a.xsdl;
-                 row.SecondaryUnitPrice = a.dj;
-                 row.TaxableIncome = a.sdsr;
-                 row.DeductibleExpense = a.bzsdjwfy;
-                 row.OtherTaxableExpense = a.ysjwfy;
+                 row.SalesQuantity = salesEntry.xsdl;
+                 row.SecondaryUnitPrice = salesEntry.dj;
+                 row.TaxableIncome = salesEntry.sdsr;
+                 row.DeductibleExpense = salesEntry.bzsdjwfy;
+                 row.OtherTaxableExpense = salesEntry.ysjwfy;
                  // The deduction balance comes from the deslzsl field of the file.
-                 row.DeductionBalance = a.deslzsl; 
+                 row.DeductionBalance = salesEntry.deslzsl; 
 
                  girdData.Add(row);
             }
@@ -806,21 +805,21 @@ namespace belbelix._10104
 
             Data.xxGrid.xxGridlbVO = girdData.ToArray();
 
-            var sdbsdjx = obj.sbbDlqysecdd.body.jx_mxxx;
+            var sdbsdjx = summaryDocument.sbbDlqysecdd.body.jx_mxxx;
 
 
             List<jxGridlbVO> girdData1 = new List<jxGridlbVO>();
 
             for (int i = 0; i < sdbsdjx.Length; i++)
             {
-                var a = sdbsdjx[i];
+                var inputEntry = sdbsdjx[i];
                 jxGridlbVO row = new jxGridlbVO();
                 row.RowSequenceNo = i+1;
-                row.CurrentPeriodInput = a.bqfsjx;
-                row.ExemptGoodsInputTax = a.mshwy;
-                row.NonNormalLossInputTax = a.fzcss;
-                row.TransferredInputTax = a.zr;
-                row.CurrentDeductibleInputTax = a.bqsjdkjx;
+                row.CurrentPeriodInput = inputEntry.bqfsjx;
+                row.ExemptGoodsInputTax = inputEntry.mshwy;
+                row.NonNormalLossInputTax = inputEntry.fzcss;
+                row.TransferredInputTax = inputEntry.zr;
+                row.CurrentDeductibleInputTax = inputEntry.bqsjdkjx;
                 girdData1.Add(row);
             }
 
