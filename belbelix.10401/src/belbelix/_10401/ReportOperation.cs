@@ -416,7 +416,7 @@ namespace belbelix._10401
 		{
 			// True only when SFXXWLQY is "Y" and GJJZHYBZ is not "Y". A missing entry reads as
 			// empty, and any exception gives false.
-			bool b = false;
+			bool isSmallMicro = false;
 			try
 			{
 				string hzyllhj = string.Empty;
@@ -431,14 +431,14 @@ namespace belbelix._10401
 				}
 				if (hzyllhj != "Y" && SFXXWLQY == "Y")
 				{
-					b = true;
+					isSmallMicro = true;
 				}
 			}
 			catch
 			{
-				b = false;
+				isSmallMicro = false;
 			}
-			return b;
+			return isSmallMicro;
 		}
 		#region cell的选择事件
 		private void cell_SelChanged(object sender, _DCell2000Events_SelChangedEvent e)
