@@ -24,7 +24,7 @@ namespace belbelix._10401
         private SBXML GetXmlBySheet(int _sbxxID, string sheetName, AxCell _cell)
         {
             // Stays true for 001 and 002; only 003 can clear it, when no enterprise was found.
-            bool b = true;  //控制导出Xml
+            bool attachXml = true;  //控制导出Xml
             //行号扩展变量
             int startRow = 0;
             // Filled by each GetAreaVar call and read straight after it. A call that returns false
@@ -424,7 +424,7 @@ namespace belbelix._10401
                             }
                         }
                         // The 003 file is written only when at least one enterprise was collected.
-                        // Otherwise b is false and the returned SBXML carries no data.
+                        // Otherwise attachXml is false and the returned SBXML carries no data.
                         if (listcgwgqybgb.Count > 0)
                         {
                             var len = new _003.T_taxMLSbbQysdsCgwgqybgbCgwgqyBgbxx[listcgwgqybgb.Count];
@@ -432,11 +432,11 @@ namespace belbelix._10401
                             _taxml.sbbQysdsCgwgqybgb.body = len;
                             XmlHelper.CreateXMLFile(_taxml, strPath);
                             milera.common.LogHelper.WriteLog(string.Format("{0}：{1}数据组装完成。", base.SBZL, cell.GetSheetLabel(2)));
-                            b = true;
+                            attachXml = true;
                         }
                         else
                         {
-                            b = false;
+                            attachXml = false;
                         }
                     }
                     break;
@@ -452,7 +452,7 @@ namespace belbelix._10401
             // The file name is SBZL, an underscore and the sheet name, so sheet "002" gives the
             // SBZL value followed by "_002".
             sbxml.FileName = string.Format("{0}_{1}", base.SBZL, sheetName);
-            if (b)
+            if (attachXml)
             {
                 // Data is attached only when the sheet's XML was written in this call.
                 sbxml.SBXMLData = XmlHelper.ReadXMLtoBase64(strPath, true);
