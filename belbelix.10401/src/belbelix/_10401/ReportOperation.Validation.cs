@@ -1085,24 +1085,24 @@ namespace belbelix._10401
                             }
                         }
 
-                        // flag is the first column from 3 to 10 holding a positive amount, or 0
-                        // when none does. The checks below run only when flag falls in columns 3
+                        // firstPositiveCol is the first column from 3 to 10 holding a positive amount, or 0
+                        // when none does. The checks below run only when firstPositiveCol falls in columns 3
                         // to 9, so a row whose only positive figure is in column 10 is not
-                        // required to fill the total columns. Example: column 4 = 500 gives flag
+                        // required to fill the total columns. Example: column 4 = 500 gives firstPositiveCol
                         // 4, which requires columns 15 and 16 to be positive. Because column 4
                         // itself is positive, columns 10 and 11 must be positive as well.
-                        int flag = 0;
+                        int firstPositiveCol = 0;
                         for (int k = 3; k <= 10; k++)
                         {
 
                             double value = base.GetCellDouble(k, j, Cell.GetTotalSheets() - 3, 2);
                             if (value > 0)
                             {
-                                flag = k;
+                                firstPositiveCol = k;
                                 break;
                             }
                         }
-                        if (flag > 0 && flag < 10)
+                        if (firstPositiveCol > 0 && firstPositiveCol < 10)
                         {
 
                             if (base.GetCellDouble(4, j, Cell.GetTotalSheets() - 3, 2) > 0 || base.GetCellDouble(7, j, Cell.GetTotalSheets() - 3, 2) > 0)
