@@ -47,14 +47,14 @@ namespace belbelix._10101
                 }
                 _cell.SetCurSheet(inx);
                 //打印限制
-                double num = 1;
+                double printScale = 1;
                 // Shrinks the print scale by 1% per pass until the sheet fits on one page. For
                 // example, a sheet needing 0.93 takes seven passes. The loop ends when
                 // PrintGetPages reports one page or fewer, or the scale has reached one step.
-                while (_cell.PrintGetPages(inx) > 1 && Math.Round(num, 2) > 0.01)
+                while (_cell.PrintGetPages(inx) > 1 && Math.Round(printScale, 2) > 0.01)
                 {
-                    num -= 0.01;
-                    _cell.PrintSetScale(num);
+                    printScale -= 0.01;
+                    _cell.PrintSetScale(printScale);
                 }
             }
             else
@@ -110,7 +110,7 @@ namespace belbelix._10101
 
         private void InitSheet0(bool isImport)
         {
-            double num = 0D;
+            double parsedValue = 0D;
             //开始时间           
             _cell.SetCellString(5, 4, 0, DateTime.Parse(SSQ_Q).ToString("yyyy年MM月dd日"));
             //结束时间
@@ -175,7 +175,7 @@ namespace belbelix._10101
             belbelix.BLL.DM_HYBLL hyDmbll = null;
             belbelix.BLL.DM_HYMXBLL hyMxbll = null;
             IList<belbelix.Model.DM_HYMX> hyMxs = null;
-            StringBuilder sb = null;
+            StringBuilder industryItems = null;
             try
             {
                 hyDmbll = new belbelix.BLL.DM_HYBLL();
@@ -198,16 +198,16 @@ namespace belbelix._10101
                     hyMxs = hyMxbll.GetModelList("");
 
                 //所属行业
-                sb = new StringBuilder();
+                industryItems = new StringBuilder();
                 for (int i = 0; i < hyMxs.Count; i++)
                 {
                     DM_HYMX item = hyMxs[i];
                     // Each drop-down line is "code--name", a tab, then the code. The text before
                     // the tab is what the user sees, and the code after it is what the cell
                     // stores. For example, code 0110 named X gives "0110--X\t0110".
-                    sb.AppendFormat("{0}--{1}\t{0}\r\n", item.hymx_dm, item.hymx_mc);
+                    industryItems.AppendFormat("{0}--{1}\t{0}\r\n", item.hymx_dm, item.hymx_mc);
                 }
-                _cell.SetDroplistCell(36, 5, 0, sb.ToString(), 4);
+                _cell.SetDroplistCell(36, 5, 0, industryItems.ToString(), 4);
             }
             catch (Exception ex)
             {
@@ -223,78 +223,78 @@ namespace belbelix._10101
             milera.common.taxMLslHdxxcxResponse.T_HDXXSBZL hd = GlobalValue.GetHDXXSBZL(SBZL);
             //累计数值
             //一般货物销售额、应税销售额小计、小微企业免税销售额、未达起征点销售额、其他免税销售额、出口免税销售额、货物及劳务、增值税额--个体工商户、营业税额
-            _cell.SetCellDouble(44, 10, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_XSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 10, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_XSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 11, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_YSHW_XSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 11, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_YSHW_XSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 12, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_YSLW_XSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 12, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_YSLW_XSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 13, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_NSJC_XSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 13, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_NSJC_XSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 14, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_XSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 14, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_XSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 15, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_NSJC_XSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 15, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_NSJC_XSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 16, 0, double.TryParse(GetLjvalueByCode(hd, "MDT_CKHW_XSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 16, 0, double.TryParse(GetLjvalueByCode(hd, "MDT_CKHW_XSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 17, 0, double.TryParse(GetLjvalueByCode(hd, "MS_XSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 17, 0, double.TryParse(GetLjvalueByCode(hd, "MS_XSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 18, 0, double.TryParse(GetLjvalueByCode(hd, "MS_HWXSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 18, 0, double.TryParse(GetLjvalueByCode(hd, "MS_HWXSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 19, 0, double.TryParse(GetLjvalueByCode(hd, "MS_LWXSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 19, 0, double.TryParse(GetLjvalueByCode(hd, "MS_LWXSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 20, 0, double.TryParse(GetLjvalueByCode(hd, "XXSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 20, 0, double.TryParse(GetLjvalueByCode(hd, "XXSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 21, 0, double.TryParse(GetLjvalueByCode(hd, "JXSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 21, 0, double.TryParse(GetLjvalueByCode(hd, "JXSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 23, 0, double.TryParse(GetLjvalueByCode(hd, "JXSEZC_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 23, 0, double.TryParse(GetLjvalueByCode(hd, "JXSEZC_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 24, 0, double.TryParse(GetLjvalueByCode(hd, "MDTHWYTSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 24, 0, double.TryParse(GetLjvalueByCode(hd, "MDTHWYTSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 25, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_NSJC_YBJSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 25, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_NSJC_YBJSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(26, 34, 0, double.TryParse(GetLjvalueByCode(hd, "YDKSEHJ_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(40, 34, 0, double.TryParse(GetLjvalueByCode(hd, "YDKSEHJ_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 27, 0, double.TryParse(GetLjvalueByCode(hd, "SJDKSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 27, 0, double.TryParse(GetLjvalueByCode(hd, "SJDKSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 28, 0, double.TryParse(GetLjvalueByCode(hd, "YNSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 28, 0, double.TryParse(GetLjvalueByCode(hd, "YNSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 29, 0, double.TryParse(GetLjvalueByCode(hd, "QMLDSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 29, 0, double.TryParse(GetLjvalueByCode(hd, "QMLDSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 30, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_YNSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 30, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_YNSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 31, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_NSJC_YBJSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 31, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_NSJC_YBJSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 32, 0, double.TryParse(GetLjvalueByCode(hd, "YNSEJZE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 32, 0, double.TryParse(GetLjvalueByCode(hd, "YNSEJZE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 33, 0, double.TryParse(GetLjvalueByCode(hd, "YNSEHJ_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 33, 0, double.TryParse(GetLjvalueByCode(hd, "YNSEHJ_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(19, 34, 0, double.TryParse(GetLjvalueByCode(hd, "QCWJSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(36, 34, 0, double.TryParse(GetLjvalueByCode(hd, "QCWJSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 35, 0, double.TryParse(GetLjvalueByCode(hd, "CKZYJKS_TSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 35, 0, double.TryParse(GetLjvalueByCode(hd, "CKZYJKS_TSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 36, 0, double.TryParse(GetLjvalueByCode(hd, "BQYJSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 36, 0, double.TryParse(GetLjvalueByCode(hd, "BQYJSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 37, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_FCYJSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 37, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_FCYJSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 38, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_CKZYJKS_YJSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 38, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_CKZYJKS_YJSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 39, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_BQJNSQSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 39, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_BQJNSQSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 40, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_BQJNQJSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 40, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_BQJNQJSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 41, 0, double.TryParse(GetLjvalueByCode(hd, "QMWJSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 41, 0, double.TryParse(GetLjvalueByCode(hd, "QMWJSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(44, 42, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_QJSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 42, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_QJSE_4"), out num) ? num : 0);  //本年累计
+            _cell.SetCellDouble(44, 10, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_XSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 10, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_XSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 11, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_YSHW_XSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 11, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_YSHW_XSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 12, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_YSLW_XSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 12, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_YSLW_XSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 13, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_NSJC_XSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 13, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_NSJC_XSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 14, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_XSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 14, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_XSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 15, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_NSJC_XSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 15, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_NSJC_XSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 16, 0, double.TryParse(GetLjvalueByCode(hd, "MDT_CKHW_XSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 16, 0, double.TryParse(GetLjvalueByCode(hd, "MDT_CKHW_XSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 17, 0, double.TryParse(GetLjvalueByCode(hd, "MS_XSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 17, 0, double.TryParse(GetLjvalueByCode(hd, "MS_XSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 18, 0, double.TryParse(GetLjvalueByCode(hd, "MS_HWXSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 18, 0, double.TryParse(GetLjvalueByCode(hd, "MS_HWXSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 19, 0, double.TryParse(GetLjvalueByCode(hd, "MS_LWXSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 19, 0, double.TryParse(GetLjvalueByCode(hd, "MS_LWXSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 20, 0, double.TryParse(GetLjvalueByCode(hd, "XXSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 20, 0, double.TryParse(GetLjvalueByCode(hd, "XXSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 21, 0, double.TryParse(GetLjvalueByCode(hd, "JXSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 21, 0, double.TryParse(GetLjvalueByCode(hd, "JXSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 23, 0, double.TryParse(GetLjvalueByCode(hd, "JXSEZC_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 23, 0, double.TryParse(GetLjvalueByCode(hd, "JXSEZC_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 24, 0, double.TryParse(GetLjvalueByCode(hd, "MDTHWYTSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 24, 0, double.TryParse(GetLjvalueByCode(hd, "MDTHWYTSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 25, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_NSJC_YBJSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 25, 0, double.TryParse(GetLjvalueByCode(hd, "SYSL_NSJC_YBJSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(26, 34, 0, double.TryParse(GetLjvalueByCode(hd, "YDKSEHJ_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(40, 34, 0, double.TryParse(GetLjvalueByCode(hd, "YDKSEHJ_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 27, 0, double.TryParse(GetLjvalueByCode(hd, "SJDKSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 27, 0, double.TryParse(GetLjvalueByCode(hd, "SJDKSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 28, 0, double.TryParse(GetLjvalueByCode(hd, "YNSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 28, 0, double.TryParse(GetLjvalueByCode(hd, "YNSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 29, 0, double.TryParse(GetLjvalueByCode(hd, "QMLDSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 29, 0, double.TryParse(GetLjvalueByCode(hd, "QMLDSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 30, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_YNSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 30, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_YNSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 31, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_NSJC_YBJSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 31, 0, double.TryParse(GetLjvalueByCode(hd, "JYZS_NSJC_YBJSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 32, 0, double.TryParse(GetLjvalueByCode(hd, "YNSEJZE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 32, 0, double.TryParse(GetLjvalueByCode(hd, "YNSEJZE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 33, 0, double.TryParse(GetLjvalueByCode(hd, "YNSEHJ_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 33, 0, double.TryParse(GetLjvalueByCode(hd, "YNSEHJ_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(19, 34, 0, double.TryParse(GetLjvalueByCode(hd, "QCWJSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(36, 34, 0, double.TryParse(GetLjvalueByCode(hd, "QCWJSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 35, 0, double.TryParse(GetLjvalueByCode(hd, "CKZYJKS_TSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 35, 0, double.TryParse(GetLjvalueByCode(hd, "CKZYJKS_TSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 36, 0, double.TryParse(GetLjvalueByCode(hd, "BQYJSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 36, 0, double.TryParse(GetLjvalueByCode(hd, "BQYJSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 37, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_FCYJSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 37, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_FCYJSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 38, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_CKZYJKS_YJSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 38, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_CKZYJKS_YJSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 39, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_BQJNSQSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 39, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_BQJNSQSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 40, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_BQJNQJSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 40, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_BQJNQJSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 41, 0, double.TryParse(GetLjvalueByCode(hd, "QMWJSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 41, 0, double.TryParse(GetLjvalueByCode(hd, "QMWJSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(44, 42, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_QJSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 42, 0, double.TryParse(GetLjvalueByCode(hd, "QZ_QJSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
             // BQYBTSE and QCWJCBSE have only a this-period figure, so no year-to-date cell is
             // written for them.
-            _cell.SetCellDouble(26, 45, 0, double.TryParse(GetLjvalueByCode(hd, "BQYBTSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(44, 44, 0, double.TryParse(GetLjvalueByCode(hd, "JZJT_SJTSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 44, 0, double.TryParse(GetLjvalueByCode(hd, "JZJT_SJTSE_4"), out num) ? num : 0);  //本年累计
-            _cell.SetCellDouble(19, 45, 0, double.TryParse(GetLjvalueByCode(hd, "QCWJCBSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(44, 46, 0, double.TryParse(GetLjvalueByCode(hd, "BQRKCBSE_2"), out num) ? num : 0); //本期
-            _cell.SetCellDouble(45, 46, 0, double.TryParse(GetLjvalueByCode(hd, "BQRKCBSE_4"), out num) ? num : 0);  //本年累计
+            _cell.SetCellDouble(26, 45, 0, double.TryParse(GetLjvalueByCode(hd, "BQYBTSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(44, 44, 0, double.TryParse(GetLjvalueByCode(hd, "JZJT_SJTSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 44, 0, double.TryParse(GetLjvalueByCode(hd, "JZJT_SJTSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
+            _cell.SetCellDouble(19, 45, 0, double.TryParse(GetLjvalueByCode(hd, "QCWJCBSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(44, 46, 0, double.TryParse(GetLjvalueByCode(hd, "BQRKCBSE_2"), out parsedValue) ? parsedValue : 0); //本期
+            _cell.SetCellDouble(45, 46, 0, double.TryParse(GetLjvalueByCode(hd, "BQRKCBSE_4"), out parsedValue) ? parsedValue : 0);  //本年累计
 
             LogHelper.WriteLog("10101：主表设置年度累计值完成；");
             //固定值
@@ -318,15 +318,15 @@ namespace belbelix._10101
                 }
                 if (item.CODE == "CKYJ")
                 {
-                    _cell.SetCellDouble(19, 38, 0, double.TryParse(item.VALUE, out num) ? num : 0);
+                    _cell.SetCellDouble(19, 38, 0, double.TryParse(item.VALUE, out parsedValue) ? parsedValue : 0);
                 }
                 if (item.CODE == "FCYJ")
                 {
-                    _cell.SetCellDouble(19, 37, 0, double.TryParse(item.VALUE, out num) ? num : 0);
+                    _cell.SetCellDouble(19, 37, 0, double.TryParse(item.VALUE, out parsedValue) ? parsedValue : 0);
                 }
                 if (item.CODE == "CKTS_DQYTSE")
                 {
-                    _cell.SetCellDouble(19, 24, 0, double.TryParse(item.VALUE, out num) ? num : 0);
+                    _cell.SetCellDouble(19, 24, 0, double.TryParse(item.VALUE, out parsedValue) ? parsedValue : 0);
                 }
                 if (item.CODE == "KHYHZH")
                 {
@@ -347,7 +347,7 @@ namespace belbelix._10101
                     int varCol = 0;
                     if (_cell.GetAreaVar("A10101_17_1", ref startColumn, ref startRow, ref endColumn, ref endRow, ref varCol))
                     {
-                        double kcl = double.TryParse(item.VALUE, out num) ? num : 0;
+                        double kcl = double.TryParse(item.VALUE, out parsedValue) ? parsedValue : 0;
                         for (int j = startRow; j <= endRow; j++)
                         {
                             // Every row of the named area gets a formula at column 21 (column 5
@@ -360,7 +360,7 @@ namespace belbelix._10101
 
                     if (_cell.GetAreaVar("A10101_18_1", ref startColumn, ref startRow, ref endColumn, ref endRow, ref varCol))
                     {
-                        double kcl = double.TryParse(item.VALUE, out num) ? num : 0;
+                        double kcl = double.TryParse(item.VALUE, out parsedValue) ? parsedValue : 0;
                         for (int j = startRow; j <= endRow; j++)
                         {
                             _cell.SetFormula(5, j, varCol, string.Format("1*{0}", kcl));
@@ -384,33 +384,33 @@ namespace belbelix._10101
             LogHelper.WriteLog("10101：主表设置完税信息完成；");
 
 
-            string str;
+            string periodText;
             // Sheets 16 to 20 are the farm-produce deduction sheets. They get their period, name
             // and taxpayer number only when eligible; otherwise all five are hidden. This must
             // follow the loop above, which is what sets the flag.
             if (agriculturalDeductionFlag)
             {
-                str = string.Format("{0} 至 {1}", DateTime.Parse(SSQ_Q).ToString("yyyy年MM月dd日"),
+                periodText = string.Format("{0} 至 {1}", DateTime.Parse(SSQ_Q).ToString("yyyy年MM月dd日"),
                           DateTime.Parse(SSQ_Z).ToString("yyyy年MM月dd日"));
-                _cell.SetCellString(2, 4, 16, str);
+                _cell.SetCellString(2, 4, 16, periodText);
                 _cell.SetCellString(6, 6, 16, GlobalValue.NSRMC);
                 _cell.SetCellString(2, 6, 16, GlobalValue.NSRSBH);
                 // Called once each sheet's header cells are written, matching the order used for
                 // sheet 7.
                 SetCellLimited(_cell, 16);
-                _cell.SetCellString(4, 4, 17, str);
+                _cell.SetCellString(4, 4, 17, periodText);
                 _cell.SetCellString(4, 6, 17, GlobalValue.NSRMC);
                 _cell.SetCellString(12, 6, 17, GlobalValue.NSRSBH);
                 SetCellLimited(_cell, 17);
-                _cell.SetCellString(3, 4, 18, str);
+                _cell.SetCellString(3, 4, 18, periodText);
                 _cell.SetCellString(3, 6, 18, GlobalValue.NSRMC);
                 _cell.SetCellString(12, 6, 18, GlobalValue.NSRSBH);
                 SetCellLimited(_cell, 18);
-                _cell.SetCellString(3, 4, 19, str);
+                _cell.SetCellString(3, 4, 19, periodText);
                 _cell.SetCellString(3, 6, 19, GlobalValue.NSRMC);
                 _cell.SetCellString(10, 6, 19, GlobalValue.NSRSBH);
                 SetCellLimited(_cell, 19);
-                _cell.SetCellString(3, 4, 20, str);
+                _cell.SetCellString(3, 4, 20, periodText);
                 _cell.SetCellString(3, 6, 20, GlobalValue.NSRMC);
                 _cell.SetCellString(10, 6, 20, GlobalValue.NSRSBH);
                 SetCellLimited(_cell, 20);
@@ -449,15 +449,15 @@ namespace belbelix._10101
 
         private void InitSheet3(bool isImport)
         {
-            double num = 0d;
+            double parsedValue = 0d;
             milera.common.taxMLslHdxxcxResponse.T_HDXXSBZL hd = GlobalValue.GetHDXXSBZL(SBZL);
             _cell.SetCellString(7, 3, 3, GlobalValue.NSRMC);
             _cell.SetCellString(3, 3, 3, GlobalValue.NSRSBH);
             _cell.SetCellString(3, 4, 3, DateTime.Today.ToString("yyyy年MM月dd日"));
             // These two values are cumulative figures taken from the tax office data, with 0 when
             // missing or unparseable.
-            _cell.SetCellDouble(10, 7, 3, double.TryParse(GetLjvalueByCode(hd, "ZZSZYFP_GDZCJXSELJ"), out num) ? num : 0);
-            _cell.SetCellDouble(10, 8, 3, double.TryParse(GetLjvalueByCode(hd, "HKJKZZSJKS_GDZCJXSELJ"), out num) ? num : 0);
+            _cell.SetCellDouble(10, 7, 3, double.TryParse(GetLjvalueByCode(hd, "ZZSZYFP_GDZCJXSELJ"), out parsedValue) ? parsedValue : 0);
+            _cell.SetCellDouble(10, 8, 3, double.TryParse(GetLjvalueByCode(hd, "HKJKZZSJKS_GDZCJXSELJ"), out parsedValue) ? parsedValue : 0);
             LogHelper.WriteLog(string.Format("{0}：{1}初始化信息完成；", SBZL, _cell.GetSheetLabel(3)));
         }
 
@@ -476,15 +476,15 @@ namespace belbelix._10101
                 //产品为下拉框
                 DM_YPXHBLL csbll = new DM_YPXHBLL();
                 IList<DM_YPXH> csDm = csbll.GetModelList(" xybz='Y' ");
-                StringBuilder sb = new StringBuilder();
+                StringBuilder productItems = new StringBuilder();
                 for (int i = 0; i < csDm.Count; i++)
                 {
                     DM_YPXH item = csDm[i];
                     // Here the product name is shown and the code after the tab is the stored
                     // value. This is the reverse of the industry list on sheet 0.
-                    sb.AppendFormat("{0}\t{1}\r\n", item.ypxh_mc, item.ypxh_dm);
+                    productItems.AppendFormat("{0}\t{1}\r\n", item.ypxh_mc, item.ypxh_dm);
                 }
-                _cell.SetDroplistCell(1, 8, 4, sb.ToString(), 4);
+                _cell.SetDroplistCell(1, 8, 4, productItems.ToString(), 4);
                 // AutoFill works on the current sheet and selection. Sheet 4 and cell (1,8) must
                 // be selected first, so the drop-down is copied down column 1 through row 18.
                 _cell.SetCurSheet(4);
@@ -505,15 +505,15 @@ namespace belbelix._10101
             _cell.SetCellString(5, 4, 5, DateTime.Today.ToString("yyyy年MM月dd日"));
             if (!isImport)
             {
-                StringBuilder sb = new StringBuilder();
+                StringBuilder productItems = new StringBuilder();
                 DM_YPXHBLL csbll = new DM_YPXHBLL();
                 IList<DM_YPXH> csDm = csbll.GetModelList(" xybz='Y' ");
                 for (int i = 0; i < csDm.Count; i++)
                 {
                     DM_YPXH item = csDm[i];
-                    sb.AppendFormat("{0}\t{1}\r\n", item.ypxh_mc, item.ypxh_dm);
+                    productItems.AppendFormat("{0}\t{1}\r\n", item.ypxh_mc, item.ypxh_dm);
                 }
-                _cell.SetDroplistCell(1, 8, 5, sb.ToString(), 4);
+                _cell.SetDroplistCell(1, 8, 5, productItems.ToString(), 4);
                 _cell.SetCurSheet(5);
                 _cell.SelectRange(1, 8, 1, 8);
                 // The product drop-down on this sheet is copied from row 8 down to row 27.
