@@ -45,17 +45,17 @@ namespace belbelix._10101
 			                {
 				                if (modelxml.FileName.Equals("10101_001"))
 			                    {
-				                    byte[] b;
+				                    byte[] xmlBytes;
 				                    // The stored data is Base64 of GBK-encoded XML. Decoding with
 				                    // any other encoding would corrupt Chinese text such as the
 				                    // taxpayer name. Invalid Base64 throws a FormatException,
 				                    // which the outer handler logs and rethrows.
-				                    b=Convert.FromBase64String(xmlList[I].SBXMLData);
+				                    xmlBytes=Convert.FromBase64String(xmlList[I].SBXMLData);
 				                    Sheet001Document model;
 				                    model = new Sheet001Document();
 							
 							
-				                    model = (Sheet001Document)XmlHelper.ReadXMLString(model,Encoding.GetEncoding("GBK").GetString(b));
+				                    model = (Sheet001Document)XmlHelper.ReadXMLString(model,Encoding.GetEncoding("GBK").GetString(xmlBytes));
                                     #region 第一部分
                                     #region 封装报表一部分
                                     #region tbl0
@@ -96,14 +96,14 @@ namespace belbelix._10101
                                         // single quotes are doubled to keep the value inside the
                                         // SQL string literal. A null number becomes an empty
                                         // string, which matches no taxpayer rather than failing.
-                                        IList<GSKHYH> list = bll1.GetModelList(" NSRSBH ='" + (GlobalValue.NSRSBH ?? "").Replace("'", "''") + "'");
+                                        IList<GSKHYH> bankAccounts = bll1.GetModelList(" NSRSBH ='" + (GlobalValue.NSRSBH ?? "").Replace("'", "''") + "'");
 
                                         // Only the first bank account row is used. With no rows,
                                         // both bank fields are set to empty strings explicitly
                                         // instead of being left at their defaults.
-                                        if (list.Count > 0)
+                                        if (bankAccounts.Count > 0)
                                         {
-                                            model1 = list[0];
+                                            model1 = bankAccounts[0];
                                             zsType.SB_NSSBB_BTXX.SB_NSSBB_KHYH = model1.KHYHMC;
                                             zsType.SB_NSSBB_BTXX.SB_NSSBB_YHZH = model1.KHZH;
                                         }
@@ -175,13 +175,13 @@ namespace belbelix._10101
 				                }
 				                if(modelxml.FileName.Equals("10101_002"))
 			                    {
-				                    byte[] b;
-				                    b=Convert.FromBase64String(xmlList[I].SBXMLData);
+				                    byte[] xmlBytes;
+				                    xmlBytes=Convert.FromBase64String(xmlList[I].SBXMLData);
 				                    Sheet002Document model;
 				                    model = new Sheet002Document();
 							
 							
-				                    model = (Sheet002Document)XmlHelper.ReadXMLString(model,Encoding.GetEncoding("GBK").GetString(b));
+				                    model = (Sheet002Document)XmlHelper.ReadXMLString(model,Encoding.GetEncoding("GBK").GetString(xmlBytes));
 				                    #region 第二部分
 
                                     #region tbl0
@@ -260,13 +260,13 @@ namespace belbelix._10101
 			                    {
 
                                     #region 第三部分
-				                    byte[] b;
-				                    b=Convert.FromBase64String(xmlList[I].SBXMLData);
+				                    byte[] xmlBytes;
+				                    xmlBytes=Convert.FromBase64String(xmlList[I].SBXMLData);
 				                    Sheet003Document model;
 				                    model = new Sheet003Document();
 							
 							
-				                    model = (Sheet003Document)XmlHelper.ReadXMLString(model,Encoding.GetEncoding("GBK").GetString(b));
+				                    model = (Sheet003Document)XmlHelper.ReadXMLString(model,Encoding.GetEncoding("GBK").GetString(xmlBytes));
 				                    #region tbl0
 				                    zsType2.SB_FLZLE_BTXX.SB_FLZLE_NSRMC = model.sbbZzsybnsrsbFb2.head.publicHead.nsrmc;
                                     zsType2.SB_FLZLE_BTXX.SB_FLZLE_SKSSQ = model.sbbZzsybnsrsbFb2.head.publicHead.sssq.rqQ.Substring(0, 6);
@@ -332,13 +332,13 @@ namespace belbelix._10101
 				                if(modelxml.FileName.Equals("10101_004"))
 			                    {
                                    #region 第四部分
-				                    byte[] b;
-				                    b=Convert.FromBase64String(xmlList[I].SBXMLData);
+				                    byte[] xmlBytes;
+				                    xmlBytes=Convert.FromBase64String(xmlList[I].SBXMLData);
 				                    Sheet004Document model;
 				                    model = new Sheet004Document();
 							
 							
-				                    model = (Sheet004Document)XmlHelper.ReadXMLString(model,Encoding.GetEncoding("GBK").GetString(b));
+				                    model = (Sheet004Document)XmlHelper.ReadXMLString(model,Encoding.GetEncoding("GBK").GetString(xmlBytes));
                                     // Schedule 004 has a single fixed body with no row arrays.
                                     // Customs and special-invoice amounts, each current and
                                     // cumulative, plus their totals, are copied field by field.
@@ -357,13 +357,13 @@ namespace belbelix._10101
 				                if(modelxml.FileName.Equals("10101_005"))
 			                    {
                                     #region 第五部分
-				                    byte[] b;
-				                    b=Convert.FromBase64String(xmlList[I].SBXMLData);
+				                    byte[] xmlBytes;
+				                    xmlBytes=Convert.FromBase64String(xmlList[I].SBXMLData);
 				                    Sheet005Document model;
 				                    model = new Sheet005Document();
 							
 							
-				                    model = (Sheet005Document)XmlHelper.ReadXMLString(model,Encoding.GetEncoding("GBK").GetString(b));   
+				                    model = (Sheet005Document)XmlHelper.ReadXMLString(model,Encoding.GetEncoding("GBK").GetString(xmlBytes));   
                                     #region tbl0
 				                    zsType3.SB_CPYGXCMX_BTXX.SB_CPYGXCMX_NSRMC = model.sbbCpygxcqkmxb.head.publicHead.nsrmc;
 				                    zsType3.SB_CPYGXCMX_BTXX.SB_CPYGXCMX_SKSSQ = model.sbbCpygxcqkmxb.head.publicHead.sssq.rqQ.Substring(0,6);
