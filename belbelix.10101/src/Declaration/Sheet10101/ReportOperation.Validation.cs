@@ -682,13 +682,13 @@ namespace belbelix._10101
                     result = ValidateUtil.GetValidateRowIsFull(cell, "A10101_9_1", ref _valInfoList, "1,3,6,9") ? result : false;
                     if (cell.GetAreaVar("A10101_9_1", ref iBeginCol, ref iBeginRow, ref iEndCol, ref iEndRow, ref iSheetInx))
                     {
-                        string tmp, tmp2;
+                        string invoiceCode, invoiceNo;
                         for (int i = iBeginRow; i <= iEndRow; i++)
                         {
-                            tmp = cell.GetCellString(2, i, iSheetInx);
+                            invoiceCode = cell.GetCellString(2, i, iSheetInx);
                             // Only the length is checked: 12 characters for the invoice code and 8
                             // for the number. Empty cells pass here.
-                            if (tmp.Length != 12 && tmp.Length > 0)
+                            if (invoiceCode.Length != 12 && invoiceCode.Length > 0)
                             {
                                 valInfo = new ValidationMessage();
                                 valInfo.ErrorContent = "发票代码应为12位数字，位数不对！";
@@ -698,8 +698,8 @@ namespace belbelix._10101
                                 valInfo.SheetInx = iSheetInx;
                                 _valInfoList.Add(valInfo);
                             }
-                            tmp2 = cell.GetCellString(4, i, iSheetInx);
-                            if (tmp2.Length != 8 && tmp2.Length > 0)
+                            invoiceNo = cell.GetCellString(4, i, iSheetInx);
+                            if (invoiceNo.Length != 8 && invoiceNo.Length > 0)
                             {
                                 valInfo = new ValidationMessage();
                                 valInfo.ErrorContent = "发票号码应为8位数字，位数不对！";
