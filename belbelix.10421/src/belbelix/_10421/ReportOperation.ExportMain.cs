@@ -60,16 +60,16 @@ namespace belbelix._10421
                         // Each record holds Base64 text of GBK-encoded XML. A FormatException from
                         // bad Base64, or a read error here, is raised outside the try block below,
                         // so it is not written by LogHelper.
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._001.MainSheetXml data = new belbelix._10421._001.MainSheetXml();                        
-                        data = (belbelix._10421._001.MainSheetXml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._001.MainSheetXml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         MapMainSheet(data, ref NdAReuest);                        
                     }
                     if (sbxml.FileName.Equals("10421_002"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._002.AppendixSheet1Xml data = new belbelix._10421._002.AppendixSheet1Xml();
-                        data = (belbelix._10421._002.AppendixSheet1Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._002.AppendixSheet1Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         // MapAppendixSheet1 writes into Fb011. In modes "1" and "2" that section
                         // was set to null above, so a 10421_002 sheet must only be passed in mode
                         // "0". The same rule applies to the other sections that the switch sets to
@@ -78,107 +78,107 @@ namespace belbelix._10421
                     }
                     if (sbxml.FileName.Equals("10421_003"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._003.AppendixSheet2Xml data = new belbelix._10421._003.AppendixSheet2Xml();
-                        data = (belbelix._10421._003.AppendixSheet2Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._003.AppendixSheet2Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         Jzsb_FB2(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_004"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._004.AppendixSheet3Xml data = new belbelix._10421._004.AppendixSheet3Xml();
-                        data = (belbelix._10421._004.AppendixSheet3Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._004.AppendixSheet3Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         Jzsb_FB3(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_005"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._005.AppendixSheet4Xml data = new belbelix._10421._005.AppendixSheet4Xml();
-                        data = (belbelix._10421._005.AppendixSheet4Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._005.AppendixSheet4Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         Jzsb_FB4(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_006"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._006.AppendixSheet5Xml data = new belbelix._10421._006.AppendixSheet5Xml();
-                        data = (belbelix._10421._006.AppendixSheet5Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._006.AppendixSheet5Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         Jzsb_FB5(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_007"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._007.AppendixSheet6Xml data = new belbelix._10421._007.AppendixSheet6Xml();
-                        data = (belbelix._10421._007.AppendixSheet6Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._007.AppendixSheet6Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         Jzsb_FB6(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_008"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._008.AppendixSheet7Xml data = new belbelix._10421._008.AppendixSheet7Xml();
-                        data = (belbelix._10421._008.AppendixSheet7Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._008.AppendixSheet7Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         CopyFb7ToRequest(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_009"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._009.AppendixSheet8Xml data = new belbelix._10421._009.AppendixSheet8Xml();
-                        data = (belbelix._10421._009.AppendixSheet8Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._009.AppendixSheet8Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         CopyLossCarryforward(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_010"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._010.AppendixSheet9Xml data = new belbelix._10421._010.AppendixSheet9Xml();
-                        data = (belbelix._10421._010.AppendixSheet9Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._010.AppendixSheet9Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         CopyTaxIncentives(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_011"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._011.AppendixSheet10Xml data = new belbelix._10421._011.AppendixSheet10Xml();
-                        data = (belbelix._10421._011.AppendixSheet10Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._011.AppendixSheet10Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         CopyForeignTaxDetails(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_012"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._012.AppendixSheet11Xml data = new belbelix._10421._012.AppendixSheet11Xml();
-                        data = (belbelix._10421._012.AppendixSheet11Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._012.AppendixSheet11Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         MapSchedule11ToRequest(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_013"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._013.AppendixSheet12Xml data = new belbelix._10421._013.AppendixSheet12Xml();
-                        data = (belbelix._10421._013.AppendixSheet12Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._013.AppendixSheet12Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         MapSchedule12ToRequest(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_014"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._014.AppendixSheet13Xml data = new belbelix._10421._014.AppendixSheet13Xml();
-                        data = (belbelix._10421._014.AppendixSheet13Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._014.AppendixSheet13Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         CopyFb13IntoRequest(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_015"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._015.AppendixSheet14Xml data = new belbelix._10421._015.AppendixSheet14Xml();
-                        data = (belbelix._10421._015.AppendixSheet14Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._015.AppendixSheet14Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         CopyImpairmentProvisions(data, ref NdAReuest);
                     }
                     if(sbxml.FileName.Equals("10421_016"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._016.AppendixSheet15Xml data = new belbelix._10421._016.AppendixSheet15Xml();
-                        data = (belbelix._10421._016.AppendixSheet15Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._016.AppendixSheet15Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         CopyInvestmentIncome(data, ref NdAReuest);
                     }
                     if (sbxml.FileName.Equals("10421_017"))
                     {
-                        byte[] b = Convert.FromBase64String(xmlList[i].SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(xmlList[i].SBXMLData);
                         belbelix._10421._017.AppendixSheet16Xml data = new belbelix._10421._017.AppendixSheet16Xml();
-                        data = (belbelix._10421._017.AppendixSheet16Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(b));
+                        data = (belbelix._10421._017.AppendixSheet16Xml)XmlHelper.ReadXMLString(data, System.Text.Encoding.GetEncoding("GBK").GetString(xmlBytes));
                         CopySummaryFpb(data, ref NdAReuest);
                     }
                 }
