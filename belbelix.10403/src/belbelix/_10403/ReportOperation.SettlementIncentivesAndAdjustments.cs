@@ -104,7 +104,7 @@ namespace belbelix._10403
                 BLL.DM_GJBLL bll = new BLL.DM_GJBLL();
                 // The filter " 1=1" loads every country row once. The same list then serves both
                 // detail areas.
-                List<DM_GJ> list = bll.GetModelList(" 1=1");
+                List<DM_GJ> countries = bll.GetModelList(" 1=1");
                 int code = 0, beginrow = 0, firstrow = 0, lastrow = 0, lastcol = 0;
 
                 // 境外所得税抵免明细
@@ -144,7 +144,7 @@ namespace belbelix._10403
                             // Names are turned into codes only by an exact match against the
                             // loaded list. When there is no match, the name itself is written as
                             // plain text instead of a drop-list key.
-                            string gjdm = GetCountryCode(list, nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.zjdm[i_row].gjhdqMc);
+                            string gjdm = GetCountryCode(countries, nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.zjdm[i_row].gjhdqMc);
                             if (gjdm.Length > 0)
                                 cell.SetDroplistCellKey(2, add_row + i_row, 10, gjdm);
                             else
@@ -195,7 +195,7 @@ namespace belbelix._10403
                         // and 17 are not written here.
                         for (int i_row = 0; i_row < row_count; i_row++)
                         {                            
-                            string gjdm = GetCountryCode(list, nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.jjdm[i_row].gjhdqMc);
+                            string gjdm = GetCountryCode(countries, nd_a.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.jjdm[i_row].gjhdqMc);
                             if (gjdm.Length > 0)
                                 cell.SetDroplistCellKey(2, add_row + i_row, 10, gjdm);
                             else
@@ -354,15 +354,15 @@ namespace belbelix._10403
         /// case-sensitive and untrimmed. If nothing matches or the list is empty, it returns an
         /// empty string.
         /// </summary>
-        private string GetCountryCode(List<DM_GJ> list, string GJMC)
+        private string GetCountryCode(List<DM_GJ> countries, string GJMC)
         {
             // An empty result is how callers tell "no match" apart, since they check Length > 0.
             string gjdm = string.Empty;
-            for (int i = 0; i < list.Count; i++)
+            for (int i = 0; i < countries.Count; i++)
             {
-                if (list[i].gj_mc.Equals(GJMC))
+                if (countries[i].gj_mc.Equals(GJMC))
                 {
-                    gjdm = list[i].gj_dm;
+                    gjdm = countries[i].gj_dm;
                     // The first match wins. Duplicate names later in the list are never read.
                     break;
                 }
