@@ -207,7 +207,7 @@ namespace belbelix._10409
         /// </summary>
         public void FillBlock1Entries(RelatedPartyBlock1Xml t_taxMl02, ref RelatedPartyReportRequest glywwl)
         {
-            IList<RelatedPartyDetail> list = new List<RelatedPartyDetail>();
+            IList<RelatedPartyDetail> relatedParties = new List<RelatedPartyDetail>();
             for (int i = 0; i < t_taxMl02.sbbQysds2008NdGlywwlbgbFb1.body.Length; i++)
             {
                 RelatedPartyDetail item = new RelatedPartyDetail();
@@ -237,16 +237,16 @@ namespace belbelix._10409
                 item.TaxpayerId = t_taxMl02.sbbQysds2008NdGlywwlbgbFb1.body[i].nsrsbh;
                 item.LegalRepresentative = t_taxMl02.sbbQysds2008NdGlywwlbgbFb1.body[i].fddbr;
                 item.Address = t_taxMl02.sbbQysds2008NdGlywwlbgbFb1.body[i].dz;
-                list.Add(item);
+                relatedParties.Add(item);
             }
             // With an empty body array, fb1 keeps whatever value it already had instead of being
             // set to an empty array.
-            if (list.Count > 0)
+            if (relatedParties.Count > 0)
             {
                 // The list holds exactly one entry per body row, so this length matches
-                // list.Count.
+                // relatedParties.Count.
                 RelatedPartyDetail[] mxxxArray = new RelatedPartyDetail[t_taxMl02.sbbQysds2008NdGlywwlbgbFb1.body.Length];
-                list.CopyTo(mxxxArray, 0);
+                relatedParties.CopyTo(mxxxArray, 0);
                 glywwl.sbbQysds2008NdGlywwlbgb.body.fb1 = mxxxArray;
             }
         }
