@@ -179,20 +179,20 @@ namespace belbelix._10409
             return _valInfoList.Count == count;
         }
 
-        private void CheckFilled(IList<SBBYZXX> list, int col, int row, int sheet, string message)
+        private void CheckFilled(IList<SBBYZXX> valInfoList, int col, int row, int sheet, string message)
         {
             if (GetCellValue(col, row, sheet).Trim().Length == 0)
             {
-                list.Add(new SBBYZXX { Col = col, Row = row, SheetInx = sheet, ErrorContent = string.Format(message, row) });
+                valInfoList.Add(new SBBYZXX { Col = col, Row = row, SheetInx = sheet, ErrorContent = string.Format(message, row) });
             }
         }
 
-        private void CheckDate(IList<SBBYZXX> list, int col, int row, int sheet, string message)
+        private void CheckDate(IList<SBBYZXX> valInfoList, int col, int row, int sheet, string message)
         {
             DateTime date;
             if (!DateTime.TryParse(GetCellValue(col, row, sheet), out date))
             {
-                list.Add(new SBBYZXX { Col = col, Row = row, SheetInx = sheet, ErrorContent = string.Format(message, row) });
+                valInfoList.Add(new SBBYZXX { Col = col, Row = row, SheetInx = sheet, ErrorContent = string.Format(message, row) });
             }
         }
 
