@@ -329,8 +329,8 @@ namespace belbelix._10435
                             // The first allocation entry decides: true only when its id is this
                             // taxpayer's own id or credit code. Any parse or cast failure gives
                             // false.
-                            var list = (JavaScriptArray)returnJS["FZJGFPBXX"];
-                            var first = (JavaScriptObject)list[0];
+                            var allocations = (JavaScriptArray)returnJS["FZJGFPBXX"];
+                            var first = (JavaScriptObject)allocations[0];
                             string fzjgnsrsbh = first["fzjgnsrsbh"].ToString();
                             if (fzjgnsrsbh == GlobalValue.NSRSBH || fzjgnsrsbh == GlobalValue.SHXYDM)
                             {
@@ -3365,11 +3365,11 @@ namespace belbelix._10435
             return !string.IsNullOrEmpty(GlobalValue.SHXYDM) ? GlobalValue.SHXYDM : GlobalValue.NSRSBH;
         }
 
-        public string ToJ3Date(string str)
+        public string ToJ3Date(string dateText)
         {
             // Dates go to the tax office as yyyyMMdd. Unparsable text throws, and the calling save
             // returns null.
-            return DateTime.Parse(str).ToString("yyyyMMdd");
+            return DateTime.Parse(dateText).ToString("yyyyMMdd");
         }
 
         public override bool ValidateData(ref IList<SBBYZXX> _valInfoList)
