@@ -554,11 +554,11 @@ namespace belbelix._lanbetor
             return !string.IsNullOrEmpty(GlobalValue.SHXYDM) ? GlobalValue.SHXYDM : GlobalValue.NSRSBH;
         }
 
-        public string ToJ3Date(string str)
+        public string ToJ3Date(string dateText)
         {
             // Converts any string DateTime.Parse accepts to yyyyMMdd, for example "2012/3/5" to
             // "20120305".
-            return DateTime.Parse(str).ToString("yyyyMMdd");
+            return DateTime.Parse(dateText).ToString("yyyyMMdd");
         }
 
         /// <summary>
