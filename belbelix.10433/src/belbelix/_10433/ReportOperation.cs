@@ -1310,17 +1310,17 @@ namespace belbelix._10433
                         var tagArr = Array.CreateInstance(eleType, souArr.Length);
                         for (int i = 0; i < souArr.Length; i++)
                         {
-                            var obj = Activator.CreateInstance(eleType);
-                            Copy(souArr[i], obj);
-                            tagArr.SetValue(obj, i);
+                            var targetElement = Activator.CreateInstance(eleType);
+                            Copy(souArr[i], targetElement);
+                            tagArr.SetValue(targetElement, i);
                         }
                         tagP.SetValue(tag, tagArr, null);
                     }
                     else
                     {
-                        var obj = tagP.GetValue(tag, null) ?? Activator.CreateInstance(TInstance);
-                        Copy(tvalue, obj);
-                        tagP.SetValue(tag, obj, null);
+                        var targetValue = tagP.GetValue(tag, null) ?? Activator.CreateInstance(TInstance);
+                        Copy(tvalue, targetValue);
+                        tagP.SetValue(tag, targetValue, null);
                     }
                 }
             }
