@@ -1029,13 +1029,13 @@ namespace belbelix._19817
                     // that are absent stay unset.
                     foreach (DeclarationXml sbxml in xmlList)
                     {
-                        byte[] temp = Convert.FromBase64String(sbxml.SBXMLData);
+                        byte[] xmlBytes = Convert.FromBase64String(sbxml.SBXMLData);
                         switch (sbxml.FileName)
                         {
                             case "19817_001":
                                 taxml.sysydwzcfzb = new _JZSB.BalanceSheetSummary();
                                 _001.BalanceSheetXml zcfz = new _001.BalanceSheetXml();
-                                zcfz = XmlHelper.ReadXMLFile<_001.BalanceSheetXml>(temp);
+                                zcfz = XmlHelper.ReadXMLFile<_001.BalanceSheetXml>(xmlBytes);
                                 taxml.sysydwzcfzb.nsrxxForm = new _JZSB.nsrxxForm();
                                 taxml.sysydwzcfzb.nsrxxForm.bsrq = ChangeTimeFormat(zcfz.sbbCwbb2014SydwZcfzbNb.head.publicHead.tbrq);
                                 taxml.sysydwzcfzb.nsrxxForm.nsrmc = GlobalValue.NSRMC;
@@ -1082,7 +1082,7 @@ namespace belbelix._19817
 
                             case "19817_002":
                                 taxml.sysydwsrzcbnb = new _JZSB.IncomeStatementSummary();
-                                _002.IncomeStatementXml srzcNb = XmlHelper.ReadXMLFile<_002.IncomeStatementXml>(temp);
+                                _002.IncomeStatementXml srzcNb = XmlHelper.ReadXMLFile<_002.IncomeStatementXml>(xmlBytes);
                                 taxml.sysydwsrzcbnb.nsrxxForm = new _JZSB.nsrxxForm();
                                 taxml.sysydwsrzcbnb.nsrxxForm.bsrq = ChangeTimeFormat(srzcNb.sbbCwbb2014SydwSrzcbNb.head.publicHead.tbrq);
                                 taxml.sysydwsrzcbnb.nsrxxForm.nsrmc = GlobalValue.NSRMC;
@@ -1112,7 +1112,7 @@ namespace belbelix._19817
 
                             case "19817_003":
                                 taxml.sysydwczbzsrzc = new _JZSB.NetAssetChangeSummary();
-                                _003.NetAssetChangeXml czbzsrzc = XmlHelper.ReadXMLFile<_003.NetAssetChangeXml>(temp);
+                                _003.NetAssetChangeXml czbzsrzc = XmlHelper.ReadXMLFile<_003.NetAssetChangeXml>(xmlBytes);
                                 taxml.sysydwczbzsrzc.nsrxxForm = new _JZSB.nsrxxForm();
                                 taxml.sysydwczbzsrzc.nsrxxForm.bsrq = ChangeTimeFormat(czbzsrzc.sbbCwbb2014SydwCzbzsrzcbNb.head.publicHead.tbrq);
                                 taxml.sysydwczbzsrzc.nsrxxForm.nsrmc = GlobalValue.NSRMC;
