@@ -552,14 +552,14 @@ namespace belbelix._zensanex
                     // A null zjgsbh is matched as an empty tax number. Single quotes are doubled
                     // so the number stays inside the SQL string literal. The year comes from
                     // SSQ_Q.
-                    DataSet ds = bllnsrzjg.GetList("nsrsbh='" + (zjgsbh ?? "").Replace("'", "''") + "' and ND=" + DateTime.Parse(SSQ_Q).Year);
+                    DataSet headOffices = bllnsrzjg.GetList("nsrsbh='" + (zjgsbh ?? "").Replace("'", "''") + "' and ND=" + DateTime.Parse(SSQ_Q).Year);
                     LogHelper.WriteLog(string.Format("{0}：{1}获取总机构信息完成；", SBZL, cell.GetSheetLabel(1)));
 
                     // Only the first matching head-office row is used.
-                    if (ds != null && ds.Tables[0].Rows.Count > 0)
+                    if (headOffices != null && headOffices.Tables[0].Rows.Count > 0)
                     {
-                        string zjgNsrsbh = ds.Tables[0].Rows[0]["zjgNsrsbh"].ToString();
-                        string zjgMc = ds.Tables[0].Rows[0]["zjgMc"].ToString();
+                        string zjgNsrsbh = headOffices.Tables[0].Rows[0]["zjgNsrsbh"].ToString();
+                        string zjgMc = headOffices.Tables[0].Rows[0]["zjgMc"].ToString();
 
                         cell.SetCellString(1, 6, 1, zjgNsrsbh);
                         cell.SetCellString(2, 3, 1, zjgMc);
