@@ -433,17 +433,17 @@ namespace belbelix._10104
 			// the cells already hold.
 			if (!isImport)
 			{
-                StringBuilder sb = new StringBuilder();
+                StringBuilder productItems = new StringBuilder();
                 DM_YPXHBLL bll = new DM_YPXHBLL();
                 // Only products whose xybz is 'Y' are listed.
-                IList<DM_YPXH> l = bll.GetModelList(" xybz='Y' ");
-                for (int i = 0; i < l.Count; i++)
+                IList<DM_YPXH> products = bll.GetModelList(" xybz='Y' ");
+                for (int i = 0; i < products.Count; i++)
                 {
-                    DM_YPXH m = l[i];
+                    DM_YPXH m = products[i];
                     // This adds one item per line, with the name and the code separated by a tab.
-                    sb.AppendFormat("{0}\t{1}\r\n", m.ypxh_mc, m.ypxh_dm);
+                    productItems.AppendFormat("{0}\t{1}\r\n", m.ypxh_mc, m.ypxh_dm);
                 }
-                _cell.SetDroplistCell(1, 8, 5, sb.ToString(), 5);
+                _cell.SetDroplistCell(1, 8, 5, productItems.ToString(), 5);
                 _cell.SetCurSheet(5);
                 _cell.SelectRange(1, 8, 1, 8);
                 // This copies the drop-down from row 8 down to row 18 in column 1 of sheet 5.
@@ -559,7 +559,7 @@ namespace belbelix._10104
 		/// <param name="isImport"></param>
 		private void InitSheet13(bool isImport)
 		{
-            StringBuilder sb = new StringBuilder();
+            StringBuilder accountItems = new StringBuilder();
             try
             {
                 GSKHYHBLL bll = new GSKHYHBLL();
@@ -567,18 +567,18 @@ namespace belbelix._10104
 
                 // Single quotes are doubled so the taxpayer ID stays inside the SQL string
                 // literal. A null ID searches for an empty one.
-                IList<GSKHYH> l = bll.GetModelList(" NSRSBH ='" + (GlobalValue.NSRSBH ?? "").Replace("'", "''") + "'");
-                for (int i = 0; i < l.Count; i++)
+                IList<GSKHYH> accounts = bll.GetModelList(" NSRSBH ='" + (GlobalValue.NSRSBH ?? "").Replace("'", "''") + "'");
+                for (int i = 0; i < accounts.Count; i++)
                 {
                     // Every account is followed by a comma. The Substring below drops the last
                     // one, so "A   1,B   2," becomes "A   1,B   2".
-                    sb.AppendFormat("{0}   {1},", l[i].KHYH, l[i].KHZH);
+                    accountItems.AppendFormat("{0}   {1},", accounts[i].KHYH, accounts[i].KHZH);
                 }
 
                 // With no bank rows, the cell is left untouched. Calling Substring on an empty
                 // builder would throw.
-                if (sb.Length > 0)
-                    _cell.SetCellString(5, 7, 0, sb.ToString().Substring(0, sb.Length - 1));
+                if (accountItems.Length > 0)
+                    _cell.SetCellString(5, 7, 0, accountItems.ToString().Substring(0, accountItems.Length - 1));
             }
             catch (Exception ex)
             {
@@ -601,8 +601,8 @@ namespace belbelix._10104
 			_cell.SetCellString(3, 5,13,  GlobalValue.NSRSBH);
 			// The address and phone share one cell, separated by two spaces.
 			_cell.SetCellString(16, 4, 13,  string.Format("{0}  {1}",  nsrxx.YYDZ,  nsrxx.DHHM));
-			if (sb.Length > 0)
-				_cell.SetCellString(16, 5 ,13, sb.ToString().Substring(0, sb.Length - 1));
+			if (accountItems.Length > 0)
+				_cell.SetCellString(16, 5 ,13, accountItems.ToString().Substring(0, accountItems.Length - 1));
 
 			SetCellLimited(_cell, 13);
             LogHelper.WriteLog(string.Format("{0}：{1}初始化信息完成；", SBZL, _cell.GetSheetLabel(2)));
