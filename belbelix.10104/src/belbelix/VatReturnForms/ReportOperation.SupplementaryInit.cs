@@ -371,16 +371,15 @@ namespace belbelix._10104
             IList<DM_YPXH> _DM_YPXH = new List<DM_YPXH>();
             // Each entry is code,name,flag split on '|' then ','. Only the first two fields are
             // used, and each shows as "code name". Each entry must have at least two fields, or
-            // tmp[1] throws.
+            // fields[1] throws.
             string ypList = "A10,含铅汽油,Y|A20,无铅汽油,Y|A21,90#无铅汽油,Y|A22,93#无铅汽油,Y|A23,97#无铅汽油,Y|A24,98#无铅汽油,Y|A99,其他无铅汽油,Y|B11,10#柴油,Y|B12,5#柴油,Y|B13,0#柴油,Y|B21,-10#柴油,Y|B22,-20#柴油,Y|B23,-35#柴油,Y|B24,-50#柴油,Y|B25,生物柴油,Y|B99,其他柴油,Y|400,石脑油,Y|500,溶剂油,Y|600,润滑油,Y|700,燃料油,Y|800,航空煤油,Y|A25,92#无铅汽油,Y|A26,95#无铅汽油,Y";
-            string dzypList = ypList;
 
-            foreach (string str in dzypList.Split('|'))
+            foreach (string entry in ypList.Split('|'))
             {
-                string[] tmp = str.Split(',');
+                string[] fields = entry.Split(',');
                 DM_YPXH md = new DM_YPXH();
-                md.ypxh_mc = tmp[0] + " " + tmp[1];
-                md.ypxh_dm = tmp[0];
+                md.ypxh_mc = fields[0] + " " + fields[1];
+                md.ypxh_dm = fields[0];
                 _DM_YPXH.Add(md);
             }
             StringBuilder strChao = new StringBuilder();
