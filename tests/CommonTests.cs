@@ -87,5 +87,18 @@ namespace Tax.Tests
             // The run log is kept under the taxpayer's folder.
             Assert.True(File.Exists(Path.Combine(logDir, "log" + DateTime.Now.ToString("yyyyMMdd") + ".txt")));
         }
+
+        [Fact]
+        public void ZipWithPasswordEncryptsEveryEntry()
+        {
+            Directory.CreateDirectory(temp);
+            string file = Path.Combine(temp, "sb.xml");
+            File.WriteAllText(file, Declaration());
+            ZipUtil.ZipFileListWithPassword(new[] { file }, Path.Combine(temp, "sb.zip"), "12345678");
+            using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(Path.Combine(temp, "sb.zip")))
+            {
+                Assert.True(zip[0].UsesEncryption);
+            }
+        }
     }
 }

@@ -69,13 +69,12 @@ namespace milera.common
         {
             using (ZipFile zip = new ZipFile(Encoding.GetEncoding("GBK")))
             {
+                // The password applies only to entries added after it is set, so it is set first.
+                zip.Password = pwd;
                 foreach (var f in filenames)
                 {
                     var e = zip.AddFile(f, "");
                 }
-                // The password is set after the entries are added but before Save, which is when
-                // encryption is applied.
-                zip.Password = pwd;
                 zip.Save(outputfilename);
             }
         }
