@@ -46,6 +46,7 @@ namespace milera.common
             string emailSenderPWD = _emailSenderPWD;//发件人密码
             SmtpClient smtpClient = new SmtpClient(emailHost);
             smtpClient.UseDefaultCredentials = false;
+            smtpClient.EnableSsl = true;
             smtpClient.Credentials = new NetworkCredential(emailSender, emailSenderPWD);
             // The timeout is in milliseconds: 20000 is 20 seconds.
             smtpClient.Timeout = 20000;
@@ -89,6 +90,7 @@ namespace milera.common
 
             SmtpClient smtpClient = new SmtpClient(emailHost);
             smtpClient.UseDefaultCredentials = false;
+            smtpClient.EnableSsl = true;
             smtpClient.Credentials = new NetworkCredential(emailSender, emailSenderPWD);
             smtpClient.Timeout = 20000;
 

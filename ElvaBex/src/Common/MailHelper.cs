@@ -32,6 +32,7 @@ namespace ElvaBex.Common
         {
             SmtpClient smtpServer = new SmtpClient(_emailHost);
             smtpServer.UseDefaultCredentials = false;
+            smtpServer.EnableSsl = true;
             smtpServer.Credentials = new NetworkCredential(_emailSender, _emailSenderPWD);
             // Timeout is in milliseconds, so a send waits at most 20 seconds before failing into
             // the catch block.
@@ -71,6 +72,7 @@ namespace ElvaBex.Common
         {
             SmtpClient smtpServer = new SmtpClient(_emailHost);
             smtpServer.UseDefaultCredentials = false;
+            smtpServer.EnableSsl = true;
             smtpServer.Credentials = new NetworkCredential(_emailSender, _emailSenderPWD);
             smtpServer.Timeout = 20000;
             smtpServer.DeliveryMethod = SmtpDeliveryMethod.Network;
