@@ -26,7 +26,7 @@ namespace milera.common
         /// <summary>
         /// 邮件服务器发件人密码
         /// </summary>
-        private readonly static string _emailSenderPWD = "YOUR_SMTP_PASSWORD";
+        private readonly static string _emailSenderPWD = GlobalValue.Setting("MailPWD", "YOUR_SMTP_PASSWORD");
 
         /// <summary>
         /// 发送邮件

@@ -16,7 +16,7 @@ namespace ElvaBex.Common
         private static readonly string _emailHost = "smtp.qq.com";
         private static readonly string _emailSender = "notify@mailer.example";
         private static readonly string _emailSenderName = "SupportDesk";
-        private static readonly string _emailSenderPWD = "<SMTP_PASSWORD>";
+        private static readonly string _emailSenderPWD = milera.common.GlobalValue.Setting("RenvaNexMailPWD", "<SMTP_PASSWORD>");
 
 
 
