@@ -1,6 +1,10 @@
 using System;
+using System.Data.SQLite;
 using System.IO;
 using System.Windows.Forms;
+using belbelix.DBUtility;
+using ElvaBex.Common;
+using ElvaBex.Model;
 using milera.common;
 using milera.common.tiripPackage;
 using Xunit;
@@ -98,6 +102,32 @@ namespace Tax.Tests
             using (Ionic.Zip.ZipFile zip = Ionic.Zip.ZipFile.Read(Path.Combine(temp, "sb.zip")))
             {
                 Assert.True(zip[0].UsesEncryption);
+            }
+        }
+
+        [Fact]
+        public void TaxpayerTableUpdateKeepsTheDateAndCreditCode()
+        {
+            string fileSavePath = Facade.FileSavePath, connection = SQLiteHelper.connectionString;
+            try
+            {
+                Directory.CreateDirectory(temp);
+                Facade.FileSavePath = temp;
+                SQLiteHelper.connectionString = string.Format("Data Source={0};Password=\"{1}\";Pooling=true;FailIfMissing=false;Read Only=false", Path.Combine(temp, "renvanex.dll"), Facade.dbPassWord);
+                Facade.CreatAppJsonDB();
+                new NSRXX().Insert(new NSRXX { Nsrxxid = "n1", Xuhao = 1, Nsrsbh = Nsrsbh, UID = "u1", Dqr = "2026-01-01", SHXYDM = Nsrsbh });
+
+                Facade.UpdateDll();
+
+                NSRXX read = new NSRXX().ReadOne("n1", "u1");
+                Assert.Equal("2026-01-01", read.Dqr);
+                Assert.Equal(Nsrsbh, read.SHXYDM);
+            }
+            finally
+            {
+                Facade.FileSavePath = fileSavePath;
+                SQLiteHelper.connectionString = connection;
+                SQLiteConnection.ClearAllPools();
             }
         }
     }

@@ -397,11 +397,11 @@ CSZJSHOWTIME  INTEGER,ISMUSTREAD  TEXT(2),YHBH  TEXT(50),UID  TEXT(50),PRIMARY K
                             cmd.ExecuteNonQuery();
                             sql = @"CREATE TABLE Table_NSRXX ( 
 nsrxxid  nvarchar(50) NOT NULL,xuhao  INTEGER NOT NULL,nsrsbh  nvarchar(50),nsrmc  nvarchar(200),bdsj  nvarchar(20),bdzt  nvarchar(20),sbmm  nvarchar(20),swjgmc  nvarchar(200),
-uid  nvarchar(20),dqr  nvarchar(20))";
+uid  nvarchar(20),dqr  nvarchar(20),shxydm  varchar(20))";
                             cmd.CommandText = sql;
                             cmd.ExecuteNonQuery();
-                            sql = @"INSERT INTO Table_NSRXX (nsrxxid,xuhao, nsrsbh, nsrmc, bdsj, bdzt, sbmm, swjgmc, uid) 
-                                SELECT nsrxxid, xuhao, nsrsbh, nsrmc, bdsj, bdzt, sbmm, swjgmc, uid FROM _Table_NSRXX_old_20140206";
+                            sql = @"INSERT INTO Table_NSRXX (nsrxxid,xuhao, nsrsbh, nsrmc, bdsj, bdzt, sbmm, swjgmc, uid, dqr, shxydm) 
+                                SELECT nsrxxid, xuhao, nsrsbh, nsrmc, bdsj, bdzt, sbmm, swjgmc, uid, dqr, shxydm FROM _Table_NSRXX_old_20140206";
                             cmd.CommandText = sql;
                             cmd.ExecuteNonQuery();
                             sql = "drop table _Table_NSRXX_old_20140206";
