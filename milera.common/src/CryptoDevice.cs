@@ -163,7 +163,7 @@ namespace milera.common
         {
             OutLen = 4096;
             int IntOutData;
-            GetCertInfo(CertInfo.Length, CertInfo, InfoNum, out IntOutData, out OutLen, Buff);
+            Ret = GetCertInfo(CertInfo.Length, CertInfo, InfoNum, out IntOutData, out OutLen, Buff);
             ErrorMsg();
             return C();
         }
