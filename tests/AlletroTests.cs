@@ -399,6 +399,26 @@ namespace Tax.Tests
             }
         }
 
+        [Fact]
+        public void ViewerQrCodeCarriesTheTaxpayerIdOfTheReturn()
+        {
+            // The viewer's list holds SBXX rows; no column of its grid shows their NSRSBH.
+            System.Data.DataTable returns = new System.Data.DataTable();
+            returns.Columns.Add("NSRSBH");
+            returns.Columns.Add("SBXXID");
+            returns.Rows.Add("91110000SAMPLE0001", "1");
+            using (BelbeFenControl viewer = new BelbeFenControl { BindingContext = new BindingContext() })
+            {
+                DataGridView grid = Find<DataGridView>(viewer, "dataGridViewX1");
+                grid.AutoGenerateColumns = false;
+                grid.DataSource = returns;
+                using (FrmReport_New report = new FrmReport_New(grid.Rows[0], Dir))
+                {
+                    Assert.Equal("91110000SAMPLE0001", typeof(FrmReport_New).GetField("NSRSBH", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report));
+                }
+            }
+        }
+
         private static IEnumerable<Control> Descendants(Control parent)
         {
             foreach (Control c in parent.Controls)

@@ -69,7 +69,7 @@ namespace BelbeFen
             if (row != null)
             {
                 NSRMC = Convert.ToString(row.Cells[0].Value);
-                NSRSBH = Convert.ToString(row.Cells[0].Value);
+                NSRSBH = Convert.ToString(((System.Data.DataRowView)row.DataBoundItem)["NSRSBH"]);
             }
 
             
