@@ -278,6 +278,27 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void PaymentTaxTypes_LoadedAgainForTheOtherList_KeepNeitherTheEarlierChoiceNorTheEarlierError()
+        {
+            // The local-tax list (SZFL 1) has no assessment here; the national one (SZFL 0) has 10409, payable to the month's end.
+            using (UCSelectPaymentTaxType types = new UCSelectPaymentTaxType { SZFL = 1 })
+            {
+                types.LoadData();
+                Assert.NotEmpty(types.MessageStr);
+
+                types.SZFL = 0;
+                types.SetSelectSBZLCode("10409");
+                types.LoadData();
+                Assert.Equal("", types.MessageStr);
+                Assert.Equal("10409", types.Sbxxids);
+
+                types.SZFL = 1;
+                types.LoadData();
+                Assert.Equal("", types.Sbxxids);
+            }
+        }
+
+        [Fact]
         public void Manager_ActionLeftOutOfThisVersion_AnswersWithItsMessage()
         {
             OpenManager();

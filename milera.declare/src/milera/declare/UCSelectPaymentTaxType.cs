@@ -160,6 +160,8 @@ namespace milera.declare
             try
             {
                 advTreeSBB.Nodes.Clear();
+                Sbxxids = string.Empty;
+                MessageStr = string.Empty;
                 belbelix.Model.HDXX hdxx = hdxxBLL.GetModel(GlobalValue.NSRSBH, SZFL);
                 if (hdxx != null && hdxx.HDXXXML.Length != 0)
                 {
