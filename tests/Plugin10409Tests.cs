@@ -166,6 +166,33 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void ImportedInvestmentKeepsItsShareholderAndUndistributedProfitWhereTheFileReadsThem()
+        {
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(NewDeclaration(), cell, true, "chk1Y", "chkZFN");
+            belbelix._10409.TaxReturnForm fb8 = new belbelix._10409.TaxReturnForm
+            {
+                qygfxx = new belbelix._10409.EquityInterestInfo[0],
+                btzqyNdqysdsSfxx = new belbelix._10409.TaxPaymentInfo(),
+                btzqyNdsyb = new belbelix._10409.IncomeStatementInfo(),
+                btzqyNdzcfzb = new belbelix._10409.BalanceSheetInfo { qtldfz = 100, wfplr = 300 },
+                cbtzqyFdgxqk = new belbelix._10409.AffiliateEquityInfo(),
+                btzqyQbgdxx = new[] { new belbelix._10409.ShareholderInfo { gdmc = "Holder", gjdqDm = "344", gjdqMc = "中国香港", nsrsbh = "HK0001", cgzl = "02",
+                    qzsj = new belbelix._10409.DateRange { rqQ = "2025-01-01", rqZ = "2025-12-31" } } },
+            };
+            fb8.btzWgqyxx.nsndqz.rqQ = "20250101";
+            fb8.btzWgqyxx.nsndqz.rqZ = "20251231";
+            belbelix._10409.RelatedPartyReportRequest sbb = new belbelix._10409.RelatedPartyReportRequest();
+            sbb.sbbQysds2008NdGlywwlbgb.body.fb8 = new[] { fb8 };
+            object operation = typeof(ReportOperationContext).GetField("operationBase", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(context);
+            operation.GetType().GetMethod("Import8", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(operation, new object[] { sbb });
+
+            Assert.Equal(new[] { "Holder", "344", "HK0001", "02" },
+                new[] { cell.GetCellString(1, 27, 8), cell.GetDroplistCellKey(4, 27, 8), cell.GetCellString(6, 27, 8), cell.GetDroplistCellKey(7, 27, 8) });
+            Assert.Equal(new[] { 100.0, 300.0 }, new[] { cell.GetCellDouble(11, 47, 8), cell.GetCellDouble(11, 51, 8) });
+        }
+
+        [Fact]
         public void DatesAndHoldingKindsThatTheFilesNeedAreChecked()
         {
             int id = NewDeclaration();

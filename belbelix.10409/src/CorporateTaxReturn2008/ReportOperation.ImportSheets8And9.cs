@@ -123,8 +123,8 @@ namespace belbelix._10409
                             nextRow = 16 + (sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].qygfxx.Length > 3 ? sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].qygfxx.Length : 3) + 5 + k + 3; ;
                             _cell.SetCellString(1, nextRow, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx[k].gdmc);
                             _cell.SetCellString(4, nextRow, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx[k].gjdqMc);
-                            _cell.SetCellString(6, nextRow, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx[k].gjdqDm);
-                            _cell.SetCellString(7, nextRow, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx[k].nsrsbh);
+                            _cell.SetDroplistCellKey(4, nextRow, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx[k].gjdqDm);
+                            _cell.SetCellString(6, nextRow, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx[k].nsrsbh);
                             _cell.SetDroplistCellKey(7, nextRow, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx[k].cgzl);
                             _cell.SetCellString(9, nextRow, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx[k].qzsj.rqQ);
                             _cell.SetCellString(11, nextRow, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyQbgdxx[k].qzsj.rqZ);
@@ -181,7 +181,7 @@ namespace belbelix._10409
 
                 _cell.SetCellDouble(11, nextRow + 16, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyNdzcfzb.qtfz);
                 _cell.SetCellDouble(11, nextRow + 17, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyNdzcfzb.gb);
-                _cell.SetCellDouble(11, nextRow + 18, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyNdzcfzb.qtldfz);
+                _cell.SetCellDouble(11, nextRow + 18, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyNdzcfzb.wfplr);
                 _cell.SetCellDouble(11, nextRow + 19, sheetIdx, sbb.sbbQysds2008NdGlywwlbgb.body.fb8[i].btzqyNdzcfzb.zfz);
 
                 // The distribution row sits 23 rows below the base, clear of both statements. With
