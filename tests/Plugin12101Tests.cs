@@ -319,6 +319,8 @@ namespace Tax.Tests
             XDocument projects = Stored(id, "12101_005");
             Assert.Equal("测试家园一期", Element(projects, "xmmc"));
             Assert.Equal("14", Element(projects, "fwyt"));
+            Assert.Equal("5", Element(projects, "skzsfs"));
+            Assert.Equal("20250301", Element(projects, "kgrq"));
             Assert.Equal("6", Element(projects, "xmtzze"));
             Assert.Equal(Year + "0101", Element(projects, "rqQ"));
             XDocument survey = Stored(id, "12101_006");

@@ -1699,7 +1699,7 @@ namespace belbelix._12101
                                         xmxx.Xmjbxx.xmmc = val;
                                         xmxx.Xmjbxx.fwyt = _cell.GetDroplistCellKey(3, i, tempIndex);
                                         xmxx.Xmjbxx.skzsfs = _cell.GetDroplistCellKey(4, i, tempIndex);
-                                        xmxx.Xmjbxx.skzsfs = DateTime.Parse(_cell.GetCellString(5, i, tempIndex)).ToString("yyyyMMdd");
+                                        xmxx.Xmjbxx.kgrq = DateTime.Parse(_cell.GetCellString(5, i, tempIndex)).ToString("yyyyMMdd");
                                         xmxx.Xmjbxx.xmtzze = GetCellDouble(6, i, tempIndex);
                                         xmxx.Xmjbxx.tdmj = GetCellDouble(7, i, tempIndex);
                                         xmxx.Xmjbxx.jzmj = GetCellDouble(8, i, tempIndex);

@@ -66,6 +66,8 @@ namespace belbelix._12101._005 {
 
         public string skzsfs { get; set; }
 
+        public string kgrq { get; set; }
+
         public double xmtzze { get; set; }
 
         public double tdmj { get; set; }
