@@ -216,6 +216,28 @@ namespace Tax.Tests
                 Validate(context, false).Select(v => v.ErrorContent).ToArray());
         }
 
+        [Fact]
+        public void TheForeignCreditTotalsAreFiledWithCountryRowsAlone()
+        {
+            // A credit worked out country by country, with no row at the fixed rate: the totals row is filed all the same.
+            Assess("0");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            ZeroTheRest(cell);
+            Put(cell, 10, 2, 7, "国家1");
+            for (int col = 4; col <= 18; col++)
+                cell.SetCellDouble(col, 7, 10, 0);
+            Type(cell, 10, 3, 7, "100");
+            Type(cell, 10, 3, cell.GetRows(10) - 4, "100");
+            Validate(context, true);
+            Assert.True(context.SaveData(id.ToString()));
+            XDocument package = XDocument.Load(context.SaveReportFilesBySBZL(id.ToString()).XMLPath);
+            XElement fb06 = package.Descendants(Tax + "sbbQysds2008NdAFb06").Single();
+            Assert.Equal("国家1", fb06.Element(Tax + "zjdm").Element(Tax + "gjhdqMc").Value);
+            Assert.Equal("100", fb06.Element(Tax + "hj").Element(Tax + "jwsd").Value);
+        }
+
         /// <summary>A settlement file as the tax bureau's system writes it, with the given number of country rows.</summary>
         private static string SettlementFile(int countries)
         {

@@ -233,6 +233,30 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void TheForeignCreditTotalsAreFiledWithCountryRowsAlone()
+        {
+            // A credit worked out country by country, with no row at the fixed rate: the totals row is filed all the same.
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            MainFigures(cell);
+            Type(cell, 0, 7, 39, "20000");
+            Type(cell, 16, 4, 6, "350000");
+            Put(cell, 10, 2, 6, "国家1");
+            for (int col = 4; col <= 18; col++)
+                cell.SetCellDouble(col, 6, 10, 0);
+            Type(cell, 10, 3, 6, "100");
+            Type(cell, 10, 3, cell.GetRows(10) - 4, "100");
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+            XDocument filing = XDocument.Load(context.SaveReportFilesBySBZL(id.ToString()).XMLPath);
+            XElement fb06 = filing.Descendants().Single(x => x.Name.LocalName == "sbbQysds2008NdAFb06");
+            Assert.Equal("国家1", Element(fb06.Elements().Single(x => x.Name.LocalName == "zjdm"), "gjhdqMc"));
+            Assert.Equal("100", Element(fb06.Elements().Single(x => x.Name.LocalName == "hj"), "jwsd"));
+        }
+
+        [Fact]
         public void TheFilingFileOfASavedReturnIsImportedAsTheSettlementFile()
         {
             int id = NewDeclaration();

@@ -313,29 +313,26 @@ namespace belbelix._10403
                     jjdm[i] = orig;
                     NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.jjdm = jjdm;
                 }
-                // These totals are copied inside the jjdm branch, so they reach the request only
-                // when jjdm has at least one row. When jjdm is null or empty, hj keeps whatever
-                // the request already held, even if zjdm rows were copied above. hj must be
-                // non-null on both the source body and Fb06, or this line throws
-                // NullReferenceException. The totals are taken as entered, not summed from the
-                // rows.
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsd;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdHshssd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdHshssd;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mbyqndks = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mbyqndks;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mssd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mssd;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mbksqJwyssde = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mbksqJwyssde;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.kmbjnks = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.kmbjnks;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwynssde = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwynssde;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.sl = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.sl;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdynse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdynse;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdkdmse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdkdmse;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdskdmxe = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdskdmxe;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.bnkdmJwsdsk = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.bnkdmJwsdsk;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.wcjwdmxeye = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.wcjwdmxeye;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.bnkdmyqndsdse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.bnkdmyqndsdse;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.qwnjwwdmye = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.qwnjwwdmye;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.dldm = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.dldm;
             }
+            // The totals are copied whether or not either array has rows. hj must be non-null on
+            // both the source body and Fb06, or this line throws NullReferenceException. The
+            // totals are taken as entered, not summed from the rows.
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsd;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdHshssd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdHshssd;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mbyqndks = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mbyqndks;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mssd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mssd;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mbksqJwyssde = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mbksqJwyssde;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.kmbjnks = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.kmbjnks;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwynssde = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwynssde;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.sl = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.sl;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdynse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdynse;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdkdmse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdkdmse;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdskdmxe = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdskdmxe;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.bnkdmJwsdsk = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.bnkdmJwsdsk;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.wcjwdmxeye = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.wcjwdmxeye;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.bnkdmyqndsdse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.bnkdmyqndsdse;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.qwnjwwdmye = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.qwnjwwdmye;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.dldm = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.dldm;
         }
     }
 }

@@ -227,26 +227,26 @@ namespace belbelix._10421
                     jjdm2[i] = model;
                 NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.jjdm = jjdm2;
                 }
-                // The totals row hj is copied field by field from the sheet's own hj, including sl
-                // and dldm. It is not summed from the zjdm or jjdm rows, so the figures shown are
-                // the ones entered on the sheet.
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsd;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdHshssd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdHshssd;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mbyqndks = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mbyqndks;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mssd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mssd;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mbksqJwyssde = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mbksqJwyssde;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.kmbjnks = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.kmbjnks;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwynssde = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwynssde;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.sl = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.sl;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdynse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdynse;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdkdmse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdkdmse;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdskdmxe = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdskdmxe;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.bnkdmJwsdsk = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.bnkdmJwsdsk;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.wcjwdmxeye = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.wcjwdmxeye;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.bnkdmyqndsdse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.bnkdmyqndsdse;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.qwnjwwdmye = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.qwnjwwdmye;
-                NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.dldm = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.dldm;
             }
+            // The totals row hj is copied field by field from the sheet's own hj, including sl
+            // and dldm. It is not summed from the zjdm or jjdm rows, so the figures shown are
+            // the ones entered on the sheet.
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsd;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdHshssd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdHshssd;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mbyqndks = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mbyqndks;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mssd = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mssd;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.mbksqJwyssde = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.mbksqJwyssde;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.kmbjnks = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.kmbjnks;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwynssde = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwynssde;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.sl = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.sl;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdynse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdynse;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdkdmse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdkdmse;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.jwsdskdmxe = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.jwsdskdmxe;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.bnkdmJwsdsk = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.bnkdmJwsdsk;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.wcjwdmxeye = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.wcjwdmxeye;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.bnkdmyqndsdse = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.bnkdmyqndsdse;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.qwnjwwdmye = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.qwnjwwdmye;
+            NdAReuest.sbbQysds2008NdA.body.sbbQysds2008NdAFb06.hj.dldm = fb10.sbbQysdsNdAYwsdsDmmxb.body.hj.dldm;
             #endregion 所得来源地代码明细表
         }
     }
