@@ -238,6 +238,23 @@ namespace Tax.Tests
             Assert.Equal("100", fb06.Element(Tax + "hj").Element(Tax + "jwsd").Value);
         }
 
+        [Fact]
+        public void ATaxpayerNameHoldingTheWordTypeIsFiledAsItStands()
+        {
+            // Only the envelope's type attribute takes the xsi prefix in the filing file.
+            GlobalValue.NSRMC = "Prototype Trading Co.";
+            Assess("0");
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            ZeroTheRest(cell);
+            Validate(context, true);
+            Assert.True(context.SaveData(id.ToString()));
+            XDocument package = XDocument.Load(context.SaveReportFilesBySBZL(id.ToString()).XMLPath);
+            Assert.Equal("slSbbtjQysds2008NdARequest", (string)package.Root.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "type"));
+            Assert.Equal("Prototype Trading Co.", Element(package, "nsrmc"));
+        }
+
         /// <summary>A settlement file as the tax bureau's system writes it, with the given number of country rows.</summary>
         private static string SettlementFile(int countries)
         {

@@ -257,6 +257,25 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void ATaxpayerNameHoldingTheWordTypeIsFiledAsItStands()
+        {
+            // Only the envelope's type attribute takes the xsi prefix in the filing file.
+            GlobalValue.NSRMC = "Prototype Trading Co.";
+            int id = NewDeclaration();
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(id, cell);
+            MainFigures(cell);
+            Type(cell, 0, 7, 39, "20000");
+            Type(cell, 16, 4, 6, "350000");
+            IList<SBBYZXX> valst = new List<SBBYZXX>();
+            Assert.True(context.ValidateData(ref valst));
+            Assert.True(context.SaveData(id.ToString()));
+            XDocument filing = XDocument.Load(context.SaveReportFilesBySBZL(id.ToString()).XMLPath);
+            Assert.Equal("slSbbtjQysds2008NdARequest", (string)filing.Root.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "type"));
+            Assert.Equal("Prototype Trading Co.", Element(filing, "nsrmc"));
+        }
+
+        [Fact]
         public void TheFilingFileOfASavedReturnIsImportedAsTheSettlementFile()
         {
             int id = NewDeclaration();

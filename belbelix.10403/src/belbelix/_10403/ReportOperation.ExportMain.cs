@@ -254,12 +254,11 @@ namespace belbelix._10403
                     StreamReader streamReader = new StreamReader(xmlFilePath, Encoding.GetEncoding("GBK"));
                     string filecontent = streamReader.ReadToEnd();
                     streamReader.Close();
-                    // Every occurrence of the text "type" in the file gets the "xsi:" prefix, not
-                    // only attribute names, so any element name, attribute name or value
-                    // containing those letters is rewritten too. The file must be reread and
-                    // rewritten after serialization because the prefix is added as plain text, not
-                    // by the serializer.
-                    filecontent = filecontent.Replace("type", "xsi:type");
+                    // Only the first attribute named type, the root element's, gets the "xsi:"
+                    // prefix; element names and values containing those letters stay as they
+                    // are. The file must be reread and rewritten after serialization because the
+                    // prefix is added as plain text, not by the serializer.
+                    filecontent = new System.Text.RegularExpressions.Regex(" type=\"").Replace(filecontent, " xsi:type=\"", 1);
                     XmlDocument xdoc = new XmlDocument();
                     // Setting the resolver to null stops the load from fetching any external DTD
                     // or entity the text refers to. The content is only reparsed here so that a

@@ -202,10 +202,9 @@ namespace belbelix._10421
                     // reopens the same path for writing.
                     string XmlStr = read.ReadToEnd();
                     read.Close();
-                    // This replaces every occurrence of the substring "type" in the whole
-                    // document, not only the attribute name. Any element name, attribute or value
-                    // that contains "type" changes as well.
-                    XmlStr = XmlStr.Replace("type", "xsi:type");
+                    // Only the first attribute named type, the root element's, gets the prefix.
+                    // Element names and values that contain "type" are left as they are.
+                    XmlStr = new System.Text.RegularExpressions.Regex(" type=\"").Replace(XmlStr, " xsi:type=\"", 1);
                     //-->保存修改后的XML
                     XmlDocument xmldoc = new XmlDocument();
                     // LoadXml throws if the replaced text is no longer well-formed XML. That
