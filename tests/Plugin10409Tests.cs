@@ -140,6 +140,19 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void ATaxpayerNameHoldingTheWordTypeIsFiledAsItStands()
+        {
+            // Only the envelope's type attribute takes the xsi prefix in the filing file.
+            GlobalValue.NSRMC = "Prototype Trading Co.";
+            int id = NewDeclaration();
+            ReportOperationContext context = Open(id, NewCell(), true, "chk1N");
+            Assert.Empty(Validate(context));
+            Assert.True(context.SaveData(id.ToString()));
+            XDocument xml = XDocument.Load(Assert.Single(context.SaveReportFilesBySBZL(id.ToString()).Reports).XMLPath);
+            Assert.Equal("Prototype Trading Co.", xml.Descendants().First(x => x.Name.LocalName == "nsrmc").Value);
+        }
+
+        [Fact]
         public void SetupAnswersDecideTheTablesShownCheckedAndSaved()
         {
             // Cancelled with no answers kept: every table is shown.

@@ -135,11 +135,9 @@ namespace belbelix._10409
                     StreamReader reader = new StreamReader(fileName, Encoding.GetEncoding("GBK"));
                     string xmlText = reader.ReadToEnd();
                     reader.Close();
-                    // Plain text replacement, not XML-aware: every occurrence of "type" becomes
-                    // "xsi:type", including inside element names, attribute names and values. An
-                    // existing "xsi:type" would become "xsi:xsi:type", so the input must not
-                    // already carry the prefix.
-                    xmlText = xmlText.Replace("type", "xsi:type");
+                    // Only the first attribute named type, the root element's, gets the "xsi:"
+                    // prefix; element names and values containing those letters stay as they are.
+                    xmlText = new System.Text.RegularExpressions.Regex(" type=\"").Replace(xmlText, " xsi:type=\"", 1);
                     // Merging adjacent dqrz elements joins consecutive serialized items into one
                     // element. This only matches when nothing separates them, so the serializer
                     // must not indent or put whitespace between them.
