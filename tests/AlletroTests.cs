@@ -211,6 +211,16 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void AValueWithAQuoteIsStoredAndReadAsGiven()
+        {
+            App.Set("", "O'Brien", "it's");
+            Assert.Equal("it's", App.Get("", "O'Brien"));
+            Assert.Equal("it's", SOLMEREN.Tools.DataBase.ExecuteScalar<string>("select value from app_store where name='{0}'", "O'Brien"));
+            App.Del("", "O'Brien");
+            Assert.Null(App.Get("", "O'Brien"));
+        }
+
+        [Fact]
         public void BackupOfTheEppDataIsRestoredOverAChange()
         {
             string epp = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "apps", "EPP");

@@ -211,42 +211,37 @@ namespace ALLETRO
             return full;
         }
 
-        private static string Escape(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         public static void Del(string domain, string name)
         {
             string sql = "delete from app_store where name= '{0}' and domain='{1}';";
-            DataBase.ExecuteNonQuery(sql, new string[] { name.Replace("'", "''"), Escape(domain) });
+            DataBase.ExecuteNonQuery(sql, new string[] { name, domain });
         }
 
         public static void Set(string domain, string name, string value, string exp_time = "")
         {
             string sql = "delete from app_store where name= '{0}' and domain='{1}'; insert into app_store(name, domain, value,expired_time) values('{0}','{1}','{2}','{3}') ";
-            DataBase.ExecuteNonQuery(sql, new string[] { Escape(name), domain.Replace("'", "''"), value.Replace("'", "''"), string.IsNullOrEmpty(exp_time) ? "0" : Escape(exp_time) });
+            DataBase.ExecuteNonQuery(sql, new string[] { name, domain, value, string.IsNullOrEmpty(exp_time) ? "0" : exp_time });
         }
 
         public static string Get(string domain, string name, string exp_time = "")
         {
             string value = null;
             string sql = "select value from app_store where name='{0}' and domain='{1}' and  ( expired_time=0 or expired_time>='{2}' ) ";
-            value = DataBase.ExecuteScalar<string>(sql, new string[] { name.Replace("'", "''"), Escape(domain), string.IsNullOrEmpty(exp_time) ? "0" : Escape(exp_time) });
+            value = DataBase.ExecuteScalar<string>(sql, new string[] { name, domain, string.IsNullOrEmpty(exp_time) ? "0" : exp_time });
             return value;
         }
 
         public static void SetNoDomain(string name, string value, string exp_time = "")
         {
             string sql = "delete from app_store where name= '{0}'; insert into app_store(name, domain, value,expired_time) values('{0}','','{1}','{2}') ";
-            DataBase.ExecuteNonQuery(sql, new string[] { Escape(name), value.Replace("'", "''"), string.IsNullOrEmpty(exp_time) ? "0" : Escape(exp_time) });
+            DataBase.ExecuteNonQuery(sql, new string[] { name, value, string.IsNullOrEmpty(exp_time) ? "0" : exp_time });
         }
 
         public static string GetNoDomain(string name, string exp_time = "")
         {
             string value = null;
             string sql = "select value from app_store where name='{0}'  and  ( expired_time=0 or expired_time>='{1}' ) ";
-            value = DataBase.ExecuteScalar<string>(sql, new string[] { name.Replace("'", "''"), string.IsNullOrEmpty(exp_time) ? "0" : Escape(exp_time) });
+            value = DataBase.ExecuteScalar<string>(sql, new string[] { name, string.IsNullOrEmpty(exp_time) ? "0" : exp_time });
             return value;
         }
 
@@ -254,14 +249,14 @@ namespace ALLETRO
         {
             string token = null;
             string sql = "select token from app_token where uid='{0}' and type='{1}' and nsrsbh='{2}' and   ( expired_time=0 or  expired_time>='{3}') ";
-            token = DataBase.ExecuteScalar<string>(sql, new string[] { Escape(uid), Escape(type), string.IsNullOrEmpty(nsrsbh) ? "" : Escape(nsrsbh), string.IsNullOrEmpty(exp_time) ? "0" : Escape(exp_time) });
+            token = DataBase.ExecuteScalar<string>(sql, new string[] { uid, type, string.IsNullOrEmpty(nsrsbh) ? "" : nsrsbh, string.IsNullOrEmpty(exp_time) ? "0" : exp_time });
             return token;
         }
 
         public static void SetToken(string uid, string type, string token, string nsrsbh, string exp_time = "")
         {
             string sql = "delete from app_token where uid= '{0}' and type='{1}' and nsrsbh='{3}'; insert into app_token(uid, type, token,nsrsbh,expired_time) values('{0}','{1}','{2}','{3}','{4}') ";
-            DataBase.ExecuteNonQuery(sql, new string[] { Escape(uid), Escape(type), Escape(token), string.IsNullOrEmpty(nsrsbh) ? "" : Escape(nsrsbh), string.IsNullOrEmpty(exp_time) ? "0" : Escape(exp_time) });
+            DataBase.ExecuteNonQuery(sql, new string[] { uid, type, token, string.IsNullOrEmpty(nsrsbh) ? "" : nsrsbh, string.IsNullOrEmpty(exp_time) ? "0" : exp_time });
         }
 
         public static void ClearToken()

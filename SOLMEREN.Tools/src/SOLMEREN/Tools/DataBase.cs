@@ -19,15 +19,28 @@ namespace SOLMEREN.Tools
             return conn;
         }
 
+        /// <summary>
+        /// The placeholders {0}, {1}... of sql (with or without their quotes) become parameters bound to pars
+        /// (null as an empty text, as it was written into the SQL before).
+        /// </summary>
+        private static string Bind(SQLiteCommand cmd, string sql, string[] pars)
+        {
+            for (int i = 0; i < pars.Length; i++)
+            {
+                sql = sql.Replace("'{" + i + "}'", "@p" + i).Replace("{" + i + "}", "@p" + i);
+                cmd.Parameters.AddWithValue("@p" + i, pars[i] ?? "");
+            }
+            return sql;
+        }
+
         public static SQLiteDataReader ExecuteRender(string sql, params string[] pars)
         {
-            sql = string.Format(sql, pars);
             SQLiteConnection conn = CreateConn();
             DataTable dt = new DataTable();
 
 
             SQLiteCommand cmd = conn.CreateCommand();
-            cmd.CommandText = sql;
+            cmd.CommandText = Bind(cmd, sql, pars);
             return cmd.ExecuteReader(CommandBehavior.CloseConnection);
         }
 
@@ -44,14 +57,13 @@ namespace SOLMEREN.Tools
 
         public static int ExecuteNonQuery(string sql, params string[] pars)
          {
-             sql = string.Format(sql, pars);
              using (SQLiteConnection conn = CreateConn())
              {
                  DataTable dt = new DataTable();
  
  
                  SQLiteCommand cmd = conn.CreateCommand();
-                 cmd.CommandText = sql;
+                 cmd.CommandText = Bind(cmd, sql, pars);
                  return cmd.ExecuteNonQuery();
              }
          }
@@ -70,14 +82,13 @@ namespace SOLMEREN.Tools
 
         public static T ExecuteScalar<T>(string sql,params string[] pars)
         {
-              sql = string.Format(sql, pars);
               using (SQLiteConnection conn = CreateConn())
               {
                   DataTable dt = new DataTable();
   
   
                   SQLiteCommand cmd = conn.CreateCommand();
-                  cmd.CommandText = sql;
+                  cmd.CommandText = Bind(cmd, sql, pars);
                   return (T)cmd.ExecuteScalar();
               }
 
