@@ -87,7 +87,6 @@ namespace ALLETRO.Znsb
             IntPtr Child = Win32.GetWindow(HOME, GetWindowCmd.GW_CHILD); //获取桌面的子窗口句柄
             while (Child != IntPtr.Zero)
             {
-                Child = Win32.GetWindow(Child, GetWindowCmd.GW_HWNDNEXT); //获取与指定子句柄Child相关的窗口句柄
                 StringBuilder Title = new StringBuilder(1000);
                 Win32.GetWindowText(Child, Title, 1000); //获取与指定子句柄Child相关的文本
                 StringBuilder ClassName = new StringBuilder(1000); //保存类名
@@ -98,6 +97,7 @@ namespace ALLETRO.Znsb
                 { //判断窗口名称是否当前窗口名称，并且窗口类名为CefBrowserWindow
                     return Child; //返回与当前窗口相关联的句柄
                 }
+                Child = Win32.GetWindow(Child, GetWindowCmd.GW_HWNDNEXT); //获取与指定子句柄Child相关的窗口句柄
             }
             return IntPtr.Zero;
         }

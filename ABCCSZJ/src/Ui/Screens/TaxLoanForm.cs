@@ -130,7 +130,6 @@ namespace Ui.Screens
 
             while (hwnd != IntPtr.Zero)
             {
-                hwnd = SOLMEREN.Tools.Win32.GetWindow(hwnd, SOLMEREN.Tools.GetWindowCmd.GW_HWNDNEXT);
                 StringBuilder s = new StringBuilder(1000);
                 SOLMEREN.Tools.Win32.GetWindowText(hwnd, s, 1000);
                 //如果遍历到的窗体标题等于查询窗体的标题则返回该窗体句柄
@@ -138,6 +137,7 @@ namespace Ui.Screens
                 {
                     return hwnd;
                 }
+                hwnd = SOLMEREN.Tools.Win32.GetWindow(hwnd, SOLMEREN.Tools.GetWindowCmd.GW_HWNDNEXT);
             }
             return IntPtr.Zero;
         }

@@ -80,13 +80,13 @@ namespace SOLMEREN.Tools
             IntPtr cwd = Win32.GetWindow(hwd, GetWindowCmd.GW_CHILD); //取桌面第一个子窗口  
             while (cwd != IntPtr.Zero)
             {
-                cwd = Win32.GetWindow(cwd, GetWindowCmd.GW_HWNDNEXT); //取下一个窗口
                 System.Text.StringBuilder buf = new System.Text.StringBuilder(1000);
                 Win32.GetWindowText(cwd, buf, 1000); //获取窗口标题
                 if (buf.ToString().Contains(WindowTitle))
                 {
                     return cwd;
                 }
+                cwd = Win32.GetWindow(cwd, GetWindowCmd.GW_HWNDNEXT); //取下一个窗口
             }
             return IntPtr.Zero;
         }
