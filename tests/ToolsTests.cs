@@ -49,6 +49,17 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void ListExportWritesItsSheetToTheFile()
+        {
+            string file = Path.Combine(dir, "list.xls");
+            Tools.BuildExcelUtil.exportExcel("清单", "标题", file, 2, new[] { 10, 20 }, new[] { "名称", "金额" }, new[] { new[] { "甲", "1.00" } });
+            using (FileStream stream = File.OpenRead(file))
+            {
+                Assert.Equal("甲", new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheet("清单").GetRow(2).GetCell(0).StringCellValue);
+            }
+        }
+
+        [Fact]
         public void RestoreRefusesAFileWhoseHashDoesNotMatch()
         {
             string bak = BackUp("Data.db", "税务数据");

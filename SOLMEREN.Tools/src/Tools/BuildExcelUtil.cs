@@ -55,9 +55,9 @@ namespace Tools
             }
         }
         /// <summary>
-        /// Builds a sheet with a title row, a header row and one row per dataList entry. Nothing is
-        /// built unless columnNumber equals both array lengths. Each dataList row needs at least
-        /// columnNumber entries.
+        /// Writes to fileName a sheet with a title row, a header row and one row per dataList entry.
+        /// Nothing is written unless columnNumber equals both array lengths. Each dataList row needs at
+        /// least columnNumber entries.
         /// </summary>
         public static void exportExcel(string sheetName, string titleName, string fileName, int columnNumber, int[] columnWidth,
                 string[] columnName, string[][] dataList)
@@ -154,6 +154,10 @@ namespace Tools
                         cell.SetCellValue(dataList[i][j]);
                         cell.CellStyle = dataStyle2;
                     }
+                }
+                using (FileStream _out = new FileStream(fileName, FileMode.Create))
+                {
+                    workbook.Write(_out);
                 }
             }
             else
