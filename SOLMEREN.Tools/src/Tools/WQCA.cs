@@ -129,7 +129,7 @@ namespace Tools
         {
             OutLen = 4096;
             int IntOutData = 0;
-            GetCertInfo(CertInfo.Length, CertInfo, InfoNum, out IntOutData, out OutLen, Buff);
+            Ret = GetCertInfo(CertInfo.Length, CertInfo, InfoNum, out IntOutData, out OutLen, Buff);
             ErrorMsg();
             return C();
         }
