@@ -217,9 +217,11 @@ namespace Tax.Tests
         }
 
         [Fact]
-        public void TheForeignCreditTotalsAreFiledWithCountryRowsAlone()
+        public void TheForeignCreditTotalsOfCountryRowsAloneAndANameHoldingTheWordTypeAreFiledAsEntered()
         {
             // A credit worked out country by country, with no row at the fixed rate: the totals row is filed all the same.
+            // Only the envelope's type attribute takes the xsi prefix, so the name is filed as it stands.
+            GlobalValue.NSRMC = "Prototype Trading Co.";
             Assess("0");
             int id = NewDeclaration();
             AxCell cell = NewCell();
@@ -236,21 +238,6 @@ namespace Tax.Tests
             XElement fb06 = package.Descendants(Tax + "sbbQysds2008NdAFb06").Single();
             Assert.Equal("国家1", fb06.Element(Tax + "zjdm").Element(Tax + "gjhdqMc").Value);
             Assert.Equal("100", fb06.Element(Tax + "hj").Element(Tax + "jwsd").Value);
-        }
-
-        [Fact]
-        public void ATaxpayerNameHoldingTheWordTypeIsFiledAsItStands()
-        {
-            // Only the envelope's type attribute takes the xsi prefix in the filing file.
-            GlobalValue.NSRMC = "Prototype Trading Co.";
-            Assess("0");
-            int id = NewDeclaration();
-            AxCell cell = NewCell();
-            ReportOperationContext context = Open(id, cell);
-            ZeroTheRest(cell);
-            Validate(context, true);
-            Assert.True(context.SaveData(id.ToString()));
-            XDocument package = XDocument.Load(context.SaveReportFilesBySBZL(id.ToString()).XMLPath);
             Assert.Equal("slSbbtjQysds2008NdARequest", (string)package.Root.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "type"));
             Assert.Equal("Prototype Trading Co.", Element(package, "nsrmc"));
         }

@@ -233,9 +233,11 @@ namespace Tax.Tests
         }
 
         [Fact]
-        public void TheForeignCreditTotalsAreFiledWithCountryRowsAlone()
+        public void TheForeignCreditTotalsOfCountryRowsAloneAndANameHoldingTheWordTypeAreFiledAsEntered()
         {
             // A credit worked out country by country, with no row at the fixed rate: the totals row is filed all the same.
+            // Only the envelope's type attribute takes the xsi prefix, so the name is filed as it stands.
+            GlobalValue.NSRMC = "Prototype Trading Co.";
             int id = NewDeclaration();
             AxCell cell = NewCell();
             ReportOperationContext context = Open(id, cell);
@@ -254,23 +256,6 @@ namespace Tax.Tests
             XElement fb06 = filing.Descendants().Single(x => x.Name.LocalName == "sbbQysds2008NdAFb06");
             Assert.Equal("国家1", Element(fb06.Elements().Single(x => x.Name.LocalName == "zjdm"), "gjhdqMc"));
             Assert.Equal("100", Element(fb06.Elements().Single(x => x.Name.LocalName == "hj"), "jwsd"));
-        }
-
-        [Fact]
-        public void ATaxpayerNameHoldingTheWordTypeIsFiledAsItStands()
-        {
-            // Only the envelope's type attribute takes the xsi prefix in the filing file.
-            GlobalValue.NSRMC = "Prototype Trading Co.";
-            int id = NewDeclaration();
-            AxCell cell = NewCell();
-            ReportOperationContext context = Open(id, cell);
-            MainFigures(cell);
-            Type(cell, 0, 7, 39, "20000");
-            Type(cell, 16, 4, 6, "350000");
-            IList<SBBYZXX> valst = new List<SBBYZXX>();
-            Assert.True(context.ValidateData(ref valst));
-            Assert.True(context.SaveData(id.ToString()));
-            XDocument filing = XDocument.Load(context.SaveReportFilesBySBZL(id.ToString()).XMLPath);
             Assert.Equal("slSbbtjQysds2008NdARequest", (string)filing.Root.Attribute(XNamespace.Get("http://www.w3.org/2001/XMLSchema-instance") + "type"));
             Assert.Equal("Prototype Trading Co.", Element(filing, "nsrmc"));
         }
