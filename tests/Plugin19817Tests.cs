@@ -103,7 +103,11 @@ namespace Tax.Tests
             Assert.Equal("800", Line(zcfzb, "47", "ncye"));
             Assert.Equal("20261101", zcfzb.Descendants().Single(x => x.Name.LocalName == "rqQ").Value);
             Assert.Equal("500", Line(Stored(id, "19817_002"), "2", "bns"));
-            Assert.Equal("300", Line(Stored(id, "19817_003"), "1", "bns"));
+            XDocument czbz = Stored(id, "19817_003");
+            Assert.Equal("300", Line(czbz, "1", "bns"));
+            // Each sheet's print password is made with its own number.
+            Assert.Equal(GlobalValue.GetPrintPassword(Nsrsbh, "19817_003", czbz.Descendants().Single(x => x.Name.LocalName == "tbrq").Value),
+                czbz.Descendants().Single(x => x.Name.LocalName == "dymm").Value);
 
             // Reopened as the editor does with a saved workbook, the figures are back.
             AxCell reopened = NewCell();

@@ -489,7 +489,7 @@ namespace belbelix._19817
                         tmlXml.sbbCwbb2014SydwCzbzsrzcbNb.head.publicHead.tbr = "";
                         tmlXml.sbbCwbb2014SydwCzbzsrzcbNb.head.publicHead.bzrq = DateTime.Parse(_cell.GetCellString(5, 5, 2)).ToString("yyyyMMdd"); ;
                         tmlXml.sbbCwbb2014SydwCzbzsrzcbNb.head.publicHead.tbrq = sbrq;
-                        tmlXml.sbbCwbb2014SydwCzbzsrzcbNb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "19817_002", sbrq);
+                        tmlXml.sbbCwbb2014SydwCzbzsrzcbNb.head.publicHead.dymm = GlobalValue.GetPrintPassword(GlobalValue.NSRSBH, "19817_003", sbrq);
 
                         List<_003.T_taxMLSbbCwbb2014SydwCzbzsrzcbNbMxxx> tmlList = new List<_003.T_taxMLSbbCwbb2014SydwCzbzsrzcbNbMxxx>();
 
