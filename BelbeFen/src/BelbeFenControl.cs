@@ -281,7 +281,7 @@ namespace BelbeFen
                             int jl_fk = 0;
                             string hzlx = string.Empty;
                             string kkfssj = string.Empty;
-                            double kkje = 0;
+                            decimal kkje = 0;
                             if (c > 1)
                             {
                                 for (int i = 0; i < c; i++)
@@ -291,7 +291,7 @@ namespace BelbeFen
                                     if (hzlx == "KKHZ")
                                     {
                                         jl_hz++;
-                                        kkje += Double.Parse(ds.Tables[0].Rows[i]["KKJE"].ToString());
+                                        kkje += Decimal.Parse(ds.Tables[0].Rows[i]["KKJE"].ToString());
                                     }
                                     if (hzlx == "KKFK")
                                     {
@@ -304,12 +304,12 @@ namespace BelbeFen
 
                                 }
                                 //如果总金额等于本期计算金额，就是缴税成功,有时会多1分钱误差，神奇啊
-                                if ((kkje == sbse || (Math.Abs(Math.Round(kkje - sbse, 2)) == 0.01) )&& jl_hz > 0)
+                                if ((kkje == (decimal)sbse || (Math.Abs(Math.Round(kkje - (decimal)sbse, 2)) == 0.01m) )&& jl_hz > 0)
                                 {
                                     statusName = "缴税成功";
                                 }
                                 //如果总金额不等于本期计算金额，就是部分缴税
-                                else if (kkje != sbse && jl_hz > 0)
+                                else if (kkje != (decimal)sbse && jl_hz > 0)
                                 {
                                     statusName = "部分缴税";
                                 }
@@ -319,7 +319,7 @@ namespace BelbeFen
                             {
                                 hzlx = ds.Tables[0].Rows[0]["HZLX"].ToString();
                                 kkfssj = ds.Tables[0].Rows[0]["KKFSSJ"].ToString();
-                                kkje = Double.Parse(ds.Tables[0].Rows[0]["KKJE"].ToString());
+                                kkje = Decimal.Parse(ds.Tables[0].Rows[0]["KKJE"].ToString());
                                 if (hzlx == "KKFK")
                                 {
 
@@ -327,7 +327,7 @@ namespace BelbeFen
                                 }
                                 if (hzlx == "KKHZ")
                                 {
-                                    if (kkje == sbse || kkje > sbse||Math.Abs(Math.Round(sbse - kkje, 2)) == 0.01)
+                                    if (kkje == (decimal)sbse || kkje > (decimal)sbse||Math.Abs(Math.Round((decimal)sbse - kkje, 2)) == 0.01m)
                                     {
                                         statusName = "缴税成功";
                                     }
@@ -363,7 +363,7 @@ namespace BelbeFen
                                     int jl_fk = 0;
                                     string hzlx = string.Empty;
                                     string kkfssj = string.Empty;
-                                    double kkje = 0;
+                                    decimal kkje = 0;
                                     for (int i = 0; i < c; i++)
                                     {
                                         hzlx = ds.Tables[0].Rows[i]["HZLX"].ToString();
@@ -371,7 +371,7 @@ namespace BelbeFen
                                         if (hzlx == "KKHZ")
                                         {
                                             jl_hz++;
-                                            kkje += Double.Parse(ds.Tables[0].Rows[i]["KKJE"].ToString());
+                                            kkje += Decimal.Parse(ds.Tables[0].Rows[i]["KKJE"].ToString());
                                         }
                                         if (hzlx == "KKFK")
                                         {
@@ -384,12 +384,12 @@ namespace BelbeFen
                                       
                                     }
                                     //如果总金额等于本期计算金额，就是缴税成功
-                                    if (kkje == sbse && jl_hz > 0)
+                                    if (kkje == (decimal)sbse && jl_hz > 0)
                                     {
                                         statusName = "缴税成功";
                                     }
                                     //如果总金额不等于本期计算金额，就是部分缴税
-                                    if (kkje != sbse && jl_hz > 0)
+                                    if (kkje != (decimal)sbse && jl_hz > 0)
                                     {
                                         statusName = "部分缴税";
                                     }
@@ -399,10 +399,10 @@ namespace BelbeFen
                                 {
                                     string hzlx = string.Empty;
                                     string kkfssj = string.Empty;
-                                    int wjje=0;
+                                    double wjje=0;
                                     hzlx =ds.Tables[0].Rows[0]["HZLX"].ToString();
                                     kkfssj = ds.Tables[0].Rows[0]["KKFSSJ"].ToString();
-                                    wjje = Int32.Parse(ds.Tables[0].Rows[0]["WJJE"].ToString());
+                                    wjje = Double.Parse(ds.Tables[0].Rows[0]["WJJE"].ToString());
                                     if (hzlx == "KKFK")
                                     {
 
