@@ -106,5 +106,20 @@ namespace Tax.Tests
             Assert.Equal(3, UKeyHelper.CheckUKey(false));
             Assert.Equal(new[] { "SOLMEREN4000电子申报缴税系统-警告提示" }, shown);
         }
+
+        [Fact]
+        public void A3000BackupTheKeyDidNotTakeKeepsItsFolder()
+        {
+            // With no key connected the key's write answers a failure code.
+            string folder = Path.Combine(renvaNex, "3000");
+            string zip = Path.Combine(folder, Nsrsbh + ".zip");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(zip, "3000");
+
+            object result = typeof(UKeyHelper).GetMethod("Backup3000File", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { folder, "", Nsrsbh });
+
+            Assert.NotEqual(0, result);
+            Assert.True(File.Exists(zip));
+        }
     }
 }

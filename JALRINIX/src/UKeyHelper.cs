@@ -651,9 +651,12 @@ namespace JALRINIX
                 BaseUKey m_ukey = UKeyFactory.GetUkey(BelbelixUKeyType.HD.ToString());
                 result = m_ukey.WriteString(3, str, UKeyID);
 
-                // The whole folder, including the zip just read, is deleted after the write
-                // whatever WriteString returned. It is kept only when an exception is thrown.
-                System.IO.Directory.Delete(filePath, true);
+                // The whole folder, including the zip just read, is deleted only after a
+                // successful write (0). A failure code or an exception keeps it.
+                if (result == 0)
+                {
+                    System.IO.Directory.Delete(filePath, true);
+                }
             }
             catch (Exception ex)
             {
