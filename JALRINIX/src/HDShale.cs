@@ -11,7 +11,8 @@ namespace JALRINIX
         #region define
         /// <summary>
         /// The four bounds below are sector numbers. Sectors 614401 to 614911 hold the SOLMEREN3000
-        /// directory and sector 613913 its checksum, so both sit between the two data regions.
+        /// directory and sectors 614912 and 614913 its checksum, so both sit between the two data
+        /// regions.
         /// </summary>
         public static int SOLMEREN4000Region_Start = 513;//SOLMEREN4000区域起始扇区
         public static int SOLMEREN4000Region_End = 614400; //SOLMEREN4000区域终止扇区
@@ -882,9 +883,9 @@ namespace JALRINIX
                                 {
                                     //MD5校验
                                     md5 = MD5String(dirInfo);
-                                    // The checksum is written both to sector 3 and to sector
+                                    // The checksum is written both to sector 614912 and to sector
                                     // 614913. ReadSOLMEREN3000File reads sector 614913.
-                                    if (WriteInfo(md5, UKeyID, 3, 1) == 0)
+                                    if (WriteInfo(md5, UKeyID, 614912, 1) == 0)
                                     {
                                         if (WriteInfo(md5, UKeyID, 614913, 1) == 0)
                                         {
