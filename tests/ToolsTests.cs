@@ -60,6 +60,29 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void ImportReadsItsColumnsUnderTheHeaderBelowATitle()
+        {
+            string file = Path.Combine(dir, "import.xls");
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet();
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("纳税人清单");
+            sheet.CreateRow(1).CreateCell(0).SetCellValue("名称");
+            sheet.GetRow(1).CreateCell(1).SetCellValue("金额");
+            sheet.CreateRow(2).CreateCell(0).SetCellFormula("CONCATENATE(\"甲\",\"公司\")");
+            sheet.GetRow(2).CreateCell(1).SetCellValue(12.5);
+            book.GetCreationHelper().CreateFormulaEvaluator().EvaluateAll();
+            using (FileStream stream = File.Create(file))
+            {
+                book.Write(stream);
+            }
+
+            var result = new ExcelHelper().ImportExcel(new System.Collections.Generic.List<string> { "名称", "金额" }, file);
+
+            Assert.Equal(new[] { "甲公司" }, result["名称"]);
+            Assert.Equal(new[] { "12.5000" }, result["金额"]);
+        }
+
+        [Fact]
         public void RestoreRefusesAFileWhoseHashDoesNotMatch()
         {
             string bak = BackUp("Data.db", "税务数据");

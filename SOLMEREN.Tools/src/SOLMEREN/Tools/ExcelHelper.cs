@@ -128,10 +128,10 @@ namespace SOLMEREN.Tools
                     return cell.StringCellValue;
                 case CellType.Numeric:
                     // Numbers and formula results are read as numbers with four decimals, so the
-                    // text 3 reads as "3.0000".
+                    // text 3 reads as "3.0000". A formula whose result is text reads as that text.
                     return cell.NumericCellValue.ToString("f4");
                 case CellType.Formula:
-                    return cell.NumericCellValue.ToString("f4");
+                    return cell.CachedFormulaResultType == CellType.String ? cell.StringCellValue : cell.NumericCellValue.ToString("f4");
                 default:
                     return "";
             }
@@ -200,7 +200,9 @@ namespace SOLMEREN.Tools
                 var hs = string.Join("", cloums.ToArray());
                 var list = ParseExcelData(sheet);
                 var header = FindHeaderRow(hs, list);
-                var map = parseCloums(cloums, list[0]);
+                // Columns are matched against the header row's titles, or the first row's when
+                // no header row was found.
+                var map = parseCloums(cloums, list[Math.Max(header, 0)]);
                 var result = new Dictionary<string, List<string>>();
                 foreach (var i in map)
                 {
