@@ -83,6 +83,16 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void RsaWithModulusAndExponentDecryptsWhatItsPublicKeyEncrypted()
+        {
+            System.Security.Cryptography.RSAParameters key = new System.Security.Cryptography.RSACryptoServiceProvider(1024).ExportParameters(true);
+            string modulus = Safe.ToHexStr(key.Modulus);
+            byte[] data = Safe.RsaCsharp(modulus, Safe.ToHexStr(key.Exponent), System.Text.Encoding.UTF8.GetBytes("税务"));
+
+            Assert.Equal("税务", System.Text.Encoding.UTF8.GetString(Safe.DeRsaCsharp(modulus, Safe.ToHexStr(key.D), data)));
+        }
+
+        [Fact]
         public void RestoreRefusesAFileWhoseHashDoesNotMatch()
         {
             string bak = BackUp("Data.db", "税务数据");

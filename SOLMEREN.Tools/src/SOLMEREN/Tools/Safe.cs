@@ -185,9 +185,11 @@ namespace SOLMEREN.Tools
                 Exponent = FromHex(exponent),
                 Modulus = FromHex(modulus)
             };
-            var xmlrsa = new System.Security.Cryptography.RSACryptoServiceProvider();
-            xmlrsa.ImportParameters(rsaKeyInfo);
-            return xmlrsa.Decrypt(data, false);
+            // The exponent is the private one, which decrypts what RsaCsharp encrypted with the public one.
+            RsaKeyParameters xmlrsa = new RsaKeyParameters(true, new BigInteger(1, rsaKeyInfo.Modulus), new BigInteger(1, rsaKeyInfo.Exponent));
+            IBufferedCipher c = CipherUtilities.GetCipher("RSA/ECB/PKCS1Padding");
+            c.Init(false, xmlrsa);
+            return c.DoFinal(data);
         }
 
         /// <summary>
