@@ -299,6 +299,41 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void SendCompleted_TwoReturnsWithRelief_EachListsOnlyItsOwn()
+        {
+            // Two 10436 returns accepted in one batch, with 100 and 200 of small-profit relief on their main sheets.
+            List<SBCL> items = new List<SBCL>();
+            foreach (double relief in new[] { 100d, 200d })
+            {
+                AxCell cell = new AxCell();
+                cell.SetCellDouble(5, 24, 0, relief);
+                SBXX sbxx = new SBXXBLL().GetModel(sbxxid);
+                sbxx.SBXXID = 0;
+                sbxx.SBBWJ = cell.SaveToBase64Str();
+                new SBXXBLL().Add(sbxx);
+                items.Add(new SBCL { SBXXID = sbxx.SBXXID, HZLX = "SBHZ", SBZL = "10436", SBBZLMC = "10436", SSQQ = "20240101", SSQZ = "20240331", TSXX = "" });
+            }
+            string shown = null;
+            using (UCSendTaxFile send = new UCSendTaxFile())
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                foreach (var field in new Dictionary<string, object> { { "retstate", true }, { "_page", new DevComponents.DotNetBar.WizardPage() }, { "declarationItems", items } })
+                    typeof(UCSendTaxFile).GetField(field.Key, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(send, field.Value);
+                timer.Tick += delegate
+                {
+                    FrmSendMsg_New msg = Application.OpenForms.OfType<FrmSendMsg_New>().FirstOrDefault();
+                    if (msg != null) { shown = msg.MSG; msg.Close(); }
+                };
+                timer.Start();
+                typeof(UCSendTaxFile).GetMethod("backgroundWorker1_RunWorkerCompleted", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(send, new object[] { null, null });
+            }
+
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(shown, "：100元"));
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(shown, "：200元"));
+        }
+
+        [Fact]
         public void Manager_ActionLeftOutOfThisVersion_AnswersWithItsMessage()
         {
             OpenManager();

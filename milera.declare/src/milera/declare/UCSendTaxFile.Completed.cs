@@ -39,10 +39,11 @@ namespace milera.declare
                     string tishi = string.Empty;
                     for (int i = 0; i < declarationItems.Count; i++)
                     {
-                        // Each return starts at 0. Types 0 and -1 have no case in the switch
-                        // below, so such a return adds only the separator line.
+                        // Each return starts at 0, with no relief lines. Types 0 and -1 have no
+                        // case in the switch below, so such a return adds only the separator line.
                         promptLevel = 0;
                         message = "";
+                        sb.Clear();
                         if (declarationItems[i].HZLX.Equals("SBHZ"))
                         {
                             // Once set, sbzlStatus stays true for the rest of the loop. It later
