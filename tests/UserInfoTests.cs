@@ -151,6 +151,28 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void GeneralVatItemWithOnlyOneOfItsTwoPulledOutAmounts_ShowsItsTaxedItems()
+        {
+            T_HDXXSBZL item = new T_HDXXSBZL
+            {
+                SBZLCODE = "10101", SBZLMC = "增值税纳税申报表（一般纳税人适用）", HDFS = "0",
+                LSXXS = new[]
+                {
+                    new T_HDXXSBZLLSXX { CODE = "XSE", NAME = "销售额", VALUE = "100" },
+                    new T_HDXXSBZLLSXX { CODE = "JXSE", NAME = "进项税额", VALUE = "13" },
+                    new T_HDXXSBZLLSXX { CODE = "HKJKZZSJKS_GDZCJXSELJ", NAME = "海关进口增值税", VALUE = "5" }
+                }
+            };
+            using (FrmGSHDXX frm = new FrmGSHDXX(item))
+            {
+                frm.Show();
+                AxCell cell = Field<AxCell>(frm, "cellHdxxGS");
+                Assert.Equal("销售额", cell.GetCellString(1, 9, 0));
+                Assert.Equal("海关进口增值税", cell.GetCellString(1, 10, 0));
+            }
+        }
+
+        [Fact]
         public void RealNameStaffListComesFromTheServiceAndAStaffMemberIsDeleted()
         {
             List<string> answered = new List<string>();

@@ -177,11 +177,13 @@ namespace milera.userinfo
                         // items give 4 rows.
                         int rowNum = sbzl.LSXXS.Length % 2 == 0 ? sbzl.LSXXS.Length / 2 : sbzl.LSXXS.Length / 2 + 1;
 
-                        if (sbzl.SBZLCODE == "10101") //一般货物及劳务数
+                        // The layout below needs exactly two items of the two codes it pulls
+                        // out; any other list is shown as the other filings' lists are.
+                        if (sbzl.SBZLCODE == "10101" && Array.FindAll(sbzl.LSXXS, l => "HKJKZZSJKS_GDZCJXSELJ,ZZSZYFP_GDZCJXSELJ".IndexOf(l.CODE) > -1).Length == 2) //一般货物及劳务数
                         {
                             #region 一般货物及劳务数
-                            // Sized to leave out the two codes pulled out below, so exactly two
-                            // items are expected to match them.
+                            // Sized to leave out the two codes pulled out below, which exactly two
+                            // items match.
                             T_HDXXSBZLLSXX[] targetlsxxs = new T_HDXXSBZLLSXX[sbzl.LSXXS.Length - 2];
                             // Returns the two matched items as "name-value,name-value". The other
                             // items are copied into targetlsxxs in their original order.
