@@ -106,6 +106,17 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void FileDialogStartsWithNoPathForAZipAndAtTheReportFolderForAFolder()
+        {
+            foreach (bool zip in new[] { true, false })
+                using (FrmImportCWBB_New frm = new FrmImportCWBB_New { SSQ_Q = "2024-01-01", SSQ_Z = "2024-03-31", HSQJ = zip })
+                {
+                    frm.Show();
+                    Assert.Equal(zip ? "" : Application.StartupPath + "\\report", frm.Controls.Find("txtDoc", true)[0].Text);
+                }
+        }
+
+        [Fact]
         public void FileThatIsNoWorkbookGivesTheResaveAdvice()
         {
             string file = Path.Combine(dir, "zcfzb.xls");

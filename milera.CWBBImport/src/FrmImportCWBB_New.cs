@@ -113,9 +113,9 @@ namespace milera.CWBBImport
             // both must be set before the dialog is shown.
             this.lblSSQ.Text = string.Format("{0}至{1}", DateTime.Parse(ssq_q).ToString("yyyy-MM-dd"), DateTime.Parse(ssq_z).ToString("yyyy-MM-dd"));
 
-            // In zip mode the path box starts at the report folder under the application
-            // directory. Otherwise it starts empty.
-            if (!HSQJ)
+            // In zip mode the path box starts empty, for the zip the user picks. Otherwise it
+            // starts at the report folder under the application directory.
+            if (HSQJ)
             {
                 txtDoc.Text = "";
             }
