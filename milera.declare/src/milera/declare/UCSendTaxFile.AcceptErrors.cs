@@ -729,8 +729,8 @@ namespace milera.declare
 
                 else
                 {
-                    // Correction filings use the GZSB feedback query. Only the last package's
-                    // gzsbjs is passed on for printing.
+                    // Correction filings sent with the password use the GZSB feedback query.
+                    // Only the last package's gzsbjs is passed on for printing.
                     milera.common.T_GZSBJSXX gzsbjs = null;
                     if (DeclarePassword != null && DeclarePassword.Length > 0)
                     {
@@ -763,8 +763,9 @@ namespace milera.declare
                             ssqzz = Utils.GetDateByStrWithNoSplit(ssqzz).ToString();
                             for (int j = 0; j < 3; j++)
                             {
-                                // The CA branch for corrections calls the normal feedback query
-                                // and prints no result.
+                                // The CA branch for corrections calls the normal feedback query,
+                                // which brings no settlement figures, so gzsbjs stays null and the
+                                // printout falls back to the declared tax.
                                 gotResult = GetFeedbackResult_CA(GlobalValue.NSRSBH, ssqzz, swf, "SBFK", TaxCategory, PIN, CertID, axAPP);
                                 if (!gotResult)
                                     Thread.Sleep(5000);
@@ -774,6 +775,7 @@ namespace milera.declare
                                 }
                             }
                         }
+                        GZSBDaYinJieGuo(gotResult, gzsbjs);
                     }
                 }
 
