@@ -12,6 +12,7 @@ using DevComponents.DotNetBar;
 using milera.common;
 using milera.common.taxMLslHdxxcxResponse;
 using milera.declare;
+using Tax.Declarations;
 using Xunit;
 
 namespace Tax.Tests
@@ -88,6 +89,20 @@ namespace Tax.Tests
         {
             ButtonItem button = (ButtonItem)typeof(FrmReportEdit_New).GetField("Btn_YBJC", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
             Assert.True(button.Visible && button.Enabled);
+            return Answered(() => typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, null));
+        }
+
+        /// <summary>What the import does with the return the service gave (its last step, on the window's thread), the message boxes answered and their texts given back.</summary>
+        private List<string> Fill(VatDeclaration data)
+        {
+            typeof(FrmReportEdit_New).GetField("HasYbjcData", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(editor, true);
+            typeof(FrmReportEdit_New).GetField("zzsData", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(editor, data);
+            return Answered(() => typeof(FrmReportEdit_New).GetMethod("Process_WorkCompleted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { null, EventArgs.Empty }));
+        }
+
+        /// <summary>Runs the action while the message boxes it shows are answered, and gives back their texts.</summary>
+        private static List<string> Answered(Action action)
+        {
             List<string> shown = new List<string>();
             using (Timer timer = new Timer { Interval = 100 })
             {
@@ -100,7 +115,7 @@ namespace Tax.Tests
                     }
                 };
                 timer.Start();
-                typeof(BaseItem).GetMethod("RaiseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, null);
+                action();
             }
             return shown;
         }
@@ -143,6 +158,32 @@ namespace Tax.Tests
             Assert.Equal(new[] { "未查询到一表集成系统数据，请稍候重试或手工填写申报数据！" }, Import());
             Assert.Equal(0, cell.GetCellDouble(6, 8, 1));
             Assert.Equal(0, cell.GetCellDouble(19, 10, 0));
+        }
+
+        [Fact]
+        public void DetailsBeyondTheTemplatesRowsEachTakeARowOfTheirOwn()
+        {
+            AxCell cell = OpenEditor();
+            string[] names = Enumerable.Range(1, 9).Select(i => "项目" + i).ToArray();
+            VatDeclaration data = new VatDeclaration
+            {
+                // The template has 6 rows for the reduction items, 6 for the exemption items and 7 for the prepayment details.
+                TaxExemptions = new zzsjmssbmxb
+                {
+                    zzsjmssbmxbjsxmGrid = new zzsjmssbmxbjsxmGrid { zzsjmssbmxbjsxmGridlbVO = names.Select(n => new zzsjmssbmxbjsxmGridlbVO { hmc = "J" + n, bqfse = 100 }).ToArray() },
+                    zzsjmssbmxbmsxmGrid = new zzsjmssbmxbmsxmGrid { zzsjmssbmxbmsxmGridlbVO = names.Select(n => new zzsjmssbmxbmsxmGridlbVO { hmc = "M" + n, mse = 10 }).ToArray() }
+                },
+                PrepaymentCollections = new PrepaymentDetailReport { Details = new PrepaymentDetailGrid { ygzsffxcsmxbGridlbVO = names.Select(n => new PrepaymentDetailLine { ProjectName = "P" + n, SalesExclTax = 1000 }).ToArray() } }
+            };
+
+            Assert.Equal(new[] { "获取一表集成数据成功，请检查获取数据是否正确，如数据有误请手工修改！" }, Fill(data));
+            // Each item on its own row of the area, in order after the rows the editor filled, and an empty row last.
+            foreach (var area in new[] { Tuple.Create("10104_24_1", "J"), Tuple.Create("10104_24_2", "M"), Tuple.Create("A10104_33_1", "P") })
+            {
+                int col1 = 0, row1 = 0, col2 = 0, row2 = 0, sheet = 0;
+                Assert.True(cell.GetAreaVar(area.Item1, ref col1, ref row1, ref col2, ref row2, ref sheet));
+                Assert.Equal(names.Select(n => area.Item2 + n).Concat(new[] { "" }), Enumerable.Range(row2 - 9, 10).Select(r => cell.GetCellString(1, r, sheet)));
+            }
         }
     }
 }

@@ -336,6 +336,7 @@ namespace milera.declare
                                         axCell1.InsertCleanRow(kk, 1, sh1);
                                         axCell1.SelectRange(d1, kk + 1, e1 + 3, kk + 1);
                                         axCell1.AutoFill(d1, kk, e1 + 3, kk + 1, 0);
+                                        k1++;
                                     }
                                     axCell1.SetCellString(1, kk, sh1, jsxm.hmc.Replace("|", ","));
 
@@ -409,6 +410,7 @@ namespace milera.declare
                                         axCell1.InsertCleanRow(kk, 1, sh1);
                                         axCell1.SelectRange(d1, kk + 1, e1 + 3, kk + 1);
                                         axCell1.AutoFill(d1, kk, e1 + 3, kk + 1, 0);
+                                        k1++;
                                     }
                                     axCell1.SetCellString(1, kk, sh1, msxm.hmc.Replace("|", ","));
                                     SetCellDouble(4, kk, sh1, msxm.mzzzsxmxse);
@@ -442,8 +444,10 @@ namespace milera.declare
                             if (kk == k1)
                             {
                                 axCell1.InsertCleanRow(kk, 1, sh1);
+                                axCell1.SetCurSheet(sh1);
                                 axCell1.SelectRange(d1, kk + 1, e1, kk + 1);
                                 axCell1.AutoFill(d1, kk, e1, kk + 1, 0);
+                                k1++;
                             }
                             axCell1.SetCellString(1, kk, sh1, ygzsffxcsmxbGridlbVO.ProjectName.Replace("|", ","));
                             SetCellDouble(3, kk, sh1, ygzsffxcsmxbGridlbVO.TaxRateOrLevy);
