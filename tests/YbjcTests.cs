@@ -184,6 +184,9 @@ namespace Tax.Tests
                 Assert.True(cell.GetAreaVar(area.Item1, ref col1, ref row1, ref col2, ref row2, ref sheet));
                 Assert.Equal(names.Select(n => area.Item2 + n).Concat(new[] { "" }), Enumerable.Range(row2 - 9, 10).Select(r => cell.GetCellString(1, r, sheet)));
             }
+            // A return the sheets cannot take (an item without its name) is reported, not passed over in silence.
+            data.TaxExemptions.zzsjmssbmxbjsxmGrid.zzsjmssbmxbjsxmGridlbVO[0].hmc = null;
+            Assert.Equal(new NullReferenceException().Message.TrimEnd('.'), Assert.Single(Fill(data)).TrimEnd('.'));
         }
     }
 }

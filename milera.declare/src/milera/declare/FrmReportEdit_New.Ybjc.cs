@@ -480,6 +480,8 @@ namespace milera.declare
             }
             catch (Exception ex)
             {
+                common.MsgHelper.ShowError(ex.Message);
+                LogHelper.WriteLog(ex);
             }
             finally
             {

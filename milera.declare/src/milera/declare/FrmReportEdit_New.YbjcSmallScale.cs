@@ -238,7 +238,9 @@ namespace milera.declare
             }
             catch (Exception ex)
             {
-
+                axCell1.SetCurSheet(currSheet);
+                milera.common.MsgHelper.ShowError(ex.Message);
+                milera.common.LogHelper.WriteLog(ex);
             }
             finally
             {
