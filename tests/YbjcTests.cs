@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using AxCELL50Lib;
 using belbelix.BLL;
+using belbelix.DBUtility;
 using belbelix.Model;
 using DevComponents.DotNetBar;
 using milera.common;
@@ -187,6 +188,29 @@ namespace Tax.Tests
             // A return the sheets cannot take (an item without its name) is reported, not passed over in silence.
             data.TaxExemptions.zzsjmssbmxbjsxmGrid.zzsjmssbmxbjsxmGridlbVO[0].hmc = null;
             Assert.Equal(new NullReferenceException().Message.TrimEnd('.'), Assert.Single(Fill(data)).TrimEnd('.'));
+        }
+
+        [Fact]
+        public void SupplementarySettingsOfAnIndustryWithoutDetailsSave()
+        {
+            // The industry 72 has no detail rows (DM_HYMX), so its detail cell is cleared and locked when it is chosen.
+            SQLiteHelper.ExecuteNonQuery("insert into DM_HY(hydl_dm,hy_mc,XYBZ) values('26','化学原料和化学制品制造业','Y'),('72','商务服务业','Y')");
+            int id = NewDeclaration("10104_BCSB", "增值税纳税申报表（一般纳税人适用）", period.ToString("yyyy-MM-01"), period.ToString("yyyy-MM-") + DateTime.DaysInMonth(period.Year, period.Month), 1);
+            FrmBCSBConfig form = new FrmBCSBConfig(new SBXXBLL().GetModel(id));
+            forms.Add(form);
+            form.Show();
+            AxCell cell = (AxCell)form.Controls.Find("cellHdxxGS", true)[0];
+            foreach (var choice in new[] { Tuple.Create(4, "72--商务服务业"), Tuple.Create(6, "纯应税货物纳税人") })
+            {
+                cell.StartEdit(2, choice.Item1);
+                ComboBox dropper = cell.Controls.OfType<ComboBox>().Single(c => c.Visible);
+                dropper.SelectedIndex = dropper.Items.IndexOf(choice.Item2);
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dropper, new object[] { EventArgs.Empty });
+            }
+
+            Assert.Empty(Answered(() => ((Button)form.Controls.Find("button1", true)[0]).PerformClick()));
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Contains("NSRLX:01", new SBXXBLL().GetModel(id).BBTXCS);
         }
     }
 }

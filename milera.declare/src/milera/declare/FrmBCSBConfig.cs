@@ -577,7 +577,7 @@ namespace milera.declare
 				MsgHelper.ShowWarning("所属行业不能为空！");
 				return false;
 			}
-			if (this.cellHdxxGS.GetCellString(6, 4, 0).Trim().Length == 0)
+			if (this.cellHdxxGS.GetCellInput(6, 4, 0) != 5 && this.cellHdxxGS.GetCellString(6, 4, 0).Trim().Length == 0)
 			{
 				MsgHelper.ShowWarning("行业明细代码及名称不能为空！");
 				return false;
