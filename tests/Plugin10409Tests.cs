@@ -206,6 +206,21 @@ namespace Tax.Tests
         }
 
         [Fact]
+        public void ImportedUseRightsKeepEachRowsOwnFigures()
+        {
+            AxCell cell = NewCell();
+            ReportOperationContext context = Open(NewDeclaration(), cell, true, "chk1Y", "chkZFN");
+            belbelix._10409.RelatedPartyReportRequest sbb = new belbelix._10409.RelatedPartyReportRequest();
+            sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.sbq.sr.jwGljyje = 100;
+            sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.zzq.sr.jwGljyje = 200;
+            object operation = typeof(ReportOperationContext).GetField("operationBase", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(context);
+            operation.GetType().GetMethod("Import5", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(operation, new object[] { sbb });
+
+            // Rows 10 and 11 of 表五 are the trademark and copyright use rights, as the filing file orders them.
+            Assert.Equal(new[] { 100.0, 200.0 }, new[] { cell.GetCellDouble(5, 10, 5), cell.GetCellDouble(5, 11, 5) });
+        }
+
+        [Fact]
         public void DatesAndHoldingKindsThatTheFilesNeedAreChecked()
         {
             int id = NewDeclaration();

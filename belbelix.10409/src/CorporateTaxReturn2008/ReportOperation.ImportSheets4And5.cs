@@ -392,37 +392,37 @@ namespace belbelix._10409
 			
 			// Row 10 of sheet 5.
 			_cell.SetCellDouble(
-                5, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.zzq.sr.jwGljyje);
+                5, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.sbq.sr.jwGljyje);
 			
 			_cell.SetCellDouble(
-                6, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.zzq.sr.jwFgljyje);
+                6, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.sbq.sr.jwFgljyje);
 			
 			_cell.SetCellDouble(
-                7, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.zzq.sr.jnGljyje);
+                7, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.sbq.sr.jnGljyje);
 			
 			_cell.SetCellDouble(
-                8, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.zzq.sr.jnFgljyje);
+                8, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.sbq.sr.jnFgljyje);
 			
 			_cell.SetCellDouble(
-                9, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.zzq.cr.jyzje);
+                9, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.sbq.cr.jyzje);
 			
 			_cell.SetCellDouble(
-                10, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.zzq.cr.jwGljyje);
+                10, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.sbq.cr.jwGljyje);
 			
 			_cell.SetCellDouble(
-                11, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.zzq.cr.jwFgljyje);
+                11, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.sbq.cr.jwFgljyje);
 			
 			_cell.SetCellDouble(
-                12, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.zzq.cr.jnGljyje);
+                12, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.sbq.cr.jnGljyje);
 			
 			_cell.SetCellDouble(
-                13, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.zzq.cr.jnFgljyje);
+                13, 10, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.sbq.cr.jnFgljyje);
 
 			#endregion
 
             #region
 			
-			// Row 11 of sheet 5 is filled from the same source fields as row 10.
+			// Row 11 of sheet 5.
 			_cell.SetCellDouble(
                 5, 11, 5, sbb.sbbQysds2008NdGlywwlbgb.body.fb5.syq.zzq.sr.jwGljyje);
 			
