@@ -125,7 +125,10 @@ namespace Tax.Tests
             Assert.Equal(400000, reopened.GetCellDouble(3, 7, 2));
             Assert.False(reopened.IsSheetVisible(9));
 
-            // The filing file joins the stored tables into one request.
+            // The filing file joins the stored tables into one request, citing the taxpayer's accepted annual return of the year.
+            SBXX annual = new SBXXBLL().GetModel(NewDeclaration("10421", "企业所得税年度纳税申报表（A类）", "2025年01月01日", "2025年12月31日", 3, ""));
+            annual.SBLSH = "10421202500000017";
+            new SBXXBLL().Update(annual);
             ReportJZSB jzsb = Assert.Single(context.SaveReportFilesBySBZL(id.ToString()).Reports);
             Assert.Equal("QysdsGlqyNd_20250101_20251231_" + Nsrsbh + ".zip", jzsb.ZipName);
             XDocument xml = XDocument.Load(jzsb.XMLPath);
@@ -136,6 +139,7 @@ namespace Tax.Tests
             Assert.Equal("400000", element("clspgr").Elements().First(x => x.Name.LocalName == "gljyje").Value);
             Assert.Equal("50000", element("dqrz").Elements().First(x => x.Name.LocalName == "rrje").Value);
             Assert.Equal("Overseas Sub Ltd", element("btzWgqyxx").Elements().First(x => x.Name.LocalName == "qymc").Value);
+            Assert.Equal("10421202500000017", element("ndsbpzxh").Value);
             Assert.True(File.Exists(jzsb.CRCPath));
         }
 

@@ -3,6 +3,7 @@ namespace belbelix._10409
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Data.SQLite;
     using System.IO;
     using System.Text;
     using System.Xml;
@@ -16,6 +17,7 @@ namespace belbelix._10409
     using belbelix._10409._008;
     using belbelix._10409._009;
     using belbelix._10409._010;
+    using belbelix.BLL;
     using belbelix.Model;
     using milera.common;
 
@@ -120,7 +122,12 @@ namespace belbelix._10409
                     glywwl.tjfsxx.czglgx = "Y";
                     glywwl.tjfsxx.czdwtz = "Y";
                     glywwl.tjfsxx.czdwzfkx = "Y";
-                    glywwl.tjfsxx.ndsbpzxh = "888808901085985038";
+                    // The serial of the taxpayer's own annual income tax return for the same period, as its
+                    // receipt left it on that declaration; empty until that return has been accepted.
+                    SBXX ndsb = new SBXXBLL().GetModelList(" NSRSBH=@NSRSBH and SSQQ=@SSQQ and SSQZ=@SSQZ and SBZLCODE<>@SBZLCODE and length(SBLSH)>0",
+                        new SQLiteParameter("@NSRSBH", GlobalValue.NSRSBH), new SQLiteParameter("@SSQQ", base.SSQ_Q), new SQLiteParameter("@SSQZ", base.SSQ_Z),
+                        new SQLiteParameter("@SBZLCODE", base.SBZL)).Find(x => GlobalValue.QYSDSNB.Contains(x.SBZLCODE));
+                    glywwl.tjfsxx.ndsbpzxh = ndsb == null ? "" : ndsb.SBLSH;
                     glywwl.tjfsxx.ndsbpzzl = "303";
                     ReportJZSB rjzsb = new ReportJZSB();
                     // SSQ_Q and SSQ_Z must parse with DateTime.Parse, or a FormatException is
