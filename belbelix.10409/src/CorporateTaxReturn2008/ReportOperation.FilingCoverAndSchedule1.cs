@@ -126,7 +126,7 @@ namespace belbelix._10409
                     // receipt left it on that declaration; empty until that return has been accepted.
                     SBXX ndsb = new SBXXBLL().GetModelList(" NSRSBH=@NSRSBH and SSQQ=@SSQQ and SSQZ=@SSQZ and SBZLCODE<>@SBZLCODE and length(SBLSH)>0",
                         new SQLiteParameter("@NSRSBH", GlobalValue.NSRSBH), new SQLiteParameter("@SSQQ", base.SSQ_Q), new SQLiteParameter("@SSQZ", base.SSQ_Z),
-                        new SQLiteParameter("@SBZLCODE", base.SBZL)).Find(x => GlobalValue.QYSDSNB.Contains(x.SBZLCODE));
+                        new SQLiteParameter("@SBZLCODE", base.SBZL)).Find(x => GlobalValue.IS_QYSDSNB(x.SBZLCODE, x.SSQQ, x.SSQZ));
                     glywwl.tjfsxx.ndsbpzxh = ndsb == null ? "" : ndsb.SBLSH;
                     glywwl.tjfsxx.ndsbpzzl = "303";
                     ReportJZSB rjzsb = new ReportJZSB();
